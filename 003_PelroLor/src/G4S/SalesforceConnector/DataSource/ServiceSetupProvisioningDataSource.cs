@@ -1,0 +1,21 @@
+namespace PelroLor.G4S.SalesforceConnector.DataSource
+{
+    /// <summary>ServiceSetupProvisioning data source.</summary>
+    public class ServiceSetupProvisioningDataSource : SalesforceDataSource
+    {
+        /// <summary>Default constructor for ServiceSetupProvisioningDataSource</summary>
+        /// <param name="session">Session for executions.</param>
+        public ServiceSetupProvisioningDataSource(SalesforceSession session)
+            : base(session)
+        {
+        }
+
+        /// <summary>Type of Salesforce object the Datasource uses.</summary>
+        public override string SalesforceObjectType
+        {
+            // This name follows FROM in every generated query and selects the schema used to check
+            // fields, so it must match the server object name exactly.
+            get { return "ServiceSetupProvisioning"; }
+        }
+    }
+}

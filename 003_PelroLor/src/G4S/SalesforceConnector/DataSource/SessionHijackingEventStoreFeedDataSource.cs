@@ -1,0 +1,21 @@
+namespace PelroLor.G4S.SalesforceConnector.DataSource
+{
+    /// <summary>SessionHijackingEventStoreFeed data source.</summary>
+    public class SessionHijackingEventStoreFeedDataSource : SalesforceDataSource
+    {
+        /// <summary>Default constructor for SessionHijackingEventStoreFeedDataSource</summary>
+        /// <param name="session">Session for executions.</param>
+        public SessionHijackingEventStoreFeedDataSource(SalesforceSession session)
+            : base(session)
+        {
+        }
+
+        /// <summary>Type of Salesforce object the Datasource uses.</summary>
+        public override string SalesforceObjectType
+        {
+            // This name follows FROM in every generated query and selects the schema used to check
+            // fields, so it must match the server object name exactly.
+            get { return "SessionHijackingEventStoreFeed"; }
+        }
+    }
+}

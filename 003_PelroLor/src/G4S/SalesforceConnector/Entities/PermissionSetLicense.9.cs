@@ -1,0 +1,427 @@
+namespace PelroLor.G4S.SalesforceConnector.Entities
+{
+    using System;
+
+    /// <summary>
+    /// The PermissionSetLicense object represents a license that grants permissions to use a feature.
+    /// It is the source for the licenses that can be assigned to users.
+    /// </summary>
+    public partial class PermissionSetLicense : EntityBase
+    {
+        /// <summary>
+        /// Serializable because values of this enum may be serialized. Binary serialization stores
+        /// an enum by its numeric value, and those values come from declaration order (Id is 0,
+        /// IsDeleted is 1, and so on). Inserting, removing or reordering members renumbers every
+        /// member after the change, so stored data would then map to the wrong field. Add new
+        /// fields at the end, as the last five members show.
+        /// </summary>
+        [Serializable]
+        public enum PermissionSetLicenseField
+        {
+            /// <summary>
+            /// Id is the only member that passes two extra flags, both true, after the schema type.
+            /// It is also the only field with the schema type "id", which is carried as a plain
+            /// string.
+            /// </summary>
+            [FieldEnum("Id", typeof(string), "id", true, true)] Id,
+            /// <summary>
+            /// IsDeleted passes one extra flag set to false, unlike the boolean fields below, which
+            /// pass none. Its value is a nullable Boolean, so a record that leaves the field out
+            /// reads as null, not as false.
+            /// </summary>
+            [FieldEnum("IsDeleted", typeof(Boolean?), "boolean", false)] IsDeleted,
+            [FieldEnum("DeveloperName", typeof(string), "string")] DeveloperName,
+            /// <summary>
+            /// Picklist values are carried as plain strings. Nothing here limits them to a fixed
+            /// set, so any value the CRM returns passes through unchanged.
+            /// </summary>
+            [FieldEnum("Language", typeof(string), "picklist")] Language,
+            [FieldEnum("MasterLabel", typeof(string), "string")] MasterLabel,
+            /// <summary>
+            /// Every datetime field maps to a nullable DateTime, so a missing or empty value reads
+            /// as null, never as DateTime.MinValue.
+            /// </summary>
+            [FieldEnum("CreatedDate", typeof(DateTime?), "datetime")] CreatedDate,
+            /// <summary>
+            /// Reference fields hold the Id of another record as a string, in the same form as the
+            /// Id field.
+            /// </summary>
+            [FieldEnum("CreatedById", typeof(string), "reference")] CreatedById,
+            [FieldEnum("LastModifiedDate", typeof(DateTime?), "datetime")] LastModifiedDate,
+            [FieldEnum("LastModifiedById", typeof(string), "reference")] LastModifiedById,
+            [FieldEnum("SystemModstamp", typeof(DateTime?), "datetime")] SystemModstamp,
+            [FieldEnum("PermissionSetLicenseKey", typeof(string), "string")] PermissionSetLicenseKey,
+            /// <summary>
+            /// TotalLicenses is a nullable int, so a missing count reads as null, not zero. Treat
+            /// null as "unknown" when comparing it against UsedLicenses.
+            /// </summary>
+            [FieldEnum("TotalLicenses", typeof(int?), "int")] TotalLicenses,
+            [FieldEnum("Status", typeof(string), "picklist")] Status,
+            /// <summary>
+            /// ExpirationDate has the schema type "date", not "datetime", but still maps to a
+            /// nullable DateTime. It passes a third extra flag set to true, which only this field
+            /// and LicenseExpirationPolicy set. Null means the record gave no date.
+            /// </summary>
+            [FieldEnum("ExpirationDate", typeof(DateTime?), "date", false, false, true)] ExpirationDate,
+            /// <summary>
+            /// The MaximumPermissions members that follow all share one shape: schema type
+            /// "boolean" read as a nullable Boolean, with no extra flags. Each one reports whether
+            /// the license can grant that permission. A null value means the field was absent,
+            /// which differs from an explicit false.
+            /// </summary>
+            [FieldEnum("MaximumPermissionsEmailSingle", typeof(Boolean?), "boolean")] MaximumPermissionsEmailSingle,
+            [FieldEnum("MaximumPermissionsEmailMass", typeof(Boolean?), "boolean")] MaximumPermissionsEmailMass,
+            [FieldEnum("MaximumPermissionsEditTask", typeof(Boolean?), "boolean")] MaximumPermissionsEditTask,
+            [FieldEnum("MaximumPermissionsEditEvent", typeof(Boolean?), "boolean")] MaximumPermissionsEditEvent,
+            [FieldEnum("MaximumPermissionsExportReport", typeof(Boolean?), "boolean")] MaximumPermissionsExportReport,
+            [FieldEnum("MaximumPermissionsImportPersonal", typeof(Boolean?), "boolean")] MaximumPermissionsImportPersonal,
+            [FieldEnum("MaximumPermissionsDataExport", typeof(Boolean?), "boolean")] MaximumPermissionsDataExport,
+            [FieldEnum("MaximumPermissionsManageUsers", typeof(Boolean?), "boolean")] MaximumPermissionsManageUsers,
+            [FieldEnum("MaximumPermissionsEditPublicFilters", typeof(Boolean?), "boolean")] MaximumPermissionsEditPublicFilters,
+            [FieldEnum("MaximumPermissionsEditPublicTemplates", typeof(Boolean?), "boolean")] MaximumPermissionsEditPublicTemplates,
+            [FieldEnum("MaximumPermissionsModifyAllData", typeof(Boolean?), "boolean")] MaximumPermissionsModifyAllData,
+            [FieldEnum("MaximumPermissionsEditBillingInfo", typeof(Boolean?), "boolean")] MaximumPermissionsEditBillingInfo,
+            [FieldEnum("MaximumPermissionsManageCases", typeof(Boolean?), "boolean")] MaximumPermissionsManageCases,
+            [FieldEnum("MaximumPermissionsMassInlineEdit", typeof(Boolean?), "boolean")] MaximumPermissionsMassInlineEdit,
+            [FieldEnum("MaximumPermissionsEditKnowledge", typeof(Boolean?), "boolean")] MaximumPermissionsEditKnowledge,
+            [FieldEnum("MaximumPermissionsManageKnowledge", typeof(Boolean?), "boolean")] MaximumPermissionsManageKnowledge,
+            [FieldEnum("MaximumPermissionsManageSolutions", typeof(Boolean?), "boolean")] MaximumPermissionsManageSolutions,
+            [FieldEnum("MaximumPermissionsCustomizeApplication", typeof(Boolean?), "boolean")] MaximumPermissionsCustomizeApplication,
+            [FieldEnum("MaximumPermissionsEditReadonlyFields", typeof(Boolean?), "boolean")] MaximumPermissionsEditReadonlyFields,
+            [FieldEnum("MaximumPermissionsRunReports", typeof(Boolean?), "boolean")] MaximumPermissionsRunReports,
+            [FieldEnum("MaximumPermissionsViewSetup", typeof(Boolean?), "boolean")] MaximumPermissionsViewSetup,
+            [FieldEnum("MaximumPermissionsTransferAnyEntity", typeof(Boolean?), "boolean")] MaximumPermissionsTransferAnyEntity,
+            [FieldEnum("MaximumPermissionsNewReportBuilder", typeof(Boolean?), "boolean")] MaximumPermissionsNewReportBuilder,
+            [FieldEnum("MaximumPermissionsActivateContract", typeof(Boolean?), "boolean")] MaximumPermissionsActivateContract,
+            [FieldEnum("MaximumPermissionsActivateOrder", typeof(Boolean?), "boolean")] MaximumPermissionsActivateOrder,
+            [FieldEnum("MaximumPermissionsImportLeads", typeof(Boolean?), "boolean")] MaximumPermissionsImportLeads,
+            [FieldEnum("MaximumPermissionsManageLeads", typeof(Boolean?), "boolean")] MaximumPermissionsManageLeads,
+            [FieldEnum("MaximumPermissionsTransferAnyLead", typeof(Boolean?), "boolean")] MaximumPermissionsTransferAnyLead,
+            [FieldEnum("MaximumPermissionsViewAllData", typeof(Boolean?), "boolean")] MaximumPermissionsViewAllData,
+            [FieldEnum("MaximumPermissionsEditPublicDocuments", typeof(Boolean?), "boolean")] MaximumPermissionsEditPublicDocuments,
+            [FieldEnum("MaximumPermissionsViewEncryptedData", typeof(Boolean?), "boolean")] MaximumPermissionsViewEncryptedData,
+            [FieldEnum("MaximumPermissionsEditBrandTemplates", typeof(Boolean?), "boolean")] MaximumPermissionsEditBrandTemplates,
+            [FieldEnum("MaximumPermissionsEditHtmlTemplates", typeof(Boolean?), "boolean")] MaximumPermissionsEditHtmlTemplates,
+            [FieldEnum("MaximumPermissionsChatterInternalUser", typeof(Boolean?), "boolean")] MaximumPermissionsChatterInternalUser,
+            [FieldEnum("MaximumPermissionsManageEncryptionKeys", typeof(Boolean?), "boolean")] MaximumPermissionsManageEncryptionKeys,
+            [FieldEnum("MaximumPermissionsDeleteActivatedContract", typeof(Boolean?), "boolean")] MaximumPermissionsDeleteActivatedContract,
+            [FieldEnum("MaximumPermissionsChatterInviteExternalUsers", typeof(Boolean?), "boolean")] MaximumPermissionsChatterInviteExternalUsers,
+            [FieldEnum("MaximumPermissionsSendSitRequests", typeof(Boolean?), "boolean")] MaximumPermissionsSendSitRequests,
+            [FieldEnum("MaximumPermissionsApiUserOnly", typeof(Boolean?), "boolean")] MaximumPermissionsApiUserOnly,
+            [FieldEnum("MaximumPermissionsManageRemoteAccess", typeof(Boolean?), "boolean")] MaximumPermissionsManageRemoteAccess,
+            [FieldEnum("MaximumPermissionsCanUseNewDashboardBuilder", typeof(Boolean?), "boolean")] MaximumPermissionsCanUseNewDashboardBuilder,
+            [FieldEnum("MaximumPermissionsManageCategories", typeof(Boolean?), "boolean")] MaximumPermissionsManageCategories,
+            [FieldEnum("MaximumPermissionsConvertLeads", typeof(Boolean?), "boolean")] MaximumPermissionsConvertLeads,
+            [FieldEnum("MaximumPermissionsPasswordNeverExpires", typeof(Boolean?), "boolean")] MaximumPermissionsPasswordNeverExpires,
+            [FieldEnum("MaximumPermissionsUseTeamReassignWizards", typeof(Boolean?), "boolean")] MaximumPermissionsUseTeamReassignWizards,
+            [FieldEnum("MaximumPermissionsEditActivatedOrders", typeof(Boolean?), "boolean")] MaximumPermissionsEditActivatedOrders,
+            [FieldEnum("MaximumPermissionsInstallPackaging", typeof(Boolean?), "boolean")] MaximumPermissionsInstallPackaging,
+            [FieldEnum("MaximumPermissionsPublishPackaging", typeof(Boolean?), "boolean")] MaximumPermissionsPublishPackaging,
+            [FieldEnum("MaximumPermissionsChatterOwnGroups", typeof(Boolean?), "boolean")] MaximumPermissionsChatterOwnGroups,
+            [FieldEnum("MaximumPermissionsEditOppLineItemUnitPrice", typeof(Boolean?), "boolean")] MaximumPermissionsEditOppLineItemUnitPrice,
+            [FieldEnum("MaximumPermissionsCreatePackaging", typeof(Boolean?), "boolean")] MaximumPermissionsCreatePackaging,
+            [FieldEnum("MaximumPermissionsBulkApiHardDelete", typeof(Boolean?), "boolean")] MaximumPermissionsBulkApiHardDelete,
+            [FieldEnum("MaximumPermissionsSolutionImport", typeof(Boolean?), "boolean")] MaximumPermissionsSolutionImport,
+            [FieldEnum("MaximumPermissionsManageCallCenters", typeof(Boolean?), "boolean")] MaximumPermissionsManageCallCenters,
+            [FieldEnum("MaximumPermissionsManageSynonyms", typeof(Boolean?), "boolean")] MaximumPermissionsManageSynonyms,
+            [FieldEnum("MaximumPermissionsViewContent", typeof(Boolean?), "boolean")] MaximumPermissionsViewContent,
+            [FieldEnum("MaximumPermissionsManageEmailClientConfig", typeof(Boolean?), "boolean")] MaximumPermissionsManageEmailClientConfig,
+            [FieldEnum("MaximumPermissionsEnableNotifications", typeof(Boolean?), "boolean")] MaximumPermissionsEnableNotifications,
+            [FieldEnum("MaximumPermissionsManageDataIntegrations", typeof(Boolean?), "boolean")] MaximumPermissionsManageDataIntegrations,
+            [FieldEnum("MaximumPermissionsDistributeFromPersWksp", typeof(Boolean?), "boolean")] MaximumPermissionsDistributeFromPersWksp,
+            [FieldEnum("MaximumPermissionsViewDataCategories", typeof(Boolean?), "boolean")] MaximumPermissionsViewDataCategories,
+            [FieldEnum("MaximumPermissionsManageDataCategories", typeof(Boolean?), "boolean")] MaximumPermissionsManageDataCategories,
+            [FieldEnum("MaximumPermissionsAuthorApex", typeof(Boolean?), "boolean")] MaximumPermissionsAuthorApex,
+            [FieldEnum("MaximumPermissionsManageMobile", typeof(Boolean?), "boolean")] MaximumPermissionsManageMobile,
+            [FieldEnum("MaximumPermissionsApiEnabled", typeof(Boolean?), "boolean")] MaximumPermissionsApiEnabled,
+            [FieldEnum("MaximumPermissionsManageCustomReportTypes", typeof(Boolean?), "boolean")] MaximumPermissionsManageCustomReportTypes,
+            [FieldEnum("MaximumPermissionsEditCaseComments", typeof(Boolean?), "boolean")] MaximumPermissionsEditCaseComments,
+            [FieldEnum("MaximumPermissionsTransferAnyCase", typeof(Boolean?), "boolean")] MaximumPermissionsTransferAnyCase,
+            [FieldEnum("MaximumPermissionsContentAdministrator", typeof(Boolean?), "boolean")] MaximumPermissionsContentAdministrator,
+            [FieldEnum("MaximumPermissionsCreateWorkspaces", typeof(Boolean?), "boolean")] MaximumPermissionsCreateWorkspaces,
+            [FieldEnum("MaximumPermissionsManageContentPermissions", typeof(Boolean?), "boolean")] MaximumPermissionsManageContentPermissions,
+            [FieldEnum("MaximumPermissionsManageContentProperties", typeof(Boolean?), "boolean")] MaximumPermissionsManageContentProperties,
+            [FieldEnum("MaximumPermissionsManageContentTypes", typeof(Boolean?), "boolean")] MaximumPermissionsManageContentTypes,
+            [FieldEnum("MaximumPermissionsManageExchangeConfig", typeof(Boolean?), "boolean")] MaximumPermissionsManageExchangeConfig,
+            [FieldEnum("MaximumPermissionsManageAnalyticSnapshots", typeof(Boolean?), "boolean")] MaximumPermissionsManageAnalyticSnapshots,
+            [FieldEnum("MaximumPermissionsScheduleReports", typeof(Boolean?), "boolean")] MaximumPermissionsScheduleReports,
+            [FieldEnum("MaximumPermissionsManageBusinessHourHolidays", typeof(Boolean?), "boolean")] MaximumPermissionsManageBusinessHourHolidays,
+            [FieldEnum("MaximumPermissionsManageEntitlements", typeof(Boolean?), "boolean")] MaximumPermissionsManageEntitlements,
+            [FieldEnum("MaximumPermissionsManageDynamicDashboards", typeof(Boolean?), "boolean")] MaximumPermissionsManageDynamicDashboards,
+            [FieldEnum("MaximumPermissionsCustomSidebarOnAllPages", typeof(Boolean?), "boolean")] MaximumPermissionsCustomSidebarOnAllPages,
+            [FieldEnum("MaximumPermissionsManageInteraction", typeof(Boolean?), "boolean")] MaximumPermissionsManageInteraction,
+            [FieldEnum("MaximumPermissionsViewMyTeamsDashboards", typeof(Boolean?), "boolean")] MaximumPermissionsViewMyTeamsDashboards,
+            [FieldEnum("MaximumPermissionsModerateChatter", typeof(Boolean?), "boolean")] MaximumPermissionsModerateChatter,
+            [FieldEnum("MaximumPermissionsResetPasswords", typeof(Boolean?), "boolean")] MaximumPermissionsResetPasswords,
+            [FieldEnum("MaximumPermissionsFlowUFLRequired", typeof(Boolean?), "boolean")] MaximumPermissionsFlowUFLRequired,
+            [FieldEnum("MaximumPermissionsCanInsertFeedSystemFields", typeof(Boolean?), "boolean")] MaximumPermissionsCanInsertFeedSystemFields,
+            [FieldEnum("MaximumPermissionsActivitiesAccess", typeof(Boolean?), "boolean")] MaximumPermissionsActivitiesAccess,
+            [FieldEnum("MaximumPermissionsManageKnowledgeImportExport", typeof(Boolean?), "boolean")] MaximumPermissionsManageKnowledgeImportExport,
+            [FieldEnum("MaximumPermissionsEmailTemplateManagement", typeof(Boolean?), "boolean")] MaximumPermissionsEmailTemplateManagement,
+            [FieldEnum("MaximumPermissionsEmailAdministration", typeof(Boolean?), "boolean")] MaximumPermissionsEmailAdministration,
+            [FieldEnum("MaximumPermissionsManageChatterMessages", typeof(Boolean?), "boolean")] MaximumPermissionsManageChatterMessages,
+            [FieldEnum("MaximumPermissionsAllowEmailIC", typeof(Boolean?), "boolean")] MaximumPermissionsAllowEmailIC,
+            [FieldEnum("MaximumPermissionsChatterFileLink", typeof(Boolean?), "boolean")] MaximumPermissionsChatterFileLink,
+            [FieldEnum("MaximumPermissionsForceTwoFactor", typeof(Boolean?), "boolean")] MaximumPermissionsForceTwoFactor,
+            [FieldEnum("MaximumPermissionsViewEventLogFiles", typeof(Boolean?), "boolean")] MaximumPermissionsViewEventLogFiles,
+            [FieldEnum("MaximumPermissionsManageNetworks", typeof(Boolean?), "boolean")] MaximumPermissionsManageNetworks,
+            [FieldEnum("MaximumPermissionsManageAuthProviders", typeof(Boolean?), "boolean")] MaximumPermissionsManageAuthProviders,
+            [FieldEnum("MaximumPermissionsRunFlow", typeof(Boolean?), "boolean")] MaximumPermissionsRunFlow,
+            [FieldEnum("MaximumPermissionsCreateCustomizeDashboards", typeof(Boolean?), "boolean")] MaximumPermissionsCreateCustomizeDashboards,
+            [FieldEnum("MaximumPermissionsCreateDashboardFolders", typeof(Boolean?), "boolean")] MaximumPermissionsCreateDashboardFolders,
+            [FieldEnum("MaximumPermissionsViewPublicDashboards", typeof(Boolean?), "boolean")] MaximumPermissionsViewPublicDashboards,
+            [FieldEnum("MaximumPermissionsManageDashbdsInPubFolders", typeof(Boolean?), "boolean")] MaximumPermissionsManageDashbdsInPubFolders,
+            [FieldEnum("MaximumPermissionsCreateCustomizeReports", typeof(Boolean?), "boolean")] MaximumPermissionsCreateCustomizeReports,
+            [FieldEnum("MaximumPermissionsCreateReportFolders", typeof(Boolean?), "boolean")] MaximumPermissionsCreateReportFolders,
+            [FieldEnum("MaximumPermissionsViewPublicReports", typeof(Boolean?), "boolean")] MaximumPermissionsViewPublicReports,
+            [FieldEnum("MaximumPermissionsManageReportsInPubFolders", typeof(Boolean?), "boolean")] MaximumPermissionsManageReportsInPubFolders,
+            [FieldEnum("MaximumPermissionsEditMyDashboards", typeof(Boolean?), "boolean")] MaximumPermissionsEditMyDashboards,
+            [FieldEnum("MaximumPermissionsEditMyReports", typeof(Boolean?), "boolean")] MaximumPermissionsEditMyReports,
+            [FieldEnum("MaximumPermissionsViewAllUsers", typeof(Boolean?), "boolean")] MaximumPermissionsViewAllUsers,
+            [FieldEnum("MaximumPermissionsAllowUniversalSearch", typeof(Boolean?), "boolean")] MaximumPermissionsAllowUniversalSearch,
+            [FieldEnum("MaximumPermissionsConnectOrgToEnvironmentHub", typeof(Boolean?), "boolean")] MaximumPermissionsConnectOrgToEnvironmentHub,
+            [FieldEnum("MaximumPermissionsWorkCalibrationUser", typeof(Boolean?), "boolean")] MaximumPermissionsWorkCalibrationUser,
+            [FieldEnum("MaximumPermissionsCreateCustomizeFilters", typeof(Boolean?), "boolean")] MaximumPermissionsCreateCustomizeFilters,
+            [FieldEnum("MaximumPermissionsWorkDotComUserPerm", typeof(Boolean?), "boolean")] MaximumPermissionsWorkDotComUserPerm,
+            [FieldEnum("MaximumPermissionsContentHubUser", typeof(Boolean?), "boolean")] MaximumPermissionsContentHubUser,
+            [FieldEnum("MaximumPermissionsGovernNetworks", typeof(Boolean?), "boolean")] MaximumPermissionsGovernNetworks,
+            [FieldEnum("MaximumPermissionsSalesConsole", typeof(Boolean?), "boolean")] MaximumPermissionsSalesConsole,
+            [FieldEnum("MaximumPermissionsTwoFactorApi", typeof(Boolean?), "boolean")] MaximumPermissionsTwoFactorApi,
+            [FieldEnum("MaximumPermissionsDeleteTopics", typeof(Boolean?), "boolean")] MaximumPermissionsDeleteTopics,
+            [FieldEnum("MaximumPermissionsEditTopics", typeof(Boolean?), "boolean")] MaximumPermissionsEditTopics,
+            [FieldEnum("MaximumPermissionsCreateTopics", typeof(Boolean?), "boolean")] MaximumPermissionsCreateTopics,
+            [FieldEnum("MaximumPermissionsAssignTopics", typeof(Boolean?), "boolean")] MaximumPermissionsAssignTopics,
+            [FieldEnum("MaximumPermissionsIdentityEnabled", typeof(Boolean?), "boolean")] MaximumPermissionsIdentityEnabled,
+            [FieldEnum("MaximumPermissionsIdentityConnect", typeof(Boolean?), "boolean")] MaximumPermissionsIdentityConnect,
+            [FieldEnum("MaximumPermissionsAllowViewKnowledge", typeof(Boolean?), "boolean")] MaximumPermissionsAllowViewKnowledge,
+            [FieldEnum("MaximumPermissionsContentWorkspaces", typeof(Boolean?), "boolean")] MaximumPermissionsContentWorkspaces,
+            [FieldEnum("MaximumPermissionsManageSearchPromotionRules", typeof(Boolean?), "boolean")] MaximumPermissionsManageSearchPromotionRules,
+            [FieldEnum("MaximumPermissionsCustomMobileAppsAccess", typeof(Boolean?), "boolean")] MaximumPermissionsCustomMobileAppsAccess,
+            [FieldEnum("MaximumPermissionsViewHelpLink", typeof(Boolean?), "boolean")] MaximumPermissionsViewHelpLink,
+            [FieldEnum("MaximumPermissionsManageProfilesPermissionsets", typeof(Boolean?), "boolean")] MaximumPermissionsManageProfilesPermissionsets,
+            [FieldEnum("MaximumPermissionsAssignPermissionSets", typeof(Boolean?), "boolean")] MaximumPermissionsAssignPermissionSets,
+            [FieldEnum("MaximumPermissionsManageRoles", typeof(Boolean?), "boolean")] MaximumPermissionsManageRoles,
+            [FieldEnum("MaximumPermissionsManageIpAddresses", typeof(Boolean?), "boolean")] MaximumPermissionsManageIpAddresses,
+            [FieldEnum("MaximumPermissionsManageSharing", typeof(Boolean?), "boolean")] MaximumPermissionsManageSharing,
+            [FieldEnum("MaximumPermissionsManageInternalUsers", typeof(Boolean?), "boolean")] MaximumPermissionsManageInternalUsers,
+            [FieldEnum("MaximumPermissionsManagePasswordPolicies", typeof(Boolean?), "boolean")] MaximumPermissionsManagePasswordPolicies,
+            [FieldEnum("MaximumPermissionsManageLoginAccessPolicies", typeof(Boolean?), "boolean")] MaximumPermissionsManageLoginAccessPolicies,
+            [FieldEnum("MaximumPermissionsViewPlatformEvents", typeof(Boolean?), "boolean")] MaximumPermissionsViewPlatformEvents,
+            [FieldEnum("MaximumPermissionsManageCustomPermissions", typeof(Boolean?), "boolean")] MaximumPermissionsManageCustomPermissions,
+            [FieldEnum("MaximumPermissionsCanVerifyComment", typeof(Boolean?), "boolean")] MaximumPermissionsCanVerifyComment,
+            [FieldEnum("MaximumPermissionsManageUnlistedGroups", typeof(Boolean?), "boolean")] MaximumPermissionsManageUnlistedGroups,
+            [FieldEnum("MaximumPermissionsStdAutomaticActivityCapture", typeof(Boolean?), "boolean")] MaximumPermissionsStdAutomaticActivityCapture,
+            [FieldEnum("MaximumPermissionsInsightsAppDashboardEditor", typeof(Boolean?), "boolean")] MaximumPermissionsInsightsAppDashboardEditor,
+            [FieldEnum("MaximumPermissionsManageTwoFactor", typeof(Boolean?), "boolean")] MaximumPermissionsManageTwoFactor,
+            [FieldEnum("MaximumPermissionsInsightsAppUser", typeof(Boolean?), "boolean")] MaximumPermissionsInsightsAppUser,
+            [FieldEnum("MaximumPermissionsInsightsAppAdmin", typeof(Boolean?), "boolean")] MaximumPermissionsInsightsAppAdmin,
+            [FieldEnum("MaximumPermissionsInsightsAppEltEditor", typeof(Boolean?), "boolean")] MaximumPermissionsInsightsAppEltEditor,
+            [FieldEnum("MaximumPermissionsInsightsAppUploadUser", typeof(Boolean?), "boolean")] MaximumPermissionsInsightsAppUploadUser,
+            [FieldEnum("MaximumPermissionsInsightsCreateApplication", typeof(Boolean?), "boolean")] MaximumPermissionsInsightsCreateApplication,
+            [FieldEnum("MaximumPermissionsLightningExperienceUser", typeof(Boolean?), "boolean")] MaximumPermissionsLightningExperienceUser,
+            [FieldEnum("MaximumPermissionsViewDataLeakageEvents", typeof(Boolean?), "boolean")] MaximumPermissionsViewDataLeakageEvents,
+            [FieldEnum("MaximumPermissionsConfigCustomRecs", typeof(Boolean?), "boolean")] MaximumPermissionsConfigCustomRecs,
+            [FieldEnum("MaximumPermissionsSubmitMacrosAllowed", typeof(Boolean?), "boolean")] MaximumPermissionsSubmitMacrosAllowed,
+            [FieldEnum("MaximumPermissionsBulkMacrosAllowed", typeof(Boolean?), "boolean")] MaximumPermissionsBulkMacrosAllowed,
+            [FieldEnum("MaximumPermissionsShareInternalArticles", typeof(Boolean?), "boolean")] MaximumPermissionsShareInternalArticles,
+            [FieldEnum("MaximumPermissionsManageSessionPermissionSets", typeof(Boolean?), "boolean")] MaximumPermissionsManageSessionPermissionSets,
+            [FieldEnum("MaximumPermissionsManageTemplatedApp", typeof(Boolean?), "boolean")] MaximumPermissionsManageTemplatedApp,
+            [FieldEnum("MaximumPermissionsUseTemplatedApp", typeof(Boolean?), "boolean")] MaximumPermissionsUseTemplatedApp,
+            [FieldEnum("MaximumPermissionsSendAnnouncementEmails", typeof(Boolean?), "boolean")] MaximumPermissionsSendAnnouncementEmails,
+            [FieldEnum("MaximumPermissionsChatterEditOwnPost", typeof(Boolean?), "boolean")] MaximumPermissionsChatterEditOwnPost,
+            [FieldEnum("MaximumPermissionsChatterEditOwnRecordPost", typeof(Boolean?), "boolean")] MaximumPermissionsChatterEditOwnRecordPost,
+            [FieldEnum("MaximumPermissionsWaveTabularDownload", typeof(Boolean?), "boolean")] MaximumPermissionsWaveTabularDownload,
+            [FieldEnum("MaximumPermissionsWaveCommunityUser", typeof(Boolean?), "boolean")] MaximumPermissionsWaveCommunityUser,
+            [FieldEnum("MaximumPermissionsAutomaticActivityCapture", typeof(Boolean?), "boolean")] MaximumPermissionsAutomaticActivityCapture,
+            [FieldEnum("MaximumPermissionsImportCustomObjects", typeof(Boolean?), "boolean")] MaximumPermissionsImportCustomObjects,
+            [FieldEnum("MaximumPermissionsSalesforceIQInbox", typeof(Boolean?), "boolean")] MaximumPermissionsSalesforceIQInbox,
+            [FieldEnum("MaximumPermissionsDelegatedTwoFactor", typeof(Boolean?), "boolean")] MaximumPermissionsDelegatedTwoFactor,
+            [FieldEnum("MaximumPermissionsChatterComposeUiCodesnippet", typeof(Boolean?), "boolean")] MaximumPermissionsChatterComposeUiCodesnippet,
+            [FieldEnum("MaximumPermissionsSelectFilesFromSalesforce", typeof(Boolean?), "boolean")] MaximumPermissionsSelectFilesFromSalesforce,
+            [FieldEnum("MaximumPermissionsModerateNetworkUsers", typeof(Boolean?), "boolean")] MaximumPermissionsModerateNetworkUsers,
+            [FieldEnum("MaximumPermissionsMergeTopics", typeof(Boolean?), "boolean")] MaximumPermissionsMergeTopics,
+            [FieldEnum("MaximumPermissionsSubscribeToLightningReports", typeof(Boolean?), "boolean")] MaximumPermissionsSubscribeToLightningReports,
+            [FieldEnum("MaximumPermissionsManagePvtRptsAndDashbds", typeof(Boolean?), "boolean")] MaximumPermissionsManagePvtRptsAndDashbds,
+            [FieldEnum("MaximumPermissionsAllowLightningLogin", typeof(Boolean?), "boolean")] MaximumPermissionsAllowLightningLogin,
+            /// <summary>
+            /// The digit is part of the API name as the CRM spells it and must be kept exactly.
+            /// </summary>
+            [FieldEnum("MaximumPermissionsCampaignInfluence2", typeof(Boolean?), "boolean")] MaximumPermissionsCampaignInfluence2,
+            [FieldEnum("MaximumPermissionsViewDataAssessment", typeof(Boolean?), "boolean")] MaximumPermissionsViewDataAssessment,
+            [FieldEnum("MaximumPermissionsRemoveDirectMessageMembers", typeof(Boolean?), "boolean")] MaximumPermissionsRemoveDirectMessageMembers,
+            [FieldEnum("MaximumPermissionsCanApproveFeedPost", typeof(Boolean?), "boolean")] MaximumPermissionsCanApproveFeedPost,
+            [FieldEnum("MaximumPermissionsAddDirectMessageMembers", typeof(Boolean?), "boolean")] MaximumPermissionsAddDirectMessageMembers,
+            [FieldEnum("MaximumPermissionsAllowViewEditConvertedLeads", typeof(Boolean?), "boolean")] MaximumPermissionsAllowViewEditConvertedLeads,
+            [FieldEnum("MaximumPermissionsShowCompanyNameAsUserBadge", typeof(Boolean?), "boolean")] MaximumPermissionsShowCompanyNameAsUserBadge,
+            [FieldEnum("MaximumPermissionsAccessCMC", typeof(Boolean?), "boolean")] MaximumPermissionsAccessCMC,
+            [FieldEnum("MaximumPermissionsViewHealthCheck", typeof(Boolean?), "boolean")] MaximumPermissionsViewHealthCheck,
+            [FieldEnum("MaximumPermissionsManageHealthCheck", typeof(Boolean?), "boolean")] MaximumPermissionsManageHealthCheck,
+            /// <summary>
+            /// The digit is part of the API name and must be kept exactly.
+            /// </summary>
+            [FieldEnum("MaximumPermissionsPackaging2", typeof(Boolean?), "boolean")] MaximumPermissionsPackaging2,
+            [FieldEnum("MaximumPermissionsManageCertificates", typeof(Boolean?), "boolean")] MaximumPermissionsManageCertificates,
+            [FieldEnum("MaximumPermissionsCreateReportInLightning", typeof(Boolean?), "boolean")] MaximumPermissionsCreateReportInLightning,
+            [FieldEnum("MaximumPermissionsPreventClassicExperience", typeof(Boolean?), "boolean")] MaximumPermissionsPreventClassicExperience,
+            [FieldEnum("MaximumPermissionsHideReadByList", typeof(Boolean?), "boolean")] MaximumPermissionsHideReadByList,
+            [FieldEnum("MaximumPermissionsListEmailSend", typeof(Boolean?), "boolean")] MaximumPermissionsListEmailSend,
+            [FieldEnum("MaximumPermissionsFeedPinning", typeof(Boolean?), "boolean")] MaximumPermissionsFeedPinning,
+            [FieldEnum("MaximumPermissionsChangeDashboardColors", typeof(Boolean?), "boolean")] MaximumPermissionsChangeDashboardColors,
+            [FieldEnum("MaximumPermissionsManageRecommendationStrategies", typeof(Boolean?), "boolean")] MaximumPermissionsManageRecommendationStrategies,
+            [FieldEnum("MaximumPermissionsManagePropositions", typeof(Boolean?), "boolean")] MaximumPermissionsManagePropositions,
+            [FieldEnum("MaximumPermissionsCloseConversations", typeof(Boolean?), "boolean")] MaximumPermissionsCloseConversations,
+            [FieldEnum("MaximumPermissionsSubscribeReportRolesGrps", typeof(Boolean?), "boolean")] MaximumPermissionsSubscribeReportRolesGrps,
+            [FieldEnum("MaximumPermissionsSubscribeDashboardRolesGrps", typeof(Boolean?), "boolean")] MaximumPermissionsSubscribeDashboardRolesGrps,
+            [FieldEnum("MaximumPermissionsUseWebLink", typeof(Boolean?), "boolean")] MaximumPermissionsUseWebLink,
+            [FieldEnum("MaximumPermissionsHasUnlimitedNBAExecutions", typeof(Boolean?), "boolean")] MaximumPermissionsHasUnlimitedNBAExecutions,
+            [FieldEnum("MaximumPermissionsViewOnlyEmbeddedAppUser", typeof(Boolean?), "boolean")] MaximumPermissionsViewOnlyEmbeddedAppUser,
+            [FieldEnum("MaximumPermissionsViewAllActivities", typeof(Boolean?), "boolean")] MaximumPermissionsViewAllActivities,
+            [FieldEnum("MaximumPermissionsSubscribeReportToOtherUsers", typeof(Boolean?), "boolean")] MaximumPermissionsSubscribeReportToOtherUsers,
+            [FieldEnum("MaximumPermissionsLightningConsoleAllowedForUser", typeof(Boolean?), "boolean")] MaximumPermissionsLightningConsoleAllowedForUser,
+            [FieldEnum("MaximumPermissionsSubscribeReportsRunAsUser", typeof(Boolean?), "boolean")] MaximumPermissionsSubscribeReportsRunAsUser,
+            [FieldEnum("MaximumPermissionsSubscribeToLightningDashboards", typeof(Boolean?), "boolean")] MaximumPermissionsSubscribeToLightningDashboards,
+            [FieldEnum("MaximumPermissionsSubscribeDashboardToOtherUsers", typeof(Boolean?), "boolean")] MaximumPermissionsSubscribeDashboardToOtherUsers,
+            [FieldEnum("MaximumPermissionsCreateLtngTempInPub", typeof(Boolean?), "boolean")] MaximumPermissionsCreateLtngTempInPub,
+            [FieldEnum("MaximumPermissionsAppointmentBookingUserAccess", typeof(Boolean?), "boolean")] MaximumPermissionsAppointmentBookingUserAccess,
+            [FieldEnum("MaximumPermissionsTransactionalEmailSend", typeof(Boolean?), "boolean")] MaximumPermissionsTransactionalEmailSend,
+            [FieldEnum("MaximumPermissionsViewPrivateStaticResources", typeof(Boolean?), "boolean")] MaximumPermissionsViewPrivateStaticResources,
+            [FieldEnum("MaximumPermissionsCreateLtngTempFolder", typeof(Boolean?), "boolean")] MaximumPermissionsCreateLtngTempFolder,
+            [FieldEnum("MaximumPermissionsApexRestServices", typeof(Boolean?), "boolean")] MaximumPermissionsApexRestServices,
+            [FieldEnum("MaximumPermissionsConfigureLiveMessage", typeof(Boolean?), "boolean")] MaximumPermissionsConfigureLiveMessage,
+            [FieldEnum("MaximumPermissionsLiveMessageAgent", typeof(Boolean?), "boolean")] MaximumPermissionsLiveMessageAgent,
+            [FieldEnum("MaximumPermissionsEnableCommunityAppLauncher", typeof(Boolean?), "boolean")] MaximumPermissionsEnableCommunityAppLauncher,
+            [FieldEnum("MaximumPermissionsGiveRecognitionBadge", typeof(Boolean?), "boolean")] MaximumPermissionsGiveRecognitionBadge,
+            [FieldEnum("MaximumPermissionsLightningSchedulerUserAccess", typeof(Boolean?), "boolean")] MaximumPermissionsLightningSchedulerUserAccess,
+            [FieldEnum("MaximumPermissionsUseMySearch", typeof(Boolean?), "boolean")] MaximumPermissionsUseMySearch,
+            [FieldEnum("MaximumPermissionsLtngPromoReserved01UserPerm", typeof(Boolean?), "boolean")] MaximumPermissionsLtngPromoReserved01UserPerm,
+            [FieldEnum("MaximumPermissionsManageSubscriptions", typeof(Boolean?), "boolean")] MaximumPermissionsManageSubscriptions,
+            [FieldEnum("MaximumPermissionsWaveManagePrivateAssetsUser", typeof(Boolean?), "boolean")] MaximumPermissionsWaveManagePrivateAssetsUser,
+            [FieldEnum("MaximumPermissionsCanEditDataPrepRecipe", typeof(Boolean?), "boolean")] MaximumPermissionsCanEditDataPrepRecipe,
+            [FieldEnum("MaximumPermissionsAddAnalyticsRemoteConnections", typeof(Boolean?), "boolean")] MaximumPermissionsAddAnalyticsRemoteConnections,
+            [FieldEnum("MaximumPermissionsManageSurveys", typeof(Boolean?), "boolean")] MaximumPermissionsManageSurveys,
+            [FieldEnum("MaximumPermissionsUseAssistantDialog", typeof(Boolean?), "boolean")] MaximumPermissionsUseAssistantDialog,
+            [FieldEnum("MaximumPermissionsUseQuerySuggestions", typeof(Boolean?), "boolean")] MaximumPermissionsUseQuerySuggestions,
+            [FieldEnum("MaximumPermissionsRecordVisibilityAPI", typeof(Boolean?), "boolean")] MaximumPermissionsRecordVisibilityAPI,
+            [FieldEnum("MaximumPermissionsViewRoles", typeof(Boolean?), "boolean")] MaximumPermissionsViewRoles,
+            [FieldEnum("MaximumPermissionsCanManageMaps", typeof(Boolean?), "boolean")] MaximumPermissionsCanManageMaps,
+            [FieldEnum("MaximumPermissionsLMOutboundMessagingUserPerm", typeof(Boolean?), "boolean")] MaximumPermissionsLMOutboundMessagingUserPerm,
+            [FieldEnum("MaximumPermissionsModifyDataClassification", typeof(Boolean?), "boolean")] MaximumPermissionsModifyDataClassification,
+            /// <summary>
+            /// The trailing space on this line does not affect the attribute or the enum value.
+            /// </summary>
+            [FieldEnum("MaximumPermissionsPrivacyDataAccess", typeof(Boolean?), "boolean")] MaximumPermissionsPrivacyDataAccess, 
+            [FieldEnum("MaximumPermissionsQueryAllFiles", typeof(Boolean?), "boolean")] MaximumPermissionsQueryAllFiles,
+            [FieldEnum("MaximumPermissionsModifyMetadata", typeof(Boolean?), "boolean")] MaximumPermissionsModifyMetadata,
+            [FieldEnum("MaximumPermissionsManageCMS", typeof(Boolean?), "boolean")] MaximumPermissionsManageCMS,
+            [FieldEnum("MaximumPermissionsSandboxTestingInCommunityApp", typeof(Boolean?), "boolean")] MaximumPermissionsSandboxTestingInCommunityApp,
+            [FieldEnum("MaximumPermissionsCanEditPrompts", typeof(Boolean?), "boolean")] MaximumPermissionsCanEditPrompts,
+            [FieldEnum("MaximumPermissionsViewUserPII", typeof(Boolean?), "boolean")] MaximumPermissionsViewUserPII,
+            [FieldEnum("MaximumPermissionsManageHubConnections", typeof(Boolean?), "boolean")] MaximumPermissionsManageHubConnections,
+            [FieldEnum("MaximumPermissionsB2BMarketingAnalyticsUser", typeof(Boolean?), "boolean")] MaximumPermissionsB2BMarketingAnalyticsUser,
+            [FieldEnum("MaximumPermissionsTraceXdsQueries", typeof(Boolean?), "boolean")] MaximumPermissionsTraceXdsQueries,
+            [FieldEnum("MaximumPermissionsViewSecurityCommandCenter", typeof(Boolean?), "boolean")] MaximumPermissionsViewSecurityCommandCenter,
+            [FieldEnum("MaximumPermissionsManageSecurityCommandCenter", typeof(Boolean?), "boolean")] MaximumPermissionsManageSecurityCommandCenter,
+            [FieldEnum("MaximumPermissionsViewAllCustomSettings", typeof(Boolean?), "boolean")] MaximumPermissionsViewAllCustomSettings,
+            [FieldEnum("MaximumPermissionsViewAllForeignKeyNames", typeof(Boolean?), "boolean")] MaximumPermissionsViewAllForeignKeyNames,
+            [FieldEnum("MaximumPermissionsAddWaveNotificationRecipients", typeof(Boolean?), "boolean")] MaximumPermissionsAddWaveNotificationRecipients,
+            [FieldEnum("MaximumPermissionsHeadlessCMSAccess", typeof(Boolean?), "boolean")] MaximumPermissionsHeadlessCMSAccess,
+            [FieldEnum("MaximumPermissionsLMEndMessagingSessionUserPerm", typeof(Boolean?), "boolean")] MaximumPermissionsLMEndMessagingSessionUserPerm,
+            [FieldEnum("MaximumPermissionsConsentApiUpdate", typeof(Boolean?), "boolean")] MaximumPermissionsConsentApiUpdate,
+            [FieldEnum("MaximumPermissionsPaymentsAPIUser", typeof(Boolean?), "boolean")] MaximumPermissionsPaymentsAPIUser,
+            [FieldEnum("MaximumPermissionsAccessContentBuilder", typeof(Boolean?), "boolean")] MaximumPermissionsAccessContentBuilder,
+            [FieldEnum("MaximumPermissionsAccountSwitcherUser", typeof(Boolean?), "boolean")] MaximumPermissionsAccountSwitcherUser,
+            [FieldEnum("MaximumPermissionsViewAnomalyEvents", typeof(Boolean?), "boolean")] MaximumPermissionsViewAnomalyEvents,
+            [FieldEnum("MaximumPermissionsManageC360AConnections", typeof(Boolean?), "boolean")] MaximumPermissionsManageC360AConnections,
+            [FieldEnum("MaximumPermissionsIsContactCenterAdmin", typeof(Boolean?), "boolean")] MaximumPermissionsIsContactCenterAdmin,
+            [FieldEnum("MaximumPermissionsIsContactCenterAgent", typeof(Boolean?), "boolean")] MaximumPermissionsIsContactCenterAgent,
+            [FieldEnum("MaximumPermissionsManageReleaseUpdates", typeof(Boolean?), "boolean")] MaximumPermissionsManageReleaseUpdates,
+            [FieldEnum("MaximumPermissionsViewAllProfiles", typeof(Boolean?), "boolean")] MaximumPermissionsViewAllProfiles,
+            [FieldEnum("MaximumPermissionsSkipIdentityConfirmation", typeof(Boolean?), "boolean")] MaximumPermissionsSkipIdentityConfirmation,
+            [FieldEnum("MaximumPermissionsCanToggleCallRecordings", typeof(Boolean?), "boolean")] MaximumPermissionsCanToggleCallRecordings,
+            [FieldEnum("MaximumPermissionsLearningManager", typeof(Boolean?), "boolean")] MaximumPermissionsLearningManager,
+            [FieldEnum("MaximumPermissionsSendCustomNotifications", typeof(Boolean?), "boolean")] MaximumPermissionsSendCustomNotifications,
+            [FieldEnum("MaximumPermissionsPackaging2Delete", typeof(Boolean?), "boolean")] MaximumPermissionsPackaging2Delete,
+            [FieldEnum("MaximumPermissionsUseOmnichannelInventoryAPIs", typeof(Boolean?), "boolean")] MaximumPermissionsUseOmnichannelInventoryAPIs,
+            [FieldEnum("MaximumPermissionsViewRestrictionAndScopingRules", typeof(Boolean?), "boolean")] MaximumPermissionsViewRestrictionAndScopingRules,
+            [FieldEnum("MaximumPermissionsFSCComprehensiveUserAccess", typeof(Boolean?), "boolean")] MaximumPermissionsFSCComprehensiveUserAccess,
+            [FieldEnum("MaximumPermissionsBotManageBots", typeof(Boolean?), "boolean")] MaximumPermissionsBotManageBots,
+            [FieldEnum("MaximumPermissionsBotManageBotsTrainingData", typeof(Boolean?), "boolean")] MaximumPermissionsBotManageBotsTrainingData,
+            [FieldEnum("MaximumPermissionsSchedulingLineAmbassador", typeof(Boolean?), "boolean")] MaximumPermissionsSchedulingLineAmbassador,
+            [FieldEnum("MaximumPermissionsSchedulingFacilityManager", typeof(Boolean?), "boolean")] MaximumPermissionsSchedulingFacilityManager,
+            [FieldEnum("MaximumPermissionsOmnichannelInventorySync", typeof(Boolean?), "boolean")] MaximumPermissionsOmnichannelInventorySync,
+            [FieldEnum("MaximumPermissionsManageLearningReporting", typeof(Boolean?), "boolean")] MaximumPermissionsManageLearningReporting,
+            [FieldEnum("MaximumPermissionsIsContactCenterSupervisor", typeof(Boolean?), "boolean")] MaximumPermissionsIsContactCenterSupervisor,
+            [FieldEnum("MaximumPermissionsIsotopeCToCUser", typeof(Boolean?), "boolean")] MaximumPermissionsIsotopeCToCUser,
+            [FieldEnum("MaximumPermissionsCanAccessCE", typeof(Boolean?), "boolean")] MaximumPermissionsCanAccessCE,
+            [FieldEnum("MaximumPermissionsUseAddOrderItemSummaryAPIs", typeof(Boolean?), "boolean")] MaximumPermissionsUseAddOrderItemSummaryAPIs,
+            [FieldEnum("MaximumPermissionsIsotopeAccess", typeof(Boolean?), "boolean")] MaximumPermissionsIsotopeAccess,
+            [FieldEnum("MaximumPermissionsIsotopeLEX", typeof(Boolean?), "boolean")] MaximumPermissionsIsotopeLEX,
+            [FieldEnum("MaximumPermissionsQuipMetricsAccess", typeof(Boolean?), "boolean")] MaximumPermissionsQuipMetricsAccess,
+            [FieldEnum("MaximumPermissionsQuipUserEngagementMetrics", typeof(Boolean?), "boolean")] MaximumPermissionsQuipUserEngagementMetrics,
+            [FieldEnum("MaximumPermissionsRemoteMediaVirtualDesktop", typeof(Boolean?), "boolean")] MaximumPermissionsRemoteMediaVirtualDesktop,
+            [FieldEnum("MaximumPermissionsTransactionSecurityExempt", typeof(Boolean?), "boolean")] MaximumPermissionsTransactionSecurityExempt,
+            [FieldEnum("MaximumPermissionsManageStores", typeof(Boolean?), "boolean")] MaximumPermissionsManageStores,
+            [FieldEnum("MaximumPermissionsManageExternalConnections", typeof(Boolean?), "boolean")] MaximumPermissionsManageExternalConnections,
+            [FieldEnum("MaximumPermissionsUseReturnOrder", typeof(Boolean?), "boolean")] MaximumPermissionsUseReturnOrder,
+            [FieldEnum("MaximumPermissionsUseReturnOrderAPIs", typeof(Boolean?), "boolean")] MaximumPermissionsUseReturnOrderAPIs,
+            [FieldEnum("MaximumPermissionsUseSubscriptionEmails", typeof(Boolean?), "boolean")] MaximumPermissionsUseSubscriptionEmails,
+            [FieldEnum("MaximumPermissionsUseOrderEntry", typeof(Boolean?), "boolean")] MaximumPermissionsUseOrderEntry,
+            [FieldEnum("MaximumPermissionsUseRepricing", typeof(Boolean?), "boolean")] MaximumPermissionsUseRepricing,
+            [FieldEnum("MaximumPermissionsAIViewInsightObjects", typeof(Boolean?), "boolean")] MaximumPermissionsAIViewInsightObjects,
+            [FieldEnum("MaximumPermissionsAICreateInsightObjects", typeof(Boolean?), "boolean")] MaximumPermissionsAICreateInsightObjects,
+            [FieldEnum("MaximumPermissionsViewMLModels", typeof(Boolean?), "boolean")] MaximumPermissionsViewMLModels,
+            [FieldEnum("MaximumPermissionsLifecycleManagementAPIUser", typeof(Boolean?), "boolean")] MaximumPermissionsLifecycleManagementAPIUser,
+            [FieldEnum("MaximumPermissionsNativeWebviewScrolling", typeof(Boolean?), "boolean")] MaximumPermissionsNativeWebviewScrolling,
+            [FieldEnum("MaximumPermissionsViewDeveloperName", typeof(Boolean?), "boolean")] MaximumPermissionsViewDeveloperName,
+            [FieldEnum("MaximumPermissionsBypassMFAForUiLogins", typeof(Boolean?), "boolean")] MaximumPermissionsBypassMFAForUiLogins,
+            [FieldEnum("MaximumPermissionsClientSecretRotation", typeof(Boolean?), "boolean")] MaximumPermissionsClientSecretRotation,
+            [FieldEnum("MaximumPermissionsAccessToServiceProcess", typeof(Boolean?), "boolean")] MaximumPermissionsAccessToServiceProcess,
+            [FieldEnum("MaximumPermissionsManageOrchInstsAndWorkItems", typeof(Boolean?), "boolean")] MaximumPermissionsManageOrchInstsAndWorkItems,
+            [FieldEnum("MaximumPermissionsCMSECEAuthoringAccess", typeof(Boolean?), "boolean")] MaximumPermissionsCMSECEAuthoringAccess,
+            [FieldEnum("MaximumPermissionsManageDataspaceScope", typeof(Boolean?), "boolean")] MaximumPermissionsManageDataspaceScope,
+            [FieldEnum("MaximumPermissionsConfigureDataspaceScope", typeof(Boolean?), "boolean")] MaximumPermissionsConfigureDataspaceScope,
+            [FieldEnum("MaximumPermissionsCdcReportingCreateReports", typeof(Boolean?), "boolean")] MaximumPermissionsCdcReportingCreateReports,
+            [FieldEnum("MaximumPermissionsCdcReportingViewReports", typeof(Boolean?), "boolean")] MaximumPermissionsCdcReportingViewReports,
+            [FieldEnum("MaximumPermissionsCdcReportingManageFolders", typeof(Boolean?), "boolean")] MaximumPermissionsCdcReportingManageFolders,
+            [FieldEnum("MaximumPermissionsOmnichannelInventoryBasic", typeof(Boolean?), "boolean")] MaximumPermissionsOmnichannelInventoryBasic,
+            [FieldEnum("MaximumPermissionsDeleteCrMemoAndInvoice", typeof(Boolean?), "boolean")] MaximumPermissionsDeleteCrMemoAndInvoice,
+            [FieldEnum("MaximumPermissionsEmbeddedMessagingAgent", typeof(Boolean?), "boolean")] MaximumPermissionsEmbeddedMessagingAgent,
+            [FieldEnum("MaximumPermissionsManageNamedCredentials", typeof(Boolean?), "boolean")] MaximumPermissionsManageNamedCredentials,
+            [FieldEnum("MaximumPermissionsCanInitiateMessagingSessions", typeof(Boolean?), "boolean")] MaximumPermissionsCanInitiateMessagingSessions,
+            [FieldEnum("MaximumPermissionsEditRepricing", typeof(Boolean?), "boolean")] MaximumPermissionsEditRepricing,
+            [FieldEnum("MaximumPermissionsCanUpdateEmailMessage", typeof(Boolean?), "boolean")] MaximumPermissionsCanUpdateEmailMessage,
+            [FieldEnum("MaximumPermissionsDownloadPackageVersionZips", typeof(Boolean?), "boolean")] MaximumPermissionsDownloadPackageVersionZips,
+            [FieldEnum("MaximumPermissionsDigitalLendingUser", typeof(Boolean?), "boolean")] MaximumPermissionsDigitalLendingUser,
+            [FieldEnum("MaximumPermissionsLoanOfficerUser", typeof(Boolean?), "boolean")] MaximumPermissionsLoanOfficerUser,
+            [FieldEnum("MaximumPermissionsUnderwriterUser", typeof(Boolean?), "boolean")] MaximumPermissionsUnderwriterUser,
+            [FieldEnum("MaximumPermissionsEnableIPFSUpload", typeof(Boolean?), "boolean")] MaximumPermissionsEnableIPFSUpload,
+            [FieldEnum("MaximumPermissionsEnableBCTransactionPolling", typeof(Boolean?), "boolean")] MaximumPermissionsEnableBCTransactionPolling,
+            [FieldEnum("MaximumPermissionsAccessToComplaintMgmt", typeof(Boolean?), "boolean")] MaximumPermissionsAccessToComplaintMgmt,
+            [FieldEnum("MaximumPermissionsAccessToDisputeManagement", typeof(Boolean?), "boolean")] MaximumPermissionsAccessToDisputeManagement,
+            [FieldEnum("MaximumPermissionsCustomAppsOnFSMobile", typeof(Boolean?), "boolean")] MaximumPermissionsCustomAppsOnFSMobile,
+            [FieldEnum("MaximumPermissionsFSCArcGraphCommunityUser", typeof(Boolean?), "boolean")] MaximumPermissionsFSCArcGraphCommunityUser,
+            /// <summary>
+            /// UsedLicenses comes after the permission fields, so adding it did not renumber any
+            /// earlier member. It is a nullable int, like TotalLicenses; either count can be null
+            /// independently of the other.
+            /// </summary>
+            [FieldEnum("UsedLicenses", typeof(int?), "int")] UsedLicenses,
+            /// <summary>
+            /// MigratableLicenses is also a nullable int, so null here means the count was not
+            /// returned.
+            /// </summary>
+            [FieldEnum("MigratableLicenses", typeof(int?), "int")] MigratableLicenses,
+            [FieldEnum("IsAvailableForIntegrations", typeof(Boolean?), "boolean")] IsAvailableForIntegrations,
+            /// <summary>
+            /// LicenseExpirationPolicy is a picklist string and, like ExpirationDate, passes the
+            /// third extra flag set to true.
+            /// </summary>
+            [FieldEnum("LicenseExpirationPolicy", typeof(string), "picklist", false, false, true)] LicenseExpirationPolicy,
+            /// <summary>
+            /// This is currently the last member. Append any new field after it so that existing
+            /// numeric values stay the same.
+            /// </summary>
+            [FieldEnum("IsSupplementLicense", typeof(Boolean?), "boolean")] IsSupplementLicense,
+        }
+    }
+}

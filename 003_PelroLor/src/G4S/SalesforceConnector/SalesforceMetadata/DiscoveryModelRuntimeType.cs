@@ -1,0 +1,18 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata
+{
+    [Serializable]
+    [XmlType(Namespace = "http://soap.sforce.com/2006/04/metadata")]
+    [GeneratedCode("wsdl", "4.8.3928.0")]
+    public enum DiscoveryModelRuntimeType
+    {
+        Discovery,
+        H2O,
+        Py36Tensorflow244,
+        Py37Tensorflow270,
+        Py37Scikitlearn102,
+    }
+}

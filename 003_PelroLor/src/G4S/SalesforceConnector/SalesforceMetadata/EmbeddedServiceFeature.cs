@@ -1,0 +1,21 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata
+{
+
+    [Serializable]
+    [XmlType(Namespace = "http://soap.sforce.com/2006/04/metadata")]
+    [GeneratedCode("wsdl", "4.8.3928.0")]
+    public enum EmbeddedServiceFeature
+    {
+        NotInUse,
+        Base,
+        LiveAgent,
+        FieldService,
+        Flows,
+        ChannelMenu,
+        EmbeddedMessaging,
+    }
+}

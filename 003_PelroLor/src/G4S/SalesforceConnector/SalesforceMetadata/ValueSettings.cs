@@ -1,0 +1,34 @@
+namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class ValueSettings {
+        private string[] controllingFieldValueField;
+
+        private string valueNameField;
+
+        [System.Xml.Serialization.XmlElementAttribute("controllingFieldValue")]
+        public string[] controllingFieldValue {
+            get {
+                return this.controllingFieldValueField;
+            }
+            set {
+                this.controllingFieldValueField = value;
+            }
+        }
+
+        public string valueName {
+            get {
+                return this.valueNameField;
+            }
+            set {
+                this.valueNameField = value;
+            }
+        }
+    }
+}

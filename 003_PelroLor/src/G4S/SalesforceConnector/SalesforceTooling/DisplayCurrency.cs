@@ -1,0 +1,16 @@
+#pragma warning disable 1591
+
+namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:tooling.soap.sforce.com")]
+    public enum DisplayCurrency {
+        
+        /// <remarks/>
+        CORPORATE,
+        
+        /// <remarks/>
+        PERSONAL,
+    }
+}

@@ -1,0 +1,30 @@
+using PelroLor.G4S.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using System;
+
+namespace PelroLor.G4S.SalesforceConnector.Services
+{
+	/// <summary>
+	/// Represents history tracking for any custom fields of the parent ConsumptionRate
+	///        object.
+	/// </summary>
+	public class ConsumptionRateHistoryService : SalesforceServiceBase<PelroLor.G4S.SalesforceConnector.Entities.ConsumptionRateHistory> 
+	{
+
+		/// <summary>
+		/// The data source type must stay paired with the ConsumptionRateHistory entity type.
+		/// </summary>
+		protected override Type DataSourceType => typeof(PelroLor.G4S.SalesforceConnector.DataSource.ConsumptionRateHistoryDataSource);
+
+		public ConsumptionRateHistoryService(PelroLor.G4S.SalesforceConnector.SalesforceSession session) : base(session)
+		{
+		}
+
+		/// <summary>
+		/// Throws NotSupportedException because no key prefix is defined for this history type.
+		/// </summary>
+		protected override void RegisterKeyPrefixObjectType(out string keyPrefix, out string objectType) => throw new System.NotSupportedException("keyPrefix is not defined for ConsumptionRateHistory");
+
+	}
+}

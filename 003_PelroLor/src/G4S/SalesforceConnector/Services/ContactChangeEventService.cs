@@ -1,0 +1,33 @@
+using PelroLor.G4S.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using System;
+
+namespace PelroLor.G4S.SalesforceConnector.Services
+{
+	/// <summary>
+	/// Represents a Change Data Capture event, which is a notification of a change
+	///        to a Contact record. A create, update, delete, or undelete operation on a
+	///        Contact record causes this change event.
+	///        
+	///        This object is available in Winter ’17 and later.
+	/// </summary>
+	public class ContactChangeEventService : SalesforceServiceBase<PelroLor.G4S.SalesforceConnector.Entities.ContactChangeEvent> 
+	{
+
+		/// <summary>
+		/// The data source type must stay paired with the ContactChangeEvent entity type.
+		/// </summary>
+		protected override Type DataSourceType => typeof(PelroLor.G4S.SalesforceConnector.DataSource.ContactChangeEventDataSource);
+
+		public ContactChangeEventService(PelroLor.G4S.SalesforceConnector.SalesforceSession session) : base(session)
+		{
+		}
+
+		/// <summary>
+		/// Throws NotSupportedException because no key prefix is defined for change events, so
+		/// prefix-based lookups cannot reach them.
+		/// </summary>
+		protected override void RegisterKeyPrefixObjectType(out string keyPrefix, out string objectType) => throw new System.NotSupportedException("keyPrefix is not defined for ContactChangeEvent");
+	}
+}

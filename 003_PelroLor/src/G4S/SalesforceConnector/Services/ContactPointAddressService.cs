@@ -1,0 +1,36 @@
+using PelroLor.G4S.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using System;
+
+namespace PelroLor.G4S.SalesforceConnector.Services
+{
+	/// <summary>
+	/// Represents a billing, default, or shipping address for a person account or
+	///        account record.
+	///        
+	///        This object is available in Lightning Experience Spring ’20 and later.
+	/// </summary>
+	public class ContactPointAddressService : SalesforceServiceBase<PelroLor.G4S.SalesforceConnector.Entities.ContactPointAddress> 
+	{
+
+		/// <summary>
+		/// The data source type must stay paired with the ContactPointAddress entity type.
+		/// </summary>
+		protected override Type DataSourceType => typeof(PelroLor.G4S.SalesforceConnector.DataSource.ContactPointAddressDataSource);
+
+		public ContactPointAddressService(PelroLor.G4S.SalesforceConnector.SalesforceSession session) : base(session)
+		{
+		}
+
+		/// <summary>
+		/// Supplies the prefix and type name together for contact point addresses.
+		/// </summary>
+		protected override void RegisterKeyPrefixObjectType(out string keyPrefix, out string objectType)
+		{
+			keyPrefix = "8lW";
+			objectType = "ContactPointAddress";
+		}
+
+	}
+}

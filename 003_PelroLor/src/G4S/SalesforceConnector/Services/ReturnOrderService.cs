@@ -1,0 +1,24 @@
+using PelroLor.G4S.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using System;
+
+namespace PelroLor.G4S.SalesforceConnector.Services
+{
+    public class ReturnOrderService : SalesforceServiceBase<Entities.ReturnOrder>
+    {
+        protected override Type DataSourceType => typeof(ReturnOrderDataSource);
+
+        public ReturnOrderService(SalesforceSession session)
+            : base(session)
+        {
+        }
+
+        protected override void RegisterKeyPrefixObjectType(out string keyPrefix, out string objectType)
+        {
+            // The prefix is the first three characters of record IDs of this type, paired with its
+            // API name.
+            keyPrefix = "2oN";
+            objectType = "ReturnOrder";
+        }
+    }
+}

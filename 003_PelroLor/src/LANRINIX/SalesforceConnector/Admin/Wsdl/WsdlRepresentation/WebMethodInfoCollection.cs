@@ -1,0 +1,16 @@
+using System.Collections.ObjectModel;
+
+namespace PelroLor.LANRINIX.SalesforceConnector.Admin.Wsdl.WsdlRepresentation
+{
+    /// <summary>
+    /// Keyed by operation name. Adding two methods with the same name throws ArgumentException,
+    /// which rules out overloaded operations.
+    /// </summary>
+    public class WebMethodInfoCollection : KeyedCollection<string, WebMethodInfo>
+    {
+        protected override string GetKeyForItem(WebMethodInfo webMethodInfo)
+        {
+            return webMethodInfo.Name;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace PelroLor.LANRINIX.SalesforceConnector.DataSource
+{
+    /// <summary>
+    /// This serves the ActiveScratchOrg object type. The name must match the API name exactly.
+    /// </summary>
+    public class ActiveScratchOrgDataSource : SalesforceDataSource
+    {
+        public ActiveScratchOrgDataSource(SalesforceSession session)
+            : base(session)
+        {
+        }
+
+        public override string SalesforceObjectType
+        {
+            get { return "ActiveScratchOrg"; }
+        }
+    }
+}

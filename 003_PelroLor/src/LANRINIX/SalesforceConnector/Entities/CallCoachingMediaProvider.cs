@@ -1,0 +1,237 @@
+namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+{
+
+	/// <summary>
+	/// Typed wrapper for the CallCoachingMediaProvider record; every scalar property reads and
+	/// writes through FieldService.
+	/// </summary>
+	public class CallCoachingMediaProvider: EntityBase
+	{
+		/// <summary>
+		/// Must match the remote type name exactly; every base constructor uses it.
+		/// </summary>
+		public const string SFType = @"CallCoachingMediaProvider";
+		public override string SalesforceType
+		{
+			get { return SFType; }
+			// The type is fixed by the class, so any reassignment throws.
+			protected set { throw new System.NotSupportedException("Salesforce object type cannot be changed."); }
+		}
+
+		/// <summary>
+		/// Query field descriptors with API name, CLR type, remote field type and three flags, in
+		/// the same order as the CallCoachingMediaProviderField enum.
+		/// </summary>
+		public class Fields
+		{
+			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Id = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Id",typeof(string), "id", true, true, false);
+			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDeleted = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDeleted",typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField CreatedDate = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("CreatedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField CreatedById = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("CreatedById",typeof(string), "reference", false, false, false);
+			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField LastModifiedDate = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("LastModifiedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField LastModifiedById = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("LastModifiedById",typeof(string), "reference", false, false, false);
+			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField SystemModstamp = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("SystemModstamp",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField ProviderName = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("ProviderName",typeof(string), "string", false, false, false);
+			/// <summary>
+			/// ProviderDescription and ConversationVendorInfoId are the only fields here with the
+			/// last flag set.
+			/// </summary>
+			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField ProviderDescription = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("ProviderDescription",typeof(string), "string", false, false, true);
+			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsActive = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsActive",typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField ConversationVendorInfoId = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("ConversationVendorInfoId",typeof(string), "reference", false, false, true);
+			public static global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField CreatedBy(params global::PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("CreatedBy", fields);}
+			public static global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField LastModifiedBy(params global::PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("LastModifiedBy", fields);}
+			/// <summary>
+			/// Descriptor for columns of the linked vendor info record, reached through
+			/// ConversationVendorInfoId.
+			/// </summary>
+			public static global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField ConversationVendorInfo(params global::PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("ConversationVendorInfo", fields);}
+		}
+
+        /// <summary>
+        /// Enum mirror of the field descriptors; attribute arguments must match the Fields entries
+        /// exactly.
+        /// </summary>
+        [System.Serializable]
+        public enum CallCoachingMediaProviderField
+        {
+            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]    Id ,
+            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]    IsDeleted ,
+            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]    CreatedDate ,
+            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]    CreatedById ,
+            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]    LastModifiedDate ,
+            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]    LastModifiedById ,
+            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]    SystemModstamp ,
+            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("ProviderName", typeof(string), "string", false, false, false)]    ProviderName ,
+            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("ProviderDescription", typeof(string), "string", false, false, true)]    ProviderDescription ,
+            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsActive", typeof(System.Nullable<bool>), "boolean", false, false, false)]    IsActive ,
+            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("ConversationVendorInfoId", typeof(string), "reference", false, false, true)]    ConversationVendorInfoId ,
+        }
+
+
+		        /// <summary>
+		        /// Related creator record; the User type is registered with EntityFactory before
+		        /// the nested record is read.
+		        /// </summary>
+		        public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy
+        {
+            get
+            {
+                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
+                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User");
+            }
+            set
+            {
+                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User", value);
+            }
+        }
+
+        
+        public PelroLor.LANRINIX.SalesforceConnector.Entities.User LastModifiedBy
+        {
+            get
+            {
+                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
+                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", "User");
+            }
+            set
+            {
+                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", "User", value);
+            }
+        }
+
+        
+        /// <summary>
+        /// Linked vendor info record. Its type is registered first so GetInternalEntity can build
+        /// it by the name "ConversationVendorInfo".
+        /// </summary>
+        public PelroLor.LANRINIX.SalesforceConnector.Entities.ConversationVendorInfo ConversationVendorInfo
+        {
+            get
+            {
+                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ConversationVendorInfo), "ConversationVendorInfo", false);
+                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ConversationVendorInfo>("ConversationVendorInfo", "ConversationVendorInfo");
+            }
+            set
+            {
+                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ConversationVendorInfo>("ConversationVendorInfo", "ConversationVendorInfo", value);
+            }
+        }
+		
+		/// <summary>
+		/// Nullable because the flag may be missing from the returned record.
+		/// </summary>
+		public	global::System.Nullable<bool> IsDeleted
+		{
+			get {
+				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue(@"IsDeleted", Any);
+			}
+			set {
+				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"IsDeleted", this, value);
+			}
+		}
+		public	global::System.Nullable<System.DateTime> CreatedDate
+		{
+			get {
+				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"CreatedDate", Any);
+			}
+			set {
+				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"CreatedDate", this, value);
+			}
+		}
+		public	string CreatedById
+		{
+			get {
+				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"CreatedById", Any);
+			}
+			set {
+				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"CreatedById", this, value);
+			}
+		}
+		public	global::System.Nullable<System.DateTime> LastModifiedDate
+		{
+			get {
+				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"LastModifiedDate", Any);
+			}
+			set {
+				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"LastModifiedDate", this, value);
+			}
+		}
+		public	string LastModifiedById
+		{
+			get {
+				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"LastModifiedById", Any);
+			}
+			set {
+				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"LastModifiedById", this, value);
+			}
+		}
+		public	global::System.Nullable<System.DateTime> SystemModstamp
+		{
+			get {
+				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"SystemModstamp", Any);
+			}
+			set {
+				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"SystemModstamp", this, value);
+			}
+		}
+		public	string ProviderName
+		{
+			get {
+				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"ProviderName", Any);
+			}
+			set {
+				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"ProviderName", this, value);
+			}
+		}
+		public	string ProviderDescription
+		{
+			get {
+				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"ProviderDescription", Any);
+			}
+			set {
+				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"ProviderDescription", this, value);
+			}
+		}
+		/// <summary>
+		/// Nullable like the other flags, so null means the value was absent, not false.
+		/// </summary>
+		public	global::System.Nullable<bool> IsActive
+		{
+			get {
+				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue(@"IsActive", Any);
+			}
+			set {
+				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"IsActive", this, value);
+			}
+		}
+
+		/// <summary>
+		/// Raw id behind the ConversationVendorInfo relation; setting it does not refresh a loaded
+		/// related object.
+		/// </summary>
+		public	string ConversationVendorInfoId
+		{
+			get {
+				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"ConversationVendorInfoId", Any);
+			}
+			set {
+				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"ConversationVendorInfoId", this, value);
+			}
+		}
+
+		/// <summary>
+		/// New, unsaved provider record.
+		/// </summary>
+		public CallCoachingMediaProvider() : base(@"CallCoachingMediaProvider") { }
+		/// <summary>
+		/// Wraps a record returned by the partner web service.
+		/// </summary>
+		public CallCoachingMediaProvider(global::PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base(@"CallCoachingMediaProvider", result) { }
+	    /// <summary>
+	    /// Refers to an existing record by Id only.
+	    /// </summary>
+	    public CallCoachingMediaProvider(global::PelroLor.LANRINIX.SalesforceConnector.Id id) : base(@"CallCoachingMediaProvider", id) { }
+	}
+	
+}

@@ -1,0 +1,58 @@
+using System.Xml.Serialization;
+
+namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://soap.sforce.com/2006/04/metadata")]
+    public  class ActvPfrmDataConnectorS3 : Metadata
+    {
+
+        private string bucketNameField;
+
+        private string exportDirectoryField;
+
+        private string masterLabelField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public string bucketName
+        {
+            get
+            {
+                return this.bucketNameField;
+            }
+            set
+            {
+                this.bucketNameField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public string exportDirectory
+        {
+            get
+            {
+                return this.exportDirectoryField;
+            }
+            set
+            {
+                this.exportDirectoryField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        public string masterLabel
+        {
+            get
+            {
+                return this.masterLabelField;
+            }
+            set
+            {
+                this.masterLabelField = value;
+            }
+        }
+    }
+}

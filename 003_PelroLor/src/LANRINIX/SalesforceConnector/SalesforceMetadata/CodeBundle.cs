@@ -1,0 +1,39 @@
+namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://soap.sforce.com/2006/04/metadata")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CodeBundle : MetadataWithContent
+    {
+
+        private double apiVersionField;
+
+        private string descriptionField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public double apiVersion {
+            get
+            {
+                return this.apiVersionField;
+            }
+            set
+            {
+                this.apiVersionField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public string description {
+            get
+            {
+                return this.descriptionField;
+            }
+            set
+            {
+                this.descriptionField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,67 @@
+namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    public partial class DataPlatformDataSet {
+        
+        private string dataSetTypeField;
+        
+        private string descriptionField;
+        
+        private string iconUriField;
+        
+        private int sortOrderField;
+        
+        private bool sortOrderFieldSpecified;
+        
+        public string dataSetType {
+            get {
+                return this.dataSetTypeField;
+            }
+            set {
+                this.dataSetTypeField = value;
+            }
+        }
+        
+        public string description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        public string iconUri {
+            get {
+                return this.iconUriField;
+            }
+            set {
+                this.iconUriField = value;
+            }
+        }
+        
+        public int sortOrder {
+            get {
+                return this.sortOrderField;
+            }
+            set {
+                this.sortOrderField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sortOrderSpecified {
+            get {
+                return this.sortOrderFieldSpecified;
+            }
+            set {
+                this.sortOrderFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    public partial class EmbeddedServiceResource {
+        
+        private string resourceField;
+        
+        private EmbeddedServiceResourceType resourceTypeField;
+        
+        /// <remarks/>
+        public string resource {
+            get {
+                return this.resourceField;
+            }
+            set {
+                this.resourceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public EmbeddedServiceResourceType resourceType {
+            get {
+                return this.resourceTypeField;
+            }
+            set {
+                this.resourceTypeField = value;
+            }
+        }
+    }
+}

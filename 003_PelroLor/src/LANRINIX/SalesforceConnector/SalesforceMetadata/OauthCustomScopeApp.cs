@@ -1,0 +1,22 @@
+namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata
+{
+    using System.Xml.Serialization;
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    public class OauthCustomScopeApp {
+        
+        private string connectedAppField;
+        
+        public string connectedApp {
+            get {
+                return this.connectedAppField;
+            }
+            set {
+                this.connectedAppField = value;
+            }
+        }
+    }
+}

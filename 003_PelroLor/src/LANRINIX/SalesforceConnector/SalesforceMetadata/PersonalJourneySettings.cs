@@ -1,0 +1,24 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    public class PersonalJourneySettings : Metadata {
+        
+        private bool enableExactTargetForSalesforceAppsField;
+        
+        public bool enableExactTargetForSalesforceApps {
+            get {
+                return this.enableExactTargetForSalesforceAppsField;
+            }
+            set {
+                this.enableExactTargetForSalesforceAppsField = value;
+            }
+        }
+    }
+}

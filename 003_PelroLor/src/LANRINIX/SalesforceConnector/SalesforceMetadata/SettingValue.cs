@@ -1,0 +1,34 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata
+{
+    #pragma warning disable
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [GeneratedCode("wsdl", "4.8.3928.0")]
+    [Serializable]
+    [XmlType(Namespace = "http://soap.sforce.com/2006/04/metadata")]
+    public class SettingValue
+    {
+        private string durableIdField;
+
+        private string valueField;
+
+        public string durableId
+        {
+            get { return durableIdField; }
+            set { durableIdField = value; }
+        }
+
+        public string value
+        {
+            get { return valueField; }
+            set { valueField = value; }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Xml.Serialization;
+
+namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:tooling.soap.sforce.com")]
+    public enum BotVariableOperandType {
+        
+        Source,
+        
+        Target,
+    }
+}

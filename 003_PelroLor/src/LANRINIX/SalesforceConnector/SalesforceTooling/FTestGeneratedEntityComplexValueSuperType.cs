@@ -1,0 +1,15 @@
+namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FTestGeneratedEntityComplexValueType2))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FTestGeneratedEntityComplexValueType))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public partial class FTestGeneratedEntityComplexValueSuperType {
+    }
+}

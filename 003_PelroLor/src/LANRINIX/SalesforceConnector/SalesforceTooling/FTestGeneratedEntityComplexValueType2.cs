@@ -1,0 +1,13 @@
+namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public partial class FTestGeneratedEntityComplexValueType2 : FTestGeneratedEntityComplexValueSuperType {
+    }
+}

@@ -1,0 +1,28 @@
+using System.Xml.Serialization;
+
+namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public partial class FlexiPageEventPropertyMapping
+    {
+        private string nameField;
+
+        private string valueField;
+
+        public string name
+        {
+            get => this.nameField;
+            set => this.nameField = value;
+        }
+
+        public string value
+        {
+            get => this.valueField;
+            set => this.valueField = value;
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System.Xml.Serialization;
+
+namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public partial class FlowDefinition : Metadata
+    {
+        private int activeVersionNumberField;
+
+        private bool activeVersionNumberFieldSpecified;
+
+        private string descriptionField;
+
+        private string masterLabelField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int activeVersionNumber
+        {
+            get => this.activeVersionNumberField;
+            set => this.activeVersionNumberField = value;
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool activeVersionNumberSpecified
+        {
+            get => this.activeVersionNumberFieldSpecified;
+            set => this.activeVersionNumberFieldSpecified = value;
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string description
+        {
+            get => this.descriptionField;
+            set => this.descriptionField = value;
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string masterLabel
+        {
+            get => this.masterLabelField;
+            set => this.masterLabelField = value;
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
+    public class MarketingActionSettings : MetadataForSettings {
+        
+        private bool enableMarketingActionField;
+        
+        public bool enableMarketingAction {
+            get {
+                return this.enableMarketingActionField;
+            }
+            set {
+                this.enableMarketingActionField = value;
+            }
+        }
+    }
+}

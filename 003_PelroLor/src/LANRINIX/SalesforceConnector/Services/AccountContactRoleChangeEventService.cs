@@ -1,0 +1,37 @@
+using System;
+using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.LANRINIX.SalesforceConnector.Entities;
+
+namespace PelroLor.LANRINIX.SalesforceConnector.Services
+{
+    /// <summary>
+    /// Service for the branch of a change data notification event for AccountContactRole records.
+    /// </summary>
+    public class AccountContactRoleChangeEventService : SalesforceServiceBase<AccountContactRoleChangeEvent>
+    {
+        #region Implementation of ISalesforceService
+
+        /// <summary>
+        /// Data source class paired with the AccountContactRoleChangeEvent entity.
+        /// </summary>
+        protected override Type DataSourceType
+        {
+            get { return typeof(AccountContactRoleChangeEventDataSource); }
+        }
+
+        public AccountContactRoleChangeEventService(SalesforceSession session) : base(session)
+        {
+        }
+
+        #endregion
+
+        /// <summary>
+        /// No record id prefix exists for this type, so this always throws NotSupportedException
+        /// instead of returning empty or placeholder values.
+        /// </summary>
+        protected override void RegisterKeyPrefixObjectType(out string keyPrefix, out string objectType)
+        {
+            throw new NotSupportedException("keyPrefix is not defined for AccountContactRoleChangeEvent");
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.LANRINIX.SalesforceConnector.Entities;
+using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+
+namespace PelroLor.LANRINIX.SalesforceConnector.Services
+{
+    /// <summary>
+    /// Service for ApexPageInfo records; it adds nothing to the base class beyond naming its data
+    /// source type, key prefix and object type.
+    /// </summary>
+    public class ApexPageInfoService : SalesforceServiceBase<ApexPageInfo>
+    {
+        protected override Type DataSourceType { get { return typeof(ApexPageInfoDataSource); } }
+
+        public ApexPageInfoService(SalesforceSession session) : base(session) { }
+
+        protected override void RegisterKeyPrefixObjectType(out string keyPrefix, out string objectType)
+        {
+            // Three-character ID prefix that the base class registers for this object type.
+            keyPrefix = "4ve";	
+            objectType = "ApexPageInfo";
+        }
+    }
+}

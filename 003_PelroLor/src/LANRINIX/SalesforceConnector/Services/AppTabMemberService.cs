@@ -1,0 +1,25 @@
+using System;
+using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.LANRINIX.SalesforceConnector.Entities;
+using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+
+namespace PelroLor.LANRINIX.SalesforceConnector.Services
+{
+    /// <summary>
+    /// Service for AppTabMember records; it only names its data source type, key prefix and object
+    /// type.
+    /// </summary>
+    public class AppTabMemberService : SalesforceServiceBase<AppTabMember>
+    {
+        protected override Type DataSourceType { get { return typeof(AppTabMemberDataSource); } }
+
+        public AppTabMemberService(SalesforceSession session) : base(session) { }
+
+        protected override void RegisterKeyPrefixObjectType(out string keyPrefix, out string objectType)
+        {
+            // Three-character ID prefix that the base class registers for this object type.
+            keyPrefix = "06o";	
+            objectType = "AppTabMember";
+        }
+    }
+}

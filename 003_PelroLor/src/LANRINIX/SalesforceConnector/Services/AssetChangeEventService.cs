@@ -1,0 +1,24 @@
+using System;
+using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.LANRINIX.SalesforceConnector.Entities;
+using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+
+namespace PelroLor.LANRINIX.SalesforceConnector.Services
+{
+    /// <summary>
+    /// Service for AssetChangeEvent records; this type has no ID prefix here.
+    /// </summary>
+    public class AssetChangeEventService : SalesforceServiceBase<AssetChangeEvent>
+    {
+        protected override Type DataSourceType { get { return typeof(AssetChangeEventDataSource); } }
+
+        public AssetChangeEventService(SalesforceSession session) : base(session) { }
+
+        protected override void RegisterKeyPrefixObjectType(out string keyPrefix, out string objectType)
+        {
+            // This type has no registered prefix, so any base-class path that asks for one fails
+            // with NotSupportedException.
+            throw new NotSupportedException("keyPrefix is not defined for AssetChangeEvent");
+        }
+    }
+}

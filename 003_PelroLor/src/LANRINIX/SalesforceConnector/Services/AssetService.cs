@@ -1,0 +1,24 @@
+using System;
+using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.LANRINIX.SalesforceConnector.Entities;
+using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+
+namespace PelroLor.LANRINIX.SalesforceConnector.Services
+{
+    /// <summary>
+    /// Service for Asset records; it only names its data source type, key prefix and object type.
+    /// </summary>
+    public class AssetService : SalesforceServiceBase<Asset>
+    {
+        protected override Type DataSourceType { get { return typeof(AssetDataSource); } }
+
+        public AssetService(SalesforceSession session) : base(session) { }
+
+        protected override void RegisterKeyPrefixObjectType(out string keyPrefix, out string objectType)
+        {
+            // Three-character ID prefix that the base class registers for this object type.
+            keyPrefix = "02i";	
+            objectType = "Asset";
+        }
+    }
+}

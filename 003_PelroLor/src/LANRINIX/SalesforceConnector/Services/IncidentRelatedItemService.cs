@@ -1,0 +1,28 @@
+using System;
+using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.LANRINIX.SalesforceConnector.Entities;
+
+namespace PelroLor.LANRINIX.SalesforceConnector.Services
+{
+    /// <summary>
+    /// Service for IncidentRelatedItem records, bound to IncidentRelatedItemDataSource; ids for
+    /// this type are recognised by the prefix "0tA" paired with that object type name.
+    /// </summary>
+    public class IncidentRelatedItemService : SalesforceServiceBase<IncidentRelatedItem>
+    {
+        protected override Type DataSourceType
+        {
+            get { return typeof(IncidentRelatedItemDataSource); }
+        }
+
+        public IncidentRelatedItemService(SalesforceSession session) : base(session)
+        {
+        }
+
+        protected override void RegisterKeyPrefixObjectType(out string keyPrefix, out string objectType)
+        {
+            keyPrefix = "0tA";
+            objectType = "IncidentRelatedItem";
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.LANRINIX.SalesforceConnector.Entities;
+
+namespace PelroLor.LANRINIX.SalesforceConnector.Services
+{
+    /// <summary>
+    /// Service for IncidentShare records, bound to IncidentShareDataSource; this type has no key
+    /// prefix, so asking it to register one always throws NotSupportedException.
+    /// </summary>
+    public class IncidentShareService : SalesforceServiceBase<IncidentShare>
+    {
+        protected override Type DataSourceType
+        {
+            get { return typeof(IncidentShareDataSource); }
+        }
+
+        public IncidentShareService(SalesforceSession session) : base(session)
+        {
+        }
+
+        protected override void RegisterKeyPrefixObjectType(out string keyPrefix, out string objectType)
+        {
+            throw new NotSupportedException("keyPrefix is not defined for IncidentShare");
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.LANRINIX.SalesforceConnector.Entities;
+
+namespace PelroLor.LANRINIX.SalesforceConnector.Services
+{
+    /// <summary>
+    /// Service for InventoryReservation records, bound to InventoryReservationDataSource; ids for
+    /// this type are recognised by the prefix "10r" paired with that object type name.
+    /// </summary>
+    public class InventoryReservationService : SalesforceServiceBase<InventoryReservation>
+    {
+        protected override Type DataSourceType
+        {
+            get { return typeof(InventoryReservationDataSource); }
+        }
+
+        public InventoryReservationService(SalesforceSession session) : base(session)
+        {
+        }
+
+        protected override void RegisterKeyPrefixObjectType(out string keyPrefix, out string objectType)
+        {
+            keyPrefix = "10r";
+            objectType = "InventoryReservation";
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using PelroLor.LANRINIX.SalesforceConnector.Entities;
+using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+
+namespace PelroLor.LANRINIX.SalesforceConnector.Services
+{
+    /// <summary>
+    /// Service for ProductAttributeChangeEvent records; the type has no key prefix, so prefix
+    /// registration is not supported.
+    /// </summary>
+    public class ProductAttributeChangeEventService : SalesforceServiceBase<ProductAttributeChangeEvent>
+    {
+        protected override Type DataSourceType
+        {
+            get
+            {
+                return typeof (ProductAttributeChangeEventDataSource);
+            }
+        }
+
+
+        public ProductAttributeChangeEventService(SalesforceSession session)
+            : base(session)
+        {
+        }
+
+        protected override void RegisterKeyPrefixObjectType(out string keyPrefix, out string objectType)
+        {
+          // ProductAttributeChangeEvent has no record-id prefix, so registration always throws
+          // instead of returning a made-up value.
+          throw new NotSupportedException("keyPrefix is not defined for ProductAttributeChangeEvent");
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using PelroLor.LANRINIX.SalesforceConnector.Entities;
+using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+
+namespace PelroLor.LANRINIX.SalesforceConnector.Services
+{
+    /// <summary>
+    /// Service for ProductAttribute records, bound to ProductAttributeDataSource and registered
+    /// under the id prefix "0iU".
+    /// </summary>
+    public class ProductAttributeService : SalesforceServiceBase<PelroLor.LANRINIX.SalesforceConnector.Entities.ProductAttribute>
+    {
+        protected override Type DataSourceType
+        {
+            get
+            {
+                return typeof (ProductAttributeDataSource);
+            }
+        }
+
+
+        public ProductAttributeService(SalesforceSession session)
+            : base(session)
+        {
+        }
+
+        protected override void RegisterKeyPrefixObjectType(out string keyPrefix, out string objectType)
+        {
+            // The prefix and object type are set as a pair; ids starting "0iU" map to
+            // ProductAttribute.
+            keyPrefix = "0iU";
+            objectType = "ProductAttribute";
+        }
+    }
+}

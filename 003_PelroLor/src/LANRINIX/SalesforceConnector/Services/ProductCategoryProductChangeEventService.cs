@@ -1,0 +1,34 @@
+using System;
+using PelroLor.LANRINIX.SalesforceConnector.Entities;
+using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+
+namespace PelroLor.LANRINIX.SalesforceConnector.Services
+{
+    /// <summary>
+    /// Service for ProductCategoryProductChangeEvent records; the type has no key prefix, so prefix
+    /// registration is not supported here.
+    /// </summary>
+    public class ProductCategoryProductChangeEventService : SalesforceServiceBase<ProductCategoryProductChangeEvent>
+    {
+        protected override Type DataSourceType
+        {
+            get
+            {
+                return typeof (ProductCategoryProductChangeEventDataSource);
+            }
+        }
+
+
+        public ProductCategoryProductChangeEventService(SalesforceSession session)
+            : base(session)
+        {
+        }
+
+        protected override void RegisterKeyPrefixObjectType(out string keyPrefix, out string objectType)
+        {
+          // ProductCategoryProductChangeEvent has no record-id prefix, so registration always
+          // throws rather than returning an empty value.
+          throw new NotSupportedException("keyPrefix is not defined for ProductCategoryProductChangeEvent");
+        }
+    }
+}

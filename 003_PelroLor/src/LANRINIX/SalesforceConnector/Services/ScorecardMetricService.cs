@@ -1,0 +1,50 @@
+using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.LANRINIX.SalesforceConnector.Entities;
+using System;
+
+
+namespace PelroLor.LANRINIX.SalesforceConnector.Services
+{
+
+    /// <summary>
+    /// Service to support ScorecardMetric interactions with Salesforce
+    /// </summary>
+    public class ScorecardMetricService : SalesforceServiceBase<ScorecardMetric>
+    {
+
+        protected override Type DataSourceType
+        {
+            get
+            {
+             // GetDataSourceInstance builds a new instance of this type for every query.
+             return typeof(ScorecardMetricDataSource); 
+            }
+        }
+
+        #region ScorecardMetric
+
+        /// <summary>
+        /// Create ScorecardMetricService instance.
+        /// </summary>
+        /// <param name="session">Salesforce session object</param>
+        public ScorecardMetricService(SalesforceSession session)
+            : base(session)
+        {
+        }
+
+        /// <summary>
+        /// Register keyPrefix and objectType for ScorecardMetric service
+        /// </summary>
+        /// <param name="keyPrefix">keyPrefix or null if service does not have one</param>
+        /// <param name="objectType">The objectType of the service - should not be null or empty</param>
+        protected override void RegisterKeyPrefixObjectType(out string keyPrefix, out string objectType)
+        {
+            // The base constructor registers this prefix for routing ScorecardMetric ids to this
+            // service.
+            keyPrefix = "0Om";
+            objectType = "ScorecardMetric";
+        }
+
+        #endregion // ScorecardMetric
+    }
+}

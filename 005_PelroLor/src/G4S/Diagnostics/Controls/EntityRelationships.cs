@@ -1,0 +1,56 @@
+using PelroLor.G4S.SalesforceConnector;
+using System.Linq;
+using System.Windows.Forms;
+using PelroLor.G4S.Common;
+
+namespace PelroLor.G4S.Diagnostics.Controls
+{
+    public partial class EntityRelationships : UserControl
+    {
+        SalesforceSession SalesforceSession;
+
+        public EntityRelationships()
+        {
+            InitializeComponent();
+            
+            // Takes the current session now and follows later replacements, so a null session at
+            // construction is not permanent.
+            SalesforceSession = ExplorerSalesforceSessionSingleton.SessionInstance;
+            ExplorerSalesforceSessionSingleton.NewSalesforceSession += (s, e) => {
+                SalesforceSession = ExplorerSalesforceSessionSingleton.SessionInstance;
+            };
+        }
+
+
+        /// <summary>
+        /// Does nothing while no session exists, leaving both grids as they were.
+        /// </summary>
+        internal void SetSobectType(string sobjectType)
+        {
+
+            if (SalesforceSession == null) return;
+            var sobject = SalesforceSession.Binding.describeSObjectCached(sobjectType, SalesforceSession.SalesforceUserId);
+
+            //BEGIN: Populate Master-Detail RelationshipsBindingList........................................................
+            this.masterDetailRelationshipsBindingList.Clear();
+            // Each call clears the list first, so switching objects replaces rows instead of
+            // appending to them.
+            foreach (var mdr in sobject.GetMasterDetailRelationships(SalesforceSession))
+            {
+                var ind = this.masterDetailRelationshipsBindingList.Add(mdr);
+            }
+            //END..............................
+
+            //BEGIN: Populate Lookup RelationshipsBindingList........................................................
+            var lookups = sobject.GetLookupRelationships(SalesforceSession);
+            // Lookups are fetched before clearing, so an exception while fetching leaves the old
+            // lookup rows in place.
+            this.lookupRelationshipsBindingList.Clear();
+            foreach (var look in lookups)
+            {
+                var ind = this.lookupRelationshipsBindingList.Add(look);
+            }
+            //END..............................
+        }
+    }
+}

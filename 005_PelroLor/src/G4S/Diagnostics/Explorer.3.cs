@@ -1,0 +1,49 @@
+namespace PelroLor.G4S.Diagnostics {
+    using System;
+    using System.Diagnostics;
+    using System.Linq;
+    using System.Windows.Forms;
+
+    public partial class Explorer : Form {
+        internal void objTools_Edit_TraceFlag_Click() => c241c5d419a70ae82be88dfcddf7da359.DeleteTraceFlag();
+
+        public void OpenLink(string link, bool addUtmParams = false) {
+            if (string.IsNullOrEmpty(link)) return;
+
+            try {
+                if (addUtmParams)
+                    link = $"{link}{(link.Contains("?") ? "&" : "?")}{new Utm().ToParams()}";
+
+                Process.Start(new ProcessStartInfo(link));
+            }
+            catch (Exception ex) {
+                // Failures to launch are logged, never rethrown, so callers get no error.
+                Common.Logging.Error(this, "Unable to open link: " + link, ex);
+            }
+        }
+
+        void home_SfdcLogin_RequestMetaDataReload_Click(object sender, EventArgs args) => PerformAutoScale();
+
+        void tabs_Main_Header_MouseDown(object sender, MouseEventArgs arg) {
+            var tabControl = sender as TabControl;
+            var tabsCollection = tabControl.TabPages;
+
+            if (arg.Button == MouseButtons.Middle) {
+                // Hit-tests each header rectangle against the click point, so a middle click on a
+                // tab closes that tab, not the selected one.
+                var selectedTab = tabsCollection.Cast<TabPage>().Where((_, index) => tabControl.GetTabRect(index).Contains(arg.Location)).FirstOrDefault();
+                if (selectedTab == null) return;
+
+                cd8d025128dc08188f11c2ef4f7a2c5a3.RequestClose_Click(selectedTab);
+            }
+        }
+
+        protected override void Dispose(bool disposing) {
+            if (disposing && c673e5fbb84dc23e4f7aa515aa867a67a != null)
+                c673e5fbb84dc23e4f7aa515aa867a67a.Dispose();
+
+            // Base disposal must still run when disposing is false.
+            base.Dispose(disposing);
+        }
+    }
+}
