@@ -10,12 +10,12 @@ using log4net.Layout;
 using log4net.Repository.Hierarchy;
 using log4net.Core;
 using System.Diagnostics;
-using PelroLor.LANRINIX.Common.LoggingAppenders;
+using PelroLor.G4S.Common.LoggingAppenders;
 using System.Runtime.CompilerServices;
 using System.Web;
 
 
-namespace PelroLor.LANRINIX.Common
+namespace PelroLor.G4S.Common
 {
   /// <summary>
   /// Static wrapper over log4net that keys each logger by the owner's type; the static constructor

@@ -7,10 +7,10 @@ using System.Linq;
 using System.Security.AccessControl;
 using System.Security.Policy;
 using System.Text;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector
+namespace PelroLor.G4S.SalesforceConnector
 {
     /// <summary>
     /// Maps the three-character record-type prefix of an id to an object name. One shared table

@@ -2,12 +2,12 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-namespace PelroLor.LANRINIX.Common.Cache
+namespace PelroLor.G4S.Common.Cache
 {
   using System.Web;
   using System.Web.Caching;
   using System.Diagnostics;
-  using PelroLor.LANRINIX.Common;
+  using PelroLor.G4S.Common;
 
   /// <summary>
   /// Typed wrapper over the ASP.NET cache; keys look like "FactoryCaching_{T}_{prefix}_{code}" and

@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.Common.Cache
+namespace PelroLor.G4S.Common.Cache
 {
     public class CacheKey
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 
-namespace PelroLor.LANRINIX.Common.Exceptions
+namespace PelroLor.G4S.Common.Exceptions
 {
   public class LicenseException : Exception, ISerializable
   {

@@ -10,7 +10,7 @@ using log4net.Repository.Hierarchy;
 using log4net;
 using System;
 
-namespace PelroLor.LANRINIX.Common.LoggingAppenders
+namespace PelroLor.G4S.Common.LoggingAppenders
 {
   /// <summary>
   /// Captures rendered log output in memory and keeps Error-level events in a second buffer for

@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.BulkServiceWrappers
+namespace PelroLor.G4S.SalesforceConnector.BulkServiceWrappers
 {
     using System;
     using System.Collections.Generic;
@@ -12,7 +12,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.BulkServiceWrappers
     using System.Xml.Serialization;
     using System.Xml.Serialization.Advanced;
 
-    using PelroLor.LANRINIX.Common;
+    using PelroLor.G4S.Common;
 
     public class BulkServiceWrapper
     {

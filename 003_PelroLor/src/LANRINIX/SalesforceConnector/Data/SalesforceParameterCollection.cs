@@ -4,7 +4,7 @@ using System.Collections.ObjectModel;
 using System.Data.Common;
 using System.Linq; 
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Data
+namespace PelroLor.G4S.SalesforceConnector.Data
 {
   /// <summary>
   /// Parameters are kept in insertion order and can be looked up either by position or by

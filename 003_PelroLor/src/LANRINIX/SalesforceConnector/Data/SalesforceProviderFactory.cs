@@ -3,7 +3,7 @@ using System.Data.Common;
 using System.Security;
 using System.Security.Permissions;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Data
+namespace PelroLor.G4S.SalesforceConnector.Data
 {
   /// <summary>
   /// This factory hands out the provider's connection, command, parameter, adapter and builder

@@ -1,7 +1,7 @@
 using System;
 using System.Reflection;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Data
+namespace PelroLor.G4S.SalesforceConnector.Data
 {
   /// <summary>
   /// The reader yields one row per object type returned by the global describe call. Its columns

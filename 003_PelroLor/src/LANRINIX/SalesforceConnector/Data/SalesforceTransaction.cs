@@ -1,7 +1,7 @@
 using System.Data;
 using System.Data.Common;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Data
+namespace PelroLor.G4S.SalesforceConnector.Data
 {
   /// <summary>
   /// Commit and rollback are passed on to the owning connection. The transaction holds no state of

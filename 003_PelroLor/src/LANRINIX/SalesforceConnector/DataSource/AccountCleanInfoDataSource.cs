@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.DataSource
+namespace PelroLor.G4S.SalesforceConnector.DataSource
 {
     /// <summary>
     /// This serves the AccountCleanInfo object type. The name must match the API name exactly.

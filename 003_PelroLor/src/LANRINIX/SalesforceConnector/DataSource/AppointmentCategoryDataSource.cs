@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.DataSource
+namespace PelroLor.G4S.SalesforceConnector.DataSource
 {
     /// <summary>
     /// This serves the AppointmentCategory object type. The returned name must match the API name

@@ -1,12 +1,12 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.DataSource
+namespace PelroLor.G4S.SalesforceConnector.DataSource
 {
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
 	using System.Text;
-	using PelroLor.LANRINIX.SalesforceConnector;
-	using PelroLor.LANRINIX.SalesforceConnector.Entities;
-	using PelroLor.LANRINIX.SalesforceConnector.Soql;
+	using PelroLor.G4S.SalesforceConnector;
+	using PelroLor.G4S.SalesforceConnector.Entities;
+	using PelroLor.G4S.SalesforceConnector.Soql;
 	
 	
 	/// <summary>
@@ -657,7 +657,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.DataSource
 		/// NullReferenceException before anything is added, so a failed call leaves the list
 		/// unchanged.
 		/// </summary>
-		public void AddDataSourceFilter(PelroLor.LANRINIX.SalesforceConnector.Entities.SObjectField field, PelroLor.LANRINIX.SalesforceConnector.Soql.ComparisonOperator comparisonOperator, string filterValue)
+		public void AddDataSourceFilter(PelroLor.G4S.SalesforceConnector.Entities.SObjectField field, PelroLor.G4S.SalesforceConnector.Soql.ComparisonOperator comparisonOperator, string filterValue)
 		{
 			this.AddDataSourceFilter(field.Name, Operator.OperatorFor(comparisonOperator), filterValue);
 		}
@@ -666,7 +666,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.DataSource
 		/// Same as the string form, but the value stays a DateTime so that SingleFilter chooses how
 		/// to render it.
 		/// </summary>
-		public void AddDataSourceFilter(PelroLor.LANRINIX.SalesforceConnector.Entities.SObjectField field, PelroLor.LANRINIX.SalesforceConnector.Soql.ComparisonOperator comparisonOperator, System.DateTime filterValue)
+		public void AddDataSourceFilter(PelroLor.G4S.SalesforceConnector.Entities.SObjectField field, PelroLor.G4S.SalesforceConnector.Soql.ComparisonOperator comparisonOperator, System.DateTime filterValue)
 		{
 			this.AddDataSourceFilter(field.Name, Operator.OperatorFor(comparisonOperator), filterValue);
 		}
@@ -675,7 +675,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.DataSource
 		/// Same as the string form, but the value stays a bool so that SingleFilter chooses how to
 		/// render it.
 		/// </summary>
-		public void AddDataSourceFilter(PelroLor.LANRINIX.SalesforceConnector.Entities.SObjectField field, PelroLor.LANRINIX.SalesforceConnector.Soql.ComparisonOperator comparisonOperator, bool filterValue)
+		public void AddDataSourceFilter(PelroLor.G4S.SalesforceConnector.Entities.SObjectField field, PelroLor.G4S.SalesforceConnector.Soql.ComparisonOperator comparisonOperator, bool filterValue)
 		{
 			this.AddDataSourceFilter(field.Name, Operator.OperatorFor(comparisonOperator), filterValue);
 		}
@@ -684,7 +684,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.DataSource
 		/// Same as the string form, but the value stays an int so that SingleFilter chooses how to
 		/// render it.
 		/// </summary>
-		public void AddDataSourceFilter(PelroLor.LANRINIX.SalesforceConnector.Entities.SObjectField field, PelroLor.LANRINIX.SalesforceConnector.Soql.ComparisonOperator comparisonOperator, int filterValue)
+		public void AddDataSourceFilter(PelroLor.G4S.SalesforceConnector.Entities.SObjectField field, PelroLor.G4S.SalesforceConnector.Soql.ComparisonOperator comparisonOperator, int filterValue)
 		{
 			this.AddDataSourceFilter(field.Name, Operator.OperatorFor(comparisonOperator), filterValue);
 		}
@@ -693,7 +693,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.DataSource
 		/// Same as the string form, but the value stays a double so that SingleFilter chooses how
 		/// to render it.
 		/// </summary>
-		public void AddDataSourceFilter(PelroLor.LANRINIX.SalesforceConnector.Entities.SObjectField field, PelroLor.LANRINIX.SalesforceConnector.Soql.ComparisonOperator comparisonOperator, double filterValue)
+		public void AddDataSourceFilter(PelroLor.G4S.SalesforceConnector.Entities.SObjectField field, PelroLor.G4S.SalesforceConnector.Soql.ComparisonOperator comparisonOperator, double filterValue)
 		{
 			this.AddDataSourceFilter(field.Name, Operator.OperatorFor(comparisonOperator), filterValue);
 		}
@@ -704,7 +704,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.DataSource
 		/// </summary>
 		public void AddDataSourceFilter(string fieldname, Operator filterOperator, string filterValue)
 		{
-			PelroLor.LANRINIX.SalesforceConnector.DataSource.Filter filter = new PelroLor.LANRINIX.SalesforceConnector.DataSource.SingleFilter(fieldname, filterOperator, filterValue);
+			PelroLor.G4S.SalesforceConnector.DataSource.Filter filter = new PelroLor.G4S.SalesforceConnector.DataSource.SingleFilter(fieldname, filterOperator, filterValue);
 			this.filters.Add(filter);
 		}
 		
@@ -714,7 +714,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.DataSource
 		/// </summary>
 		public void AddDataSourceFilter(string fieldname, Operator filterOperator, System.DateTime filterValue)
 		{
-			PelroLor.LANRINIX.SalesforceConnector.DataSource.Filter filter = new PelroLor.LANRINIX.SalesforceConnector.DataSource.SingleFilter(fieldname, filterOperator, filterValue);
+			PelroLor.G4S.SalesforceConnector.DataSource.Filter filter = new PelroLor.G4S.SalesforceConnector.DataSource.SingleFilter(fieldname, filterOperator, filterValue);
 			this.filters.Add(filter);
 		}
 		
@@ -724,7 +724,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.DataSource
 		/// </summary>
 		public void AddDataSourceFilter(string fieldname, Operator filterOperator, bool filterValue)
 		{
-			PelroLor.LANRINIX.SalesforceConnector.DataSource.Filter filter = new PelroLor.LANRINIX.SalesforceConnector.DataSource.SingleFilter(fieldname, filterOperator, filterValue);
+			PelroLor.G4S.SalesforceConnector.DataSource.Filter filter = new PelroLor.G4S.SalesforceConnector.DataSource.SingleFilter(fieldname, filterOperator, filterValue);
 			this.filters.Add(filter);
 		}
 		
@@ -734,7 +734,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.DataSource
 		/// </summary>
 		public void AddDataSourceFilter(string fieldname, Operator filterOperator, int filterValue)
 		{
-			PelroLor.LANRINIX.SalesforceConnector.DataSource.Filter filter = new PelroLor.LANRINIX.SalesforceConnector.DataSource.SingleFilter(fieldname, filterOperator, filterValue);
+			PelroLor.G4S.SalesforceConnector.DataSource.Filter filter = new PelroLor.G4S.SalesforceConnector.DataSource.SingleFilter(fieldname, filterOperator, filterValue);
 			this.filters.Add(filter);
 		}
 		
@@ -744,7 +744,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.DataSource
 		/// </summary>
 		public void AddDataSourceFilter(string fieldname, Operator filterOperator, double filterValue)
 		{
-			PelroLor.LANRINIX.SalesforceConnector.DataSource.Filter filter = new PelroLor.LANRINIX.SalesforceConnector.DataSource.SingleFilter(fieldname, filterOperator, filterValue);
+			PelroLor.G4S.SalesforceConnector.DataSource.Filter filter = new PelroLor.G4S.SalesforceConnector.DataSource.SingleFilter(fieldname, filterOperator, filterValue);
 			this.filters.Add(filter);
 		}
 		
@@ -753,7 +753,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.DataSource
 		/// the string value type has this form; other value types need an Operator or a field
 		/// object.
 		/// </summary>
-		public void AddDataSourceFilter(string fieldname, PelroLor.LANRINIX.SalesforceConnector.Soql.ComparisonOperator comparisonOperator, string filterValue)
+		public void AddDataSourceFilter(string fieldname, PelroLor.G4S.SalesforceConnector.Soql.ComparisonOperator comparisonOperator, string filterValue)
 		{
 			this.AddDataSourceFilter(fieldname, Operator.OperatorFor(comparisonOperator), filterValue);
 		}

@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
     
     
     /// <summary>
@@ -30,12 +30,12 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             // Values are read out of the base class's Any collection by field API name. The string
             // literal must match the name used in Fields and in the AccountCleanInfoField enum.
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any);
             }
             set {
                 // Writes go through FieldService with this instance rather than Any, so the entity
                 // itself records the change.
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value);
             }
         }
         
@@ -47,10 +47,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             get {
                 // A plain string field. A null value comes back as whatever FieldService returns
                 // for an absent element.
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Name", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Name", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Name", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Name", this, value);
             }
         }
         
@@ -62,10 +62,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             get {
                 // Date fields use the date-specific getter, so a missing value surfaces as a null
                 // DateTime rather than an exception here.
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value);
             }
         }
         
@@ -76,10 +76,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string CreatedById {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value);
             }
         }
         
@@ -94,7 +94,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             get {
                 // The User type is registered on every read, before GetInternalEntity, so the
                 // nested record can be built as a User. Keep this call ahead of the fetch.
-                global::PelroLor.LANRINIX.SalesforceConnector.EntityFactory.RegisterType(typeof(User), "User", false);
+                global::PelroLor.G4S.SalesforceConnector.EntityFactory.RegisterType(typeof(User), "User", false);
                 // The first argument is the relationship name and the second is the Salesforce
                 // type of the related record.
                 return GetInternalEntity<User>("CreatedBy", "User");
@@ -112,10 +112,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public System.Nullable<System.DateTime> LastModifiedDate {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value);
             }
         }
         
@@ -126,10 +126,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string LastModifiedById {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value);
             }
         }
         
@@ -141,7 +141,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         public User LastModifiedBy {
             // Same pattern as CreatedBy: registration of User comes before GetInternalEntity.
             get {
-                global::PelroLor.LANRINIX.SalesforceConnector.EntityFactory.RegisterType(typeof(User), "User", false);
+                global::PelroLor.G4S.SalesforceConnector.EntityFactory.RegisterType(typeof(User), "User", false);
                 return GetInternalEntity<User>("LastModifiedBy", "User");
                 }
             set {
@@ -155,10 +155,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public System.Nullable<System.DateTime> SystemModstamp {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value);
             }
         }
         
@@ -168,10 +168,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string AccountId {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("AccountId", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("AccountId", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("AccountId", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("AccountId", this, value);
             }
         }
         
@@ -184,7 +184,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             // the related record when it was queried.
             get {
                 // The Account type is registered on each read before the nested record is fetched.
-                global::PelroLor.LANRINIX.SalesforceConnector.EntityFactory.RegisterType(typeof(Account), "Account", false);
+                global::PelroLor.G4S.SalesforceConnector.EntityFactory.RegisterType(typeof(Account), "Account", false);
                 return GetInternalEntity<Account>("Account", "Account");
                 }
             set {
@@ -197,10 +197,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public System.Nullable<System.DateTime> LastMatchedDate {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastMatchedDate", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastMatchedDate", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastMatchedDate", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastMatchedDate", this, value);
             }
         }
         
@@ -212,10 +212,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public System.Nullable<System.DateTime> LastStatusChangedDate {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastStatusChangedDate", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastStatusChangedDate", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastStatusChangedDate", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastStatusChangedDate", this, value);
             }
         }
         
@@ -227,10 +227,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string LastStatusChangedById {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("LastStatusChangedById", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("LastStatusChangedById", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastStatusChangedById", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastStatusChangedById", this, value);
             }
         }
         
@@ -244,7 +244,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             // Lookup to the User who last changed the status. Registration precedes the fetch as
             // in the other relationships.
             get {
-                global::PelroLor.LANRINIX.SalesforceConnector.EntityFactory.RegisterType(typeof(User), "User", false);
+                global::PelroLor.G4S.SalesforceConnector.EntityFactory.RegisterType(typeof(User), "User", false);
                 return GetInternalEntity<User>("LastStatusChangedBy", "User");
                 }
             set {
@@ -257,10 +257,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public System.Nullable<bool> IsInactive {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsInactive", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsInactive", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsInactive", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsInactive", this, value);
             }
         }
         
@@ -273,10 +273,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string CompanyName {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CompanyName", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CompanyName", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CompanyName", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CompanyName", this, value);
             }
         }
         
@@ -289,10 +289,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string Phone {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Phone", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Phone", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Phone", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Phone", this, value);
             }
         }
         
@@ -305,10 +305,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string Street {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Street", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Street", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Street", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Street", this, value);
             }
         }
         
@@ -321,10 +321,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string City {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("City", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("City", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("City", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("City", this, value);
             }
         }
         
@@ -337,10 +337,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string State {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("State", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("State", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("State", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("State", this, value);
             }
         }
         
@@ -353,10 +353,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string PostalCode {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("PostalCode", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("PostalCode", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("PostalCode", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("PostalCode", this, value);
             }
         }
         
@@ -369,10 +369,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string Country {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Country", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Country", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Country", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Country", this, value);
             }
         }
         
@@ -386,10 +386,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             get {
                 // Coordinates use the double getter, so a missing value reads as null rather than
                 // 0.
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDoubleFieldValue("Latitude", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDoubleFieldValue("Latitude", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Latitude", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Latitude", this, value);
             }
         }
         
@@ -401,10 +401,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public System.Nullable<double> Longitude {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDoubleFieldValue("Longitude", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDoubleFieldValue("Longitude", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Longitude", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Longitude", this, value);
             }
         }
 
@@ -417,10 +417,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string GeocodeAccuracy {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("GeocodeAccuracy", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("GeocodeAccuracy", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("GeocodeAccuracy", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("GeocodeAccuracy", this, value);
             }
         }
 
@@ -436,7 +436,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
                 // A null, empty or unrecognised raw value yields Unknown instead of throwing.
                 // Callers must treat Unknown as "not one of the listed values", not as the literal
                 // picklist entry.
-                return PelroLor.LANRINIX.Common.EnumHelper<GeocodeAccuracyPicklistValue>.TryParse(this.GeocodeAccuracy, out value)
+                return PelroLor.G4S.Common.EnumHelper<GeocodeAccuracyPicklistValue>.TryParse(this.GeocodeAccuracy, out value)
                     ? value
                     : GeocodeAccuracyPicklistValue.Unknown;
             }
@@ -457,10 +457,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string Address {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Address", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Address", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Address", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Address", this, value);
             }
         }
         
@@ -473,10 +473,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string Website {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Website", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Website", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Website", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Website", this, value);
             }
         }
         
@@ -489,10 +489,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string TickerSymbol {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("TickerSymbol", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("TickerSymbol", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("TickerSymbol", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("TickerSymbol", this, value);
             }
         }
         
@@ -506,10 +506,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             get {
                 // Annual revenue is a currency field on the server but is carried here as a
                 // string. Any numeric handling is up to the caller.
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("AnnualRevenue", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("AnnualRevenue", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("AnnualRevenue", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("AnnualRevenue", this, value);
             }
         }
         
@@ -522,10 +522,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         public System.Nullable<int> NumberOfEmployees {
             get {
                 // The int getter returns null when the value is absent.
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("NumberOfEmployees", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("NumberOfEmployees", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("NumberOfEmployees", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("NumberOfEmployees", this, value);
             }
         }
         
@@ -538,10 +538,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string Industry {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Industry", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Industry", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Industry", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Industry", this, value);
             }
         }
 
@@ -554,7 +554,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
                 IndustryPicklistValue value = IndustryPicklistValue.Unknown;
                 // The parse goes through EnumHelper on the raw string. Values outside
                 // IndustryPicklistValue map to Unknown.
-                return PelroLor.LANRINIX.Common.EnumHelper<IndustryPicklistValue>.TryParse(this.Industry, out value)
+                return PelroLor.G4S.Common.EnumHelper<IndustryPicklistValue>.TryParse(this.Industry, out value)
                     ? value
                     : IndustryPicklistValue.Unknown;
             }
@@ -574,10 +574,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string Ownership {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Ownership", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Ownership", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Ownership", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Ownership", this, value);
             }
         }
 
@@ -588,7 +588,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         public OwnershipPicklistValue OwnershipPicklist {
             get {
                 OwnershipPicklistValue value = OwnershipPicklistValue.Unknown;
-                return PelroLor.LANRINIX.Common.EnumHelper<OwnershipPicklistValue>.TryParse(this.Ownership, out value)
+                return PelroLor.G4S.Common.EnumHelper<OwnershipPicklistValue>.TryParse(this.Ownership, out value)
                     ? value
                     : OwnershipPicklistValue.Unknown;
             }
@@ -608,10 +608,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string DunsNumber {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("DunsNumber", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("DunsNumber", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("DunsNumber", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("DunsNumber", this, value);
             }
         }
         
@@ -624,10 +624,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string Sic {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Sic", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Sic", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Sic", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Sic", this, value);
             }
         }
         
@@ -640,10 +640,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string SicDescription {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("SicDescription", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("SicDescription", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SicDescription", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SicDescription", this, value);
             }
         }
         
@@ -656,10 +656,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string NaicsCode {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("NaicsCode", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("NaicsCode", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("NaicsCode", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("NaicsCode", this, value);
             }
         }
         
@@ -672,10 +672,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string NaicsDescription {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("NaicsDescription", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("NaicsDescription", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("NaicsDescription", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("NaicsDescription", this, value);
             }
         }
         
@@ -688,10 +688,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string YearStarted {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("YearStarted", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("YearStarted", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("YearStarted", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("YearStarted", this, value);
             }
         }
         
@@ -704,10 +704,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string Fax {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Fax", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Fax", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Fax", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Fax", this, value);
             }
         }
         
@@ -720,10 +720,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string AccountSite {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("AccountSite", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("AccountSite", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("AccountSite", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("AccountSite", this, value);
             }
         }
         
@@ -735,10 +735,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string Description {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Description", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Description", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Description", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Description", this, value);
             }
         }
         
@@ -751,10 +751,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string Tradestyle {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Tradestyle", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Tradestyle", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Tradestyle", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Tradestyle", this, value);
             }
         }
         
@@ -767,10 +767,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string DandBCompanyDunsNumber {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("DandBCompanyDunsNumber", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("DandBCompanyDunsNumber", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("DandBCompanyDunsNumber", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("DandBCompanyDunsNumber", this, value);
             }
         }
         
@@ -783,10 +783,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string DunsRightMatchGrade {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("DunsRightMatchGrade", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("DunsRightMatchGrade", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("DunsRightMatchGrade", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("DunsRightMatchGrade", this, value);
             }
         }
         
@@ -799,10 +799,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         public System.Nullable<int> DunsRightMatchConfidence {
             get {
                 // An integer confidence value, read with the int getter. It is null when absent.
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("DunsRightMatchConfidence", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("DunsRightMatchConfidence", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("DunsRightMatchConfidence", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("DunsRightMatchConfidence", this, value);
             }
         }
         
@@ -816,10 +816,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string CompanyStatusDataDotCom {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CompanyStatusDataDotCom", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CompanyStatusDataDotCom", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CompanyStatusDataDotCom", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CompanyStatusDataDotCom", this, value);
             }
         }
 
@@ -832,7 +832,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
                 CompanyStatusDataDotComPicklistValue value = CompanyStatusDataDotComPicklistValue.Unknown;
                 // A raw value that the helper cannot map to a member of
                 // CompanyStatusDataDotComPicklistValue reads as Unknown.
-                return PelroLor.LANRINIX.Common.EnumHelper<CompanyStatusDataDotComPicklistValue>.TryParse(this.CompanyStatusDataDotCom, out value)
+                return PelroLor.G4S.Common.EnumHelper<CompanyStatusDataDotComPicklistValue>.TryParse(this.CompanyStatusDataDotCom, out value)
                     ? value
                     : CompanyStatusDataDotComPicklistValue.Unknown;
             }
@@ -851,181 +851,181 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             get {
                 // A nullable bool, so an absent flag reads as null and cannot be told apart from
                 // one never fetched.
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedCompanyName", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedCompanyName", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedCompanyName", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedCompanyName", this, value);
             }
         }
 
         public bool? IsReviewedPhone {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedPhone", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedPhone", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedPhone", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedPhone", this, value);
             }
         }
         
         public bool? IsReviewedAddress {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedAddress", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedAddress", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedAddress", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedAddress", this, value);
             }
         }
         
         public bool? IsReviewedWebsite {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedWebsite", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedWebsite", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedWebsite", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedWebsite", this, value);
             }
         }
         
         public bool? IsReviewedTickerSymbol {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedTickerSymbol", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedTickerSymbol", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedTickerSymbol", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedTickerSymbol", this, value);
             }
         }
         
         public bool? IsReviewedAnnualRevenue {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedAnnualRevenue", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedAnnualRevenue", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedAnnualRevenue", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedAnnualRevenue", this, value);
             }
         }
         
         public bool? IsReviewedNumberOfEmployees {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedNumberOfEmployees", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedNumberOfEmployees", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedNumberOfEmployees", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedNumberOfEmployees", this, value);
             }
         }
         
         public bool? IsReviewedIndustry {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedIndustry", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedIndustry", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedIndustry", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedIndustry", this, value);
             }
         }
         
         public bool? IsReviewedOwnership {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedOwnership", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedOwnership", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedOwnership", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedOwnership", this, value);
             }
         }
         
         public bool? IsReviewedDunsNumber {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedDunsNumber", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedDunsNumber", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedDunsNumber", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedDunsNumber", this, value);
             }
         }
         
         public bool? IsReviewedSic {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedSic", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedSic", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedSic", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedSic", this, value);
             }
         }
         
         public bool? IsReviewedSicDescription {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedSicDescription", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedSicDescription", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedSicDescription", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedSicDescription", this, value);
             }
         }
         
         public bool? IsReviewedNaicsCode {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedNaicsCode", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedNaicsCode", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedNaicsCode", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedNaicsCode", this, value);
             }
         }
         
         public bool? IsReviewedNaicsDescription {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedNaicsDescription", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedNaicsDescription", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedNaicsDescription", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedNaicsDescription", this, value);
             }
         }
         
         public bool? IsReviewedYearStarted {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedYearStarted", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedYearStarted", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedYearStarted", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedYearStarted", this, value);
             }
         }
         
         public bool? IsReviewedFax {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedFax", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedFax", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedFax", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedFax", this, value);
             }
         }
         
         public bool? IsReviewedAccountSite {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedAccountSite", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedAccountSite", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedAccountSite", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedAccountSite", this, value);
             }
         }
         
         public bool? IsReviewedDescription {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedDescription", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedDescription", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedDescription", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedDescription", this, value);
             }
         }
         
         public bool? IsReviewedTradestyle {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedTradestyle", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedTradestyle", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedTradestyle", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedTradestyle", this, value);
             }
         }
         
         public bool? IsReviewedDandBCompanyDunsNumber {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedDandBCompanyDunsNumber", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsReviewedDandBCompanyDunsNumber", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedDandBCompanyDunsNumber", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsReviewedDandBCompanyDunsNumber", this, value);
             }
         }
         
@@ -1036,235 +1036,235 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public bool? IsDifferentCompanyName {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentCompanyName", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentCompanyName", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentCompanyName", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentCompanyName", this, value);
             }
         }
 
         public bool? IsDifferentPhone {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentPhone", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentPhone", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentPhone", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentPhone", this, value);
             }
         }
 
         public bool? IsDifferentStreet {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentStreet", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentStreet", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentStreet", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentStreet", this, value);
             }
         }
 
         public bool? IsDifferentCity {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentCity", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentCity", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentCity", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentCity", this, value);
             }
         }
 
         public bool? IsDifferentState {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentState", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentState", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentState", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentState", this, value);
             }
         }
 
         public bool? IsDifferentPostalCode {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentPostalCode", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentPostalCode", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentPostalCode", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentPostalCode", this, value);
             }
         }
 
         public bool? IsDifferentCountry {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentCountry", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentCountry", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentCountry", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentCountry", this, value);
             }
         }
         
         public bool? IsDifferentWebsite {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentWebsite", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentWebsite", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentWebsite", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentWebsite", this, value);
             }
         }
         
         public bool? IsDifferentTickerSymbol {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentTickerSymbol", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentTickerSymbol", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentTickerSymbol", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentTickerSymbol", this, value);
             }
         }
         
         public bool? IsDifferentAnnualRevenue {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentAnnualRevenue", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentAnnualRevenue", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentAnnualRevenue", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentAnnualRevenue", this, value);
             }
         }
         
         public bool? IsDifferentNumberOfEmployees {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentNumberOfEmployees", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentNumberOfEmployees", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentNumberOfEmployees", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentNumberOfEmployees", this, value);
             }
         }
         
         public bool? IsDifferentIndustry {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentIndustry", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentIndustry", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentIndustry", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentIndustry", this, value);
             }
         }
         
         public bool? IsDifferentOwnership {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentOwnership", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentOwnership", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentOwnership", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentOwnership", this, value);
             }
         }
         
         public bool? IsDifferentDunsNumber {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentDunsNumber", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentDunsNumber", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentDunsNumber", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentDunsNumber", this, value);
             }
         }
         
         public bool? IsDifferentSic {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentSic", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentSic", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentSic", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentSic", this, value);
             }
         }
         
         public bool? IsDifferentSicDescription {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentSicDescription", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentSicDescription", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentSicDescription", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentSicDescription", this, value);
             }
         }
         
         public bool? IsDifferentNaicsCode {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentNaicsCode", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentNaicsCode", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentNaicsCode", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentNaicsCode", this, value);
             }
         }
         
         public bool? IsDifferentNaicsDescription {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentNaicsDescription", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentNaicsDescription", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentNaicsDescription", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentNaicsDescription", this, value);
             }
         }
         
         public bool? IsDifferentYearStarted {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentYearStarted", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentYearStarted", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentYearStarted", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentYearStarted", this, value);
             }
         }
 
         public bool? IsDifferentFax {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentFax", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentFax", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentFax", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentFax", this, value);
             }
         }
         
         public bool? IsDifferentAccountSite {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentAccountSite", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentAccountSite", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentAccountSite", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentAccountSite", this, value);
             }
         }
         
         public bool? IsDifferentDescription {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentDescription", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentDescription", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentDescription", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentDescription", this, value);
             }
         }
         
         public bool? IsDifferentTradestyle {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentTradestyle", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentTradestyle", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentTradestyle", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentTradestyle", this, value);
             }
         }
         
         public bool? IsDifferentDandBCompanyDunsNumber {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentDandBCompanyDunsNumber", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentDandBCompanyDunsNumber", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentDandBCompanyDunsNumber", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentDandBCompanyDunsNumber", this, value);
             }
         }
         
         public bool? IsDifferentStateCode {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentStateCode", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentStateCode", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentStateCode", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentStateCode", this, value);
             }
         }
         
         public bool? IsDifferentCountryCode {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentCountryCode", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDifferentCountryCode", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentCountryCode", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDifferentCountryCode", this, value);
             }
         }
         
@@ -1273,19 +1273,19 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public bool? CleanedByJob {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("CleanedByJob", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("CleanedByJob", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CleanedByJob", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CleanedByJob", this, value);
             }
         }
         
         public bool? CleanedByUser {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("CleanedByUser", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("CleanedByUser", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CleanedByUser", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CleanedByUser", this, value);
             }
         }
         
@@ -1295,181 +1295,181 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public bool? IsFlaggedWrongCompanyName {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongCompanyName", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongCompanyName", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongCompanyName", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongCompanyName", this, value);
             }
         }
         
         public bool? IsFlaggedWrongPhone {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongPhone", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongPhone", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongPhone", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongPhone", this, value);
             }
         }
         
         public bool? IsFlaggedWrongAddress {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongAddress", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongAddress", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongAddress", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongAddress", this, value);
             }
         }
         
         public bool? IsFlaggedWrongWebsite {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongWebsite", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongWebsite", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongWebsite", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongWebsite", this, value);
             }
         }
         
         public bool? IsFlaggedWrongTickerSymbol {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongTickerSymbol", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongTickerSymbol", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongTickerSymbol", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongTickerSymbol", this, value);
             }
         }
         
         public bool? IsFlaggedWrongAnnualRevenue {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongAnnualRevenue", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongAnnualRevenue", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongAnnualRevenue", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongAnnualRevenue", this, value);
             }
         }
         
         public bool? IsFlaggedWrongNumberOfEmployees {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongNumberOfEmployees", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongNumberOfEmployees", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongNumberOfEmployees", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongNumberOfEmployees", this, value);
             }
         }
         
         public bool? IsFlaggedWrongIndustry {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongIndustry", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongIndustry", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongIndustry", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongIndustry", this, value);
             }
         }
         
         public bool? IsFlaggedWrongOwnership {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongOwnership", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongOwnership", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongOwnership", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongOwnership", this, value);
             }
         }
         
         public bool? IsFlaggedWrongDunsNumber {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongDunsNumber", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongDunsNumber", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongDunsNumber", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongDunsNumber", this, value);
             }
         }
         
         public bool? IsFlaggedWrongSic {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongSic", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongSic", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongSic", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongSic", this, value);
             }
         }
         
         public bool? IsFlaggedWrongSicDescription {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongSicDescription", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongSicDescription", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongSicDescription", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongSicDescription", this, value);
             }
         }
         
         public bool? IsFlaggedWrongNaicsCode {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongNaicsCode", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongNaicsCode", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongNaicsCode", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongNaicsCode", this, value);
             }
         }
         
         public bool? IsFlaggedWrongNaicsDescription {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongNaicsDescription", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongNaicsDescription", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongNaicsDescription", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongNaicsDescription", this, value);
             }
         }
         
         public bool? IsFlaggedWrongYearStarted {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongYearStarted", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongYearStarted", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongYearStarted", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongYearStarted", this, value);
             }
         }
         
         public bool? IsFlaggedWrongFax {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongFax", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongFax", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongFax", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongFax", this, value);
             }
         }
         
         public bool? IsFlaggedWrongAccountSite {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongAccountSite", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongAccountSite", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongAccountSite", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongAccountSite", this, value);
             }
         }
         
         public bool? IsFlaggedWrongDescription {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongDescription", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongDescription", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongDescription", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongDescription", this, value);
             }
         }
         
         public bool? IsFlaggedWrongTradestyle {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongTradestyle", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsFlaggedWrongTradestyle", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongTradestyle", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsFlaggedWrongTradestyle", this, value);
             }
         }
 
         public string DataDotComId {
             get {
-                return global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("DataDotComId", Any);
+                return global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("DataDotComId", Any);
             }
             set {
-                global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("DataDotComId", this, value);
+                global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("DataDotComId", this, value);
             }
         }
 
@@ -1483,7 +1483,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// Wraps an sObject returned by the partner API. Field values are then read from what that
         /// result carried.
         /// </summary>
-        public AccountCleanInfo(global::PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result) {
+        public AccountCleanInfo(global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result) {
         }
 
         /// <summary>
@@ -1503,155 +1503,155 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Id is the only descriptor whose first two flags are true. This matches its FieldEnum
             /// attribute.
             /// </summary>
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Id = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Id", typeof(string), "id", true, true, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDeleted = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Name = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Name", typeof(string), "string", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField CreatedDate = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField CreatedById = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Id = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Id", typeof(string), "id", true, true, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDeleted = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Name = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Name", typeof(string), "string", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CreatedDate = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CreatedById = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
             /// <summary>
             /// Relationship fields are factory methods, not static fields. The caller passes the
             /// User fields to select through CreatedBy, for example CreatedBy(User.Fields.Name).
             /// </summary>
-            public static global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField CreatedBy(params global::PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("CreatedBy", fields);
+            public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField CreatedBy(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("CreatedBy", fields);
             }
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField LastModifiedDate = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField LastModifiedById = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedDate = new global::PelroLor.G4S.SalesforceConnector.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedById = new global::PelroLor.G4S.SalesforceConnector.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
             /// <summary>
             /// Same shape as CreatedBy, for the LastModifiedBy relationship.
             /// </summary>
-            public static global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField LastModifiedBy(params global::PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("LastModifiedBy", fields);
+            public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField LastModifiedBy(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("LastModifiedBy", fields);
             }
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField SystemModstamp = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField AccountId = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("AccountId", typeof(string), "reference", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField SystemModstamp = new global::PelroLor.G4S.SalesforceConnector.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField AccountId = new global::PelroLor.G4S.SalesforceConnector.SObjectField("AccountId", typeof(string), "reference", false, false, false);
             /// <summary>
             /// Selects fields of the parent Account through the Account relationship name, not
             /// through AccountId.
             /// </summary>
-            public static global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Account(params global::PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Account", fields);
+            public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Account(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Account", fields);
             }
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField LastMatchedDate = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("LastMatchedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField LastMatchedDate = new global::PelroLor.G4S.SalesforceConnector.SObjectField("LastMatchedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
             /// <summary>
             /// From here on, most data fields carry true as the last flag. The boolean flag fields
             /// below carry false. Keep each in step with the enum attribute.
             /// </summary>
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField LastStatusChangedDate = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("LastStatusChangedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField LastStatusChangedById = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("LastStatusChangedById", typeof(string), "reference", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField LastStatusChangedDate = new global::PelroLor.G4S.SalesforceConnector.SObjectField("LastStatusChangedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField LastStatusChangedById = new global::PelroLor.G4S.SalesforceConnector.SObjectField("LastStatusChangedById", typeof(string), "reference", false, false, true);
             /// <summary>
             /// Relationship selector for LastStatusChangedBy. Its key field is
             /// LastStatusChangedById just above.
             /// </summary>
-            public static global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField LastStatusChangedBy(params global::PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("LastStatusChangedBy", fields);
+            public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField LastStatusChangedBy(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("LastStatusChangedBy", fields);
             }
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsInactive = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsInactive", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField CompanyName = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("CompanyName", typeof(string), "string", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Phone = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Phone", typeof(string), "phone", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Street = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Street", typeof(string), "textarea", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField City = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("City", typeof(string), "string", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField State = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("State", typeof(string), "string", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField PostalCode = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("PostalCode", typeof(string), "string", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Country = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Country", typeof(string), "string", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Latitude = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Latitude", typeof(System.Nullable<double>), "double", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Longitude = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Longitude", typeof(System.Nullable<double>), "double", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField GeocodeAccuracy = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("GeocodeAccuracy", typeof(string), "picklist", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsInactive = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsInactive", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CompanyName = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CompanyName", typeof(string), "string", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Phone = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Phone", typeof(string), "phone", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Street = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Street", typeof(string), "textarea", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField City = new global::PelroLor.G4S.SalesforceConnector.SObjectField("City", typeof(string), "string", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField State = new global::PelroLor.G4S.SalesforceConnector.SObjectField("State", typeof(string), "string", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField PostalCode = new global::PelroLor.G4S.SalesforceConnector.SObjectField("PostalCode", typeof(string), "string", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Country = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Country", typeof(string), "string", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Latitude = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Latitude", typeof(System.Nullable<double>), "double", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Longitude = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Longitude", typeof(System.Nullable<double>), "double", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField GeocodeAccuracy = new global::PelroLor.G4S.SalesforceConnector.SObjectField("GeocodeAccuracy", typeof(string), "picklist", false, false, true);
             /// <summary>
             /// Address is typed "address" on the server but held as a string here.
             /// </summary>
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Address = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Address", typeof(string), "address", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Website = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Website", typeof(string), "url", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField TickerSymbol = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("TickerSymbol", typeof(string), "string", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Address = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Address", typeof(string), "address", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Website = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Website", typeof(string), "url", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField TickerSymbol = new global::PelroLor.G4S.SalesforceConnector.SObjectField("TickerSymbol", typeof(string), "string", false, false, true);
             /// <summary>
             /// Currency is mapped to string, matching the AnnualRevenue property.
             /// </summary>
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField AnnualRevenue = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("AnnualRevenue", typeof(string), "currency", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField NumberOfEmployees = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("NumberOfEmployees", typeof(System.Nullable<int>), "int", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Industry = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Industry", typeof(string), "picklist", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Ownership = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Ownership", typeof(string), "picklist", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField DunsNumber = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("DunsNumber", typeof(string), "string", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Sic = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Sic", typeof(string), "string", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField SicDescription = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("SicDescription", typeof(string), "string", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField NaicsCode = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("NaicsCode", typeof(string), "string", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField NaicsDescription = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("NaicsDescription", typeof(string), "string", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField YearStarted = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("YearStarted", typeof(string), "string", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Fax = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Fax", typeof(string), "phone", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField AccountSite = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("AccountSite", typeof(string), "string", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Description = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Description", typeof(string), "textarea", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Tradestyle = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Tradestyle", typeof(string), "string", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField DandBCompanyDunsNumber = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("DandBCompanyDunsNumber", typeof(string), "string", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField DunsRightMatchGrade = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("DunsRightMatchGrade", typeof(string), "string", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField DunsRightMatchConfidence = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("DunsRightMatchConfidence", typeof(System.Nullable<int>), "int", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField CompanyStatusDataDotCom = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("CompanyStatusDataDotCom", typeof(string), "picklist", false, false, true);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsReviewedCompanyName = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsReviewedCompanyName", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsReviewedPhone = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsReviewedPhone", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsReviewedAddress = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsReviewedAddress", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsReviewedWebsite = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsReviewedWebsite", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsReviewedTickerSymbol = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsReviewedTickerSymbol", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsReviewedAnnualRevenue = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsReviewedAnnualRevenue", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsReviewedNumberOfEmployees = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsReviewedNumberOfEmployees", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsReviewedIndustry = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsReviewedIndustry", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsReviewedOwnership = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsReviewedOwnership", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsReviewedDunsNumber = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsReviewedDunsNumber", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsReviewedSic = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsReviewedSic", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsReviewedSicDescription = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsReviewedSicDescription", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsReviewedNaicsCode = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsReviewedNaicsCode", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsReviewedNaicsDescription = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsReviewedNaicsDescription", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsReviewedYearStarted = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsReviewedYearStarted", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsReviewedFax = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsReviewedFax", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsReviewedAccountSite = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsReviewedAccountSite", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsReviewedDescription = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsReviewedDescription", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsReviewedTradestyle = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsReviewedTradestyle", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsReviewedDandBCompanyDunsNumber = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsReviewedDandBCompanyDunsNumber", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentCompanyName = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentCompanyName", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentPhone = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentPhone", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentStreet = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentStreet", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentCity = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentCity", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentState = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentState", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentPostalCode = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentPostalCode", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentCountry = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentCountry", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentWebsite = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentWebsite", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentTickerSymbol = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentTickerSymbol", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentAnnualRevenue = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentAnnualRevenue", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentNumberOfEmployees = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentNumberOfEmployees", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentIndustry = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentIndustry", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentOwnership = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentOwnership", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentDunsNumber = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentDunsNumber", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentSic = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentSic", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentSicDescription = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentSicDescription", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentNaicsCode = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentNaicsCode", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentNaicsDescription = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentNaicsDescription", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentYearStarted = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentYearStarted", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentFax = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentFax", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentAccountSite = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentAccountSite", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentDescription = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentDescription", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentTradestyle = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentTradestyle", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentDandBCompanyDunsNumber = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentDandBCompanyDunsNumber", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentStateCode = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentStateCode", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDifferentCountryCode = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDifferentCountryCode", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField CleanedByJob = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("CleanedByJob", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField CleanedByUser = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("CleanedByUser", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsFlaggedWrongCompanyName = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsFlaggedWrongCompanyName", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsFlaggedWrongPhone = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsFlaggedWrongPhone", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsFlaggedWrongAddress = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsFlaggedWrongAddress", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsFlaggedWrongWebsite = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsFlaggedWrongWebsite", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsFlaggedWrongTickerSymbol = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsFlaggedWrongTickerSymbol", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsFlaggedWrongAnnualRevenue = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsFlaggedWrongAnnualRevenue", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsFlaggedWrongNumberOfEmployees = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsFlaggedWrongNumberOfEmployees", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsFlaggedWrongIndustry = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsFlaggedWrongIndustry", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsFlaggedWrongOwnership = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsFlaggedWrongOwnership", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsFlaggedWrongDunsNumber = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsFlaggedWrongDunsNumber", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsFlaggedWrongSic = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsFlaggedWrongSic", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsFlaggedWrongSicDescription = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsFlaggedWrongSicDescription", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsFlaggedWrongNaicsCode = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsFlaggedWrongNaicsCode", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsFlaggedWrongNaicsDescription = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsFlaggedWrongNaicsDescription", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsFlaggedWrongYearStarted = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsFlaggedWrongYearStarted", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsFlaggedWrongFax = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsFlaggedWrongFax", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsFlaggedWrongAccountSite = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsFlaggedWrongAccountSite", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsFlaggedWrongDescription = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsFlaggedWrongDescription", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsFlaggedWrongTradestyle = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsFlaggedWrongTradestyle", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField DataDotComId = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("DataDotComId", typeof(string), "string", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField AnnualRevenue = new global::PelroLor.G4S.SalesforceConnector.SObjectField("AnnualRevenue", typeof(string), "currency", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField NumberOfEmployees = new global::PelroLor.G4S.SalesforceConnector.SObjectField("NumberOfEmployees", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Industry = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Industry", typeof(string), "picklist", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Ownership = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Ownership", typeof(string), "picklist", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField DunsNumber = new global::PelroLor.G4S.SalesforceConnector.SObjectField("DunsNumber", typeof(string), "string", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Sic = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Sic", typeof(string), "string", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField SicDescription = new global::PelroLor.G4S.SalesforceConnector.SObjectField("SicDescription", typeof(string), "string", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField NaicsCode = new global::PelroLor.G4S.SalesforceConnector.SObjectField("NaicsCode", typeof(string), "string", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField NaicsDescription = new global::PelroLor.G4S.SalesforceConnector.SObjectField("NaicsDescription", typeof(string), "string", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField YearStarted = new global::PelroLor.G4S.SalesforceConnector.SObjectField("YearStarted", typeof(string), "string", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Fax = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Fax", typeof(string), "phone", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField AccountSite = new global::PelroLor.G4S.SalesforceConnector.SObjectField("AccountSite", typeof(string), "string", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Description = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Description", typeof(string), "textarea", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Tradestyle = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Tradestyle", typeof(string), "string", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField DandBCompanyDunsNumber = new global::PelroLor.G4S.SalesforceConnector.SObjectField("DandBCompanyDunsNumber", typeof(string), "string", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField DunsRightMatchGrade = new global::PelroLor.G4S.SalesforceConnector.SObjectField("DunsRightMatchGrade", typeof(string), "string", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField DunsRightMatchConfidence = new global::PelroLor.G4S.SalesforceConnector.SObjectField("DunsRightMatchConfidence", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CompanyStatusDataDotCom = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CompanyStatusDataDotCom", typeof(string), "picklist", false, false, true);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsReviewedCompanyName = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsReviewedCompanyName", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsReviewedPhone = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsReviewedPhone", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsReviewedAddress = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsReviewedAddress", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsReviewedWebsite = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsReviewedWebsite", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsReviewedTickerSymbol = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsReviewedTickerSymbol", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsReviewedAnnualRevenue = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsReviewedAnnualRevenue", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsReviewedNumberOfEmployees = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsReviewedNumberOfEmployees", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsReviewedIndustry = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsReviewedIndustry", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsReviewedOwnership = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsReviewedOwnership", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsReviewedDunsNumber = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsReviewedDunsNumber", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsReviewedSic = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsReviewedSic", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsReviewedSicDescription = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsReviewedSicDescription", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsReviewedNaicsCode = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsReviewedNaicsCode", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsReviewedNaicsDescription = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsReviewedNaicsDescription", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsReviewedYearStarted = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsReviewedYearStarted", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsReviewedFax = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsReviewedFax", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsReviewedAccountSite = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsReviewedAccountSite", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsReviewedDescription = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsReviewedDescription", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsReviewedTradestyle = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsReviewedTradestyle", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsReviewedDandBCompanyDunsNumber = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsReviewedDandBCompanyDunsNumber", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentCompanyName = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentCompanyName", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentPhone = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentPhone", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentStreet = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentStreet", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentCity = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentCity", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentState = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentState", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentPostalCode = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentPostalCode", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentCountry = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentCountry", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentWebsite = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentWebsite", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentTickerSymbol = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentTickerSymbol", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentAnnualRevenue = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentAnnualRevenue", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentNumberOfEmployees = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentNumberOfEmployees", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentIndustry = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentIndustry", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentOwnership = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentOwnership", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentDunsNumber = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentDunsNumber", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentSic = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentSic", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentSicDescription = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentSicDescription", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentNaicsCode = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentNaicsCode", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentNaicsDescription = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentNaicsDescription", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentYearStarted = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentYearStarted", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentFax = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentFax", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentAccountSite = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentAccountSite", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentDescription = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentDescription", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentTradestyle = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentTradestyle", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentDandBCompanyDunsNumber = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentDandBCompanyDunsNumber", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentStateCode = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentStateCode", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDifferentCountryCode = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDifferentCountryCode", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CleanedByJob = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CleanedByJob", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CleanedByUser = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CleanedByUser", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsFlaggedWrongCompanyName = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsFlaggedWrongCompanyName", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsFlaggedWrongPhone = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsFlaggedWrongPhone", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsFlaggedWrongAddress = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsFlaggedWrongAddress", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsFlaggedWrongWebsite = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsFlaggedWrongWebsite", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsFlaggedWrongTickerSymbol = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsFlaggedWrongTickerSymbol", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsFlaggedWrongAnnualRevenue = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsFlaggedWrongAnnualRevenue", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsFlaggedWrongNumberOfEmployees = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsFlaggedWrongNumberOfEmployees", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsFlaggedWrongIndustry = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsFlaggedWrongIndustry", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsFlaggedWrongOwnership = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsFlaggedWrongOwnership", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsFlaggedWrongDunsNumber = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsFlaggedWrongDunsNumber", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsFlaggedWrongSic = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsFlaggedWrongSic", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsFlaggedWrongSicDescription = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsFlaggedWrongSicDescription", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsFlaggedWrongNaicsCode = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsFlaggedWrongNaicsCode", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsFlaggedWrongNaicsDescription = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsFlaggedWrongNaicsDescription", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsFlaggedWrongYearStarted = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsFlaggedWrongYearStarted", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsFlaggedWrongFax = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsFlaggedWrongFax", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsFlaggedWrongAccountSite = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsFlaggedWrongAccountSite", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsFlaggedWrongDescription = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsFlaggedWrongDescription", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsFlaggedWrongTradestyle = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsFlaggedWrongTradestyle", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField DataDotComId = new global::PelroLor.G4S.SalesforceConnector.SObjectField("DataDotComId", typeof(string), "string", false, false, true);
         }
         
         /// <summary>
@@ -1669,7 +1669,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True
             /// Read-only: This field is NOT defined on an appexchange connector object and redefining it will result in a failure to register
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id,
             
             /// <summary>
@@ -1680,7 +1680,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: False
             /// Read-only: This field is NOT defined on an appexchange connector object and redefining it will result in a failure to register
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDeleted,
             
             /// <summary>
@@ -1692,7 +1692,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  80
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Name", typeof(string), "string", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Name", typeof(string), "string", false, false, false)]
             Name,
             
             /// <summary>
@@ -1703,7 +1703,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True
             /// Read-only
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             CreatedDate,
             
             /// <summary>
@@ -1715,7 +1715,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Read-only
             /// Lookup Relationship to User
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
             CreatedById,
             
             /// <summary>
@@ -1726,7 +1726,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True
             /// Read-only
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             LastModifiedDate,
             
             /// <summary>
@@ -1738,7 +1738,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Read-only
             /// Lookup Relationship to User
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
             LastModifiedById,
             
             /// <summary>
@@ -1749,7 +1749,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: False
             /// Read-only
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             SystemModstamp,
             
             /// <summary>
@@ -1761,7 +1761,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Updateable: True, Createable: True, Nillable: True
             /// Lookup Relationship to Account
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("AccountId", typeof(string), "reference", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("AccountId", typeof(string), "reference", false, false, false)]
             AccountId,
             
             /// <summary>
@@ -1772,7 +1772,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True, Group: Always, Nillable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("LastMatchedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LastMatchedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             LastMatchedDate,
             
             /// <summary>
@@ -1783,7 +1783,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True, Group: Always, Nillable: True
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("LastStatusChangedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LastStatusChangedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             LastStatusChangedDate,
             
             /// <summary>
@@ -1795,7 +1795,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Updateable: True, Createable: True
             /// Lookup Relationship to User
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("LastStatusChangedById", typeof(string), "reference", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LastStatusChangedById", typeof(string), "reference", false, false, true)]
             LastStatusChangedById,
             
             /// <summary>
@@ -1806,7 +1806,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsInactive", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsInactive", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsInactive,
             
             /// <summary>
@@ -1818,7 +1818,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  255
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("CompanyName", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("CompanyName", typeof(string), "string", false, false, true)]
             CompanyName,
             
             /// <summary>
@@ -1830,7 +1830,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  40
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Phone", typeof(string), "phone", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Phone", typeof(string), "phone", false, false, true)]
             Phone,
             
             /// <summary>
@@ -1842,7 +1842,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  255
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Street", typeof(string), "textarea", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Street", typeof(string), "textarea", false, false, true)]
             Street,
             
             /// <summary>
@@ -1854,7 +1854,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  40
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("City", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("City", typeof(string), "string", false, false, true)]
             City,
             
             /// <summary>
@@ -1866,7 +1866,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  40
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("State", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("State", typeof(string), "string", false, false, true)]
             State,
             
             /// <summary>
@@ -1878,7 +1878,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  20
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("PostalCode", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("PostalCode", typeof(string), "string", false, false, true)]
             PostalCode,
             
             /// <summary>
@@ -1890,7 +1890,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  40
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Country", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Country", typeof(string), "string", false, false, true)]
             Country,
             
             /// <summary>
@@ -1901,7 +1901,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True, Group: For Create, Nillable: True
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Latitude", typeof(System.Nullable<double>), "double", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Latitude", typeof(System.Nullable<double>), "double", false, false, true)]
             Latitude,
             
             /// <summary>
@@ -1912,7 +1912,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True, Group: For Create, Nillable: True
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Longitude", typeof(System.Nullable<double>), "double", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Longitude", typeof(System.Nullable<double>), "double", false, false, true)]
             Longitude,
             
             /// <summary>
@@ -1924,7 +1924,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  255
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("GeocodeAccuracy", typeof(string), "picklist", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("GeocodeAccuracy", typeof(string), "picklist", false, false, true)]
             GeocodeAccuracy,
             
             /// <summary>
@@ -1936,7 +1936,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  255
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Address", typeof(string), "address", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Address", typeof(string), "address", false, false, true)]
             Address,
             
             /// <summary>
@@ -1948,7 +1948,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  255
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Website", typeof(string), "url", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Website", typeof(string), "url", false, false, true)]
             Website,
             
             /// <summary>
@@ -1960,7 +1960,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  20
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("TickerSymbol", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("TickerSymbol", typeof(string), "string", false, false, true)]
             TickerSymbol,
             
             /// <summary>
@@ -1971,7 +1971,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True, Group: For Create, Nillable: True
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("AnnualRevenue", typeof(string), "currency", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("AnnualRevenue", typeof(string), "currency", false, false, true)]
             AnnualRevenue,
             
             /// <summary>
@@ -1982,7 +1982,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True, Group: For Create, Nillable: True
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("NumberOfEmployees", typeof(System.Nullable<int>), "int", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("NumberOfEmployees", typeof(System.Nullable<int>), "int", false, false, true)]
             NumberOfEmployees,
             
             /// <summary>
@@ -1994,7 +1994,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  255
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Industry", typeof(string), "picklist", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Industry", typeof(string), "picklist", false, false, true)]
             Industry,
             
             /// <summary>
@@ -2006,7 +2006,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  255
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Ownership", typeof(string), "picklist", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Ownership", typeof(string), "picklist", false, false, true)]
             Ownership,
             
             /// <summary>
@@ -2018,7 +2018,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  255
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("DunsNumber", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("DunsNumber", typeof(string), "string", false, false, true)]
             DunsNumber,
             
             /// <summary>
@@ -2030,7 +2030,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  255
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Sic", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Sic", typeof(string), "string", false, false, true)]
             Sic,
             
             /// <summary>
@@ -2042,7 +2042,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  255
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("SicDescription", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("SicDescription", typeof(string), "string", false, false, true)]
             SicDescription,
             
             /// <summary>
@@ -2054,7 +2054,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  255
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("NaicsCode", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("NaicsCode", typeof(string), "string", false, false, true)]
             NaicsCode,
             
             /// <summary>
@@ -2066,7 +2066,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  255
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("NaicsDescription", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("NaicsDescription", typeof(string), "string", false, false, true)]
             NaicsDescription,
             
             /// <summary>
@@ -2078,7 +2078,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  255
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("YearStarted", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("YearStarted", typeof(string), "string", false, false, true)]
             YearStarted,
             
             /// <summary>
@@ -2090,7 +2090,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  40
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Fax", typeof(string), "phone", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Fax", typeof(string), "phone", false, false, true)]
             Fax,
             
             /// <summary>
@@ -2102,7 +2102,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  255
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("AccountSite", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("AccountSite", typeof(string), "string", false, false, true)]
             AccountSite,
             
             /// <summary>
@@ -2113,7 +2113,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True, Group: For Create, Nillable: True
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Description", typeof(string), "textarea", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Description", typeof(string), "textarea", false, false, true)]
             Description,
             
             /// <summary>
@@ -2125,7 +2125,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  255
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Tradestyle", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Tradestyle", typeof(string), "string", false, false, true)]
             Tradestyle,
             
             /// <summary>
@@ -2137,7 +2137,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  9
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("DandBCompanyDunsNumber", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("DandBCompanyDunsNumber", typeof(string), "string", false, false, true)]
             DandBCompanyDunsNumber,
             
             /// <summary>
@@ -2149,7 +2149,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  30
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("DunsRightMatchGrade", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("DunsRightMatchGrade", typeof(string), "string", false, false, true)]
             DunsRightMatchGrade,
             
             /// <summary>
@@ -2160,7 +2160,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True, Group: For Create, Nillable: True
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("DunsRightMatchConfidence", typeof(System.Nullable<int>), "int", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("DunsRightMatchConfidence", typeof(System.Nullable<int>), "int", false, false, true)]
             DunsRightMatchConfidence,
             
             /// <summary>
@@ -2172,7 +2172,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  255
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("CompanyStatusDataDotCom", typeof(string), "picklist", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("CompanyStatusDataDotCom", typeof(string), "picklist", false, false, true)]
             CompanyStatusDataDotCom,
             
             /// <summary>
@@ -2183,7 +2183,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsReviewedCompanyName", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsReviewedCompanyName", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsReviewedCompanyName,
             
             /// <summary>
@@ -2194,7 +2194,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsReviewedPhone", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsReviewedPhone", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsReviewedPhone,
             
             /// <summary>
@@ -2205,7 +2205,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsReviewedAddress", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsReviewedAddress", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsReviewedAddress,
             
             /// <summary>
@@ -2216,7 +2216,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsReviewedWebsite", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsReviewedWebsite", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsReviewedWebsite,
             
             /// <summary>
@@ -2227,7 +2227,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsReviewedTickerSymbol", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsReviewedTickerSymbol", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsReviewedTickerSymbol,
             
             /// <summary>
@@ -2238,7 +2238,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsReviewedAnnualRevenue", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsReviewedAnnualRevenue", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsReviewedAnnualRevenue,
             
             /// <summary>
@@ -2249,7 +2249,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsReviewedNumberOfEmployees", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsReviewedNumberOfEmployees", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsReviewedNumberOfEmployees,
             
             /// <summary>
@@ -2260,7 +2260,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsReviewedIndustry", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsReviewedIndustry", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsReviewedIndustry,
             
             /// <summary>
@@ -2271,7 +2271,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsReviewedOwnership", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsReviewedOwnership", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsReviewedOwnership,
             
             /// <summary>
@@ -2282,7 +2282,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsReviewedDunsNumber", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsReviewedDunsNumber", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsReviewedDunsNumber,
             
             /// <summary>
@@ -2293,7 +2293,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsReviewedSic", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsReviewedSic", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsReviewedSic,
             
             /// <summary>
@@ -2304,7 +2304,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsReviewedSicDescription", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsReviewedSicDescription", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsReviewedSicDescription,
             
             /// <summary>
@@ -2315,7 +2315,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsReviewedNaicsCode", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsReviewedNaicsCode", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsReviewedNaicsCode,
             
             /// <summary>
@@ -2326,7 +2326,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsReviewedNaicsDescription", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsReviewedNaicsDescription", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsReviewedNaicsDescription,
             
             /// <summary>
@@ -2337,7 +2337,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsReviewedYearStarted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsReviewedYearStarted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsReviewedYearStarted,
             
             /// <summary>
@@ -2348,7 +2348,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsReviewedFax", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsReviewedFax", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsReviewedFax,
             
             /// <summary>
@@ -2359,7 +2359,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsReviewedAccountSite", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsReviewedAccountSite", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsReviewedAccountSite,
             
             /// <summary>
@@ -2370,7 +2370,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsReviewedDescription", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsReviewedDescription", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsReviewedDescription,
             
             /// <summary>
@@ -2381,7 +2381,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsReviewedTradestyle", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsReviewedTradestyle", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsReviewedTradestyle,
             
             /// <summary>
@@ -2392,7 +2392,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsReviewedDandBCompanyDunsNumber", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsReviewedDandBCompanyDunsNumber", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsReviewedDandBCompanyDunsNumber,
             
             /// <summary>
@@ -2403,7 +2403,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentCompanyName", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentCompanyName", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentCompanyName,
             
             /// <summary>
@@ -2414,7 +2414,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentPhone", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentPhone", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentPhone,
             
             /// <summary>
@@ -2425,7 +2425,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentStreet", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentStreet", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentStreet,
             
             /// <summary>
@@ -2436,7 +2436,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentCity", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentCity", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentCity,
             
             /// <summary>
@@ -2447,7 +2447,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentState", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentState", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentState,
             
             /// <summary>
@@ -2458,7 +2458,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentPostalCode", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentPostalCode", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentPostalCode,
             
             /// <summary>
@@ -2469,7 +2469,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentCountry", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentCountry", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentCountry,
             
             /// <summary>
@@ -2480,7 +2480,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentWebsite", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentWebsite", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentWebsite,
             
             /// <summary>
@@ -2491,7 +2491,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentTickerSymbol", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentTickerSymbol", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentTickerSymbol,
             
             /// <summary>
@@ -2502,7 +2502,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentAnnualRevenue", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentAnnualRevenue", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentAnnualRevenue,
             
             /// <summary>
@@ -2513,7 +2513,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentNumberOfEmployees", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentNumberOfEmployees", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentNumberOfEmployees,
             
             /// <summary>
@@ -2524,7 +2524,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentIndustry", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentIndustry", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentIndustry,
             
             /// <summary>
@@ -2535,7 +2535,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentOwnership", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentOwnership", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentOwnership,
             
             /// <summary>
@@ -2546,7 +2546,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentDunsNumber", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentDunsNumber", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentDunsNumber,
             
             /// <summary>
@@ -2557,7 +2557,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentSic", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentSic", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentSic,
             
             /// <summary>
@@ -2568,7 +2568,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentSicDescription", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentSicDescription", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentSicDescription,
             
             /// <summary>
@@ -2579,7 +2579,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentNaicsCode", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentNaicsCode", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentNaicsCode,
             
             /// <summary>
@@ -2590,7 +2590,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentNaicsDescription", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentNaicsDescription", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentNaicsDescription,
             
             /// <summary>
@@ -2601,7 +2601,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentYearStarted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentYearStarted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentYearStarted,
             
             /// <summary>
@@ -2612,7 +2612,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentFax", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentFax", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentFax,
             
             /// <summary>
@@ -2623,7 +2623,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentAccountSite", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentAccountSite", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentAccountSite,
             
             /// <summary>
@@ -2634,7 +2634,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentDescription", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentDescription", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentDescription,
             
             /// <summary>
@@ -2645,7 +2645,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentTradestyle", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentTradestyle", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentTradestyle,
             
             /// <summary>
@@ -2656,7 +2656,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentDandBCompanyDunsNumber", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentDandBCompanyDunsNumber", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentDandBCompanyDunsNumber,
             
             /// <summary>
@@ -2667,7 +2667,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentStateCode", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentStateCode", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentStateCode,
             
             /// <summary>
@@ -2678,7 +2678,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDifferentCountryCode", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDifferentCountryCode", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDifferentCountryCode,
             
             /// <summary>
@@ -2689,7 +2689,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("CleanedByJob", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("CleanedByJob", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             CleanedByJob,
             
             /// <summary>
@@ -2700,7 +2700,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("CleanedByUser", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("CleanedByUser", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             CleanedByUser,
             
             /// <summary>
@@ -2711,7 +2711,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsFlaggedWrongCompanyName", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsFlaggedWrongCompanyName", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsFlaggedWrongCompanyName,
             
             /// <summary>
@@ -2722,7 +2722,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsFlaggedWrongPhone", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsFlaggedWrongPhone", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsFlaggedWrongPhone,
             
             /// <summary>
@@ -2733,7 +2733,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsFlaggedWrongAddress", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsFlaggedWrongAddress", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsFlaggedWrongAddress,
             
             /// <summary>
@@ -2744,7 +2744,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsFlaggedWrongWebsite", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsFlaggedWrongWebsite", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsFlaggedWrongWebsite,
             
             /// <summary>
@@ -2755,7 +2755,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsFlaggedWrongTickerSymbol", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsFlaggedWrongTickerSymbol", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsFlaggedWrongTickerSymbol,
             
             /// <summary>
@@ -2766,7 +2766,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsFlaggedWrongAnnualRevenue", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsFlaggedWrongAnnualRevenue", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsFlaggedWrongAnnualRevenue,
             
             /// <summary>
@@ -2777,7 +2777,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsFlaggedWrongNumberOfEmployees", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsFlaggedWrongNumberOfEmployees", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsFlaggedWrongNumberOfEmployees,
             
             /// <summary>
@@ -2788,7 +2788,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsFlaggedWrongIndustry", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsFlaggedWrongIndustry", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsFlaggedWrongIndustry,
             
             /// <summary>
@@ -2799,7 +2799,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsFlaggedWrongOwnership", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsFlaggedWrongOwnership", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsFlaggedWrongOwnership,
             
             /// <summary>
@@ -2810,7 +2810,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsFlaggedWrongDunsNumber", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsFlaggedWrongDunsNumber", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsFlaggedWrongDunsNumber,
             
             /// <summary>
@@ -2821,7 +2821,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsFlaggedWrongSic", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsFlaggedWrongSic", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsFlaggedWrongSic,
             
             /// <summary>
@@ -2832,7 +2832,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsFlaggedWrongSicDescription", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsFlaggedWrongSicDescription", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsFlaggedWrongSicDescription,
             
             /// <summary>
@@ -2843,7 +2843,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsFlaggedWrongNaicsCode", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsFlaggedWrongNaicsCode", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsFlaggedWrongNaicsCode,
             
             /// <summary>
@@ -2854,7 +2854,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsFlaggedWrongNaicsDescription", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsFlaggedWrongNaicsDescription", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsFlaggedWrongNaicsDescription,
             
             /// <summary>
@@ -2865,7 +2865,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsFlaggedWrongYearStarted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsFlaggedWrongYearStarted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsFlaggedWrongYearStarted,
             
             /// <summary>
@@ -2876,7 +2876,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsFlaggedWrongFax", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsFlaggedWrongFax", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsFlaggedWrongFax,
             
             /// <summary>
@@ -2887,7 +2887,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsFlaggedWrongAccountSite", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsFlaggedWrongAccountSite", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsFlaggedWrongAccountSite,
             
             /// <summary>
@@ -2898,7 +2898,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsFlaggedWrongDescription", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsFlaggedWrongDescription", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsFlaggedWrongDescription,
             
             /// <summary>
@@ -2909,7 +2909,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Filterable: True, Sortable: True
             /// Updateable: True, Createable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsFlaggedWrongTradestyle", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsFlaggedWrongTradestyle", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsFlaggedWrongTradestyle,
             
             /// <summary>
@@ -2921,7 +2921,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Max:  255
             /// Updateable: True, Createable: True, Nillable: True
             /// </summary>
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("DataDotComId", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("DataDotComId", typeof(string), "string", false, false, true)]
             DataDotComId,
         }
 

@@ -2,11 +2,11 @@ using System;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Diagnostics.CodeAnalysis;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Services;
 using Console = System.Console;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+namespace PelroLor.G4S.SalesforceConnector.Entities {
     /// <summary>
     ///  AccountContactRoleChangeEvent
     /// </summary>

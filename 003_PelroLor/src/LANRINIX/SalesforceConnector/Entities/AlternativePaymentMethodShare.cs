@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SfSchemaService;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SfSchemaService;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
     /// <summary>
     /// Wrapper for Salesforce.com entity AlternativePaymentMethodShare
     /// </summary>
@@ -315,30 +315,30 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// The three flags match the FieldEnum attributes on the enum below; Id is the only
             /// field with the first two set.
             /// </summary>
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SfSchemaService.SObjectField Id = new PelroLor.LANRINIX.SalesforceConnector.SfSchemaService.SObjectField("Id", System.Type.GetType("System.String"), "id", true, true, false);
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SfSchemaService.SObjectField ParentId = new PelroLor.LANRINIX.SalesforceConnector.SfSchemaService.SObjectField("ParentId", System.Type.GetType("System.String"), "reference", false, false, false);
-            public static ReferenceSObjectField Parent(params PelroLor.LANRINIX.SalesforceConnector.SfSchemaService.SObjectField[] fields) {
+            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField Id = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("Id", System.Type.GetType("System.String"), "id", true, true, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField ParentId = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("ParentId", System.Type.GetType("System.String"), "reference", false, false, false);
+            public static ReferenceSObjectField Parent(params PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField[] fields) {
                 return new ReferenceSObjectField("Parent", fields);
             }
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SfSchemaService.SObjectField UserOrGroupId = new PelroLor.LANRINIX.SalesforceConnector.SfSchemaService.SObjectField("UserOrGroupId", System.Type.GetType("System.String"), "reference", false, false, false);
-            public static ReferenceSObjectField UserOrGroup_Group(params PelroLor.LANRINIX.SalesforceConnector.SfSchemaService.SObjectField[] fields) {
+            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField UserOrGroupId = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("UserOrGroupId", System.Type.GetType("System.String"), "reference", false, false, false);
+            public static ReferenceSObjectField UserOrGroup_Group(params PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField[] fields) {
                 return new ReferenceSObjectField("UserOrGroup_Group", fields);
             }
-            public static ReferenceSObjectField UserOrGroup_User(params PelroLor.LANRINIX.SalesforceConnector.SfSchemaService.SObjectField[] fields) {
+            public static ReferenceSObjectField UserOrGroup_User(params PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField[] fields) {
                 return new ReferenceSObjectField("UserOrGroup_User", fields);
             }
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SfSchemaService.SObjectField AccessLevel = new PelroLor.LANRINIX.SalesforceConnector.SfSchemaService.SObjectField("AccessLevel", System.Type.GetType("System.String"), "picklist", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField AccessLevel = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("AccessLevel", System.Type.GetType("System.String"), "picklist", false, false, false);
             /// <summary>
             /// RowCause is the only field here whose last flag is true; keep it in step with the
             /// matching FieldEnum entry.
             /// </summary>
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SfSchemaService.SObjectField RowCause = new PelroLor.LANRINIX.SalesforceConnector.SfSchemaService.SObjectField("RowCause", System.Type.GetType("System.String"), "picklist", false, false, true);
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SfSchemaService.SObjectField LastModifiedDate = new PelroLor.LANRINIX.SalesforceConnector.SfSchemaService.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SfSchemaService.SObjectField LastModifiedById = new PelroLor.LANRINIX.SalesforceConnector.SfSchemaService.SObjectField("LastModifiedById", System.Type.GetType("System.String"), "reference", false, false, false);
-            public static ReferenceSObjectField LastModifiedBy(params PelroLor.LANRINIX.SalesforceConnector.SfSchemaService.SObjectField[] fields) {
+            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField RowCause = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("RowCause", System.Type.GetType("System.String"), "picklist", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField LastModifiedById = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("LastModifiedById", System.Type.GetType("System.String"), "reference", false, false, false);
+            public static ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField[] fields) {
                 return new ReferenceSObjectField("LastModifiedBy", fields);
             }
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SfSchemaService.SObjectField IsDeleted = new PelroLor.LANRINIX.SalesforceConnector.SfSchemaService.SObjectField("IsDeleted", typeof(System.Nullable<System.Boolean>), "boolean", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField IsDeleted = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("IsDeleted", typeof(System.Nullable<System.Boolean>), "boolean", false, false, false);
         }
 
         /// <summary>

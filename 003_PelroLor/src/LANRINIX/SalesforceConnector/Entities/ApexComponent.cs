@@ -1,14 +1,14 @@
 using System;
 using System.ComponentModel;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Attributes;
-using PelroLor.LANRINIX.SalesforceConnector.Extensions;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.ToolingServiceWrappers;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Attributes;
+using PelroLor.G4S.SalesforceConnector.Extensions;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforceMetadata;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.ToolingServiceWrappers;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Typed wrapper over a Visualforce component record. It supplies its own checksum for

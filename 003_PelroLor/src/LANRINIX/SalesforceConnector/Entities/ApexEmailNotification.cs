@@ -1,12 +1,12 @@
 using System;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Attributes;
-using PelroLor.LANRINIX.SalesforceConnector.Extensions;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Attributes;
+using PelroLor.G4S.SalesforceConnector.Extensions;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforceMetadata;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Typed wrapper over a notification-recipient record. It does not implement IMetadataEntity,

@@ -1,10 +1,10 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	using System;
-	using PelroLor.LANRINIX.SalesforceConnector.Services;
-	using PelroLor.LANRINIX.SalesforceConnector.Interfaceable;
-	using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-	using sForce = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject;
+	using PelroLor.G4S.SalesforceConnector.Services;
+	using PelroLor.G4S.SalesforceConnector.Interfaceable;
+	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+	using sForce = PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject;
 
 	/// <summary>
 	/// Typed wrapper over the partner sObject for the AppUsageAssignment type; every property reads
@@ -33,11 +33,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted",  this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted",  this, value);
 			}
 		}
 
@@ -45,11 +45,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Name", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Name", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Name",  this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Name",  this, value);
 			}
 		}
 
@@ -57,11 +57,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate",  this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate",  this, value);
 			}
 		}
 
@@ -69,11 +69,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById",  this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById",  this, value);
 			}
 		}
 		public User CreatedBy
@@ -96,11 +96,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate",  this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate",  this, value);
 			}
 		}
 
@@ -108,11 +108,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById",  this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById",  this, value);
 			}
 		}
 		public User LastModifiedBy
@@ -132,11 +132,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp",  this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp",  this, value);
 			}
 		}
 
@@ -144,11 +144,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("RecordId", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("RecordId", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("RecordId",  this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("RecordId",  this, value);
 			}
 		}
 		/// <summary>
@@ -201,11 +201,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("AppUsageType", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("AppUsageType", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("AppUsageType",  this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("AppUsageType",  this, value);
 			}
 		}
 

@@ -1,10 +1,10 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Extensions;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.Utils;
+using PelroLor.G4S.SalesforceConnector.Extensions;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.Utils;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	///<summary>
 	/// AppointmentInvitation

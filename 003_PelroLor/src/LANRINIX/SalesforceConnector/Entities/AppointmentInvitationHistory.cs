@@ -3,12 +3,12 @@ using System.Linq;
 using System.Data;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using Force = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using FieldAttribute = PelroLor.LANRINIX.SalesforceConnector.FieldEnumAttribute;
+using Force = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Services;
+using FieldAttribute = PelroLor.G4S.SalesforceConnector.FieldEnumAttribute;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Typed view of one field-change history row for an appointment invitation. Each row records

@@ -1,11 +1,11 @@
 using System;
 using System.ComponentModel;
 using System.Linq.Expressions;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// AppointmentScheduleAggr
@@ -312,13 +312,13 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			get
 			{
 				EntityFactory.RegisterType(typeof(User), "User", false);
-				return GetInternalEntity<User>("CreatedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType); 
+				return GetInternalEntity<User>("CreatedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType); 
 			}
 			set
 			{
 				// The setter does not register the type. Only the getter depends on the factory
 				// mapping.
-				SetInternalEntity<User>("CreatedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value); 
+				SetInternalEntity<User>("CreatedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value); 
 			}
 		}
 
@@ -351,11 +351,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			get
 			{
 				EntityFactory.RegisterType(typeof(User), "User", false);
-				return GetInternalEntity<User>("LastModifiedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType); 
+				return GetInternalEntity<User>("LastModifiedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType); 
 			}
 			set
 			{
-				SetInternalEntity<User>("LastModifiedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value); 
+				SetInternalEntity<User>("LastModifiedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value); 
 			}
 		}
 
@@ -392,11 +392,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			get
 			{
 				EntityFactory.RegisterType(typeof(ServiceResource), "ServiceResource", false);
-				return GetInternalEntity<ServiceResource>("ServiceResource", PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResource.SFType); 
+				return GetInternalEntity<ServiceResource>("ServiceResource", PelroLor.G4S.SalesforceConnector.Entities.ServiceResource.SFType); 
 			}
 			set
 			{
-				SetInternalEntity<ServiceResource>("ServiceResource", PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResource.SFType, value); 
+				SetInternalEntity<ServiceResource>("ServiceResource", PelroLor.G4S.SalesforceConnector.Entities.ServiceResource.SFType, value); 
 			}
 		}
 

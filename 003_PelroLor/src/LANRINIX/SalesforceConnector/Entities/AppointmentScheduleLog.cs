@@ -1,11 +1,11 @@
 using System;
 using System.ComponentModel;
 using System.Linq.Expressions;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// AppointmentScheduleLog
@@ -355,11 +355,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			get
 			{
 				EntityFactory.RegisterType(typeof(User), "User", false);
-				return GetInternalEntity<User>("CreatedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType); 
+				return GetInternalEntity<User>("CreatedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType); 
 			}
 			set
 			{
-				SetInternalEntity<User>("CreatedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value); 
+				SetInternalEntity<User>("CreatedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value); 
 			}
 		}
 
@@ -392,11 +392,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			get
 			{
 				EntityFactory.RegisterType(typeof(User), "User", false);
-				return GetInternalEntity<User>("LastModifiedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType); 
+				return GetInternalEntity<User>("LastModifiedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType); 
 			}
 			set
 			{
-				SetInternalEntity<User>("LastModifiedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value); 
+				SetInternalEntity<User>("LastModifiedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value); 
 			}
 		}
 
@@ -438,11 +438,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			get
 			{
 				EntityFactory.RegisterType(typeof(AppointmentScheduleAggr), "AppointmentScheduleAggr", false);
-				return GetInternalEntity<AppointmentScheduleAggr>("AppointmentScheduleAggr", PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentScheduleAggr.SFType); 
+				return GetInternalEntity<AppointmentScheduleAggr>("AppointmentScheduleAggr", PelroLor.G4S.SalesforceConnector.Entities.AppointmentScheduleAggr.SFType); 
 			}
 			set
 			{
-				SetInternalEntity<AppointmentScheduleAggr>("AppointmentScheduleAggr", PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentScheduleAggr.SFType, value); 
+				SetInternalEntity<AppointmentScheduleAggr>("AppointmentScheduleAggr", PelroLor.G4S.SalesforceConnector.Entities.AppointmentScheduleAggr.SFType, value); 
 			}
 		}
 
@@ -463,11 +463,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			get
 			{
 				EntityFactory.RegisterType(typeof(ServiceResource), "ServiceResource", false);
-				return GetInternalEntity<ServiceResource>("ServiceResource", PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResource.SFType); 
+				return GetInternalEntity<ServiceResource>("ServiceResource", PelroLor.G4S.SalesforceConnector.Entities.ServiceResource.SFType); 
 			}
 			set
 			{
-				SetInternalEntity<ServiceResource>("ServiceResource", PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResource.SFType, value); 
+				SetInternalEntity<ServiceResource>("ServiceResource", PelroLor.G4S.SalesforceConnector.Entities.ServiceResource.SFType, value); 
 			}
 		}
 
@@ -509,11 +509,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			get
 			{
 				EntityFactory.RegisterType(typeof(Event), "Event", false);
-				return GetInternalEntity<Event>("RelatedRecord_Event", PelroLor.LANRINIX.SalesforceConnector.Entities.Event.SFType); 
+				return GetInternalEntity<Event>("RelatedRecord_Event", PelroLor.G4S.SalesforceConnector.Entities.Event.SFType); 
 			}
 			set
 			{
-				SetInternalEntity<Event>("RelatedRecord_Event", PelroLor.LANRINIX.SalesforceConnector.Entities.Event.SFType, value); 
+				SetInternalEntity<Event>("RelatedRecord_Event", PelroLor.G4S.SalesforceConnector.Entities.Event.SFType, value); 
 			}
 		}
 
@@ -525,11 +525,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			get
 			{
 				EntityFactory.RegisterType(typeof(ResourceAbsence), "ResourceAbsence", false);
-				return GetInternalEntity<ResourceAbsence>("RelatedRecord_ResourceAbsence", PelroLor.LANRINIX.SalesforceConnector.Entities.ResourceAbsence.SFType); 
+				return GetInternalEntity<ResourceAbsence>("RelatedRecord_ResourceAbsence", PelroLor.G4S.SalesforceConnector.Entities.ResourceAbsence.SFType); 
 			}
 			set
 			{
-				SetInternalEntity<ResourceAbsence>("RelatedRecord_ResourceAbsence", PelroLor.LANRINIX.SalesforceConnector.Entities.ResourceAbsence.SFType, value); 
+				SetInternalEntity<ResourceAbsence>("RelatedRecord_ResourceAbsence", PelroLor.G4S.SalesforceConnector.Entities.ResourceAbsence.SFType, value); 
 			}
 		}
 
@@ -541,11 +541,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			get
 			{
 				EntityFactory.RegisterType(typeof(ServiceAppointment), "ServiceAppointment", false);
-				return GetInternalEntity<ServiceAppointment>("RelatedRecord_ServiceAppointment", PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceAppointment.SFType); 
+				return GetInternalEntity<ServiceAppointment>("RelatedRecord_ServiceAppointment", PelroLor.G4S.SalesforceConnector.Entities.ServiceAppointment.SFType); 
 			}
 			set
 			{
-				SetInternalEntity<ServiceAppointment>("RelatedRecord_ServiceAppointment", PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceAppointment.SFType, value); 
+				SetInternalEntity<ServiceAppointment>("RelatedRecord_ServiceAppointment", PelroLor.G4S.SalesforceConnector.Entities.ServiceAppointment.SFType, value); 
 			}
 		}
 

@@ -1,10 +1,10 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	using System;
-	using PelroLor.LANRINIX.SalesforceConnector.Services;
-	using PelroLor.LANRINIX.SalesforceConnector.Interfaceable;
-	using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-	using sForce = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject;
+	using PelroLor.G4S.SalesforceConnector.Services;
+	using PelroLor.G4S.SalesforceConnector.Interfaceable;
+	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+	using sForce = PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject;
 
 	/// <summary>
 	/// Typed wrapper for the AsgnRsrcApptSchdEvent type; unlike AppUsageAssignment it has no Id,
@@ -32,11 +32,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate",  this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate",  this, value);
 			}
 		}
 
@@ -44,11 +44,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById",  this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById",  this, value);
 			}
 		}
 		public User CreatedBy
@@ -70,11 +70,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("EventUuid", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("EventUuid", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("EventUuid",  this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("EventUuid",  this, value);
 			}
 		}
 
@@ -82,11 +82,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("AssignedResourceId", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("AssignedResourceId", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("AssignedResourceId",  this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("AssignedResourceId",  this, value);
 			}
 		}
 
@@ -94,11 +94,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ServiceResourceId", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ServiceResourceId", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ServiceResourceId",  this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ServiceResourceId",  this, value);
 			}
 		}
 
@@ -110,11 +110,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsRequiredResource", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsRequiredResource", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsRequiredResource",  this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsRequiredResource",  this, value);
 			}
 		}
 
@@ -122,11 +122,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsPrimaryResource", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsPrimaryResource", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsPrimaryResource",  this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsPrimaryResource",  this, value);
 			}
 		}
 
@@ -134,11 +134,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ServiceResourceUserId", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ServiceResourceUserId", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ServiceResourceUserId",  this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ServiceResourceUserId",  this, value);
 			}
 		}
 
@@ -146,11 +146,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ServiceResourceUserName", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ServiceResourceUserName", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ServiceResourceUserName",  this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ServiceResourceUserName",  this, value);
 			}
 		}
 
@@ -158,11 +158,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ServiceResourceUserEmail", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ServiceResourceUserEmail", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ServiceResourceUserEmail",  this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ServiceResourceUserEmail",  this, value);
 			}
 		}
 
@@ -174,11 +174,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ChangedFields", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ChangedFields", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ChangedFields",  this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ChangedFields",  this, value);
 			}
 		}
 

@@ -1,10 +1,10 @@
 using System;
 using System.Linq;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.Common.Mappers;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+using PelroLor.G4S.Common;
+using PelroLor.G4S.Common.Mappers;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Typed wrapper over an AssignmentRule sObject. All values pass through FieldService using the

@@ -1,8 +1,8 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 using System;
 using System.ComponentModel;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.Common;
 using SalesforcePartner;
 using QueryBuilder;
 using Services;    

@@ -1,9 +1,9 @@
 using System;
 using System.ComponentModel;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Services;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     public class AuthSession : EntityBase
     {
@@ -521,7 +521,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// This wraps a record returned by the Partner API, with its fields held as the record's
         /// raw values.
         /// </summary>
-        public AuthSession(global::PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result)
+        public AuthSession(global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result)
             : base(SFType, result)
         {
         }

@@ -1,11 +1,11 @@
 using System;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System.ComponentModel;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
 	/// Typed wrapper over the AuthorizationFormConsentHistory object; every property reads from or
@@ -98,16 +98,16 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			set { FieldService.SetFieldValue("AuthorizationFormConsentId", this, value); }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationFormConsent AuthorizationFormConsent
+		public PelroLor.G4S.SalesforceConnector.Entities.AuthorizationFormConsent AuthorizationFormConsent
 		{	
 		    get
 		    { 
 				// The related type is registered before the lookup so the factory can build an
 				// AuthorizationFormConsent from the nested record.
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationFormConsent), nameof(PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationFormConsent));
-				return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationFormConsent>("AuthorizationFormConsent", nameof(AuthorizationFormConsent));
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.AuthorizationFormConsent), nameof(PelroLor.G4S.SalesforceConnector.Entities.AuthorizationFormConsent));
+				return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AuthorizationFormConsent>("AuthorizationFormConsent", nameof(AuthorizationFormConsent));
 			}
-			set {this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationFormConsent>("AuthorizationFormConsent", nameof(AuthorizationFormConsent), value);}
+			set {this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AuthorizationFormConsent>("AuthorizationFormConsent", nameof(AuthorizationFormConsent), value);}
 		}
 
 		public System.String CreatedById
@@ -116,17 +116,17 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			set { FieldService.SetFieldValue("CreatedById", this, value); }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy
+		public PelroLor.G4S.SalesforceConnector.Entities.User CreatedBy
 		{	
 		    get
 		    { 
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), nameof(PelroLor.LANRINIX.SalesforceConnector.Entities.User));
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), nameof(PelroLor.G4S.SalesforceConnector.Entities.User));
 				// The second argument here is the type name User, while the
 				// AuthorizationFormConsent getter passes its own property name; keep each pair the
 				// same in the get and set accessors.
-				return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", nameof(PelroLor.LANRINIX.SalesforceConnector.Entities.User));
+				return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", nameof(PelroLor.G4S.SalesforceConnector.Entities.User));
 			}
-			set {this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", nameof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), value);}
+			set {this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", nameof(PelroLor.G4S.SalesforceConnector.Entities.User), value);}
 		}
 
 		public System.DateTime? CreatedDate

@@ -1,11 +1,11 @@
 using System;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System.ComponentModel;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
 	/// Typed wrapper over the sharing rows of AuthorizationFormConsent; each row grants one user or
@@ -82,16 +82,16 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			set { FieldService.SetFieldValue("ParentId", this, value); }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationFormConsent Parent
+		public PelroLor.G4S.SalesforceConnector.Entities.AuthorizationFormConsent Parent
 		{	
 		    get
 		    { 
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationFormConsent), nameof(PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationFormConsent));
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.AuthorizationFormConsent), nameof(PelroLor.G4S.SalesforceConnector.Entities.AuthorizationFormConsent));
 				// The relationship is named Parent, but the second argument is the type name,
 				// unlike the path passed as the first argument.
-				return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationFormConsent>("Parent", nameof(AuthorizationFormConsent));
+				return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AuthorizationFormConsent>("Parent", nameof(AuthorizationFormConsent));
 			}
-			set {this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationFormConsent>("Parent", nameof(AuthorizationFormConsent), value);}
+			set {this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AuthorizationFormConsent>("Parent", nameof(AuthorizationFormConsent), value);}
 		}
 
 		public System.String UserOrGroupId
@@ -104,24 +104,24 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// At most one of UserOrGroup_Group and UserOrGroup_User describes the id in UserOrGroupId;
 		/// which one is filled depends on the loaded record.
 		/// </summary>
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.Group UserOrGroup_Group
+		public PelroLor.G4S.SalesforceConnector.Entities.Group UserOrGroup_Group
 		{	
 		    get
 		    { 
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Group), nameof(PelroLor.LANRINIX.SalesforceConnector.Entities.Group));
-				return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Group>("UserOrGroup_Group", nameof(PelroLor.LANRINIX.SalesforceConnector.Entities.Group));
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Group), nameof(PelroLor.G4S.SalesforceConnector.Entities.Group));
+				return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Group>("UserOrGroup_Group", nameof(PelroLor.G4S.SalesforceConnector.Entities.Group));
 			}
-			set {this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Group>("UserOrGroup_Group", nameof(PelroLor.LANRINIX.SalesforceConnector.Entities.Group), value);}
+			set {this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Group>("UserOrGroup_Group", nameof(PelroLor.G4S.SalesforceConnector.Entities.Group), value);}
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.User UserOrGroup_User
+		public PelroLor.G4S.SalesforceConnector.Entities.User UserOrGroup_User
 		{	
 		    get
 		    { 
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), nameof(PelroLor.LANRINIX.SalesforceConnector.Entities.User));
-				return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("UserOrGroup_User", nameof(PelroLor.LANRINIX.SalesforceConnector.Entities.User));
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), nameof(PelroLor.G4S.SalesforceConnector.Entities.User));
+				return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("UserOrGroup_User", nameof(PelroLor.G4S.SalesforceConnector.Entities.User));
 			}
-			set {this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("UserOrGroup_User", nameof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), value);}
+			set {this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("UserOrGroup_User", nameof(PelroLor.G4S.SalesforceConnector.Entities.User), value);}
 		}
 
 		public System.String AccessLevel
@@ -259,14 +259,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// Loads the linked User record through the LastModifiedBy relationship, registering the
 		/// User type first so the factory can build it.
 		/// </summary>
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.User LastModifiedBy
+		public PelroLor.G4S.SalesforceConnector.Entities.User LastModifiedBy
 		{	
 		    get
 		    { 
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), nameof(PelroLor.LANRINIX.SalesforceConnector.Entities.User));
-				return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", nameof(PelroLor.LANRINIX.SalesforceConnector.Entities.User));
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), nameof(PelroLor.G4S.SalesforceConnector.Entities.User));
+				return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", nameof(PelroLor.G4S.SalesforceConnector.Entities.User));
 			}
-			set {this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", nameof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), value);}
+			set {this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", nameof(PelroLor.G4S.SalesforceConnector.Entities.User), value);}
 		}
 
 		public System.Boolean? IsDeleted

@@ -1,11 +1,11 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     #pragma warning disable 1591
 
     using System;
-	using PelroLor.LANRINIX.Common;
-	using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-	using PelroLor.LANRINIX.SalesforceConnector.Services;
+	using PelroLor.G4S.Common;
+	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+	using PelroLor.G4S.SalesforceConnector.Services;
 
     /// <summary>
     /// Typed wrapper over one AuthorizationFormText record. Every property reads from and writes to
@@ -57,10 +57,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			    // The User type is registered under "User" on every read, before GetInternalEntity
 			    // runs, so the type is known by the time the nested record is built. Keep this
 			    // order.
-			    EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
+			    EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
                 // The nested record is looked up by the relationship name "CreatedBy", not by
                 // CreatedById. The two can differ if only one of them was set or queried.
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User");
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User");
             }
             // Setting the nested User here does not change CreatedById. Each is stored under its
             // own name.
@@ -84,8 +84,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             get 
 		    { 
 			    // Registration must come before the lookup, as in CreatedBy.
-			    EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", "User");
+			    EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", "User");
             }
             set { SetInternalEntity("LastModifiedBy", "User", value); }
         }
@@ -120,8 +120,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		    { 
 			    // AuthorizationForm is registered before the lookup, so the nested record can be
 			    // built as that type.
-			    EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationForm), "AuthorizationForm", false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationForm>("AuthorizationForm", "AuthorizationForm");
+			    EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.AuthorizationForm), "AuthorizationForm", false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AuthorizationForm>("AuthorizationForm", "AuthorizationForm");
             }
             // This writes only the relationship entry. AuthorizationFormId is a separate field.
             set { SetInternalEntity("AuthorizationForm", "AuthorizationForm", value); }
@@ -212,8 +212,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		    { 
 			    // ContentDocument is registered before the lookup, so the nested record can be
 			    // built as that type.
-			    EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDocument), "ContentDocument", false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDocument>("ContentDocument", "ContentDocument");
+			    EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContentDocument), "ContentDocument", false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentDocument>("ContentDocument", "ContentDocument");
             }
             // This does not update ContentDocumentId.
             set { SetInternalEntity("ContentDocument", "ContentDocument", value); }

@@ -1,11 +1,11 @@
 using System;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
 using System.ComponentModel;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
 	/// BatchDataSrcFilterCriteria

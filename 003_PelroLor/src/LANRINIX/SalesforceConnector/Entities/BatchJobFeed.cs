@@ -1,13 +1,13 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	#region Namespaces
 
 	using System;
 	using System.Collections.Generic;
-	using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-	using PelroLor.LANRINIX.SalesforceConnector.Services;
-	using PelroLor.LANRINIX.SalesforceConnector.Linq;
-	using PelroLor.LANRINIX.Common;
+	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+	using PelroLor.G4S.SalesforceConnector.Services;
+	using PelroLor.G4S.SalesforceConnector.Linq;
+	using PelroLor.G4S.Common;
 
 	#endregion
 		

@@ -1,10 +1,10 @@
 using System;
 using System.ComponentModel;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Enumerations;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Enumerations;
+using PelroLor.G4S.SalesforceConnector.Services;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Represents the BatchJobPartHistory entity.<para />
@@ -295,7 +295,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// Instantiate a new instance of the BatchJobPartHistory entity.<para />
         /// 
         /// </summary>
-        public BatchJobPartHistory(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result)
+        public BatchJobPartHistory(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result)
             : base(SFType, result)
         {
         }

@@ -1,10 +1,10 @@
 using System;
 using System.ComponentModel;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Enumerations;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Enumerations;
+using PelroLor.G4S.SalesforceConnector.Services;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Represents the BatchJobShare entity.<para />
@@ -289,7 +289,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// Instantiate a new instance of the BatchJobShare entity.<para />
         /// 
         /// </summary>
-        public BatchJobShare(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result)
+        public BatchJobShare(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result)
             : base(SFType, result)
         {
         }

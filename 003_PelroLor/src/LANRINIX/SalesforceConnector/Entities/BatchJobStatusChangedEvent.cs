@@ -1,11 +1,11 @@
 using System;
 using System.ComponentModel;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
     /// <summary>
     /// BatchJobStatusChangedEvent
     /// <para>SObject Name: BatchJobStatusChangedEvent</para>
@@ -227,7 +227,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public BatchJobStatusChangedEvent() : base("BatchJobStatusChangedEvent") {}
 
-        public BatchJobStatusChangedEvent(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base("BatchJobStatusChangedEvent", result) {}
+        public BatchJobStatusChangedEvent(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base("BatchJobStatusChangedEvent", result) {}
 
         public BatchJobStatusChangedEvent(Id id) : base("BatchJobStatusChangedEvent", id) {}
         #endregion

@@ -1,10 +1,10 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
-	using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-	using PelroLor.LANRINIX.SalesforceConnector.Services;
+namespace PelroLor.G4S.SalesforceConnector.Entities {
+	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+	using PelroLor.G4S.SalesforceConnector.Services;
 	using System;
 	using System.ComponentModel;
-	using PelroLor.LANRINIX.Common;
-	using PelroLor.LANRINIX.SalesforceConnector.Exceptions;
+	using PelroLor.G4S.Common;
+	using PelroLor.G4S.SalesforceConnector.Exceptions;
 
 	/// <summary>
 	/// Typed wrapper for one stored bulk-API result security event. Every field value lives in the

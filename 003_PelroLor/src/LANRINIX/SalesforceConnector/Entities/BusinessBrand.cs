@@ -1,9 +1,9 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
-	using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-	using PelroLor.LANRINIX.SalesforceConnector.Services;
+namespace PelroLor.G4S.SalesforceConnector.Entities {
+	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+	using PelroLor.G4S.SalesforceConnector.Services;
 	using System;
-	using PelroLor.LANRINIX.Common;
-	using PelroLor.LANRINIX.SalesforceConnector.Exceptions;
+	using PelroLor.G4S.Common;
+	using PelroLor.G4S.SalesforceConnector.Exceptions;
 
 	/// <summary>
 	/// Typed wrapper for a business brand record. Field values are kept in the inherited Any

@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 
 	/// <summary>
@@ -32,27 +32,27 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			/// Id is the only field here with the first two flags set, which sets it apart from
 			/// every other descriptor in this class.
 			/// </summary>
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Id = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Id",typeof(string), "id", true, true, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Name = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Name",typeof(string), "string", false, false, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField InternalName = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("InternalName",typeof(string), "string", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Id = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Id",typeof(string), "id", true, true, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Name = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Name",typeof(string), "string", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField InternalName = new global::PelroLor.G4S.SalesforceConnector.SObjectField("InternalName",typeof(string), "string", false, false, false);
 			/// <summary>
 			/// Version, AdapterUrl and CustomSettings are the only fields with the last flag set;
 			/// keep the enum attributes in step if this changes.
 			/// </summary>
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Version = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Version",typeof(System.Nullable<double>), "double", false, false, true);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField AdapterUrl = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("AdapterUrl",typeof(string), "string", false, false, true);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField CustomSettings = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("CustomSettings",typeof(string), "string", false, false, true);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField SystemModstamp = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("SystemModstamp",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField CreatedDate = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("CreatedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField CreatedById = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("CreatedById",typeof(string), "reference", false, false, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField LastModifiedDate = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("LastModifiedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField LastModifiedById = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("LastModifiedById",typeof(string), "reference", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Version = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Version",typeof(System.Nullable<double>), "double", false, false, true);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField AdapterUrl = new global::PelroLor.G4S.SalesforceConnector.SObjectField("AdapterUrl",typeof(string), "string", false, false, true);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CustomSettings = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CustomSettings",typeof(string), "string", false, false, true);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField SystemModstamp = new global::PelroLor.G4S.SalesforceConnector.SObjectField("SystemModstamp",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CreatedDate = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CreatedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CreatedById = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CreatedById",typeof(string), "reference", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedDate = new global::PelroLor.G4S.SalesforceConnector.SObjectField("LastModifiedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedById = new global::PelroLor.G4S.SalesforceConnector.SObjectField("LastModifiedById",typeof(string), "reference", false, false, false);
 			/// <summary>
 			/// Builds a descriptor for fields of the related CreatedBy record; the field arguments
 			/// name which columns of that record to select.
 			/// </summary>
-			public static global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField CreatedBy(params global::PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("CreatedBy", fields);}
-			public static global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField LastModifiedBy(params global::PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("LastModifiedBy", fields);}
+			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField CreatedBy(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("CreatedBy", fields);}
+			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField LastModifiedBy(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("LastModifiedBy", fields);}
 		}
 
         /// <summary>
@@ -62,17 +62,17 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         [System.Serializable]
         public enum CallCenterField
         {
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]    Id ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Name", typeof(string), "string", false, false, false)]    Name ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("InternalName", typeof(string), "string", false, false, false)]    InternalName ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Version", typeof(System.Nullable<double>), "double", false, false, true)]    Version ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("AdapterUrl", typeof(string), "string", false, false, true)]    AdapterUrl ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("CustomSettings", typeof(string), "string", false, false, true)]    CustomSettings ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]    SystemModstamp ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]    CreatedDate ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]    CreatedById ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]    LastModifiedDate ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]    LastModifiedById ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]    Id ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Name", typeof(string), "string", false, false, false)]    Name ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("InternalName", typeof(string), "string", false, false, false)]    InternalName ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Version", typeof(System.Nullable<double>), "double", false, false, true)]    Version ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("AdapterUrl", typeof(string), "string", false, false, true)]    AdapterUrl ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("CustomSettings", typeof(string), "string", false, false, true)]    CustomSettings ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]    SystemModstamp ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]    CreatedDate ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]    CreatedById ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]    LastModifiedDate ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]    LastModifiedById ,
         }
 
 
@@ -81,32 +81,32 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		        /// before reading, so the nested record can be materialised as a User even if
 		        /// nothing else has registered it yet.
 		        /// </summary>
-		        public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy
+		        public PelroLor.G4S.SalesforceConnector.Entities.User CreatedBy
         {
             get
             {
                 // Registration must come before GetInternalEntity, which looks up the type by the
                 // name "User".
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User");
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User", value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User", value);
             }
         }
 
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User LastModifiedBy
+        public PelroLor.G4S.SalesforceConnector.Entities.User LastModifiedBy
         {
             get
             {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", "User");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", "User");
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", "User", value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", "User", value);
             }
         }
 		
@@ -117,48 +117,48 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		public	global::System.Nullable<double> Version
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDoubleFieldValue(@"Version", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDoubleFieldValue(@"Version", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"Version", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"Version", this, value);
 			}
 		}
 
 		public	string Name
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"Name", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"Name", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"Name", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"Name", this, value);
 			}
 		}
 		public	string InternalName
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"InternalName", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"InternalName", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"InternalName", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"InternalName", this, value);
 			}
 		}
 
 		public	string AdapterUrl
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"AdapterUrl", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"AdapterUrl", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"AdapterUrl", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"AdapterUrl", this, value);
 			}
 		}
 		public	string CustomSettings
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"CustomSettings", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"CustomSettings", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"CustomSettings", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"CustomSettings", this, value);
 			}
 		}
 
@@ -169,46 +169,46 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		public	global::System.Nullable<System.DateTime> SystemModstamp
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"SystemModstamp", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"SystemModstamp", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"SystemModstamp", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"SystemModstamp", this, value);
 			}
 		}
 		public	global::System.Nullable<System.DateTime> CreatedDate
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"CreatedDate", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"CreatedDate", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"CreatedDate", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"CreatedDate", this, value);
 			}
 		}
 		public	string CreatedById
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"CreatedById", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"CreatedById", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"CreatedById", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"CreatedById", this, value);
 			}
 		}
 		public	global::System.Nullable<System.DateTime> LastModifiedDate
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"LastModifiedDate", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"LastModifiedDate", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"LastModifiedDate", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"LastModifiedDate", this, value);
 			}
 		}
 		public	string LastModifiedById
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"LastModifiedById", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"LastModifiedById", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"LastModifiedById", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"LastModifiedById", this, value);
 			}
 		}
 
@@ -219,11 +219,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// <summary>
 		/// Wraps a record returned by the partner web service.
 		/// </summary>
-		public CallCenter(global::PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base(@"CallCenter", result) { }
+		public CallCenter(global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base(@"CallCenter", result) { }
 	    /// <summary>
 	    /// Refers to an existing record by its Id only; other fields stay unset until loaded.
 	    /// </summary>
-	    public CallCenter(global::PelroLor.LANRINIX.SalesforceConnector.Id id) : base(@"CallCenter", id) { }
+	    public CallCenter(global::PelroLor.G4S.SalesforceConnector.Id id) : base(@"CallCenter", id) { }
 	}
 	
 }

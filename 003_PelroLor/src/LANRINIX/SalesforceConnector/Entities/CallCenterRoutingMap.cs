@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 
 	/// <summary>
@@ -24,40 +24,40 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public class Fields
 		{
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Id = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Id",typeof(string), "id", true, true, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDeleted = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDeleted",typeof(System.Nullable<bool>), "boolean", false, false, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField DeveloperName = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("DeveloperName",typeof(string), "string", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Id = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Id",typeof(string), "id", true, true, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDeleted = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDeleted",typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField DeveloperName = new global::PelroLor.G4S.SalesforceConnector.SObjectField("DeveloperName",typeof(string), "string", false, false, false);
 			/// <summary>
 			/// Language and QuickConnect are the only fields here with the last flag set.
 			/// </summary>
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Language = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Language",typeof(string), "picklist", false, false, true);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField MasterLabel = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("MasterLabel",typeof(string), "string", false, false, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField CreatedDate = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("CreatedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField CreatedById = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("CreatedById",typeof(string), "reference", false, false, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField LastModifiedDate = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("LastModifiedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField LastModifiedById = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("LastModifiedById",typeof(string), "reference", false, false, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField SystemModstamp = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("SystemModstamp",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField CallCenterId = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("CallCenterId",typeof(string), "reference", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Language = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Language",typeof(string), "picklist", false, false, true);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField MasterLabel = new global::PelroLor.G4S.SalesforceConnector.SObjectField("MasterLabel",typeof(string), "string", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CreatedDate = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CreatedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CreatedById = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CreatedById",typeof(string), "reference", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedDate = new global::PelroLor.G4S.SalesforceConnector.SObjectField("LastModifiedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedById = new global::PelroLor.G4S.SalesforceConnector.SObjectField("LastModifiedById",typeof(string), "reference", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField SystemModstamp = new global::PelroLor.G4S.SalesforceConnector.SObjectField("SystemModstamp",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CallCenterId = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CallCenterId",typeof(string), "reference", false, false, false);
 			/// <summary>
 			/// ReferenceRecordId is a single reference column; the three ReferenceRecord_
 			/// descriptors below select it as a Group, a Skill or a User.
 			/// </summary>
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField ReferenceRecordId = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("ReferenceRecordId",typeof(string), "reference", false, false, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField ExternalId = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("ExternalId",typeof(string), "string", false, false, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField QuickConnect = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("QuickConnect",typeof(string), "string", false, false, true);
-			public static global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField CreatedBy(params global::PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("CreatedBy", fields);}
-			public static global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField LastModifiedBy(params global::PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("LastModifiedBy", fields);}
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField ReferenceRecordId = new global::PelroLor.G4S.SalesforceConnector.SObjectField("ReferenceRecordId",typeof(string), "reference", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField ExternalId = new global::PelroLor.G4S.SalesforceConnector.SObjectField("ExternalId",typeof(string), "string", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField QuickConnect = new global::PelroLor.G4S.SalesforceConnector.SObjectField("QuickConnect",typeof(string), "string", false, false, true);
+			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField CreatedBy(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("CreatedBy", fields);}
+			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField LastModifiedBy(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("LastModifiedBy", fields);}
 			/// <summary>
 			/// Descriptor for columns of the linked call centre, reached through CallCenterId.
 			/// </summary>
-			public static global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField CallCenter(params global::PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("CallCenter", fields);}
+			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField CallCenter(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("CallCenter", fields);}
 			/// <summary>
 			/// Relationship names carry the target type as a suffix, so a query must pick the
 			/// variant that matches the kind of record ReferenceRecordId points to.
 			/// </summary>
-			public static global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField ReferenceRecord_Group(params global::PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("ReferenceRecord_Group", fields);}
-			public static global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField ReferenceRecord_Skill(params global::PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("ReferenceRecord_Skill", fields);}
-			public static global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField ReferenceRecord_User(params global::PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("ReferenceRecord_User", fields);}
+			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField ReferenceRecord_Group(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("ReferenceRecord_Group", fields);}
+			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField ReferenceRecord_Skill(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("ReferenceRecord_Skill", fields);}
+			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField ReferenceRecord_User(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("ReferenceRecord_User", fields);}
 		}
 
         /// <summary>
@@ -67,20 +67,20 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         [System.Serializable]
         public enum CallCenterRoutingMapField
         {
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]    Id ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]    IsDeleted ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("DeveloperName", typeof(string), "string", false, false, false)]    DeveloperName ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Language", typeof(string), "picklist", false, false, true)]    Language ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("MasterLabel", typeof(string), "string", false, false, false)]    MasterLabel ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]    CreatedDate ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]    CreatedById ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]    LastModifiedDate ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]    LastModifiedById ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]    SystemModstamp ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("CallCenterId", typeof(string), "reference", false, false, false)]    CallCenterId ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("ReferenceRecordId", typeof(string), "reference", false, false, false)]    ReferenceRecordId ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("ExternalId", typeof(string), "string", false, false, false)]    ExternalId ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("QuickConnect", typeof(string), "string", false, false, true)]    QuickConnect ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]    Id ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]    IsDeleted ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("DeveloperName", typeof(string), "string", false, false, false)]    DeveloperName ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Language", typeof(string), "picklist", false, false, true)]    Language ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("MasterLabel", typeof(string), "string", false, false, false)]    MasterLabel ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]    CreatedDate ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]    CreatedById ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]    LastModifiedDate ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]    LastModifiedById ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]    SystemModstamp ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("CallCenterId", typeof(string), "reference", false, false, false)]    CallCenterId ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("ReferenceRecordId", typeof(string), "reference", false, false, false)]    ReferenceRecordId ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("ExternalId", typeof(string), "string", false, false, false)]    ExternalId ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("QuickConnect", typeof(string), "string", false, false, true)]    QuickConnect ,
         }
 
 
@@ -88,30 +88,30 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		        /// Related creator record; the User type is registered with EntityFactory before
 		        /// the nested record is read.
 		        /// </summary>
-		        public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy
+		        public PelroLor.G4S.SalesforceConnector.Entities.User CreatedBy
         {
             get
             {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User");
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User", value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User", value);
             }
         }
 
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User LastModifiedBy
+        public PelroLor.G4S.SalesforceConnector.Entities.User LastModifiedBy
         {
             get
             {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", "User");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", "User");
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", "User", value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", "User", value);
             }
         }
 
@@ -120,16 +120,16 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// Linked call centre. CallCenter is registered first so that GetInternalEntity can build
         /// the nested record by the name "CallCenter".
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.CallCenter CallCenter
+        public PelroLor.G4S.SalesforceConnector.Entities.CallCenter CallCenter
         {
             get
             {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CallCenter), "CallCenter", false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CallCenter>("CallCenter", "CallCenter");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CallCenter), "CallCenter", false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CallCenter>("CallCenter", "CallCenter");
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CallCenter>("CallCenter", "CallCenter", value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CallCenter>("CallCenter", "CallCenter", value);
             }
         }
 
@@ -139,16 +139,16 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// holds data, so the other two come back from whatever GetInternalEntity returns when
         /// nothing is there.
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Group ReferenceRecord_Group
+        public PelroLor.G4S.SalesforceConnector.Entities.Group ReferenceRecord_Group
         {
             get
             {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Group), "Group", false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Group>("ReferenceRecord_Group", "Group");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Group), "Group", false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Group>("ReferenceRecord_Group", "Group");
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Group>("ReferenceRecord_Group", "Group", value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Group>("ReferenceRecord_Group", "Group", value);
             }
         }
 
@@ -156,16 +156,16 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <summary>
         /// The same reference read as a Skill, under the relationship name "ReferenceRecord_Skill".
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Skill ReferenceRecord_Skill
+        public PelroLor.G4S.SalesforceConnector.Entities.Skill ReferenceRecord_Skill
         {
             get
             {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Skill), "Skill", false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Skill>("ReferenceRecord_Skill", "Skill");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Skill), "Skill", false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Skill>("ReferenceRecord_Skill", "Skill");
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Skill>("ReferenceRecord_Skill", "Skill", value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Skill>("ReferenceRecord_Skill", "Skill", value);
             }
         }
 
@@ -174,16 +174,16 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// The same reference read as a User; unlike CreatedBy it uses the relationship name
         /// "ReferenceRecord_User".
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User ReferenceRecord_User
+        public PelroLor.G4S.SalesforceConnector.Entities.User ReferenceRecord_User
         {
             get
             {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("ReferenceRecord_User", "User");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("ReferenceRecord_User", "User");
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("ReferenceRecord_User", "User", value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("ReferenceRecord_User", "User", value);
             }
         }
 		
@@ -224,10 +224,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		public	string Language
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"Language", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"Language", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"Language", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"Language", this, value);
 			}
 		}
 
@@ -244,7 +244,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
                 // The initial value is overwritten by TryParse, so the explicit Unknown return
                 // below is what callers actually get on failure.
                 LanguagePicklistValue result = LanguagePicklistValue.Unknown;
-                if (global::PelroLor.LANRINIX.Common.EnumHelper<LanguagePicklistValue>.TryParse(Language, out result))
+                if (global::PelroLor.G4S.Common.EnumHelper<LanguagePicklistValue>.TryParse(Language, out result))
                     return result;
                 return LanguagePicklistValue.Unknown;
             }
@@ -266,75 +266,75 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		public	global::System.Nullable<bool> IsDeleted
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue(@"IsDeleted", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue(@"IsDeleted", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"IsDeleted", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"IsDeleted", this, value);
 			}
 		}
 		public	string DeveloperName
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"DeveloperName", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"DeveloperName", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"DeveloperName", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"DeveloperName", this, value);
 			}
 		}
 
 		public	string MasterLabel
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"MasterLabel", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"MasterLabel", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"MasterLabel", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"MasterLabel", this, value);
 			}
 		}
 
 		public	global::System.Nullable<System.DateTime> CreatedDate
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"CreatedDate", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"CreatedDate", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"CreatedDate", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"CreatedDate", this, value);
 			}
 		}
 		public	string CreatedById
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"CreatedById", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"CreatedById", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"CreatedById", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"CreatedById", this, value);
 			}
 		}
 		public	global::System.Nullable<System.DateTime> LastModifiedDate
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"LastModifiedDate", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"LastModifiedDate", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"LastModifiedDate", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"LastModifiedDate", this, value);
 			}
 		}
 		public	string LastModifiedById
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"LastModifiedById", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"LastModifiedById", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"LastModifiedById", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"LastModifiedById", this, value);
 			}
 		}
 		public	global::System.Nullable<System.DateTime> SystemModstamp
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"SystemModstamp", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"SystemModstamp", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"SystemModstamp", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"SystemModstamp", this, value);
 			}
 		}
 
@@ -345,10 +345,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		public	string CallCenterId
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"CallCenterId", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"CallCenterId", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"CallCenterId", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"CallCenterId", this, value);
 			}
 		}
 
@@ -360,29 +360,29 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		public	string ReferenceRecordId
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"ReferenceRecordId", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"ReferenceRecordId", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"ReferenceRecordId", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"ReferenceRecordId", this, value);
 			}
 		}
 		public	string ExternalId
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"ExternalId", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"ExternalId", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"ExternalId", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"ExternalId", this, value);
 			}
 		}
 
 		public	string QuickConnect
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"QuickConnect", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"QuickConnect", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"QuickConnect", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"QuickConnect", this, value);
 			}
 		}
 
@@ -393,11 +393,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// <summary>
 		/// Wraps a record returned by the partner web service.
 		/// </summary>
-		public CallCenterRoutingMap(global::PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base(@"CallCenterRoutingMap", result) { }
+		public CallCenterRoutingMap(global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base(@"CallCenterRoutingMap", result) { }
 	    /// <summary>
 	    /// Refers to an existing record by Id only.
 	    /// </summary>
-	    public CallCenterRoutingMap(global::PelroLor.LANRINIX.SalesforceConnector.Id id) : base(@"CallCenterRoutingMap", id) { }
+	    public CallCenterRoutingMap(global::PelroLor.G4S.SalesforceConnector.Id id) : base(@"CallCenterRoutingMap", id) { }
 	}
 	
 }

@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 
 	/// <summary>
@@ -24,28 +24,28 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public class Fields
 		{
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField Id = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("Id",typeof(string), "id", true, true, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDeleted = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDeleted",typeof(System.Nullable<bool>), "boolean", false, false, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField CreatedDate = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("CreatedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField CreatedById = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("CreatedById",typeof(string), "reference", false, false, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField LastModifiedDate = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("LastModifiedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField LastModifiedById = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("LastModifiedById",typeof(string), "reference", false, false, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField SystemModstamp = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("SystemModstamp",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField ProviderName = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("ProviderName",typeof(string), "string", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Id = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Id",typeof(string), "id", true, true, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDeleted = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDeleted",typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CreatedDate = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CreatedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CreatedById = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CreatedById",typeof(string), "reference", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedDate = new global::PelroLor.G4S.SalesforceConnector.SObjectField("LastModifiedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedById = new global::PelroLor.G4S.SalesforceConnector.SObjectField("LastModifiedById",typeof(string), "reference", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField SystemModstamp = new global::PelroLor.G4S.SalesforceConnector.SObjectField("SystemModstamp",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField ProviderName = new global::PelroLor.G4S.SalesforceConnector.SObjectField("ProviderName",typeof(string), "string", false, false, false);
 			/// <summary>
 			/// ProviderDescription and ConversationVendorInfoId are the only fields here with the
 			/// last flag set.
 			/// </summary>
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField ProviderDescription = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("ProviderDescription",typeof(string), "string", false, false, true);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField IsActive = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsActive",typeof(System.Nullable<bool>), "boolean", false, false, false);
-			public static readonly global::PelroLor.LANRINIX.SalesforceConnector.SObjectField ConversationVendorInfoId = new global::PelroLor.LANRINIX.SalesforceConnector.SObjectField("ConversationVendorInfoId",typeof(string), "reference", false, false, true);
-			public static global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField CreatedBy(params global::PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("CreatedBy", fields);}
-			public static global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField LastModifiedBy(params global::PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("LastModifiedBy", fields);}
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField ProviderDescription = new global::PelroLor.G4S.SalesforceConnector.SObjectField("ProviderDescription",typeof(string), "string", false, false, true);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsActive = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsActive",typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField ConversationVendorInfoId = new global::PelroLor.G4S.SalesforceConnector.SObjectField("ConversationVendorInfoId",typeof(string), "reference", false, false, true);
+			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField CreatedBy(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("CreatedBy", fields);}
+			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField LastModifiedBy(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("LastModifiedBy", fields);}
 			/// <summary>
 			/// Descriptor for columns of the linked vendor info record, reached through
 			/// ConversationVendorInfoId.
 			/// </summary>
-			public static global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField ConversationVendorInfo(params global::PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("ConversationVendorInfo", fields);}
+			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField ConversationVendorInfo(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("ConversationVendorInfo", fields);}
 		}
 
         /// <summary>
@@ -55,17 +55,17 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         [System.Serializable]
         public enum CallCoachingMediaProviderField
         {
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]    Id ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]    IsDeleted ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]    CreatedDate ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]    CreatedById ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]    LastModifiedDate ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]    LastModifiedById ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]    SystemModstamp ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("ProviderName", typeof(string), "string", false, false, false)]    ProviderName ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("ProviderDescription", typeof(string), "string", false, false, true)]    ProviderDescription ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsActive", typeof(System.Nullable<bool>), "boolean", false, false, false)]    IsActive ,
-            [global::PelroLor.LANRINIX.SalesforceConnector.FieldEnum("ConversationVendorInfoId", typeof(string), "reference", false, false, true)]    ConversationVendorInfoId ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]    Id ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]    IsDeleted ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]    CreatedDate ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]    CreatedById ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]    LastModifiedDate ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]    LastModifiedById ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]    SystemModstamp ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("ProviderName", typeof(string), "string", false, false, false)]    ProviderName ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("ProviderDescription", typeof(string), "string", false, false, true)]    ProviderDescription ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsActive", typeof(System.Nullable<bool>), "boolean", false, false, false)]    IsActive ,
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("ConversationVendorInfoId", typeof(string), "reference", false, false, true)]    ConversationVendorInfoId ,
         }
 
 
@@ -73,30 +73,30 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		        /// Related creator record; the User type is registered with EntityFactory before
 		        /// the nested record is read.
 		        /// </summary>
-		        public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy
+		        public PelroLor.G4S.SalesforceConnector.Entities.User CreatedBy
         {
             get
             {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User");
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User", value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User", value);
             }
         }
 
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User LastModifiedBy
+        public PelroLor.G4S.SalesforceConnector.Entities.User LastModifiedBy
         {
             get
             {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", "User");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", "User");
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", "User", value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", "User", value);
             }
         }
 
@@ -105,16 +105,16 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// Linked vendor info record. Its type is registered first so GetInternalEntity can build
         /// it by the name "ConversationVendorInfo".
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ConversationVendorInfo ConversationVendorInfo
+        public PelroLor.G4S.SalesforceConnector.Entities.ConversationVendorInfo ConversationVendorInfo
         {
             get
             {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ConversationVendorInfo), "ConversationVendorInfo", false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ConversationVendorInfo>("ConversationVendorInfo", "ConversationVendorInfo");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ConversationVendorInfo), "ConversationVendorInfo", false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ConversationVendorInfo>("ConversationVendorInfo", "ConversationVendorInfo");
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ConversationVendorInfo>("ConversationVendorInfo", "ConversationVendorInfo", value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ConversationVendorInfo>("ConversationVendorInfo", "ConversationVendorInfo", value);
             }
         }
 		
@@ -124,73 +124,73 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		public	global::System.Nullable<bool> IsDeleted
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue(@"IsDeleted", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue(@"IsDeleted", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"IsDeleted", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"IsDeleted", this, value);
 			}
 		}
 		public	global::System.Nullable<System.DateTime> CreatedDate
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"CreatedDate", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"CreatedDate", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"CreatedDate", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"CreatedDate", this, value);
 			}
 		}
 		public	string CreatedById
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"CreatedById", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"CreatedById", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"CreatedById", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"CreatedById", this, value);
 			}
 		}
 		public	global::System.Nullable<System.DateTime> LastModifiedDate
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"LastModifiedDate", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"LastModifiedDate", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"LastModifiedDate", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"LastModifiedDate", this, value);
 			}
 		}
 		public	string LastModifiedById
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"LastModifiedById", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"LastModifiedById", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"LastModifiedById", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"LastModifiedById", this, value);
 			}
 		}
 		public	global::System.Nullable<System.DateTime> SystemModstamp
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"SystemModstamp", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"SystemModstamp", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"SystemModstamp", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"SystemModstamp", this, value);
 			}
 		}
 		public	string ProviderName
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"ProviderName", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"ProviderName", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"ProviderName", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"ProviderName", this, value);
 			}
 		}
 		public	string ProviderDescription
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"ProviderDescription", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"ProviderDescription", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"ProviderDescription", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"ProviderDescription", this, value);
 			}
 		}
 		/// <summary>
@@ -199,10 +199,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		public	global::System.Nullable<bool> IsActive
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue(@"IsActive", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue(@"IsActive", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"IsActive", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"IsActive", this, value);
 			}
 		}
 
@@ -213,10 +213,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		public	string ConversationVendorInfoId
 		{
 			get {
-				return	global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"ConversationVendorInfoId", Any);
+				return	global::PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"ConversationVendorInfoId", Any);
 			}
 			set {
-				global::PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue(@"ConversationVendorInfoId", this, value);
+				global::PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"ConversationVendorInfoId", this, value);
 			}
 		}
 
@@ -227,11 +227,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// <summary>
 		/// Wraps a record returned by the partner web service.
 		/// </summary>
-		public CallCoachingMediaProvider(global::PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base(@"CallCoachingMediaProvider", result) { }
+		public CallCoachingMediaProvider(global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base(@"CallCoachingMediaProvider", result) { }
 	    /// <summary>
 	    /// Refers to an existing record by Id only.
 	    /// </summary>
-	    public CallCoachingMediaProvider(global::PelroLor.LANRINIX.SalesforceConnector.Id id) : base(@"CallCoachingMediaProvider", id) { }
+	    public CallCoachingMediaProvider(global::PelroLor.G4S.SalesforceConnector.Id id) : base(@"CallCoachingMediaProvider", id) { }
 	}
 	
 }

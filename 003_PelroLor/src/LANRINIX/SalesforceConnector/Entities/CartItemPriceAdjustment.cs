@@ -1,9 +1,9 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     using System;
 
-    using PelroLor.LANRINIX.Common;
-    using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+    using PelroLor.G4S.Common;
+    using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
     using Services;
 

@@ -1,6 +1,6 @@
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.Common;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
 	/// CartItemPriceAdjustmentChangeEvent
@@ -244,36 +244,36 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			// Values are read from Any but written through this. Both use the same API field name,
 			// which must match the Fields entry.
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ReplayId", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ReplayId", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ReplayId", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ReplayId", this, value); }
 		}
 		
 		public string ChangeEventHeader
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ChangeEventHeader", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ChangeEventHeader", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ChangeEventHeader", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ChangeEventHeader", this, value); }
 		}
 		
 		public string Name
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Name", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Name", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Name", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Name", this, value); }
 		}
 		
 		public System.Nullable<System.DateTime> CreatedDate
 		{
 			// Dates are read with GetDateFieldValue so a missing value comes back as null rather
 			// than failing the conversion. Writes use the shared SetFieldValue.
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value); }
 		}
 		/// <summary>
 		/// Created By ID (lookup to User)
 		/// </summary>
 		public string CreatedById
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value); }
 		}
 		/// <summary>
 		/// Relationship for the CreatedById lookup field. (lookup to User)
@@ -298,16 +298,16 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		
 		public System.Nullable<System.DateTime> LastModifiedDate
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value); }
 		}
 		/// <summary>
 		/// Last Modified By ID (lookup to User)
 		/// </summary>
 		public string LastModifiedById
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value); }
 		}
 		/// <summary>
 		/// Relationship for the LastModifiedById lookup field. (lookup to User)
@@ -331,8 +331,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public string CartItemId
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CartItemId", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CartItemId", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CartItemId", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CartItemId", this, value); }
 		}
 		/// <summary>
 		/// Relationship for the CartItemId lookup field. (lookup to CartItem)
@@ -353,8 +353,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		
 		public string WebCartAdjustmentGroupId
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("WebCartAdjustmentGroupId", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("WebCartAdjustmentGroupId", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("WebCartAdjustmentGroupId", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("WebCartAdjustmentGroupId", this, value); }
 		}
 		/// <summary>
 		/// Relationship for the WebCartAdjustmentGroupId lookup field. (lookup to WebCartAdjustmentGroup)
@@ -377,14 +377,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		public string TotalAmount
 		{
 			// The value is stored and returned as raw text. Callers parse it themselves.
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("TotalAmount", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("TotalAmount", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("TotalAmount", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("TotalAmount", this, value); }
 		}
 		
 		public string AdjustmentSource
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("AdjustmentSource", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("AdjustmentSource", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("AdjustmentSource", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("AdjustmentSource", this, value); }
 		}
 		
 		public AdjustmentSourcePicklistValue AdjustmentSourcePicklist
@@ -409,14 +409,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		
 		public string Description
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Description", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Description", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Description", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Description", this, value); }
 		}
 		
 		public string AdjustmentType
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("AdjustmentType", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("AdjustmentType", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("AdjustmentType", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("AdjustmentType", this, value); }
 		}
 		
 		public AdjustmentTypePicklistValue AdjustmentTypePicklist
@@ -442,21 +442,21 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		public System.Nullable<double> AdjustmentValue
 		{
 			// This is read through the double-specific accessor, so an absent value yields null.
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDoubleFieldValue("AdjustmentValue", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("AdjustmentValue", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDoubleFieldValue("AdjustmentValue", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("AdjustmentValue", this, value); }
 		}
 		
 		public System.Nullable<int> Priority
 		{
 			// This is read through the int-specific accessor, so an absent value yields null.
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("Priority", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Priority", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("Priority", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Priority", this, value); }
 		}
 		
 		public string AdjustmentTargetType
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("AdjustmentTargetType", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("AdjustmentTargetType", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("AdjustmentTargetType", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("AdjustmentTargetType", this, value); }
 		}
 		
 		public AdjustmentTargetTypePicklistValue AdjustmentTargetTypePicklist
@@ -479,8 +479,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		
 		public string PriceAdjustmentCauseId
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("PriceAdjustmentCauseId", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("PriceAdjustmentCauseId", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("PriceAdjustmentCauseId", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("PriceAdjustmentCauseId", this, value); }
 		}
 		/// <summary>
 		/// Relationship for the PriceAdjustmentCauseId lookup field. (lookup to Promotion)
@@ -501,8 +501,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		
 		public string AdjustmentBasisReferenceId
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("AdjustmentBasisReferenceId", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("AdjustmentBasisReferenceId", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("AdjustmentBasisReferenceId", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("AdjustmentBasisReferenceId", this, value); }
 		}
 		/// <summary>
 		/// Relationship for the AdjustmentBasisReferenceId lookup field. (lookup to Coupon)
@@ -523,8 +523,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		
 		public string AdjustmentAmountScope
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("AdjustmentAmountScope", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("AdjustmentAmountScope", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("AdjustmentAmountScope", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("AdjustmentAmountScope", this, value); }
 		}
 		
 		public AdjustmentAmountScopePicklistValue AdjustmentAmountScopePicklist
@@ -546,8 +546,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		
 		public string CartId
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CartId", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CartId", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CartId", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CartId", this, value); }
 		}
 		/// <summary>
 		/// Change event (lookup to WebCart)
@@ -573,7 +573,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// <summary>
 		/// This wraps a partner-API sObject result under the fixed type SFType.
 		/// </summary>
-		public CartItemPriceAdjustmentChangeEvent(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base(CartItemPriceAdjustmentChangeEvent.SFType, result) { }
+		public CartItemPriceAdjustmentChangeEvent(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base(CartItemPriceAdjustmentChangeEvent.SFType, result) { }
 		/// <summary>
 		/// This creates an event addressed by Id, under the fixed type SFType.
 		/// </summary>

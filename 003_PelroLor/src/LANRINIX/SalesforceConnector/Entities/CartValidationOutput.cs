@@ -1,8 +1,8 @@
 using System;
 
-using PelroLor.LANRINIX.SalesforceConnector;
+using PelroLor.G4S.SalesforceConnector;
     
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Typed wrapper around a CartValidationOutput record; every scalar property reads and writes
@@ -32,9 +32,9 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 				// The User type is registered on every read, before the lookup, so
 				// GetInternalEntity can materialize a User even if nothing else registered it
 				// first.
-				EntityFactory.RegisterType(typeof(User), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType);
-				return GetInternalEntity<User>(nameof(CreatedBy), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType); }
-			set { SetInternalEntity<User>(nameof(CreatedBy), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value); }
+				EntityFactory.RegisterType(typeof(User), PelroLor.G4S.SalesforceConnector.Entities.User.SFType);
+				return GetInternalEntity<User>(nameof(CreatedBy), PelroLor.G4S.SalesforceConnector.Entities.User.SFType); }
+			set { SetInternalEntity<User>(nameof(CreatedBy), PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value); }
 		}
 		public System.Nullable<System.DateTime> LastModifiedDate { get => Services.FieldService.GetDateFieldValue("LastModifiedDate", Any); set => Services.FieldService.SetFieldValue("LastModifiedDate", this, value); }
 		
@@ -43,9 +43,9 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		public User LastModifiedBy
 		{
 			get {
-				EntityFactory.RegisterType(typeof(User), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType);
-				return GetInternalEntity<User>(nameof(LastModifiedBy), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType); }
-			set { SetInternalEntity<User>(nameof(LastModifiedBy), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value); }
+				EntityFactory.RegisterType(typeof(User), PelroLor.G4S.SalesforceConnector.Entities.User.SFType);
+				return GetInternalEntity<User>(nameof(LastModifiedBy), PelroLor.G4S.SalesforceConnector.Entities.User.SFType); }
+			set { SetInternalEntity<User>(nameof(LastModifiedBy), PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value); }
 		}
 		public System.Nullable<System.DateTime> SystemModstamp { get => Services.FieldService.GetDateFieldValue("SystemModstamp", Any); set => Services.FieldService.SetFieldValue("SystemModstamp", this, value); }
 		
@@ -56,9 +56,9 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			get {
 				// Cart and RelatedEntity_WebCart both resolve WebCart objects but are stored under
 				// different names, so setting one does not update the other.
-				EntityFactory.RegisterType(typeof(WebCart), PelroLor.LANRINIX.SalesforceConnector.Entities.WebCart.SFType);
-				return GetInternalEntity<WebCart>(nameof(Cart), PelroLor.LANRINIX.SalesforceConnector.Entities.WebCart.SFType); }
-			set { SetInternalEntity<WebCart>(nameof(Cart), PelroLor.LANRINIX.SalesforceConnector.Entities.WebCart.SFType, value); }
+				EntityFactory.RegisterType(typeof(WebCart), PelroLor.G4S.SalesforceConnector.Entities.WebCart.SFType);
+				return GetInternalEntity<WebCart>(nameof(Cart), PelroLor.G4S.SalesforceConnector.Entities.WebCart.SFType); }
+			set { SetInternalEntity<WebCart>(nameof(Cart), PelroLor.G4S.SalesforceConnector.Entities.WebCart.SFType, value); }
 		}
 		public string RelatedEntityId { get => Services.FieldService.GetFieldValue("RelatedEntityId", Any); set => Services.FieldService.SetFieldValue("RelatedEntityId", this, value); }
 
@@ -70,42 +70,42 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		public CartDeliveryGroup RelatedEntity_CartDeliveryGroup
 		{
 			get {
-				EntityFactory.RegisterType(typeof(CartDeliveryGroup), PelroLor.LANRINIX.SalesforceConnector.Entities.CartDeliveryGroup.SFType);
-				return GetInternalEntity<CartDeliveryGroup>(nameof(RelatedEntity_CartDeliveryGroup), PelroLor.LANRINIX.SalesforceConnector.Entities.CartDeliveryGroup.SFType); }
-			set { SetInternalEntity<CartDeliveryGroup>(nameof(RelatedEntity_CartDeliveryGroup), PelroLor.LANRINIX.SalesforceConnector.Entities.CartDeliveryGroup.SFType, value); }
+				EntityFactory.RegisterType(typeof(CartDeliveryGroup), PelroLor.G4S.SalesforceConnector.Entities.CartDeliveryGroup.SFType);
+				return GetInternalEntity<CartDeliveryGroup>(nameof(RelatedEntity_CartDeliveryGroup), PelroLor.G4S.SalesforceConnector.Entities.CartDeliveryGroup.SFType); }
+			set { SetInternalEntity<CartDeliveryGroup>(nameof(RelatedEntity_CartDeliveryGroup), PelroLor.G4S.SalesforceConnector.Entities.CartDeliveryGroup.SFType, value); }
 		}
 
 		public CartItem RelatedEntity_CartItem
 		{
 			get {
-				EntityFactory.RegisterType(typeof(CartItem), PelroLor.LANRINIX.SalesforceConnector.Entities.CartItem.SFType);
-				return GetInternalEntity<CartItem>(nameof(RelatedEntity_CartItem), PelroLor.LANRINIX.SalesforceConnector.Entities.CartItem.SFType); }
-			set { SetInternalEntity<CartItem>(nameof(RelatedEntity_CartItem), PelroLor.LANRINIX.SalesforceConnector.Entities.CartItem.SFType, value); }
+				EntityFactory.RegisterType(typeof(CartItem), PelroLor.G4S.SalesforceConnector.Entities.CartItem.SFType);
+				return GetInternalEntity<CartItem>(nameof(RelatedEntity_CartItem), PelroLor.G4S.SalesforceConnector.Entities.CartItem.SFType); }
+			set { SetInternalEntity<CartItem>(nameof(RelatedEntity_CartItem), PelroLor.G4S.SalesforceConnector.Entities.CartItem.SFType, value); }
 		}
 
 		public CartTax RelatedEntity_CartTax
 		{
 			get {
-				EntityFactory.RegisterType(typeof(CartTax), PelroLor.LANRINIX.SalesforceConnector.Entities.CartTax.SFType);
-				return GetInternalEntity<CartTax>(nameof(RelatedEntity_CartTax), PelroLor.LANRINIX.SalesforceConnector.Entities.CartTax.SFType); }
-			set { SetInternalEntity<CartTax>(nameof(RelatedEntity_CartTax), PelroLor.LANRINIX.SalesforceConnector.Entities.CartTax.SFType, value); }
+				EntityFactory.RegisterType(typeof(CartTax), PelroLor.G4S.SalesforceConnector.Entities.CartTax.SFType);
+				return GetInternalEntity<CartTax>(nameof(RelatedEntity_CartTax), PelroLor.G4S.SalesforceConnector.Entities.CartTax.SFType); }
+			set { SetInternalEntity<CartTax>(nameof(RelatedEntity_CartTax), PelroLor.G4S.SalesforceConnector.Entities.CartTax.SFType, value); }
 		}
 
 		public WebCart RelatedEntity_WebCart
 		{
 			get {
-				EntityFactory.RegisterType(typeof(WebCart), PelroLor.LANRINIX.SalesforceConnector.Entities.WebCart.SFType);
-				return GetInternalEntity<WebCart>(nameof(RelatedEntity_WebCart), PelroLor.LANRINIX.SalesforceConnector.Entities.WebCart.SFType); }
-			set { SetInternalEntity<WebCart>(nameof(RelatedEntity_WebCart), PelroLor.LANRINIX.SalesforceConnector.Entities.WebCart.SFType, value); }
+				EntityFactory.RegisterType(typeof(WebCart), PelroLor.G4S.SalesforceConnector.Entities.WebCart.SFType);
+				return GetInternalEntity<WebCart>(nameof(RelatedEntity_WebCart), PelroLor.G4S.SalesforceConnector.Entities.WebCart.SFType); }
+			set { SetInternalEntity<WebCart>(nameof(RelatedEntity_WebCart), PelroLor.G4S.SalesforceConnector.Entities.WebCart.SFType, value); }
 		}
 		public string BackgroundOperationId { get => Services.FieldService.GetFieldValue("BackgroundOperationId", Any); set => Services.FieldService.SetFieldValue("BackgroundOperationId", this, value); }
 
 		public BackgroundOperation BackgroundOperation
 		{
 			get {
-				EntityFactory.RegisterType(typeof(BackgroundOperation), PelroLor.LANRINIX.SalesforceConnector.Entities.BackgroundOperation.SFType);
-				return GetInternalEntity<BackgroundOperation>(nameof(BackgroundOperation), PelroLor.LANRINIX.SalesforceConnector.Entities.BackgroundOperation.SFType); }
-			set { SetInternalEntity<BackgroundOperation>(nameof(BackgroundOperation), PelroLor.LANRINIX.SalesforceConnector.Entities.BackgroundOperation.SFType, value); }
+				EntityFactory.RegisterType(typeof(BackgroundOperation), PelroLor.G4S.SalesforceConnector.Entities.BackgroundOperation.SFType);
+				return GetInternalEntity<BackgroundOperation>(nameof(BackgroundOperation), PelroLor.G4S.SalesforceConnector.Entities.BackgroundOperation.SFType); }
+			set { SetInternalEntity<BackgroundOperation>(nameof(BackgroundOperation), PelroLor.G4S.SalesforceConnector.Entities.BackgroundOperation.SFType, value); }
 		}
 		public string Type { get => Services.FieldService.GetFieldValue("Type", Any); set => Services.FieldService.SetFieldValue("Type", this, value); }
 		

@@ -1,9 +1,9 @@
 #pragma warning disable 1591
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	using System;
-	using PelroLor.LANRINIX.SalesforceConnector.Services;
+	using PelroLor.G4S.SalesforceConnector.Services;
 	
 	/// <summary>
 	/// Case History2

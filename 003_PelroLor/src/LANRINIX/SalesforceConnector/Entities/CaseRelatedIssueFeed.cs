@@ -1,7 +1,7 @@
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     #region CaseRelatedIssueFeed class
 
@@ -184,9 +184,9 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // All of these properties are plain string fields. The typed view of this value is
             // TypePicklist below, which reads through this property.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Type", this.Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Type", this.Any); }
 
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Type", this, value); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Type", this, value); }
         }
 
         /// <summary>
@@ -203,7 +203,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
                 // comes back as Unknown, and that includes a null or empty field and any value
                 // added on the server that this enum lacks. Callers cannot tell "not set" apart
                 // from "not recognised" through this property. Read Type for that.
-                return PelroLor.LANRINIX.Common.EnumHelper<TypePicklistValue>.TryParse(this.Type, out retVal)
+                return PelroLor.G4S.Common.EnumHelper<TypePicklistValue>.TryParse(this.Type, out retVal)
                     ? retVal
                     : TypePicklistValue.Unknown;
             }
@@ -254,9 +254,9 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // Dates go through GetDateFieldValue, so a date field read with GetFieldValue would
             // come back as a string. Keep the getter that matches each property's declared type.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", this.Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", this.Any); }
 
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value); }
         }
 
         /// <summary>
@@ -320,9 +320,9 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public int? LikeCount
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("LikeCount", this.Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("LikeCount", this.Any); }
 
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LikeCount", this, value); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LikeCount", this, value); }
         }
 
         /// <summary>
@@ -332,9 +332,9 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string Title
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Title", this.Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Title", this.Any); }
 
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Title", this, value); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Title", this, value); }
         }
 
         /// <summary>
@@ -344,9 +344,9 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string Body
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Body", this.Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Body", this.Any); }
 
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Body", this, value); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Body", this, value); }
         }
 
         /// <summary>
@@ -356,9 +356,9 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string LinkUrl
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("LinkUrl", this.Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("LinkUrl", this.Any); }
 
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LinkUrl", this, value); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LinkUrl", this, value); }
         }
 
         /// <summary>
@@ -441,9 +441,9 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string BestCommentId
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("BestCommentId", this.Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("BestCommentId", this.Any); }
 
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("BestCommentId", this, value); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("BestCommentId", this, value); }
         }
 
         public FeedComment BestComment

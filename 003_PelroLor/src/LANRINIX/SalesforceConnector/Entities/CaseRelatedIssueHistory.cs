@@ -1,8 +1,8 @@
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     #region CaseRelatedIssueHistory class
 
@@ -184,7 +184,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
                 // As with the feed's picklists, a null, empty or unrecognised Field string yields
                 // Unknown. Values such as "created" or "feedEvent" only match members spelled with
                 // that exact case, subject to EnumHelper's rules.
-                return PelroLor.LANRINIX.Common.EnumHelper<FieldPicklistValue>.TryParse(this.Field, out retVal)
+                return PelroLor.G4S.Common.EnumHelper<FieldPicklistValue>.TryParse(this.Field, out retVal)
                     ? retVal
                     : FieldPicklistValue.Unknown;
             }
@@ -224,7 +224,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
                 var retVal = DataTypePicklistValue.Unknown;
                 // The raw DataType string is parsed against the member names, and Unknown is the
                 // fallback for anything else, including null.
-                return PelroLor.LANRINIX.Common.EnumHelper<DataTypePicklistValue>.TryParse(this.DataType, out retVal)
+                return PelroLor.G4S.Common.EnumHelper<DataTypePicklistValue>.TryParse(this.DataType, out retVal)
                     ? retVal
                     : DataTypePicklistValue.Unknown;
             }

@@ -1,8 +1,8 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	using System;
 	using System.Linq;
-	using PelroLor.LANRINIX.SalesforceConnector.Services;
+	using PelroLor.G4S.SalesforceConnector.Services;
 	
     /// <summary>
     /// Typed wrapper over a change-event record. Each property reads and writes its field by server
@@ -446,7 +446,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// Wraps a record returned by the partner API. Property getters read their values from the
         /// wrapped data through this.Any.
         /// </summary>
-        public ChangeRequestChangeEvent(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) :  
+        public ChangeRequestChangeEvent(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) :  
                 base("ChangeRequestChangeEvent", result)
         {
         }
@@ -757,7 +757,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
                 // The out variable is seeded with Unknown, but the explicit return below is what
                 // makes Unknown the result on every failed parse.
                 StatusPicklistValue retVal = StatusPicklistValue.Unknown;
-                if(PelroLor.LANRINIX.Common.EnumHelper<StatusPicklistValue>.TryParse(this.Status, out retVal))
+                if(PelroLor.G4S.Common.EnumHelper<StatusPicklistValue>.TryParse(this.Status, out retVal))
                     return retVal;
                 return StatusPicklistValue.Unknown;
             }
@@ -797,7 +797,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             get
             {
                 PriorityPicklistValue retVal = PriorityPicklistValue.Unknown;
-                if(PelroLor.LANRINIX.Common.EnumHelper<PriorityPicklistValue>.TryParse(this.Priority, out retVal))
+                if(PelroLor.G4S.Common.EnumHelper<PriorityPicklistValue>.TryParse(this.Priority, out retVal))
                     return retVal;
                 return PriorityPicklistValue.Unknown;
             }
@@ -835,7 +835,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             get
             {
                 ImpactPicklistValue retVal = ImpactPicklistValue.Unknown;
-                if(PelroLor.LANRINIX.Common.EnumHelper<ImpactPicklistValue>.TryParse(this.Impact, out retVal))
+                if(PelroLor.G4S.Common.EnumHelper<ImpactPicklistValue>.TryParse(this.Impact, out retVal))
                     return retVal;
                 return ImpactPicklistValue.Unknown;
             }
@@ -874,7 +874,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             get
             {
                 RiskLevelPicklistValue retVal = RiskLevelPicklistValue.Unknown;
-                if(PelroLor.LANRINIX.Common.EnumHelper<RiskLevelPicklistValue>.TryParse(this.RiskLevel, out retVal))
+                if(PelroLor.G4S.Common.EnumHelper<RiskLevelPicklistValue>.TryParse(this.RiskLevel, out retVal))
                     return retVal;
                 return RiskLevelPicklistValue.Unknown;
             }
@@ -913,7 +913,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             get
             {
                 CategoryPicklistValue retVal = CategoryPicklistValue.Unknown;
-                if(PelroLor.LANRINIX.Common.EnumHelper<CategoryPicklistValue>.TryParse(this.Category, out retVal))
+                if(PelroLor.G4S.Common.EnumHelper<CategoryPicklistValue>.TryParse(this.Category, out retVal))
                     return retVal;
                 return CategoryPicklistValue.Unknown;
             }
@@ -952,7 +952,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             get
             {
                 ChangeTypePicklistValue retVal = ChangeTypePicklistValue.Unknown;
-                if(PelroLor.LANRINIX.Common.EnumHelper<ChangeTypePicklistValue>.TryParse(this.ChangeType, out retVal))
+                if(PelroLor.G4S.Common.EnumHelper<ChangeTypePicklistValue>.TryParse(this.ChangeType, out retVal))
                     return retVal;
                 return ChangeTypePicklistValue.Unknown;
             }
@@ -1065,7 +1065,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             get
             {
                 BusinessReasonPicklistValue retVal = BusinessReasonPicklistValue.Unknown;
-                if(PelroLor.LANRINIX.Common.EnumHelper<BusinessReasonPicklistValue>.TryParse(this.BusinessReason, out retVal))
+                if(PelroLor.G4S.Common.EnumHelper<BusinessReasonPicklistValue>.TryParse(this.BusinessReason, out retVal))
                     return retVal;
                 return BusinessReasonPicklistValue.Unknown;
             }

@@ -1,6 +1,6 @@
-using PelroLor.LANRINIX.SalesforceConnector.Utils;
+using PelroLor.G4S.SalesforceConnector.Utils;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
 	/// Typed view of the CollaborationInvitation record. Every property reads and writes through

@@ -1,6 +1,6 @@
-using PelroLor.LANRINIX.SalesforceConnector.Utils;
+using PelroLor.G4S.SalesforceConnector.Utils;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
 	/// Typed view of ColorDefinition, holding a tab's colour for one theme and one context. Values

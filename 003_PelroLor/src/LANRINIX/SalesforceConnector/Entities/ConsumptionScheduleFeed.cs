@@ -1,8 +1,8 @@
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Typed wrapper over a feed post on a ConsumptionSchedule record. Every field is read from and
@@ -39,22 +39,22 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
                 FieldService.SetFieldValue("ParentId", this, value);
             }
         }
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ConsumptionSchedule Parent
+        public PelroLor.G4S.SalesforceConnector.Entities.ConsumptionSchedule Parent
         {
             get
             {
                 // The related type is registered before the lookup so that GetInternalEntity can
                 // build a ConsumptionSchedule from the nested record. Each reference getter below
                 // repeats this step for its own target type.
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ConsumptionSchedule), PelroLor.LANRINIX.SalesforceConnector.Entities.ConsumptionSchedule.SFType, false);
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ConsumptionSchedule), PelroLor.G4S.SalesforceConnector.Entities.ConsumptionSchedule.SFType, false);
                 // The first argument is the relationship name on this object and the second is the
                 // target object type. Both must match the Fields.Parent entry for the nested
                 // record to be found.
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ConsumptionSchedule>("Parent", "ConsumptionSchedule");
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ConsumptionSchedule>("Parent", "ConsumptionSchedule");
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ConsumptionSchedule>("Parent", "ConsumptionSchedule", value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ConsumptionSchedule>("Parent", "ConsumptionSchedule", value);
             }
         }
         public string Type
@@ -104,16 +104,16 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
                 FieldService.SetFieldValue("CreatedById", this, value);
             }
         }
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy
+        public PelroLor.G4S.SalesforceConnector.Entities.User CreatedBy
         {
             get
             {
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User");
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), PelroLor.G4S.SalesforceConnector.Entities.User.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User");
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User", value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User", value);
             }
         }
         public DateTime? CreatedDate
@@ -241,18 +241,18 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// The relationship name is RelatedRecordIdReference and not RelatedRecord.
         /// Fields.RelatedRecordIdReference uses the same name, so the two must change together.
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion RelatedRecordIdReference
+        public PelroLor.G4S.SalesforceConnector.Entities.ContentVersion RelatedRecordIdReference
         {
             get
             {
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion), PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion.SFType, false);
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContentVersion), PelroLor.G4S.SalesforceConnector.Entities.ContentVersion.SFType, false);
                 // The target is registered as ContentVersion, so a RelatedRecordId that points at
                 // a record of another type will not map to this property.
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", "ContentVersion");
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", "ContentVersion");
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", "ContentVersion", value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", "ContentVersion", value);
             }
         }
         public string InsertedById
@@ -266,16 +266,16 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
                 FieldService.SetFieldValue("InsertedById", this, value);
             }
         }
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User InsertedBy
+        public PelroLor.G4S.SalesforceConnector.Entities.User InsertedBy
         {
             get
             {
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("InsertedBy", "User");
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), PelroLor.G4S.SalesforceConnector.Entities.User.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("InsertedBy", "User");
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("InsertedBy", "User", value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("InsertedBy", "User", value);
             }
         }
         public string BestCommentId
@@ -289,16 +289,16 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
                 FieldService.SetFieldValue("BestCommentId", this, value);
             }
         }
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment BestComment
+        public PelroLor.G4S.SalesforceConnector.Entities.FeedComment BestComment
         {
             get
             {
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment), PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment>("BestComment", "FeedComment");
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.FeedComment), PelroLor.G4S.SalesforceConnector.Entities.FeedComment.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.FeedComment>("BestComment", "FeedComment");
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment>("BestComment", "FeedComment", value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.FeedComment>("BestComment", "FeedComment", value);
             }
         }
 

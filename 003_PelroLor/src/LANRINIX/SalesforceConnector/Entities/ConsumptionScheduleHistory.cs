@@ -1,8 +1,8 @@
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Typed wrapper over one field-change history row of a ConsumptionSchedule. It uses the same
@@ -48,18 +48,18 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
                 FieldService.SetFieldValue("ConsumptionScheduleId", this, value);
             }
         }
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ConsumptionSchedule ConsumptionSchedule
+        public PelroLor.G4S.SalesforceConnector.Entities.ConsumptionSchedule ConsumptionSchedule
         {
             get
             {
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ConsumptionSchedule), PelroLor.LANRINIX.SalesforceConnector.Entities.ConsumptionSchedule.SFType, false);
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ConsumptionSchedule), PelroLor.G4S.SalesforceConnector.Entities.ConsumptionSchedule.SFType, false);
                 // The relationship name and the target type are both ConsumptionSchedule, matching
                 // Fields.ConsumptionSchedule.
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ConsumptionSchedule>("ConsumptionSchedule", "ConsumptionSchedule");
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ConsumptionSchedule>("ConsumptionSchedule", "ConsumptionSchedule");
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ConsumptionSchedule>("ConsumptionSchedule", "ConsumptionSchedule", value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ConsumptionSchedule>("ConsumptionSchedule", "ConsumptionSchedule", value);
             }
         }
         public string CreatedById
@@ -73,16 +73,16 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
                 FieldService.SetFieldValue("CreatedById", this, value);
             }
         }
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy
+        public PelroLor.G4S.SalesforceConnector.Entities.User CreatedBy
         {
             get
             {
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User");
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), PelroLor.G4S.SalesforceConnector.Entities.User.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User");
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User", value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User", value);
             }
         }
         public DateTime? CreatedDate

@@ -1,11 +1,11 @@
 #pragma warning disable 1591 //xml comments
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
-    using PelroLor.LANRINIX.Common;
-    using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-    using PelroLor.LANRINIX.SalesforceConnector.Utils;
-    using PelroLor.LANRINIX.SalesforceConnector.Services;
+    using PelroLor.G4S.Common;
+    using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+    using PelroLor.G4S.SalesforceConnector.Utils;
+    using PelroLor.G4S.SalesforceConnector.Services;
     using System;
     using System.ComponentModel;
     using System.Linq;

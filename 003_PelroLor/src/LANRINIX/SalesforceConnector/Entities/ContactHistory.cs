@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
     
 	/// <summary>
 	/// Represents a ContactHistory object in Salesforce
@@ -24,14 +24,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         {
           // Reads from the raw field collection Any rather than a backing field, so the value
           // always reflects what was loaded or last set under this name.
-          get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any); }
-          set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value); }
+          get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any); }
+          set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value); }
         }
 
         public string ContactId
         {
-          get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ContactId", Any); }
-          set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ContactId", this, value); }
+          get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ContactId", Any); }
+          set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ContactId", this, value); }
         }
 
         public Contact Contact
@@ -50,8 +50,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 
         public string CreatedById
         {
-          get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any); }
-          set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value); }
+          get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any); }
+          set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value); }
         }
 
         public User CreatedBy
@@ -68,14 +68,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 
         public System.DateTime? CreatedDate
         {
-          get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any); }
-          set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value); }
+          get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any); }
+          set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value); }
         }
 
         public string Field
         {
-          get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Field", Any); }
-          set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Field", this, value); }
+          get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Field", Any); }
+          set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Field", this, value); }
         }
         
         public FieldPicklistValue FieldPicklist
@@ -101,8 +101,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 
         public string DataType
         {
-          get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("DataType", Any); }
-          set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("DataType", this, value); }
+          get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("DataType", Any); }
+          set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("DataType", this, value); }
         }
         
         public DataTypePicklistValue DataTypePicklist
@@ -124,14 +124,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 
         public string OldValue
         {
-          get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("OldValue", Any); }
-          set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("OldValue", this, value); }
+          get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("OldValue", Any); }
+          set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("OldValue", this, value); }
         }
 
         public string NewValue
         {
-          get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("NewValue", Any); }
-          set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("NewValue", this, value); }
+          get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("NewValue", Any); }
+          set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("NewValue", this, value); }
         }
 
         /// <summary>

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     using System.ComponentModel;
 

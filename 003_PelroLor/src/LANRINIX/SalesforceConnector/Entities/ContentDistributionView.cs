@@ -1,7 +1,7 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
-	using PelroLor.LANRINIX.SalesforceConnector;
-	using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+	using PelroLor.G4S.SalesforceConnector;
+	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 	using System;
 	
 	
@@ -205,31 +205,31 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			{
 				// Reading goes through the shared field service against the raw field values in
 				// Any; the property holds no state of its own.
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("DistributionId", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("DistributionId", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("DistributionId", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("DistributionId", this, value);
 			}
 		}
 		
 		/// <remarks>Only populated when using QueryOptions.</remarks>
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDistribution Distribution
+		public PelroLor.G4S.SalesforceConnector.Entities.ContentDistribution Distribution
 		{
 			get
 			{
 				// The related type is registered on every read, before the nested record is
 				// fetched, so the factory knows which class to build for "ContentDistribution"
 				// even if nothing else registered it.
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDistribution), "ContentDistribution", false);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContentDistribution), "ContentDistribution", false);
 				// The nested record is only present when the query selected the Distribution
 				// relationship; otherwise the plain DistributionId is all that is populated.
-				return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDistribution>("Distribution", "ContentDistribution");
+				return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentDistribution>("Distribution", "ContentDistribution");
 			}
 			set
 			{
 				// The setter does not register the type; only reads do.
-				SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDistribution>("Distribution", "ContentDistribution", value);
+				SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentDistribution>("Distribution", "ContentDistribution", value);
 			}
 		}
 		
@@ -240,27 +240,27 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ParentViewId", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ParentViewId", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ParentViewId", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ParentViewId", this, value);
 			}
 		}
 		
 		/// <remarks>Only populated when using QueryOptions.</remarks>
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDistributionView ParentViewIdReference
+		public PelroLor.G4S.SalesforceConnector.Entities.ContentDistributionView ParentViewIdReference
 		{
 			get
 			{
 				// SFType is used instead of a literal because the related record has the same type
 				// as this one.
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDistributionView), SFType, false);
-				return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDistributionView>("ParentViewIdReference", SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContentDistributionView), SFType, false);
+				return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentDistributionView>("ParentViewIdReference", SFType);
 			}
 			set
 			{
-				SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDistributionView>("ParentViewIdReference", SFType, value);
+				SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentDistributionView>("ParentViewIdReference", SFType, value);
 			}
 		}
 		
@@ -273,11 +273,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			{
 				// Date fields are read with the date-specific getter; the setter is the generic
 				// one that takes the nullable value.
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value);
 			}
 		}
 		
@@ -288,27 +288,27 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value);
 			}
 		}
 		
 		/// <remarks>Only populated when using QueryOptions.</remarks>
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy
+		public PelroLor.G4S.SalesforceConnector.Entities.User CreatedBy
 		{
 			get
 			{
 				// CreatedBy maps to User; the relationship name and the type name here must stay
 				// in step with Fields.CreatedBy.
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-				return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User");
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+				return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User");
 			}
 			set
 			{
-				SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User", value);
+				SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User", value);
 			}
 		}
 		
@@ -319,11 +319,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value);
 			}
 		}
 		
@@ -336,11 +336,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			{
 				// Boolean fields are read with the bool-specific getter, so a missing value comes
 				// back as null.
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value);
 			}
 		}
 		
@@ -351,11 +351,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsInternal", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsInternal", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsInternal", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsInternal", this, value);
 			}
 		}
 		
@@ -366,11 +366,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDownload", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDownload", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDownload", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDownload", this, value);
 			}
 		}
 		#endregion

@@ -1,12 +1,12 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	using System;
-	using PelroLor.LANRINIX.SalesforceConnector;
-	using PelroLor.LANRINIX.SalesforceConnector.Entities;
-	using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+	using PelroLor.G4S.SalesforceConnector;
+	using PelroLor.G4S.SalesforceConnector.Entities;
+	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 	using System.ComponentModel;
 	using System.Linq.Expressions;
-	using PelroLor.LANRINIX.Common;
+	using PelroLor.G4S.Common;
 	
 	
 	/// <summary>
@@ -438,27 +438,27 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value);
 			}
 		}
 		
 		/// <remarks>Only populated when using QueryOptions.</remarks>
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy
+		public PelroLor.G4S.SalesforceConnector.Entities.User CreatedBy
 		{
 			get
 			{
 				// Registration runs on every read and must come before GetInternalEntity, so the
 				// factory can build a User for the nested record.
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-				return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User");
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+				return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User");
 			}
 			set
 			{
-				SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User", value);
+				SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User", value);
 			}
 		}
 		
@@ -468,7 +468,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// <remarks>
 		/// This property is only populated when using QueryOptions
 		/// </remarks>
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedByChild
+		public PelroLor.G4S.SalesforceConnector.Entities.User CreatedByChild
 		{
 			get
 			{
@@ -485,11 +485,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value);
 			}
 		}
 		
@@ -500,25 +500,25 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value);
 			}
 		}
 		
 		/// <remarks>Only populated when using QueryOptions.</remarks>
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.User LastModifiedBy
+		public PelroLor.G4S.SalesforceConnector.Entities.User LastModifiedBy
 		{
 			get
 			{
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-				return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", "User");
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+				return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", "User");
 			}
 			set
 			{
-				SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", "User", value);
+				SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", "User", value);
 			}
 		}
 		
@@ -529,11 +529,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value);
 			}
 		}
 		
@@ -544,11 +544,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsArchived", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsArchived", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsArchived", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsArchived", this, value);
 			}
 		}
 		
@@ -559,25 +559,25 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ArchivedById", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ArchivedById", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ArchivedById", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ArchivedById", this, value);
 			}
 		}
 		
 		/// <remarks>Only populated when using QueryOptions.</remarks>
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.User ArchivedByIdReference
+		public PelroLor.G4S.SalesforceConnector.Entities.User ArchivedByIdReference
 		{
 			get
 			{
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-				return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("ArchivedByIdReference", "User");
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+				return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("ArchivedByIdReference", "User");
 			}
 			set
 			{
-				SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("ArchivedByIdReference", "User", value);
+				SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("ArchivedByIdReference", "User", value);
 			}
 		}
 		
@@ -588,11 +588,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("ArchivedDate", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("ArchivedDate", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ArchivedDate", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ArchivedDate", this, value);
 			}
 		}
 		
@@ -603,11 +603,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value);
 			}
 		}
 		
@@ -618,25 +618,25 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("OwnerId", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("OwnerId", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("OwnerId", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("OwnerId", this, value);
 			}
 		}
 		
 		/// <remarks>Only populated when using QueryOptions.</remarks>
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.User Owner
+		public PelroLor.G4S.SalesforceConnector.Entities.User Owner
 		{
 			get
 			{
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-				return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("Owner", "User");
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+				return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("Owner", "User");
 			}
 			set
 			{
-				SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("Owner", "User", value);
+				SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("Owner", "User", value);
 			}
 		}
 		
@@ -647,11 +647,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value);
 			}
 		}
 		
@@ -662,11 +662,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Title", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Title", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Title", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Title", this, value);
 			}
 		}
 		
@@ -677,11 +677,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("PublishStatus", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("PublishStatus", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("PublishStatus", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("PublishStatus", this, value);
 			}
 		}
 		
@@ -727,26 +727,26 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("LatestPublishedVersionId", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("LatestPublishedVersionId", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LatestPublishedVersionId", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LatestPublishedVersionId", this, value);
 			}
 		}
 		
 		/// <remarks>Only populated when using QueryOptions.</remarks>
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion LatestPublishedVersion
+		public PelroLor.G4S.SalesforceConnector.Entities.ContentVersion LatestPublishedVersion
 		{
 			get
 			{
 				// The ContentVersion type is registered before the nested record is read.
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion), "ContentVersion", false);
-				return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion>("LatestPublishedVersion", "ContentVersion");
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContentVersion), "ContentVersion", false);
+				return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentVersion>("LatestPublishedVersion", "ContentVersion");
 			}
 			set
 			{
-				SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion>("LatestPublishedVersion", "ContentVersion", value);
+				SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentVersion>("LatestPublishedVersion", "ContentVersion", value);
 			}
 		}
 		
@@ -756,13 +756,13 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// <remarks>
 		/// This property is only populated when using QueryOptions
 		/// </remarks>
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion LatestPublishedVersionChild
+		public PelroLor.G4S.SalesforceConnector.Entities.ContentVersion LatestPublishedVersionChild
 		{
 			get
 			{
 				// Reads the same "LatestPublishedVersion" slot as the LatestPublishedVersion
 				// property and offers only a getter.
-				return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion>("LatestPublishedVersion", "ContentVersion");
+				return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentVersion>("LatestPublishedVersion", "ContentVersion");
 			}
 		}
 		
@@ -773,27 +773,27 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ParentId", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ParentId", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ParentId", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ParentId", this, value);
 			}
 		}
 		
 		/// <remarks>Only populated when using QueryOptions.</remarks>
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ContentWorkspace ParentIdReference
+		public PelroLor.G4S.SalesforceConnector.Entities.ContentWorkspace ParentIdReference
 		{
 			get
 			{
 				// ParentIdReference maps ParentId to a ContentWorkspace record; the relationship
 				// name must match Fields.ParentIdReference.
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContentWorkspace), "ContentWorkspace", false);
-				return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentWorkspace>("ParentIdReference", "ContentWorkspace");
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContentWorkspace), "ContentWorkspace", false);
+				return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentWorkspace>("ParentIdReference", "ContentWorkspace");
 			}
 			set
 			{
-				SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentWorkspace>("ParentIdReference", "ContentWorkspace", value);
+				SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentWorkspace>("ParentIdReference", "ContentWorkspace", value);
 			}
 		}
 		
@@ -804,11 +804,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastViewedDate", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastViewedDate", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastViewedDate", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastViewedDate", this, value);
 			}
 		}
 		
@@ -819,11 +819,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastReferencedDate", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastReferencedDate", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastReferencedDate", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastReferencedDate", this, value);
 			}
 		}
 		
@@ -834,11 +834,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Description", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Description", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Description", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Description", this, value);
 			}
 		}
 		
@@ -851,11 +851,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			{
 				// The int getter returns null when the record carries no size, so callers must
 				// handle a missing value.
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("ContentSize", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("ContentSize", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ContentSize", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ContentSize", this, value);
 			}
 		}
 		
@@ -866,11 +866,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("FileType", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("FileType", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("FileType", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("FileType", this, value);
 			}
 		}
 		
@@ -881,11 +881,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("FileExtension", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("FileExtension", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("FileExtension", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("FileExtension", this, value);
 			}
 		}
 		
@@ -896,11 +896,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("SharingOption", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("SharingOption", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SharingOption", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SharingOption", this, value);
 			}
 		}
 		
@@ -940,11 +940,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("SharingPrivacy", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("SharingPrivacy", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SharingPrivacy", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SharingPrivacy", this, value);
 			}
 		}
 		
@@ -984,11 +984,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("ContentModifiedDate", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("ContentModifiedDate", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ContentModifiedDate", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ContentModifiedDate", this, value);
 			}
 		}
 		
@@ -999,27 +999,27 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		{
 			get
 			{
-				return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ContentAssetId", Any);
+				return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ContentAssetId", Any);
 			}
 			set
 			{
-				PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ContentAssetId", this, value);
+				PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ContentAssetId", this, value);
 			}
 		}
 		
 		/// <remarks>Only populated when using QueryOptions.</remarks>
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ContentAsset ContentAsset
+		public PelroLor.G4S.SalesforceConnector.Entities.ContentAsset ContentAsset
 		{
 			get
 			{
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContentAsset), "ContentAsset", false);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContentAsset), "ContentAsset", false);
 				// Here the relationship name and the Salesforce type name are the same string,
 				// "ContentAsset"; they are separate arguments and would need changing separately.
-				return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentAsset>("ContentAsset", "ContentAsset");
+				return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentAsset>("ContentAsset", "ContentAsset");
 			}
 			set
 			{
-				SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentAsset>("ContentAsset", "ContentAsset", value);
+				SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentAsset>("ContentAsset", "ContentAsset", value);
 			}
 		}
 		#endregion

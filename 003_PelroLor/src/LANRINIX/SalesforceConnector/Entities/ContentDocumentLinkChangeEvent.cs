@@ -1,11 +1,11 @@
 using System;
 using System.ComponentModel;
 using System.Linq;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Attributes;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Attributes;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
    /// <summary>
    /// Typed record for a change event on links between stored documents and other records. Every
@@ -566,8 +566,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
      /// writes.
      /// </summary>
      public string ShareType {
-         get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ShareType", Any); }
-         set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ShareType", this, value); }
+         get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ShareType", Any); }
+         set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ShareType", this, value); }
       }
       /// <summary>
       /// Typed view of ShareType.
@@ -604,8 +604,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
      /// writes.
      /// </summary>
      public string Visibility {
-         get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Visibility", Any); }
-         set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Visibility", this, value); }
+         get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Visibility", Any); }
+         set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Visibility", this, value); }
       }
       /// <summary>
       /// Typed view of Visibility, with the same rules as ShareTypePicklist.
@@ -624,23 +624,23 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
       /// field below.
       /// </summary>
       public string ReplayId {
-         get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ReplayId", Any); }
-         set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ReplayId", this, value); }
+         get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ReplayId", Any); }
+         set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ReplayId", this, value); }
       }
       /// <summary>
       /// Held as plain text, although the field type in Fields is complexvalue.
       /// </summary>
       public string ChangeEventHeader {
-         get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ChangeEventHeader", Any); }
-         set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ChangeEventHeader", this, value); }
+         get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ChangeEventHeader", Any); }
+         set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ChangeEventHeader", this, value); }
       }
       /// <summary>
       /// Raw id of the linked record. The typed LinkedEntityIdReference_ properties below each view
       /// the related record as one particular kind.
       /// </summary>
       public string LinkedEntityId {
-         get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("LinkedEntityId", Any); }
-         set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LinkedEntityId", this, value); }
+         get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("LinkedEntityId", Any); }
+         set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LinkedEntityId", this, value); }
       }
       /// <summary>
       /// The type is registered under its platform name on every read, before the lookup by that
@@ -649,495 +649,495 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
       /// kind.
       /// </summary>
       public Account LinkedEntityIdReference_Account {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Account), "Account", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Account>("LinkedEntityIdReference_Account", "Account"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Account>("LinkedEntityIdReference_Account", "Account", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Account), "Account", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Account>("LinkedEntityIdReference_Account", "Account"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Account>("LinkedEntityIdReference_Account", "Account", value); }
       }
       /// <summary>
       /// Same pattern as the Account property. The key and the type name must stay in step with the
       /// Fields factory of the same name.
       /// </summary>
       public ApiAnomalyEventStore LinkedEntityIdReference_ApiAnomalyEventStore {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ApiAnomalyEventStore), "ApiAnomalyEventStore", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ApiAnomalyEventStore>("LinkedEntityIdReference_ApiAnomalyEventStore", "ApiAnomalyEventStore"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ApiAnomalyEventStore>("LinkedEntityIdReference_ApiAnomalyEventStore", "ApiAnomalyEventStore", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ApiAnomalyEventStore), "ApiAnomalyEventStore", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ApiAnomalyEventStore>("LinkedEntityIdReference_ApiAnomalyEventStore", "ApiAnomalyEventStore"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ApiAnomalyEventStore>("LinkedEntityIdReference_ApiAnomalyEventStore", "ApiAnomalyEventStore", value); }
       }
       public AppointmentCategory LinkedEntityIdReference_AppointmentCategory {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentCategory), "AppointmentCategory", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentCategory>("LinkedEntityIdReference_AppointmentCategory", "AppointmentCategory"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentCategory>("LinkedEntityIdReference_AppointmentCategory", "AppointmentCategory", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.AppointmentCategory), "AppointmentCategory", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AppointmentCategory>("LinkedEntityIdReference_AppointmentCategory", "AppointmentCategory"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AppointmentCategory>("LinkedEntityIdReference_AppointmentCategory", "AppointmentCategory", value); }
       }
       public AppointmentInvitation LinkedEntityIdReference_AppointmentInvitation {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentInvitation), "AppointmentInvitation", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentInvitation>("LinkedEntityIdReference_AppointmentInvitation", "AppointmentInvitation"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentInvitation>("LinkedEntityIdReference_AppointmentInvitation", "AppointmentInvitation", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.AppointmentInvitation), "AppointmentInvitation", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AppointmentInvitation>("LinkedEntityIdReference_AppointmentInvitation", "AppointmentInvitation"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AppointmentInvitation>("LinkedEntityIdReference_AppointmentInvitation", "AppointmentInvitation", value); }
       }
       public AppointmentTopicTimeSlot LinkedEntityIdReference_AppointmentTopicTimeSlot {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentTopicTimeSlot), "AppointmentTopicTimeSlot", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentTopicTimeSlot>("LinkedEntityIdReference_AppointmentTopicTimeSlot", "AppointmentTopicTimeSlot"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentTopicTimeSlot>("LinkedEntityIdReference_AppointmentTopicTimeSlot", "AppointmentTopicTimeSlot", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.AppointmentTopicTimeSlot), "AppointmentTopicTimeSlot", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AppointmentTopicTimeSlot>("LinkedEntityIdReference_AppointmentTopicTimeSlot", "AppointmentTopicTimeSlot"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AppointmentTopicTimeSlot>("LinkedEntityIdReference_AppointmentTopicTimeSlot", "AppointmentTopicTimeSlot", value); }
       }
       public Asset LinkedEntityIdReference_Asset {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Asset), "Asset", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Asset>("LinkedEntityIdReference_Asset", "Asset"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Asset>("LinkedEntityIdReference_Asset", "Asset", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Asset), "Asset", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Asset>("LinkedEntityIdReference_Asset", "Asset"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Asset>("LinkedEntityIdReference_Asset", "Asset", value); }
       }
       public AssetRelationship LinkedEntityIdReference_AssetRelationship {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.AssetRelationship), "AssetRelationship", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AssetRelationship>("LinkedEntityIdReference_AssetRelationship", "AssetRelationship"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AssetRelationship>("LinkedEntityIdReference_AssetRelationship", "AssetRelationship", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.AssetRelationship), "AssetRelationship", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AssetRelationship>("LinkedEntityIdReference_AssetRelationship", "AssetRelationship"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AssetRelationship>("LinkedEntityIdReference_AssetRelationship", "AssetRelationship", value); }
       }
       public AssignedResource LinkedEntityIdReference_AssignedResource {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.AssignedResource), "AssignedResource", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AssignedResource>("LinkedEntityIdReference_AssignedResource", "AssignedResource"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AssignedResource>("LinkedEntityIdReference_AssignedResource", "AssignedResource", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.AssignedResource), "AssignedResource", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AssignedResource>("LinkedEntityIdReference_AssignedResource", "AssignedResource"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AssignedResource>("LinkedEntityIdReference_AssignedResource", "AssignedResource", value); }
       }
       public AuthorizationFormText LinkedEntityIdReference_AuthorizationFormText {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationFormText), "AuthorizationFormText", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationFormText>("LinkedEntityIdReference_AuthorizationFormText", "AuthorizationFormText"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationFormText>("LinkedEntityIdReference_AuthorizationFormText", "AuthorizationFormText", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.AuthorizationFormText), "AuthorizationFormText", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AuthorizationFormText>("LinkedEntityIdReference_AuthorizationFormText", "AuthorizationFormText"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AuthorizationFormText>("LinkedEntityIdReference_AuthorizationFormText", "AuthorizationFormText", value); }
       }
       public BuyerGroup LinkedEntityIdReference_BuyerGroup {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.BuyerGroup), "BuyerGroup", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.BuyerGroup>("LinkedEntityIdReference_BuyerGroup", "BuyerGroup"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.BuyerGroup>("LinkedEntityIdReference_BuyerGroup", "BuyerGroup", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.BuyerGroup), "BuyerGroup", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.BuyerGroup>("LinkedEntityIdReference_BuyerGroup", "BuyerGroup"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.BuyerGroup>("LinkedEntityIdReference_BuyerGroup", "BuyerGroup", value); }
       }
       public Campaign LinkedEntityIdReference_Campaign {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Campaign), "Campaign", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Campaign>("LinkedEntityIdReference_Campaign", "Campaign"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Campaign>("LinkedEntityIdReference_Campaign", "Campaign", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Campaign), "Campaign", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Campaign>("LinkedEntityIdReference_Campaign", "Campaign"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Campaign>("LinkedEntityIdReference_Campaign", "Campaign", value); }
       }
       /// <summary>
       /// Same pattern. The key string is "LinkedEntityIdReference_Case" and the type name is
       /// "Case".
       /// </summary>
       public Case LinkedEntityIdReference_Case {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Case), "Case", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Case>("LinkedEntityIdReference_Case", "Case"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Case>("LinkedEntityIdReference_Case", "Case", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Case), "Case", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Case>("LinkedEntityIdReference_Case", "Case"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Case>("LinkedEntityIdReference_Case", "Case", value); }
       }
       public CaseRelatedIssue LinkedEntityIdReference_CaseRelatedIssue {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CaseRelatedIssue), "CaseRelatedIssue", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CaseRelatedIssue>("LinkedEntityIdReference_CaseRelatedIssue", "CaseRelatedIssue"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CaseRelatedIssue>("LinkedEntityIdReference_CaseRelatedIssue", "CaseRelatedIssue", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CaseRelatedIssue), "CaseRelatedIssue", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CaseRelatedIssue>("LinkedEntityIdReference_CaseRelatedIssue", "CaseRelatedIssue"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CaseRelatedIssue>("LinkedEntityIdReference_CaseRelatedIssue", "CaseRelatedIssue", value); }
       }
       public ChangeRequest LinkedEntityIdReference_ChangeRequest {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequest), "ChangeRequest", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequest>("LinkedEntityIdReference_ChangeRequest", "ChangeRequest"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequest>("LinkedEntityIdReference_ChangeRequest", "ChangeRequest", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ChangeRequest), "ChangeRequest", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ChangeRequest>("LinkedEntityIdReference_ChangeRequest", "ChangeRequest"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ChangeRequest>("LinkedEntityIdReference_ChangeRequest", "ChangeRequest", value); }
       }
       public ChangeRequestRelatedIssue LinkedEntityIdReference_ChangeRequestRelatedIssue {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestRelatedIssue), "ChangeRequestRelatedIssue", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestRelatedIssue>("LinkedEntityIdReference_ChangeRequestRelatedIssue", "ChangeRequestRelatedIssue"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestRelatedIssue>("LinkedEntityIdReference_ChangeRequestRelatedIssue", "ChangeRequestRelatedIssue", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestRelatedIssue), "ChangeRequestRelatedIssue", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestRelatedIssue>("LinkedEntityIdReference_ChangeRequestRelatedIssue", "ChangeRequestRelatedIssue"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestRelatedIssue>("LinkedEntityIdReference_ChangeRequestRelatedIssue", "ChangeRequestRelatedIssue", value); }
       }
       public ChangeRequestRelatedItem LinkedEntityIdReference_ChangeRequestRelatedItem {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestRelatedItem), "ChangeRequestRelatedItem", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestRelatedItem>("LinkedEntityIdReference_ChangeRequestRelatedItem", "ChangeRequestRelatedItem"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestRelatedItem>("LinkedEntityIdReference_ChangeRequestRelatedItem", "ChangeRequestRelatedItem", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestRelatedItem), "ChangeRequestRelatedItem", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestRelatedItem>("LinkedEntityIdReference_ChangeRequestRelatedItem", "ChangeRequestRelatedItem"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestRelatedItem>("LinkedEntityIdReference_ChangeRequestRelatedItem", "ChangeRequestRelatedItem", value); }
       }
       public CollaborationGroup LinkedEntityIdReference_CollaborationGroup {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CollaborationGroup), "CollaborationGroup", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CollaborationGroup>("LinkedEntityIdReference_CollaborationGroup", "CollaborationGroup"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CollaborationGroup>("LinkedEntityIdReference_CollaborationGroup", "CollaborationGroup", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CollaborationGroup), "CollaborationGroup", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CollaborationGroup>("LinkedEntityIdReference_CollaborationGroup", "CollaborationGroup"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CollaborationGroup>("LinkedEntityIdReference_CollaborationGroup", "CollaborationGroup", value); }
       }
       public CommSubscription LinkedEntityIdReference_CommSubscription {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscription), "CommSubscription", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscription>("LinkedEntityIdReference_CommSubscription", "CommSubscription"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscription>("LinkedEntityIdReference_CommSubscription", "CommSubscription", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CommSubscription), "CommSubscription", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscription>("LinkedEntityIdReference_CommSubscription", "CommSubscription"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscription>("LinkedEntityIdReference_CommSubscription", "CommSubscription", value); }
       }
       public CommSubscriptionChannelType LinkedEntityIdReference_CommSubscriptionChannelType {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionChannelType), "CommSubscriptionChannelType", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionChannelType>("LinkedEntityIdReference_CommSubscriptionChannelType", "CommSubscriptionChannelType"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionChannelType>("LinkedEntityIdReference_CommSubscriptionChannelType", "CommSubscriptionChannelType", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionChannelType), "CommSubscriptionChannelType", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionChannelType>("LinkedEntityIdReference_CommSubscriptionChannelType", "CommSubscriptionChannelType"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionChannelType>("LinkedEntityIdReference_CommSubscriptionChannelType", "CommSubscriptionChannelType", value); }
       }
       public CommSubscriptionConsent LinkedEntityIdReference_CommSubscriptionConsent {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionConsent), "CommSubscriptionConsent", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionConsent>("LinkedEntityIdReference_CommSubscriptionConsent", "CommSubscriptionConsent"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionConsent>("LinkedEntityIdReference_CommSubscriptionConsent", "CommSubscriptionConsent", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionConsent), "CommSubscriptionConsent", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionConsent>("LinkedEntityIdReference_CommSubscriptionConsent", "CommSubscriptionConsent"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionConsent>("LinkedEntityIdReference_CommSubscriptionConsent", "CommSubscriptionConsent", value); }
       }
       public CommSubscriptionTiming LinkedEntityIdReference_CommSubscriptionTiming {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionTiming), "CommSubscriptionTiming", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionTiming>("LinkedEntityIdReference_CommSubscriptionTiming", "CommSubscriptionTiming"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionTiming>("LinkedEntityIdReference_CommSubscriptionTiming", "CommSubscriptionTiming", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionTiming), "CommSubscriptionTiming", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionTiming>("LinkedEntityIdReference_CommSubscriptionTiming", "CommSubscriptionTiming"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionTiming>("LinkedEntityIdReference_CommSubscriptionTiming", "CommSubscriptionTiming", value); }
       }
       public ConsumptionSchedule LinkedEntityIdReference_ConsumptionSchedule {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ConsumptionSchedule), "ConsumptionSchedule", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ConsumptionSchedule>("LinkedEntityIdReference_ConsumptionSchedule", "ConsumptionSchedule"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ConsumptionSchedule>("LinkedEntityIdReference_ConsumptionSchedule", "ConsumptionSchedule", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ConsumptionSchedule), "ConsumptionSchedule", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ConsumptionSchedule>("LinkedEntityIdReference_ConsumptionSchedule", "ConsumptionSchedule"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ConsumptionSchedule>("LinkedEntityIdReference_ConsumptionSchedule", "ConsumptionSchedule", value); }
       }
       public Contact LinkedEntityIdReference_Contact {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Contact), "Contact", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Contact>("LinkedEntityIdReference_Contact", "Contact"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Contact>("LinkedEntityIdReference_Contact", "Contact", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Contact), "Contact", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Contact>("LinkedEntityIdReference_Contact", "Contact"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Contact>("LinkedEntityIdReference_Contact", "Contact", value); }
       }
       public ContentWorkspace LinkedEntityIdReference_ContentWorkspace {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContentWorkspace), "ContentWorkspace", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentWorkspace>("LinkedEntityIdReference_ContentWorkspace", "ContentWorkspace"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentWorkspace>("LinkedEntityIdReference_ContentWorkspace", "ContentWorkspace", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContentWorkspace), "ContentWorkspace", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentWorkspace>("LinkedEntityIdReference_ContentWorkspace", "ContentWorkspace"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentWorkspace>("LinkedEntityIdReference_ContentWorkspace", "ContentWorkspace", value); }
       }
       public Contract LinkedEntityIdReference_Contract {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Contract), "Contract", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Contract>("LinkedEntityIdReference_Contract", "Contract"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Contract>("LinkedEntityIdReference_Contract", "Contract", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Contract), "Contract", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Contract>("LinkedEntityIdReference_Contract", "Contract"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Contract>("LinkedEntityIdReference_Contract", "Contract", value); }
       }
       public ContractLineItem LinkedEntityIdReference_ContractLineItem {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContractLineItem), "ContractLineItem", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContractLineItem>("LinkedEntityIdReference_ContractLineItem", "ContractLineItem"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContractLineItem>("LinkedEntityIdReference_ContractLineItem", "ContractLineItem", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContractLineItem), "ContractLineItem", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContractLineItem>("LinkedEntityIdReference_ContractLineItem", "ContractLineItem"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContractLineItem>("LinkedEntityIdReference_ContractLineItem", "ContractLineItem", value); }
       }
       public ConversationEntry LinkedEntityIdReference_ConversationEntry {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ConversationEntry), "ConversationEntry", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ConversationEntry>("LinkedEntityIdReference_ConversationEntry", "ConversationEntry"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ConversationEntry>("LinkedEntityIdReference_ConversationEntry", "ConversationEntry", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ConversationEntry), "ConversationEntry", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ConversationEntry>("LinkedEntityIdReference_ConversationEntry", "ConversationEntry"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ConversationEntry>("LinkedEntityIdReference_ConversationEntry", "ConversationEntry", value); }
       }
       public Coupon LinkedEntityIdReference_Coupon {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Coupon), "Coupon", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Coupon>("LinkedEntityIdReference_Coupon", "Coupon"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Coupon>("LinkedEntityIdReference_Coupon", "Coupon", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Coupon), "Coupon", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Coupon>("LinkedEntityIdReference_Coupon", "Coupon"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Coupon>("LinkedEntityIdReference_Coupon", "Coupon", value); }
       }
       public CredentialStuffingEventStore LinkedEntityIdReference_CredentialStuffingEventStore {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CredentialStuffingEventStore), "CredentialStuffingEventStore", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CredentialStuffingEventStore>("LinkedEntityIdReference_CredentialStuffingEventStore", "CredentialStuffingEventStore"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CredentialStuffingEventStore>("LinkedEntityIdReference_CredentialStuffingEventStore", "CredentialStuffingEventStore", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CredentialStuffingEventStore), "CredentialStuffingEventStore", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CredentialStuffingEventStore>("LinkedEntityIdReference_CredentialStuffingEventStore", "CredentialStuffingEventStore"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CredentialStuffingEventStore>("LinkedEntityIdReference_CredentialStuffingEventStore", "CredentialStuffingEventStore", value); }
       }
       public CreditMemo LinkedEntityIdReference_CreditMemo {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo), "CreditMemo", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo>("LinkedEntityIdReference_CreditMemo", "CreditMemo"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo>("LinkedEntityIdReference_CreditMemo", "CreditMemo", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CreditMemo), "CreditMemo", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CreditMemo>("LinkedEntityIdReference_CreditMemo", "CreditMemo"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CreditMemo>("LinkedEntityIdReference_CreditMemo", "CreditMemo", value); }
       }
       public CreditMemoInvApplication LinkedEntityIdReference_CreditMemoInvApplication {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoInvApplication), "CreditMemoInvApplication", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoInvApplication>("LinkedEntityIdReference_CreditMemoInvApplication", "CreditMemoInvApplication"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoInvApplication>("LinkedEntityIdReference_CreditMemoInvApplication", "CreditMemoInvApplication", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CreditMemoInvApplication), "CreditMemoInvApplication", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CreditMemoInvApplication>("LinkedEntityIdReference_CreditMemoInvApplication", "CreditMemoInvApplication"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CreditMemoInvApplication>("LinkedEntityIdReference_CreditMemoInvApplication", "CreditMemoInvApplication", value); }
       }
       public CreditMemoLine LinkedEntityIdReference_CreditMemoLine {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoLine), "CreditMemoLine", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoLine>("LinkedEntityIdReference_CreditMemoLine", "CreditMemoLine"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoLine>("LinkedEntityIdReference_CreditMemoLine", "CreditMemoLine", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CreditMemoLine), "CreditMemoLine", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CreditMemoLine>("LinkedEntityIdReference_CreditMemoLine", "CreditMemoLine"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CreditMemoLine>("LinkedEntityIdReference_CreditMemoLine", "CreditMemoLine", value); }
       }
       public Dashboard LinkedEntityIdReference_Dashboard {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Dashboard), "Dashboard", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Dashboard>("LinkedEntityIdReference_Dashboard", "Dashboard"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Dashboard>("LinkedEntityIdReference_Dashboard", "Dashboard", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Dashboard), "Dashboard", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Dashboard>("LinkedEntityIdReference_Dashboard", "Dashboard"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Dashboard>("LinkedEntityIdReference_Dashboard", "Dashboard", value); }
       }
       public DashboardComponent LinkedEntityIdReference_DashboardComponent {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.DashboardComponent), "DashboardComponent", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.DashboardComponent>("LinkedEntityIdReference_DashboardComponent", "DashboardComponent"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.DashboardComponent>("LinkedEntityIdReference_DashboardComponent", "DashboardComponent", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.DashboardComponent), "DashboardComponent", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.DashboardComponent>("LinkedEntityIdReference_DashboardComponent", "DashboardComponent"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.DashboardComponent>("LinkedEntityIdReference_DashboardComponent", "DashboardComponent", value); }
       }
       public EmailMessage LinkedEntityIdReference_EmailMessage {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.EmailMessage), "EmailMessage", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EmailMessage>("LinkedEntityIdReference_EmailMessage", "EmailMessage"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EmailMessage>("LinkedEntityIdReference_EmailMessage", "EmailMessage", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.EmailMessage), "EmailMessage", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EmailMessage>("LinkedEntityIdReference_EmailMessage", "EmailMessage"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EmailMessage>("LinkedEntityIdReference_EmailMessage", "EmailMessage", value); }
       }
       public EmailTemplate LinkedEntityIdReference_EmailTemplate {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.EmailTemplate), "EmailTemplate", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EmailTemplate>("LinkedEntityIdReference_EmailTemplate", "EmailTemplate"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EmailTemplate>("LinkedEntityIdReference_EmailTemplate", "EmailTemplate", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.EmailTemplate), "EmailTemplate", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EmailTemplate>("LinkedEntityIdReference_EmailTemplate", "EmailTemplate"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EmailTemplate>("LinkedEntityIdReference_EmailTemplate", "EmailTemplate", value); }
       }
       public EngagementChannelType LinkedEntityIdReference_EngagementChannelType {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelType), "EngagementChannelType", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelType>("LinkedEntityIdReference_EngagementChannelType", "EngagementChannelType"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelType>("LinkedEntityIdReference_EngagementChannelType", "EngagementChannelType", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelType), "EngagementChannelType", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelType>("LinkedEntityIdReference_EngagementChannelType", "EngagementChannelType"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelType>("LinkedEntityIdReference_EngagementChannelType", "EngagementChannelType", value); }
       }
       public EngagementChannelWorkType LinkedEntityIdReference_EngagementChannelWorkType {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelWorkType), "EngagementChannelWorkType", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelWorkType>("LinkedEntityIdReference_EngagementChannelWorkType", "EngagementChannelWorkType"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelWorkType>("LinkedEntityIdReference_EngagementChannelWorkType", "EngagementChannelWorkType", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelWorkType), "EngagementChannelWorkType", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelWorkType>("LinkedEntityIdReference_EngagementChannelWorkType", "EngagementChannelWorkType"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelWorkType>("LinkedEntityIdReference_EngagementChannelWorkType", "EngagementChannelWorkType", value); }
       }
       public EnhancedLetterhead LinkedEntityIdReference_EnhancedLetterhead {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.EnhancedLetterhead), "EnhancedLetterhead", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EnhancedLetterhead>("LinkedEntityIdReference_EnhancedLetterhead", "EnhancedLetterhead"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EnhancedLetterhead>("LinkedEntityIdReference_EnhancedLetterhead", "EnhancedLetterhead", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.EnhancedLetterhead), "EnhancedLetterhead", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EnhancedLetterhead>("LinkedEntityIdReference_EnhancedLetterhead", "EnhancedLetterhead"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EnhancedLetterhead>("LinkedEntityIdReference_EnhancedLetterhead", "EnhancedLetterhead", value); }
       }
       public Entitlement LinkedEntityIdReference_Entitlement {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Entitlement), "Entitlement", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Entitlement>("LinkedEntityIdReference_Entitlement", "Entitlement"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Entitlement>("LinkedEntityIdReference_Entitlement", "Entitlement", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Entitlement), "Entitlement", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Entitlement>("LinkedEntityIdReference_Entitlement", "Entitlement"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Entitlement>("LinkedEntityIdReference_Entitlement", "Entitlement", value); }
       }
       public EntityMilestone LinkedEntityIdReference_EntityMilestone {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.EntityMilestone), "EntityMilestone", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EntityMilestone>("LinkedEntityIdReference_EntityMilestone", "EntityMilestone"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EntityMilestone>("LinkedEntityIdReference_EntityMilestone", "EntityMilestone", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.EntityMilestone), "EntityMilestone", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EntityMilestone>("LinkedEntityIdReference_EntityMilestone", "EntityMilestone"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EntityMilestone>("LinkedEntityIdReference_EntityMilestone", "EntityMilestone", value); }
       }
       public Event LinkedEntityIdReference_Event {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Event), "Event", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Event>("LinkedEntityIdReference_Event", "Event"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Event>("LinkedEntityIdReference_Event", "Event", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Event), "Event", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Event>("LinkedEntityIdReference_Event", "Event"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Event>("LinkedEntityIdReference_Event", "Event", value); }
       }
       public Image LinkedEntityIdReference_Image {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Image), "Image", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Image>("LinkedEntityIdReference_Image", "Image"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Image>("LinkedEntityIdReference_Image", "Image", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Image), "Image", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Image>("LinkedEntityIdReference_Image", "Image"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Image>("LinkedEntityIdReference_Image", "Image", value); }
       }
       public Incident LinkedEntityIdReference_Incident {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Incident), "Incident", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Incident>("LinkedEntityIdReference_Incident", "Incident"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Incident>("LinkedEntityIdReference_Incident", "Incident", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Incident), "Incident", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Incident>("LinkedEntityIdReference_Incident", "Incident"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Incident>("LinkedEntityIdReference_Incident", "Incident", value); }
       }
       public IncidentRelatedItem LinkedEntityIdReference_IncidentRelatedItem {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.IncidentRelatedItem), "IncidentRelatedItem", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.IncidentRelatedItem>("LinkedEntityIdReference_IncidentRelatedItem", "IncidentRelatedItem"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.IncidentRelatedItem>("LinkedEntityIdReference_IncidentRelatedItem", "IncidentRelatedItem", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.IncidentRelatedItem), "IncidentRelatedItem", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.IncidentRelatedItem>("LinkedEntityIdReference_IncidentRelatedItem", "IncidentRelatedItem"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.IncidentRelatedItem>("LinkedEntityIdReference_IncidentRelatedItem", "IncidentRelatedItem", value); }
       }
       public Invoice LinkedEntityIdReference_Invoice {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Invoice), "Invoice", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Invoice>("LinkedEntityIdReference_Invoice", "Invoice"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Invoice>("LinkedEntityIdReference_Invoice", "Invoice", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Invoice), "Invoice", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Invoice>("LinkedEntityIdReference_Invoice", "Invoice"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Invoice>("LinkedEntityIdReference_Invoice", "Invoice", value); }
       }
       public InvoiceLine LinkedEntityIdReference_InvoiceLine {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.InvoiceLine), "InvoiceLine", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.InvoiceLine>("LinkedEntityIdReference_InvoiceLine", "InvoiceLine"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.InvoiceLine>("LinkedEntityIdReference_InvoiceLine", "InvoiceLine", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.InvoiceLine), "InvoiceLine", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.InvoiceLine>("LinkedEntityIdReference_InvoiceLine", "InvoiceLine"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.InvoiceLine>("LinkedEntityIdReference_InvoiceLine", "InvoiceLine", value); }
       }
       public Lead LinkedEntityIdReference_Lead {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Lead), "Lead", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Lead>("LinkedEntityIdReference_Lead", "Lead"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Lead>("LinkedEntityIdReference_Lead", "Lead", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Lead), "Lead", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Lead>("LinkedEntityIdReference_Lead", "Lead"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Lead>("LinkedEntityIdReference_Lead", "Lead", value); }
       }
       public LegalEntity LinkedEntityIdReference_LegalEntity {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.LegalEntity), "LegalEntity", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.LegalEntity>("LinkedEntityIdReference_LegalEntity", "LegalEntity"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.LegalEntity>("LinkedEntityIdReference_LegalEntity", "LegalEntity", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.LegalEntity), "LegalEntity", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.LegalEntity>("LinkedEntityIdReference_LegalEntity", "LegalEntity"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.LegalEntity>("LinkedEntityIdReference_LegalEntity", "LegalEntity", value); }
       }
       public ListEmail LinkedEntityIdReference_ListEmail {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ListEmail), "ListEmail", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ListEmail>("LinkedEntityIdReference_ListEmail", "ListEmail"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ListEmail>("LinkedEntityIdReference_ListEmail", "ListEmail", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ListEmail), "ListEmail", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ListEmail>("LinkedEntityIdReference_ListEmail", "ListEmail"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ListEmail>("LinkedEntityIdReference_ListEmail", "ListEmail", value); }
       }
       public Location LinkedEntityIdReference_Location {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Location), "Location", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Location>("LinkedEntityIdReference_Location", "Location"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Location>("LinkedEntityIdReference_Location", "Location", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Location), "Location", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Location>("LinkedEntityIdReference_Location", "Location"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Location>("LinkedEntityIdReference_Location", "Location", value); }
       }
       public LocationGroup LinkedEntityIdReference_LocationGroup {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.LocationGroup), "LocationGroup", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.LocationGroup>("LinkedEntityIdReference_LocationGroup", "LocationGroup"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.LocationGroup>("LinkedEntityIdReference_LocationGroup", "LocationGroup", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.LocationGroup), "LocationGroup", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.LocationGroup>("LinkedEntityIdReference_LocationGroup", "LocationGroup"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.LocationGroup>("LinkedEntityIdReference_LocationGroup", "LocationGroup", value); }
       }
       public MessagingSession LinkedEntityIdReference_MessagingSession {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.MessagingSession), "MessagingSession", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.MessagingSession>("LinkedEntityIdReference_MessagingSession", "MessagingSession"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.MessagingSession>("LinkedEntityIdReference_MessagingSession", "MessagingSession", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.MessagingSession), "MessagingSession", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.MessagingSession>("LinkedEntityIdReference_MessagingSession", "MessagingSession"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.MessagingSession>("LinkedEntityIdReference_MessagingSession", "MessagingSession", value); }
       }
       public OperatingHours LinkedEntityIdReference_OperatingHours {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHours), "OperatingHours", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHours>("LinkedEntityIdReference_OperatingHours", "OperatingHours"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHours>("LinkedEntityIdReference_OperatingHours", "OperatingHours", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.OperatingHours), "OperatingHours", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.OperatingHours>("LinkedEntityIdReference_OperatingHours", "OperatingHours"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.OperatingHours>("LinkedEntityIdReference_OperatingHours", "OperatingHours", value); }
       }
       public OperatingHoursHoliday LinkedEntityIdReference_OperatingHoursHoliday {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHoursHoliday), "OperatingHoursHoliday", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHoursHoliday>("LinkedEntityIdReference_OperatingHoursHoliday", "OperatingHoursHoliday"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHoursHoliday>("LinkedEntityIdReference_OperatingHoursHoliday", "OperatingHoursHoliday", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.OperatingHoursHoliday), "OperatingHoursHoliday", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.OperatingHoursHoliday>("LinkedEntityIdReference_OperatingHoursHoliday", "OperatingHoursHoliday"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.OperatingHoursHoliday>("LinkedEntityIdReference_OperatingHoursHoliday", "OperatingHoursHoliday", value); }
       }
       public Opportunity LinkedEntityIdReference_Opportunity {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Opportunity), "Opportunity", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Opportunity>("LinkedEntityIdReference_Opportunity", "Opportunity"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Opportunity>("LinkedEntityIdReference_Opportunity", "Opportunity", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Opportunity), "Opportunity", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Opportunity>("LinkedEntityIdReference_Opportunity", "Opportunity"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Opportunity>("LinkedEntityIdReference_Opportunity", "Opportunity", value); }
       }
       public Order LinkedEntityIdReference_Order {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Order), "Order", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Order>("LinkedEntityIdReference_Order", "Order"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Order>("LinkedEntityIdReference_Order", "Order", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Order), "Order", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Order>("LinkedEntityIdReference_Order", "Order"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Order>("LinkedEntityIdReference_Order", "Order", value); }
       }
       public OrderItem LinkedEntityIdReference_OrderItem {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.OrderItem), "OrderItem", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.OrderItem>("LinkedEntityIdReference_OrderItem", "OrderItem"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.OrderItem>("LinkedEntityIdReference_OrderItem", "OrderItem", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.OrderItem), "OrderItem", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.OrderItem>("LinkedEntityIdReference_OrderItem", "OrderItem"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.OrderItem>("LinkedEntityIdReference_OrderItem", "OrderItem", value); }
       }
       public Organization LinkedEntityIdReference_Organization {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Organization), "Organization", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Organization>("LinkedEntityIdReference_Organization", "Organization"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Organization>("LinkedEntityIdReference_Organization", "Organization", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Organization), "Organization", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Organization>("LinkedEntityIdReference_Organization", "Organization"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Organization>("LinkedEntityIdReference_Organization", "Organization", value); }
       }
       public OutgoingEmail LinkedEntityIdReference_OutgoingEmail {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.OutgoingEmail), "OutgoingEmail", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.OutgoingEmail>("LinkedEntityIdReference_OutgoingEmail", "OutgoingEmail"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.OutgoingEmail>("LinkedEntityIdReference_OutgoingEmail", "OutgoingEmail", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.OutgoingEmail), "OutgoingEmail", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.OutgoingEmail>("LinkedEntityIdReference_OutgoingEmail", "OutgoingEmail"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.OutgoingEmail>("LinkedEntityIdReference_OutgoingEmail", "OutgoingEmail", value); }
       }
       public PartyConsent LinkedEntityIdReference_PartyConsent {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.PartyConsent), "PartyConsent", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PartyConsent>("LinkedEntityIdReference_PartyConsent", "PartyConsent"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PartyConsent>("LinkedEntityIdReference_PartyConsent", "PartyConsent", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.PartyConsent), "PartyConsent", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PartyConsent>("LinkedEntityIdReference_PartyConsent", "PartyConsent"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PartyConsent>("LinkedEntityIdReference_PartyConsent", "PartyConsent", value); }
       }
       public Payment LinkedEntityIdReference_Payment {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Payment), "Payment", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Payment>("LinkedEntityIdReference_Payment", "Payment"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Payment>("LinkedEntityIdReference_Payment", "Payment", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Payment), "Payment", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Payment>("LinkedEntityIdReference_Payment", "Payment"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Payment>("LinkedEntityIdReference_Payment", "Payment", value); }
       }
       public Problem LinkedEntityIdReference_Problem {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Problem), "Problem", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Problem>("LinkedEntityIdReference_Problem", "Problem"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Problem>("LinkedEntityIdReference_Problem", "Problem", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Problem), "Problem", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Problem>("LinkedEntityIdReference_Problem", "Problem"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Problem>("LinkedEntityIdReference_Problem", "Problem", value); }
       }
       public ProblemIncident LinkedEntityIdReference_ProblemIncident {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemIncident), "ProblemIncident", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemIncident>("LinkedEntityIdReference_ProblemIncident", "ProblemIncident"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemIncident>("LinkedEntityIdReference_ProblemIncident", "ProblemIncident", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ProblemIncident), "ProblemIncident", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ProblemIncident>("LinkedEntityIdReference_ProblemIncident", "ProblemIncident"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ProblemIncident>("LinkedEntityIdReference_ProblemIncident", "ProblemIncident", value); }
       }
       public ProblemRelatedItem LinkedEntityIdReference_ProblemRelatedItem {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemRelatedItem), "ProblemRelatedItem", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemRelatedItem>("LinkedEntityIdReference_ProblemRelatedItem", "ProblemRelatedItem"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemRelatedItem>("LinkedEntityIdReference_ProblemRelatedItem", "ProblemRelatedItem", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ProblemRelatedItem), "ProblemRelatedItem", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ProblemRelatedItem>("LinkedEntityIdReference_ProblemRelatedItem", "ProblemRelatedItem"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ProblemRelatedItem>("LinkedEntityIdReference_ProblemRelatedItem", "ProblemRelatedItem", value); }
       }
       /// <summary>
       /// The platform type name "Product2" ends in a digit. Keep it exactly as written in the key,
       /// the registration and the factory.
       /// </summary>
       public Product2 LinkedEntityIdReference_Product2 {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Product2), "Product2", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Product2>("LinkedEntityIdReference_Product2", "Product2"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Product2>("LinkedEntityIdReference_Product2", "Product2", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Product2), "Product2", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Product2>("LinkedEntityIdReference_Product2", "Product2"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Product2>("LinkedEntityIdReference_Product2", "Product2", value); }
       }
       public ProductCatalog LinkedEntityIdReference_ProductCatalog {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCatalog), "ProductCatalog", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCatalog>("LinkedEntityIdReference_ProductCatalog", "ProductCatalog"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCatalog>("LinkedEntityIdReference_ProductCatalog", "ProductCatalog", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ProductCatalog), "ProductCatalog", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ProductCatalog>("LinkedEntityIdReference_ProductCatalog", "ProductCatalog"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ProductCatalog>("LinkedEntityIdReference_ProductCatalog", "ProductCatalog", value); }
       }
       public ProductCategory LinkedEntityIdReference_ProductCategory {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCategory), "ProductCategory", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCategory>("LinkedEntityIdReference_ProductCategory", "ProductCategory"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCategory>("LinkedEntityIdReference_ProductCategory", "ProductCategory", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ProductCategory), "ProductCategory", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ProductCategory>("LinkedEntityIdReference_ProductCategory", "ProductCategory"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ProductCategory>("LinkedEntityIdReference_ProductCategory", "ProductCategory", value); }
       }
       public Promotion LinkedEntityIdReference_Promotion {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Promotion), "Promotion", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Promotion>("LinkedEntityIdReference_Promotion", "Promotion"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Promotion>("LinkedEntityIdReference_Promotion", "Promotion", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Promotion), "Promotion", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Promotion>("LinkedEntityIdReference_Promotion", "Promotion"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Promotion>("LinkedEntityIdReference_Promotion", "Promotion", value); }
       }
       public PromotionMarketSegment LinkedEntityIdReference_PromotionMarketSegment {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionMarketSegment), "PromotionMarketSegment", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionMarketSegment>("LinkedEntityIdReference_PromotionMarketSegment", "PromotionMarketSegment"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionMarketSegment>("LinkedEntityIdReference_PromotionMarketSegment", "PromotionMarketSegment", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.PromotionMarketSegment), "PromotionMarketSegment", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionMarketSegment>("LinkedEntityIdReference_PromotionMarketSegment", "PromotionMarketSegment"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionMarketSegment>("LinkedEntityIdReference_PromotionMarketSegment", "PromotionMarketSegment", value); }
       }
       public PromotionQualifier LinkedEntityIdReference_PromotionQualifier {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionQualifier), "PromotionQualifier", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionQualifier>("LinkedEntityIdReference_PromotionQualifier", "PromotionQualifier"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionQualifier>("LinkedEntityIdReference_PromotionQualifier", "PromotionQualifier", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.PromotionQualifier), "PromotionQualifier", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionQualifier>("LinkedEntityIdReference_PromotionQualifier", "PromotionQualifier"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionQualifier>("LinkedEntityIdReference_PromotionQualifier", "PromotionQualifier", value); }
       }
       public PromotionSegment LinkedEntityIdReference_PromotionSegment {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegment), "PromotionSegment", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegment>("LinkedEntityIdReference_PromotionSegment", "PromotionSegment"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegment>("LinkedEntityIdReference_PromotionSegment", "PromotionSegment", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.PromotionSegment), "PromotionSegment", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionSegment>("LinkedEntityIdReference_PromotionSegment", "PromotionSegment"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionSegment>("LinkedEntityIdReference_PromotionSegment", "PromotionSegment", value); }
       }
       public PromotionSegmentBuyerGroup LinkedEntityIdReference_PromotionSegmentBuyerGroup {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentBuyerGroup), "PromotionSegmentBuyerGroup", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentBuyerGroup>("LinkedEntityIdReference_PromotionSegmentBuyerGroup", "PromotionSegmentBuyerGroup"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentBuyerGroup>("LinkedEntityIdReference_PromotionSegmentBuyerGroup", "PromotionSegmentBuyerGroup", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentBuyerGroup), "PromotionSegmentBuyerGroup", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentBuyerGroup>("LinkedEntityIdReference_PromotionSegmentBuyerGroup", "PromotionSegmentBuyerGroup"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentBuyerGroup>("LinkedEntityIdReference_PromotionSegmentBuyerGroup", "PromotionSegmentBuyerGroup", value); }
       }
       public PromotionSegmentSalesStore LinkedEntityIdReference_PromotionSegmentSalesStore {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentSalesStore), "PromotionSegmentSalesStore", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentSalesStore>("LinkedEntityIdReference_PromotionSegmentSalesStore", "PromotionSegmentSalesStore"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentSalesStore>("LinkedEntityIdReference_PromotionSegmentSalesStore", "PromotionSegmentSalesStore", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentSalesStore), "PromotionSegmentSalesStore", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentSalesStore>("LinkedEntityIdReference_PromotionSegmentSalesStore", "PromotionSegmentSalesStore"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentSalesStore>("LinkedEntityIdReference_PromotionSegmentSalesStore", "PromotionSegmentSalesStore", value); }
       }
       public PromotionTarget LinkedEntityIdReference_PromotionTarget {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTarget), "PromotionTarget", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTarget>("LinkedEntityIdReference_PromotionTarget", "PromotionTarget"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTarget>("LinkedEntityIdReference_PromotionTarget", "PromotionTarget", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.PromotionTarget), "PromotionTarget", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionTarget>("LinkedEntityIdReference_PromotionTarget", "PromotionTarget"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionTarget>("LinkedEntityIdReference_PromotionTarget", "PromotionTarget", value); }
       }
       public PromotionTier LinkedEntityIdReference_PromotionTier {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTier), "PromotionTier", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTier>("LinkedEntityIdReference_PromotionTier", "PromotionTier"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTier>("LinkedEntityIdReference_PromotionTier", "PromotionTier", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.PromotionTier), "PromotionTier", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionTier>("LinkedEntityIdReference_PromotionTier", "PromotionTier"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionTier>("LinkedEntityIdReference_PromotionTier", "PromotionTier", value); }
       }
       public Report LinkedEntityIdReference_Report {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Report), "Report", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Report>("LinkedEntityIdReference_Report", "Report"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Report>("LinkedEntityIdReference_Report", "Report", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Report), "Report", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Report>("LinkedEntityIdReference_Report", "Report"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Report>("LinkedEntityIdReference_Report", "Report", value); }
       }
       public ReportAnomalyEventStore LinkedEntityIdReference_ReportAnomalyEventStore {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ReportAnomalyEventStore), "ReportAnomalyEventStore", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReportAnomalyEventStore>("LinkedEntityIdReference_ReportAnomalyEventStore", "ReportAnomalyEventStore"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReportAnomalyEventStore>("LinkedEntityIdReference_ReportAnomalyEventStore", "ReportAnomalyEventStore", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ReportAnomalyEventStore), "ReportAnomalyEventStore", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReportAnomalyEventStore>("LinkedEntityIdReference_ReportAnomalyEventStore", "ReportAnomalyEventStore"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReportAnomalyEventStore>("LinkedEntityIdReference_ReportAnomalyEventStore", "ReportAnomalyEventStore", value); }
       }
       public ResourceAbsence LinkedEntityIdReference_ResourceAbsence {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ResourceAbsence), "ResourceAbsence", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ResourceAbsence>("LinkedEntityIdReference_ResourceAbsence", "ResourceAbsence"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ResourceAbsence>("LinkedEntityIdReference_ResourceAbsence", "ResourceAbsence", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ResourceAbsence), "ResourceAbsence", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ResourceAbsence>("LinkedEntityIdReference_ResourceAbsence", "ResourceAbsence"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ResourceAbsence>("LinkedEntityIdReference_ResourceAbsence", "ResourceAbsence", value); }
       }
       public ResourcePreference LinkedEntityIdReference_ResourcePreference {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ResourcePreference), "ResourcePreference", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ResourcePreference>("LinkedEntityIdReference_ResourcePreference", "ResourcePreference"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ResourcePreference>("LinkedEntityIdReference_ResourcePreference", "ResourcePreference", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ResourcePreference), "ResourcePreference", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ResourcePreference>("LinkedEntityIdReference_ResourcePreference", "ResourcePreference"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ResourcePreference>("LinkedEntityIdReference_ResourcePreference", "ResourcePreference", value); }
       }
       public ReturnOrder LinkedEntityIdReference_ReturnOrder {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrder), "ReturnOrder", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrder>("LinkedEntityIdReference_ReturnOrder", "ReturnOrder"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrder>("LinkedEntityIdReference_ReturnOrder", "ReturnOrder", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ReturnOrder), "ReturnOrder", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReturnOrder>("LinkedEntityIdReference_ReturnOrder", "ReturnOrder"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReturnOrder>("LinkedEntityIdReference_ReturnOrder", "ReturnOrder", value); }
       }
       public ReturnOrderLineItem LinkedEntityIdReference_ReturnOrderLineItem {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItem), "ReturnOrderLineItem", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItem>("LinkedEntityIdReference_ReturnOrderLineItem", "ReturnOrderLineItem"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItem>("LinkedEntityIdReference_ReturnOrderLineItem", "ReturnOrderLineItem", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItem), "ReturnOrderLineItem", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItem>("LinkedEntityIdReference_ReturnOrderLineItem", "ReturnOrderLineItem"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItem>("LinkedEntityIdReference_ReturnOrderLineItem", "ReturnOrderLineItem", value); }
       }
       public ServiceAppointment LinkedEntityIdReference_ServiceAppointment {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceAppointment), "ServiceAppointment", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceAppointment>("LinkedEntityIdReference_ServiceAppointment", "ServiceAppointment"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceAppointment>("LinkedEntityIdReference_ServiceAppointment", "ServiceAppointment", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ServiceAppointment), "ServiceAppointment", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceAppointment>("LinkedEntityIdReference_ServiceAppointment", "ServiceAppointment"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceAppointment>("LinkedEntityIdReference_ServiceAppointment", "ServiceAppointment", value); }
       }
       public ServiceContract LinkedEntityIdReference_ServiceContract {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceContract), "ServiceContract", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceContract>("LinkedEntityIdReference_ServiceContract", "ServiceContract"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceContract>("LinkedEntityIdReference_ServiceContract", "ServiceContract", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ServiceContract), "ServiceContract", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceContract>("LinkedEntityIdReference_ServiceContract", "ServiceContract"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceContract>("LinkedEntityIdReference_ServiceContract", "ServiceContract", value); }
       }
       public ServiceResource LinkedEntityIdReference_ServiceResource {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResource), "ServiceResource", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResource>("LinkedEntityIdReference_ServiceResource", "ServiceResource"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResource>("LinkedEntityIdReference_ServiceResource", "ServiceResource", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ServiceResource), "ServiceResource", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceResource>("LinkedEntityIdReference_ServiceResource", "ServiceResource"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceResource>("LinkedEntityIdReference_ServiceResource", "ServiceResource", value); }
       }
       public ServiceResourceSkill LinkedEntityIdReference_ServiceResourceSkill {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResourceSkill), "ServiceResourceSkill", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResourceSkill>("LinkedEntityIdReference_ServiceResourceSkill", "ServiceResourceSkill"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResourceSkill>("LinkedEntityIdReference_ServiceResourceSkill", "ServiceResourceSkill", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ServiceResourceSkill), "ServiceResourceSkill", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceResourceSkill>("LinkedEntityIdReference_ServiceResourceSkill", "ServiceResourceSkill"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceResourceSkill>("LinkedEntityIdReference_ServiceResourceSkill", "ServiceResourceSkill", value); }
       }
       public ServiceTerritory LinkedEntityIdReference_ServiceTerritory {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritory), "ServiceTerritory", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritory>("LinkedEntityIdReference_ServiceTerritory", "ServiceTerritory"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritory>("LinkedEntityIdReference_ServiceTerritory", "ServiceTerritory", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritory), "ServiceTerritory", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritory>("LinkedEntityIdReference_ServiceTerritory", "ServiceTerritory"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritory>("LinkedEntityIdReference_ServiceTerritory", "ServiceTerritory", value); }
       }
       public ServiceTerritoryMember LinkedEntityIdReference_ServiceTerritoryMember {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryMember), "ServiceTerritoryMember", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryMember>("LinkedEntityIdReference_ServiceTerritoryMember", "ServiceTerritoryMember"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryMember>("LinkedEntityIdReference_ServiceTerritoryMember", "ServiceTerritoryMember", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryMember), "ServiceTerritoryMember", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryMember>("LinkedEntityIdReference_ServiceTerritoryMember", "ServiceTerritoryMember"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryMember>("LinkedEntityIdReference_ServiceTerritoryMember", "ServiceTerritoryMember", value); }
       }
       public ServiceTerritoryWorkType LinkedEntityIdReference_ServiceTerritoryWorkType {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryWorkType), "ServiceTerritoryWorkType", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryWorkType>("LinkedEntityIdReference_ServiceTerritoryWorkType", "ServiceTerritoryWorkType"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryWorkType>("LinkedEntityIdReference_ServiceTerritoryWorkType", "ServiceTerritoryWorkType", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryWorkType), "ServiceTerritoryWorkType", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryWorkType>("LinkedEntityIdReference_ServiceTerritoryWorkType", "ServiceTerritoryWorkType"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryWorkType>("LinkedEntityIdReference_ServiceTerritoryWorkType", "ServiceTerritoryWorkType", value); }
       }
       public SessionHijackingEventStore LinkedEntityIdReference_SessionHijackingEventStore {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.SessionHijackingEventStore), "SessionHijackingEventStore", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.SessionHijackingEventStore>("LinkedEntityIdReference_SessionHijackingEventStore", "SessionHijackingEventStore"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.SessionHijackingEventStore>("LinkedEntityIdReference_SessionHijackingEventStore", "SessionHijackingEventStore", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.SessionHijackingEventStore), "SessionHijackingEventStore", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.SessionHijackingEventStore>("LinkedEntityIdReference_SessionHijackingEventStore", "SessionHijackingEventStore"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.SessionHijackingEventStore>("LinkedEntityIdReference_SessionHijackingEventStore", "SessionHijackingEventStore", value); }
       }
       public Shift LinkedEntityIdReference_Shift {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Shift), "Shift", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Shift>("LinkedEntityIdReference_Shift", "Shift"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Shift>("LinkedEntityIdReference_Shift", "Shift", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Shift), "Shift", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Shift>("LinkedEntityIdReference_Shift", "Shift"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Shift>("LinkedEntityIdReference_Shift", "Shift", value); }
       }
       public ShiftEngagementChannel LinkedEntityIdReference_ShiftEngagementChannel {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftEngagementChannel), "ShiftEngagementChannel", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftEngagementChannel>("LinkedEntityIdReference_ShiftEngagementChannel", "ShiftEngagementChannel"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftEngagementChannel>("LinkedEntityIdReference_ShiftEngagementChannel", "ShiftEngagementChannel", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ShiftEngagementChannel), "ShiftEngagementChannel", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ShiftEngagementChannel>("LinkedEntityIdReference_ShiftEngagementChannel", "ShiftEngagementChannel"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ShiftEngagementChannel>("LinkedEntityIdReference_ShiftEngagementChannel", "ShiftEngagementChannel", value); }
       }
       public ShiftWorkTopic LinkedEntityIdReference_ShiftWorkTopic {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftWorkTopic), "ShiftWorkTopic", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftWorkTopic>("LinkedEntityIdReference_ShiftWorkTopic", "ShiftWorkTopic"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftWorkTopic>("LinkedEntityIdReference_ShiftWorkTopic", "ShiftWorkTopic", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ShiftWorkTopic), "ShiftWorkTopic", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ShiftWorkTopic>("LinkedEntityIdReference_ShiftWorkTopic", "ShiftWorkTopic"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ShiftWorkTopic>("LinkedEntityIdReference_ShiftWorkTopic", "ShiftWorkTopic", value); }
       }
       public Site LinkedEntityIdReference_Site {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Site), "Site", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Site>("LinkedEntityIdReference_Site", "Site"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Site>("LinkedEntityIdReference_Site", "Site", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Site), "Site", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Site>("LinkedEntityIdReference_Site", "Site"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Site>("LinkedEntityIdReference_Site", "Site", value); }
       }
       public SkillRequirement LinkedEntityIdReference_SkillRequirement {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.SkillRequirement), "SkillRequirement", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.SkillRequirement>("LinkedEntityIdReference_SkillRequirement", "SkillRequirement"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.SkillRequirement>("LinkedEntityIdReference_SkillRequirement", "SkillRequirement", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.SkillRequirement), "SkillRequirement", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.SkillRequirement>("LinkedEntityIdReference_SkillRequirement", "SkillRequirement"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.SkillRequirement>("LinkedEntityIdReference_SkillRequirement", "SkillRequirement", value); }
       }
       public Solution LinkedEntityIdReference_Solution {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Solution), "Solution", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Solution>("LinkedEntityIdReference_Solution", "Solution"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Solution>("LinkedEntityIdReference_Solution", "Solution", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Solution), "Solution", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Solution>("LinkedEntityIdReference_Solution", "Solution"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Solution>("LinkedEntityIdReference_Solution", "Solution", value); }
       }
       /// <summary>
       /// Task here is the entity type in this namespace, as the fully qualified name in the getter
       /// shows.
       /// </summary>
       public Task LinkedEntityIdReference_Task {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Task), "Task", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Task>("LinkedEntityIdReference_Task", "Task"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Task>("LinkedEntityIdReference_Task", "Task", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Task), "Task", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Task>("LinkedEntityIdReference_Task", "Task"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Task>("LinkedEntityIdReference_Task", "Task", value); }
       }
       public ThreatDetectionFeedback LinkedEntityIdReference_ThreatDetectionFeedback {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ThreatDetectionFeedback), "ThreatDetectionFeedback", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ThreatDetectionFeedback>("LinkedEntityIdReference_ThreatDetectionFeedback", "ThreatDetectionFeedback"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ThreatDetectionFeedback>("LinkedEntityIdReference_ThreatDetectionFeedback", "ThreatDetectionFeedback", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ThreatDetectionFeedback), "ThreatDetectionFeedback", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ThreatDetectionFeedback>("LinkedEntityIdReference_ThreatDetectionFeedback", "ThreatDetectionFeedback"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ThreatDetectionFeedback>("LinkedEntityIdReference_ThreatDetectionFeedback", "ThreatDetectionFeedback", value); }
       }
       public Topic LinkedEntityIdReference_Topic {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Topic), "Topic", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Topic>("LinkedEntityIdReference_Topic", "Topic"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Topic>("LinkedEntityIdReference_Topic", "Topic", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Topic), "Topic", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Topic>("LinkedEntityIdReference_Topic", "Topic"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Topic>("LinkedEntityIdReference_Topic", "Topic", value); }
       }
       public User LinkedEntityIdReference_User {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LinkedEntityIdReference_User", "User"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LinkedEntityIdReference_User", "User", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LinkedEntityIdReference_User", "User"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LinkedEntityIdReference_User", "User", value); }
       }
       public VoiceCall LinkedEntityIdReference_VoiceCall {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.VoiceCall), "VoiceCall", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.VoiceCall>("LinkedEntityIdReference_VoiceCall", "VoiceCall"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.VoiceCall>("LinkedEntityIdReference_VoiceCall", "VoiceCall", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.VoiceCall), "VoiceCall", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.VoiceCall>("LinkedEntityIdReference_VoiceCall", "VoiceCall"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.VoiceCall>("LinkedEntityIdReference_VoiceCall", "VoiceCall", value); }
       }
       public Waitlist LinkedEntityIdReference_Waitlist {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Waitlist), "Waitlist", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Waitlist>("LinkedEntityIdReference_Waitlist", "Waitlist"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Waitlist>("LinkedEntityIdReference_Waitlist", "Waitlist", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Waitlist), "Waitlist", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Waitlist>("LinkedEntityIdReference_Waitlist", "Waitlist"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Waitlist>("LinkedEntityIdReference_Waitlist", "Waitlist", value); }
       }
       public WaitlistParticipant LinkedEntityIdReference_WaitlistParticipant {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistParticipant), "WaitlistParticipant", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistParticipant>("LinkedEntityIdReference_WaitlistParticipant", "WaitlistParticipant"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistParticipant>("LinkedEntityIdReference_WaitlistParticipant", "WaitlistParticipant", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WaitlistParticipant), "WaitlistParticipant", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WaitlistParticipant>("LinkedEntityIdReference_WaitlistParticipant", "WaitlistParticipant"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WaitlistParticipant>("LinkedEntityIdReference_WaitlistParticipant", "WaitlistParticipant", value); }
       }
       public WaitlistServiceResource LinkedEntityIdReference_WaitlistServiceResource {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistServiceResource), "WaitlistServiceResource", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistServiceResource>("LinkedEntityIdReference_WaitlistServiceResource", "WaitlistServiceResource"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistServiceResource>("LinkedEntityIdReference_WaitlistServiceResource", "WaitlistServiceResource", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WaitlistServiceResource), "WaitlistServiceResource", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WaitlistServiceResource>("LinkedEntityIdReference_WaitlistServiceResource", "WaitlistServiceResource"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WaitlistServiceResource>("LinkedEntityIdReference_WaitlistServiceResource", "WaitlistServiceResource", value); }
       }
       public WaitlistWorkType LinkedEntityIdReference_WaitlistWorkType {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistWorkType), "WaitlistWorkType", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistWorkType>("LinkedEntityIdReference_WaitlistWorkType", "WaitlistWorkType"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistWorkType>("LinkedEntityIdReference_WaitlistWorkType", "WaitlistWorkType", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WaitlistWorkType), "WaitlistWorkType", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WaitlistWorkType>("LinkedEntityIdReference_WaitlistWorkType", "WaitlistWorkType"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WaitlistWorkType>("LinkedEntityIdReference_WaitlistWorkType", "WaitlistWorkType", value); }
       }
       public WorkOrder LinkedEntityIdReference_WorkOrder {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrder), "WorkOrder", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrder>("LinkedEntityIdReference_WorkOrder", "WorkOrder"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrder>("LinkedEntityIdReference_WorkOrder", "WorkOrder", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkOrder), "WorkOrder", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkOrder>("LinkedEntityIdReference_WorkOrder", "WorkOrder"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkOrder>("LinkedEntityIdReference_WorkOrder", "WorkOrder", value); }
       }
       public WorkOrderLineItem LinkedEntityIdReference_WorkOrderLineItem {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderLineItem), "WorkOrderLineItem", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderLineItem>("LinkedEntityIdReference_WorkOrderLineItem", "WorkOrderLineItem"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderLineItem>("LinkedEntityIdReference_WorkOrderLineItem", "WorkOrderLineItem", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItem), "WorkOrderLineItem", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItem>("LinkedEntityIdReference_WorkOrderLineItem", "WorkOrderLineItem"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItem>("LinkedEntityIdReference_WorkOrderLineItem", "WorkOrderLineItem", value); }
       }
       public WorkPlan LinkedEntityIdReference_WorkPlan {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlan), "WorkPlan", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlan>("LinkedEntityIdReference_WorkPlan", "WorkPlan"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlan>("LinkedEntityIdReference_WorkPlan", "WorkPlan", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkPlan), "WorkPlan", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkPlan>("LinkedEntityIdReference_WorkPlan", "WorkPlan"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkPlan>("LinkedEntityIdReference_WorkPlan", "WorkPlan", value); }
       }
       public WorkPlanTemplate LinkedEntityIdReference_WorkPlanTemplate {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplate), "WorkPlanTemplate", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplate>("LinkedEntityIdReference_WorkPlanTemplate", "WorkPlanTemplate"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplate>("LinkedEntityIdReference_WorkPlanTemplate", "WorkPlanTemplate", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplate), "WorkPlanTemplate", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplate>("LinkedEntityIdReference_WorkPlanTemplate", "WorkPlanTemplate"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplate>("LinkedEntityIdReference_WorkPlanTemplate", "WorkPlanTemplate", value); }
       }
       public WorkPlanTemplateEntry LinkedEntityIdReference_WorkPlanTemplateEntry {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplateEntry), "WorkPlanTemplateEntry", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplateEntry>("LinkedEntityIdReference_WorkPlanTemplateEntry", "WorkPlanTemplateEntry"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplateEntry>("LinkedEntityIdReference_WorkPlanTemplateEntry", "WorkPlanTemplateEntry", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplateEntry), "WorkPlanTemplateEntry", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplateEntry>("LinkedEntityIdReference_WorkPlanTemplateEntry", "WorkPlanTemplateEntry"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplateEntry>("LinkedEntityIdReference_WorkPlanTemplateEntry", "WorkPlanTemplateEntry", value); }
       }
       public WorkStep LinkedEntityIdReference_WorkStep {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStep), "WorkStep", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStep>("LinkedEntityIdReference_WorkStep", "WorkStep"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStep>("LinkedEntityIdReference_WorkStep", "WorkStep", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkStep), "WorkStep", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkStep>("LinkedEntityIdReference_WorkStep", "WorkStep"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkStep>("LinkedEntityIdReference_WorkStep", "WorkStep", value); }
       }
       public WorkStepTemplate LinkedEntityIdReference_WorkStepTemplate {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepTemplate), "WorkStepTemplate", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepTemplate>("LinkedEntityIdReference_WorkStepTemplate", "WorkStepTemplate"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepTemplate>("LinkedEntityIdReference_WorkStepTemplate", "WorkStepTemplate", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkStepTemplate), "WorkStepTemplate", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkStepTemplate>("LinkedEntityIdReference_WorkStepTemplate", "WorkStepTemplate"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkStepTemplate>("LinkedEntityIdReference_WorkStepTemplate", "WorkStepTemplate", value); }
       }
       public WorkType LinkedEntityIdReference_WorkType {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkType), "WorkType", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkType>("LinkedEntityIdReference_WorkType", "WorkType"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkType>("LinkedEntityIdReference_WorkType", "WorkType", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkType), "WorkType", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkType>("LinkedEntityIdReference_WorkType", "WorkType"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkType>("LinkedEntityIdReference_WorkType", "WorkType", value); }
       }
       public WorkTypeGroup LinkedEntityIdReference_WorkTypeGroup {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeGroup), "WorkTypeGroup", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeGroup>("LinkedEntityIdReference_WorkTypeGroup", "WorkTypeGroup"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeGroup>("LinkedEntityIdReference_WorkTypeGroup", "WorkTypeGroup", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkTypeGroup), "WorkTypeGroup", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkTypeGroup>("LinkedEntityIdReference_WorkTypeGroup", "WorkTypeGroup"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkTypeGroup>("LinkedEntityIdReference_WorkTypeGroup", "WorkTypeGroup", value); }
       }
       public WorkTypeGroupMember LinkedEntityIdReference_WorkTypeGroupMember {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeGroupMember), "WorkTypeGroupMember", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeGroupMember>("LinkedEntityIdReference_WorkTypeGroupMember", "WorkTypeGroupMember"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeGroupMember>("LinkedEntityIdReference_WorkTypeGroupMember", "WorkTypeGroupMember", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkTypeGroupMember), "WorkTypeGroupMember", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkTypeGroupMember>("LinkedEntityIdReference_WorkTypeGroupMember", "WorkTypeGroupMember"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkTypeGroupMember>("LinkedEntityIdReference_WorkTypeGroupMember", "WorkTypeGroupMember", value); }
       }
       /// <summary>
       /// Raw id of the linked document, which ContentDocumentIdReference reads as a record.
       /// </summary>
       public string ContentDocumentId {
-         get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ContentDocumentId", Any); }
-         set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ContentDocumentId", this, value); }
+         get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ContentDocumentId", Any); }
+         set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ContentDocumentId", this, value); }
       }
       /// <summary>
       /// Registers ContentDocument on each read. The key "ContentDocumentIdReference" must match
       /// Fields.ContentDocumentIdReference.
       /// </summary>
       public ContentDocument ContentDocumentIdReference {
-         get { PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDocument), "ContentDocument", false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDocument>("ContentDocumentIdReference", "ContentDocument"); }
-         set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDocument>("ContentDocumentIdReference", "ContentDocument", value); }
+         get { PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContentDocument), "ContentDocument", false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentDocument>("ContentDocumentIdReference", "ContentDocument"); }
+         set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentDocument>("ContentDocumentIdReference", "ContentDocument", value); }
       }
       /// <summary>
       /// Empty record of this type.
@@ -1148,13 +1148,13 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
       /// <summary>
       /// Builds the record from a partner sObject, under the same type name as SFType.
       /// </summary>
-      public ContentDocumentLinkChangeEvent(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base("ContentDocumentLinkChangeEvent", result)
+      public ContentDocumentLinkChangeEvent(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base("ContentDocumentLinkChangeEvent", result)
       {
       }
       /// <summary>
       /// Builds the record from an Id, under the same type name as SFType.
       /// </summary>
-      public ContentDocumentLinkChangeEvent(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.Id id) : base("ContentDocumentLinkChangeEvent", id)
+      public ContentDocumentLinkChangeEvent(PelroLor.G4S.SalesforceConnector.SalesforcePartner.Id id) : base("ContentDocumentLinkChangeEvent", id)
       {
       }
    }

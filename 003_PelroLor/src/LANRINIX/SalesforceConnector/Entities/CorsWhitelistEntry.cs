@@ -1,13 +1,13 @@
 #region Namespaces
 using System;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using SalesforcePartner = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Services;
+using SalesforcePartner = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System.ComponentModel;
 #endregion
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {	
 	/// <summary>
 	/// CorsWhitelistEntry

@@ -1,12 +1,12 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 using System;
 using System.Linq;
 using System.Linq.Expressions;
 using System.ComponentModel;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
 
 	/// <summary>
 	///  Represents a CreditMemoFeed entity in salesforce.    
@@ -137,15 +137,15 @@ using PelroLor.LANRINIX.Common;
         /// (Reference Type   : CreditMemo)
         /// </para>
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo Parent
+        public PelroLor.G4S.SalesforceConnector.Entities.CreditMemo Parent
 	    {
 			// The getter registers CreditMemo with EntityFactory before every read. Reading the
 			// nested record therefore never relies on the type having been registered somewhere
 			// else first. The related record is looked up by relationship name, not by ParentId.
-			get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo), PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo.SFType, false); return (PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo) GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo>("Parent", PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo.SFType);}
+			get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CreditMemo), PelroLor.G4S.SalesforceConnector.Entities.CreditMemo.SFType, false); return (PelroLor.G4S.SalesforceConnector.Entities.CreditMemo) GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CreditMemo>("Parent", PelroLor.G4S.SalesforceConnector.Entities.CreditMemo.SFType);}
             // Setting the nested record does not touch ParentId. The two are stored under separate
             // names and can disagree.
-            set { SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo>("Parent", PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo.SFType, value); }
+            set { SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CreditMemo>("Parent", PelroLor.G4S.SalesforceConnector.Entities.CreditMemo.SFType, value); }
 	    }
 	    /// <summary>
 	    /// Type
@@ -317,12 +317,12 @@ using PelroLor.LANRINIX.Common;
         /// (Reference Type   : User)
         /// </para>
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy
+        public PelroLor.G4S.SalesforceConnector.Entities.User CreatedBy
 	    {
 			// As with Parent, the User type is registered on each read before the nested record is
 			// fetched by relationship name.
-			get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, false); return (PelroLor.LANRINIX.SalesforceConnector.Entities.User) GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType);}
-            set { SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value); }
+			get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), PelroLor.G4S.SalesforceConnector.Entities.User.SFType, false); return (PelroLor.G4S.SalesforceConnector.Entities.User) GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType);}
+            set { SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value); }
 	    }
 	    /// <summary>
 	    /// CreatedDate
@@ -575,12 +575,12 @@ using PelroLor.LANRINIX.Common;
         /// (Reference Type   : ContentVersion)
         /// </para>
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion RelatedRecordIdReference
+        public PelroLor.G4S.SalesforceConnector.Entities.ContentVersion RelatedRecordIdReference
 	    {
 			// This record is typed as ContentVersion, so a RelatedRecordId that points at any
 			// other object type cannot be represented through this property.
-			get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion), PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion.SFType, false); return (PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion) GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion.SFType);}
-            set { SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion.SFType, value); }
+			get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContentVersion), PelroLor.G4S.SalesforceConnector.Entities.ContentVersion.SFType, false); return (PelroLor.G4S.SalesforceConnector.Entities.ContentVersion) GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", PelroLor.G4S.SalesforceConnector.Entities.ContentVersion.SFType);}
+            set { SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", PelroLor.G4S.SalesforceConnector.Entities.ContentVersion.SFType, value); }
 	    }
 	    /// <summary>
 	    /// InsertedById
@@ -618,10 +618,10 @@ using PelroLor.LANRINIX.Common;
         /// (Reference Type   : User)
         /// </para>
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User InsertedBy
+        public PelroLor.G4S.SalesforceConnector.Entities.User InsertedBy
 	    {
-			get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, false); return (PelroLor.LANRINIX.SalesforceConnector.Entities.User) GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("InsertedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType);}
-            set { SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("InsertedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value); }
+			get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), PelroLor.G4S.SalesforceConnector.Entities.User.SFType, false); return (PelroLor.G4S.SalesforceConnector.Entities.User) GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("InsertedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType);}
+            set { SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("InsertedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value); }
 	    }
 	    /// <summary>
 	    /// BestCommentId
@@ -659,12 +659,12 @@ using PelroLor.LANRINIX.Common;
         /// (Reference Type   : FeedComment)
         /// </para>
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment BestComment
+        public PelroLor.G4S.SalesforceConnector.Entities.FeedComment BestComment
 	    {
 			// The related FeedComment is stored under the relationship name "BestComment",
 			// separate from BestCommentId.
-			get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment), PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment.SFType, false); return (PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment) GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment>("BestComment", PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment.SFType);}
-            set { SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment>("BestComment", PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment.SFType, value); }
+			get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.FeedComment), PelroLor.G4S.SalesforceConnector.Entities.FeedComment.SFType, false); return (PelroLor.G4S.SalesforceConnector.Entities.FeedComment) GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.FeedComment>("BestComment", PelroLor.G4S.SalesforceConnector.Entities.FeedComment.SFType);}
+            set { SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.FeedComment>("BestComment", PelroLor.G4S.SalesforceConnector.Entities.FeedComment.SFType, value); }
 	    }
 		public partial class Fields
 		{

@@ -1,12 +1,12 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 using System;
 using System.Linq;
 using System.Linq.Expressions;
 using System.ComponentModel;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
 
 	/// <summary>
 	///  Represents a CreditMemoHistory entity in salesforce.         
@@ -129,12 +129,12 @@ using PelroLor.LANRINIX.Common;
         /// (Reference Type   : CreditMemo)
         /// </para>
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo CreditMemo
+        public PelroLor.G4S.SalesforceConnector.Entities.CreditMemo CreditMemo
 	    {
 			// CreditMemo is registered with EntityFactory before each read. The nested record is
 			// stored separately from CreditMemoId, and setting one does not update the other.
-			get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo), PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo.SFType, false); return (PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo) GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo>("CreditMemo", PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo.SFType);}
-            set { SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo>("CreditMemo", PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo.SFType, value); }
+			get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CreditMemo), PelroLor.G4S.SalesforceConnector.Entities.CreditMemo.SFType, false); return (PelroLor.G4S.SalesforceConnector.Entities.CreditMemo) GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CreditMemo>("CreditMemo", PelroLor.G4S.SalesforceConnector.Entities.CreditMemo.SFType);}
+            set { SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CreditMemo>("CreditMemo", PelroLor.G4S.SalesforceConnector.Entities.CreditMemo.SFType, value); }
 	    }
 	    /// <summary>
 	    /// CreatedById
@@ -172,12 +172,12 @@ using PelroLor.LANRINIX.Common;
         /// (Reference Type   : User)
         /// </para>
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy
+        public PelroLor.G4S.SalesforceConnector.Entities.User CreatedBy
 	    {
 			// The User type is registered before the nested record is fetched by relationship
 			// name.
-			get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, false); return (PelroLor.LANRINIX.SalesforceConnector.Entities.User) GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType);}
-            set { SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value); }
+			get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), PelroLor.G4S.SalesforceConnector.Entities.User.SFType, false); return (PelroLor.G4S.SalesforceConnector.Entities.User) GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType);}
+            set { SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value); }
 	    }
 	    /// <summary>
 	    /// CreatedDate

@@ -1,9 +1,9 @@
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System;
 using System.Xml.XPath;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>A custom HTTP header attached to an external data source or named credential.</summary>
     public class CustomHttpHeader : EntityBase

@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	using System;
 	using System.Xml.Serialization;
@@ -36,10 +36,10 @@ public class CustomPermission : EntityBase
 			// The getter reads from the Any element array, so the value reflects only fields
 			// returned by the query or set on this instance; a field not selected reads the same
 			// as one that is empty.
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any); }
 			// Writes go through FieldService with this entity rather than Any, so the element list
 			// can be created or replaced on assignment instead of edited in place.
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value); }
 		}
 		
 						
@@ -48,8 +48,8 @@ public class CustomPermission : EntityBase
 		/// </summary>
 		public System.String DeveloperName
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("DeveloperName", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("DeveloperName", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("DeveloperName", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("DeveloperName", this, value); }
 		}
 		
 						
@@ -58,8 +58,8 @@ public class CustomPermission : EntityBase
 		/// </summary>
 		public System.String Language
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Language", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Language", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Language", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Language", this, value); }
 		}
 		
 		/// <summary>
@@ -75,7 +75,7 @@ public class CustomPermission : EntityBase
 				// Parsing goes by enum member name, so a stored value such as "en_US" maps to
 				// en_US. A value with no matching member, or a null Language, falls through to
 				// Unknown.
-				if (PelroLor.LANRINIX.Common.EnumHelper<LanguagePicklistValue>.TryParse(Language, out parsed))
+				if (PelroLor.G4S.Common.EnumHelper<LanguagePicklistValue>.TryParse(Language, out parsed))
 				{
 				    return parsed; 
 				}
@@ -160,8 +160,8 @@ public class CustomPermission : EntityBase
 		/// </summary>
 		public System.String MasterLabel
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("MasterLabel", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("MasterLabel", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("MasterLabel", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("MasterLabel", this, value); }
 		}
 		
 						
@@ -170,8 +170,8 @@ public class CustomPermission : EntityBase
 		/// </summary>
 		public System.String NamespacePrefix
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("NamespacePrefix", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("NamespacePrefix", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("NamespacePrefix", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("NamespacePrefix", this, value); }
 		}
 		
 
@@ -182,8 +182,8 @@ public class CustomPermission : EntityBase
 		/// </summary>
 		public System.Nullable<System.Boolean> IsProtected
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsProtected", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsProtected", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsProtected", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsProtected", this, value); }
 		}
 		
 						
@@ -192,8 +192,8 @@ public class CustomPermission : EntityBase
 		/// </summary>
 		public System.Nullable<System.DateTime> CreatedDate
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value); }
 		}
 		
 						
@@ -202,8 +202,8 @@ public class CustomPermission : EntityBase
 		/// </summary>
 		public System.String CreatedById
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value); }
 		}
 		
 						
@@ -230,8 +230,8 @@ public class CustomPermission : EntityBase
 		/// </summary>
 		public System.Nullable<System.DateTime> LastModifiedDate
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value); }
 		}
 		
 						
@@ -240,8 +240,8 @@ public class CustomPermission : EntityBase
 		/// </summary>
 		public System.String LastModifiedById
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value); }
 		}
 		
 						
@@ -265,8 +265,8 @@ public class CustomPermission : EntityBase
 		/// </summary>
 		public System.Nullable<System.DateTime> SystemModstamp
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value); }
 		}
 		
 						
@@ -275,8 +275,8 @@ public class CustomPermission : EntityBase
 		/// </summary>
 		public System.String Description
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Description", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Description", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Description", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Description", this, value); }
 		}
 		
 
@@ -287,8 +287,8 @@ public class CustomPermission : EntityBase
 		/// </summary>
 		public System.Nullable<System.Boolean> IsLicensed
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsLicensed", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsLicensed", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsLicensed", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsLicensed", this, value); }
 		}
 		
 
@@ -441,7 +441,7 @@ public class CustomPermission : EntityBase
         /// <summary>
         /// Construct entity based on SF generic result, received via query, search, or crud.
         /// </summary>
-        public CustomPermission(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base("CustomPermission", result) {}
+        public CustomPermission(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base("CustomPermission", result) {}
 
         /// <summary>
         /// Construct entity based on SF ID reference.

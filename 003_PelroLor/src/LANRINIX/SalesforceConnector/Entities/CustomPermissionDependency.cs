@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	using System;
 	using System.Xml.Serialization;
@@ -28,8 +28,8 @@ public class CustomPermissionDependency : EntityBase
 		{
 			// Values come from the Any elements of the loaded record. A field that was not queried
 			// reads as null rather than raising an error.
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value); }
 		}
 		
 						
@@ -38,8 +38,8 @@ public class CustomPermissionDependency : EntityBase
 		/// </summary>
 		public System.Nullable<System.DateTime> CreatedDate
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value); }
 		}
 		
 						
@@ -48,8 +48,8 @@ public class CustomPermissionDependency : EntityBase
 		/// </summary>
 		public System.String CreatedById
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value); }
 		}
 		
 						
@@ -73,8 +73,8 @@ public class CustomPermissionDependency : EntityBase
 		/// </summary>
 		public System.Nullable<System.DateTime> LastModifiedDate
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value); }
 		}
 		
 						
@@ -83,8 +83,8 @@ public class CustomPermissionDependency : EntityBase
 		/// </summary>
 		public System.String LastModifiedById
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value); }
 		}
 		
 						
@@ -107,8 +107,8 @@ public class CustomPermissionDependency : EntityBase
 		/// </summary>
 		public System.Nullable<System.DateTime> SystemModstamp
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value); }
 		}
 		
 						
@@ -119,8 +119,8 @@ public class CustomPermissionDependency : EntityBase
 		{
 			// Id of the permission that owns this dependency link; the CustomPermission property
 			// below resolves it to the related record.
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CustomPermissionId", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CustomPermissionId", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CustomPermissionId", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CustomPermissionId", this, value); }
 		}
 		
 						
@@ -148,8 +148,8 @@ public class CustomPermissionDependency : EntityBase
 			// Id of the permission that CustomPermissionId depends on. This field and
 			// CustomPermissionId both point to CustomPermission records, so swapping the two
 			// reverses the direction of the dependency.
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("RequiredCustomPermissionId", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("RequiredCustomPermissionId", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("RequiredCustomPermissionId", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("RequiredCustomPermissionId", this, value); }
 		}
 		
 						
@@ -289,7 +289,7 @@ public class CustomPermissionDependency : EntityBase
         /// <summary>
         /// Construct entity based on SF generic result, received via query, search, or crud.
         /// </summary>
-        public CustomPermissionDependency(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base("CustomPermissionDependency", result) {}
+        public CustomPermissionDependency(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base("CustomPermissionDependency", result) {}
 
         /// <summary>
         /// Construct entity based on SF ID reference.

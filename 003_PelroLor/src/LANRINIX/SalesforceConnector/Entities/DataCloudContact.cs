@@ -1,10 +1,10 @@
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using SalesforcePartner = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Services;
+using SalesforcePartner = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System;
 using Description = System.ComponentModel.DescriptionAttribute;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
 	/// Represents the structure of a DatacloudContact object within Salesforce.com CRM

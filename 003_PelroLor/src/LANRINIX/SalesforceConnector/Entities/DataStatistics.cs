@@ -1,7 +1,7 @@
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.Common;
 using System.ComponentModel;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     public partial class DataStatistics : EntityBase
     {

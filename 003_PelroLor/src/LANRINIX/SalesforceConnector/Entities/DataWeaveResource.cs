@@ -1,14 +1,14 @@
 #pragma warning disable 1591
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     using System;
     using System.Xml.Serialization;
 
-    using PelroLor.LANRINIX.SalesforceConnector;
-    using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-    using PelroLor.LANRINIX.SalesforceConnector.Services;
+    using PelroLor.G4S.SalesforceConnector;
+    using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+    using PelroLor.G4S.SalesforceConnector.Services;
 
-    using F = PelroLor.LANRINIX.SalesforceConnector.Services.FieldService;
+    using F = PelroLor.G4S.SalesforceConnector.Services.FieldService;
     
     /// <summary>
     /// Represents the Salesforce DataWeaveResource.
@@ -96,7 +96,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
                 LanguagePicklistValue convertedValue;
                 // Any text that does not parse to a member, including null or a value added on the
                 // platform later, reads as Unknown instead of throwing.
-                return PelroLor.LANRINIX.Common.EnumHelper<LanguagePicklistValue>
+                return PelroLor.G4S.Common.EnumHelper<LanguagePicklistValue>
 					.TryParse( Language, out convertedValue )
 					? convertedValue : LanguagePicklistValue.Unknown;
             }
@@ -296,7 +296,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
                 ContentTypePicklistValue convertedValue;
                 // Unrecognised or missing text maps to Unknown, for example a new extension the
                 // enum does not list.
-                return PelroLor.LANRINIX.Common.EnumHelper<ContentTypePicklistValue>
+                return PelroLor.G4S.Common.EnumHelper<ContentTypePicklistValue>
 					.TryParse( ContentType, out convertedValue )
 					? convertedValue : ContentTypePicklistValue.Unknown;
             }
@@ -358,17 +358,17 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <summary>
         /// New, unsaved record with no id, typed as DataWeaveResource.
         /// </summary>
-        public DataWeaveResource() : base(PelroLor.LANRINIX.SalesforceConnector.Entities.DataWeaveResource.SFType) {}
+        public DataWeaveResource() : base(PelroLor.G4S.SalesforceConnector.Entities.DataWeaveResource.SFType) {}
         
         /// <summary>
         /// Wraps a Partner API result; field getters read from its raw values.
         /// </summary>
-        public DataWeaveResource(sObject result) : base(PelroLor.LANRINIX.SalesforceConnector.Entities.DataWeaveResource.SFType, result) {}
+        public DataWeaveResource(sObject result) : base(PelroLor.G4S.SalesforceConnector.Entities.DataWeaveResource.SFType, result) {}
         
         /// <summary>
         /// Reference to an existing record by id only, with no field values loaded.
         /// </summary>
-        public DataWeaveResource(Id id) : base(PelroLor.LANRINIX.SalesforceConnector.Entities.DataWeaveResource.SFType, id) {}
+        public DataWeaveResource(Id id) : base(PelroLor.G4S.SalesforceConnector.Entities.DataWeaveResource.SFType, id) {}
         
         /// <summary>
         /// Static field descriptors used to build queries; names must match the properties above
@@ -452,7 +452,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			/// <para>SF Type: reference</para>
 			/// <para>Nillable: false</para>
 			/// </summary>
-            public static PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField CreatedBy(params SObjectField[] fields) { return new PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField("CreatedBy", fields); }
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField CreatedBy(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("CreatedBy", fields); }
             
 			/// <summary>
 			/// Last Modified Date 
@@ -476,7 +476,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			/// <para>SF Type: reference</para>
 			/// <para>Nillable: false</para>
 			/// </summary>
-            public static PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField LastModifiedBy(params SObjectField[] fields) { return new PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField("LastModifiedBy", fields); }
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField LastModifiedBy(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("LastModifiedBy", fields); }
             
 			/// <summary>
 			/// System Modstamp 

@@ -1,11 +1,11 @@
 using System;
 using System.Linq.Expressions;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using User = PelroLor.LANRINIX.SalesforceConnector.Entities.User;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using User = PelroLor.G4S.SalesforceConnector.Entities.User;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// DatacloudOwnedEntity

@@ -1,14 +1,14 @@
 #pragma warning disable 1591
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     using System;
     using System.Xml.Serialization;
 
-    using PelroLor.LANRINIX.SalesforceConnector;
-    using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-    using PelroLor.LANRINIX.SalesforceConnector.Services;
+    using PelroLor.G4S.SalesforceConnector;
+    using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+    using PelroLor.G4S.SalesforceConnector.Services;
 
-    using F = PelroLor.LANRINIX.SalesforceConnector.Services.FieldService;
+    using F = PelroLor.G4S.SalesforceConnector.Services.FieldService;
     
     /// <summary>
     /// Represents the Salesforce DeclinedEventRelation.
@@ -324,17 +324,17 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <summary>
         /// New instance with no id, typed as DeclinedEventRelation.
         /// </summary>
-        public DeclinedEventRelation() : base(PelroLor.LANRINIX.SalesforceConnector.Entities.DeclinedEventRelation.SFType) {}
+        public DeclinedEventRelation() : base(PelroLor.G4S.SalesforceConnector.Entities.DeclinedEventRelation.SFType) {}
         
         /// <summary>
         /// Builds the instance from a Partner API result.
         /// </summary>
-        public DeclinedEventRelation(sObject result) : base(PelroLor.LANRINIX.SalesforceConnector.Entities.DeclinedEventRelation.SFType, result) {}
+        public DeclinedEventRelation(sObject result) : base(PelroLor.G4S.SalesforceConnector.Entities.DeclinedEventRelation.SFType, result) {}
         
         /// <summary>
         /// Reference to an existing record by id alone.
         /// </summary>
-        public DeclinedEventRelation(Id id) : base(PelroLor.LANRINIX.SalesforceConnector.Entities.DeclinedEventRelation.SFType, id) {}
+        public DeclinedEventRelation(Id id) : base(PelroLor.G4S.SalesforceConnector.Entities.DeclinedEventRelation.SFType, id) {}
         
         /// <summary>
         /// Query descriptors; the four Relation_* builders use names that differ from RelationId,
@@ -361,7 +361,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			/// <para>SF Type: reference</para>
 			/// <para>Nillable: true</para>
 			/// </summary>
-            public static PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField Relation_Calendar(params SObjectField[] fields) { return new PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField("Relation_Calendar", fields); }
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Relation_Calendar(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Relation_Calendar", fields); }
             
 			/// <summary>
 			/// Relation 
@@ -369,7 +369,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			/// <para>SF Type: reference</para>
 			/// <para>Nillable: true</para>
 			/// </summary>
-            public static PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField Relation_Contact(params SObjectField[] fields) { return new PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField("Relation_Contact", fields); }
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Relation_Contact(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Relation_Contact", fields); }
             
 			/// <summary>
 			/// Relation 
@@ -377,7 +377,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			/// <para>SF Type: reference</para>
 			/// <para>Nillable: true</para>
 			/// </summary>
-            public static PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField Relation_Lead(params SObjectField[] fields) { return new PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField("Relation_Lead", fields); }
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Relation_Lead(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Relation_Lead", fields); }
             
 			/// <summary>
 			/// Relation 
@@ -385,7 +385,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			/// <para>SF Type: reference</para>
 			/// <para>Nillable: true</para>
 			/// </summary>
-            public static PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField Relation_User(params SObjectField[] fields) { return new PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField("Relation_User", fields); }
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Relation_User(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Relation_User", fields); }
             
 			/// <summary>
 			/// Event ID 
@@ -401,7 +401,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			/// <para>SF Type: reference</para>
 			/// <para>Nillable: true</para>
 			/// </summary>
-            public static PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField Event(params SObjectField[] fields) { return new PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField("Event", fields); }
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Event(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Event", fields); }
             
 			/// <summary>
 			/// Responded Date 
@@ -441,7 +441,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			/// <para>SF Type: reference</para>
 			/// <para>Nillable: false</para>
 			/// </summary>
-            public static PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField CreatedBy(params SObjectField[] fields) { return new PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField("CreatedBy", fields); }
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField CreatedBy(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("CreatedBy", fields); }
             
 			/// <summary>
 			/// Last Modified Date 
@@ -465,7 +465,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			/// <para>SF Type: reference</para>
 			/// <para>Nillable: false</para>
 			/// </summary>
-            public static PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField LastModifiedBy(params SObjectField[] fields) { return new PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField("LastModifiedBy", fields); }
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField LastModifiedBy(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("LastModifiedBy", fields); }
             
 			/// <summary>
 			/// System Modstamp 

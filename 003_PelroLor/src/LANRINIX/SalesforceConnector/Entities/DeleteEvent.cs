@@ -1,14 +1,14 @@
 #pragma warning disable 1591
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     using System;
     using System.Xml.Serialization;
 
-    using PelroLor.LANRINIX.SalesforceConnector;
-    using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-    using PelroLor.LANRINIX.SalesforceConnector.Services;
+    using PelroLor.G4S.SalesforceConnector;
+    using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+    using PelroLor.G4S.SalesforceConnector.Services;
 
-    using F = PelroLor.LANRINIX.SalesforceConnector.Services.FieldService;
+    using F = PelroLor.G4S.SalesforceConnector.Services.FieldService;
     
     /// <summary>
     /// Represents the Salesforce DeleteEvent.
@@ -145,17 +145,17 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <summary>
         /// New instance with no id, typed as DeleteEvent.
         /// </summary>
-        public DeleteEvent() : base(PelroLor.LANRINIX.SalesforceConnector.Entities.DeleteEvent.SFType) {}
+        public DeleteEvent() : base(PelroLor.G4S.SalesforceConnector.Entities.DeleteEvent.SFType) {}
         
         /// <summary>
         /// Builds the instance from a Partner API result.
         /// </summary>
-        public DeleteEvent(sObject result) : base(PelroLor.LANRINIX.SalesforceConnector.Entities.DeleteEvent.SFType, result) {}
+        public DeleteEvent(sObject result) : base(PelroLor.G4S.SalesforceConnector.Entities.DeleteEvent.SFType, result) {}
         
         /// <summary>
         /// Reference to an existing record by id only.
         /// </summary>
-        public DeleteEvent(Id id) : base(PelroLor.LANRINIX.SalesforceConnector.Entities.DeleteEvent.SFType, id) {}
+        public DeleteEvent(Id id) : base(PelroLor.G4S.SalesforceConnector.Entities.DeleteEvent.SFType, id) {}
         
         /// <summary>
         /// Query descriptors; DeletedBy is a builder that takes nested fields, not a static field.
@@ -197,7 +197,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			/// <para>SF Type: reference</para>
 			/// <para>Nillable: false</para>
 			/// </summary>
-            public static PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField DeletedBy(params SObjectField[] fields) { return new PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField("DeletedBy", fields); }
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField DeletedBy(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("DeletedBy", fields); }
             
 			/// <summary>
 			/// Deleted Date 

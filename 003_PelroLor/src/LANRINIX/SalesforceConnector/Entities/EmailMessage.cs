@@ -1,8 +1,8 @@
 using System;
 using System.ComponentModel;
-using EntitySensei = PelroLor.LANRINIX.SalesforceConnector.Services;
+using EntitySensei = PelroLor.G4S.SalesforceConnector.Services;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Entity wrapper for the EmailMessage object. Plain fields are read from the record's Any
@@ -420,7 +420,7 @@ public enum ValidatedFromAddressPicklistValue
 		/// Wraps a record returned by the Partner API. Field getters then read from that record's
 		/// Any values.
 		/// </summary>
-		public EmailMessage(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : 
+		public EmailMessage(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : 
 				base("EmailMessage", result)
 		{
 		}
@@ -641,7 +641,7 @@ public enum ValidatedFromAddressPicklistValue
 				ValidatedFromAddressPicklistValue result = ValidatedFromAddressPicklistValue.Unknown;
 				// A null, empty or unrecognised stored string gives Unknown. Any value the entity
 				// does not know falls into this branch.
-				if (PelroLor.LANRINIX.Common.EnumHelper<ValidatedFromAddressPicklistValue>.TryParse(this.ValidatedFromAddress, out result))
+				if (PelroLor.G4S.Common.EnumHelper<ValidatedFromAddressPicklistValue>.TryParse(this.ValidatedFromAddress, out result))
 				{
 					return result;
 				}
@@ -712,7 +712,7 @@ public enum ValidatedFromAddressPicklistValue
 				StatusPicklistValue result = StatusPicklistValue.Unknown;
 				// Parsing fails for any stored text that does not parse to a member name, and the
 				// getter then returns Unknown.
-				if (PelroLor.LANRINIX.Common.EnumHelper<StatusPicklistValue>.TryParse(this.Status, out result))
+				if (PelroLor.G4S.Common.EnumHelper<StatusPicklistValue>.TryParse(this.Status, out result))
 				{
 					return result;
 				}

@@ -3,10 +3,10 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Diagnostics;
 
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Services;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary />
     /// <remarks />
@@ -21,7 +21,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// EmailMessageChangeEvent constructor
         /// </summary>
         public EmailMessageChangeEvent() : 
-                base(PelroLor.LANRINIX.SalesforceConnector.Entities.EmailMessageChangeEvent.SFType)
+                base(PelroLor.G4S.SalesforceConnector.Entities.EmailMessageChangeEvent.SFType)
         {
         }
 
@@ -46,8 +46,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <summary>
         /// EmailMessageChangeEvent constructor
         /// </summary>
-        public EmailMessageChangeEvent(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : 
-                base(PelroLor.LANRINIX.SalesforceConnector.Entities.EmailMessageChangeEvent.SFType, result)
+        public EmailMessageChangeEvent(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : 
+                base(PelroLor.G4S.SalesforceConnector.Entities.EmailMessageChangeEvent.SFType, result)
         {
         }
 
@@ -56,7 +56,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// EmailMessageChangeEvent constructor
         /// </summary>
         public EmailMessageChangeEvent(Id id) : 
-                base(PelroLor.LANRINIX.SalesforceConnector.Entities.EmailMessageChangeEvent.SFType, id)
+                base(PelroLor.G4S.SalesforceConnector.Entities.EmailMessageChangeEvent.SFType, id)
         {
         }
 

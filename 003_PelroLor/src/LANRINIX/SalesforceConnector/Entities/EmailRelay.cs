@@ -1,9 +1,9 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
 	using System;
-	using PelroLor.LANRINIX.Common;
-	using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-	using PelroLor.LANRINIX.SalesforceConnector.QueryDefinition;
-	using PelroLor.LANRINIX.SalesforceConnector.Services;
+	using PelroLor.G4S.Common;
+	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+	using PelroLor.G4S.SalesforceConnector.QueryDefinition;
+	using PelroLor.G4S.SalesforceConnector.Services;
 
 	/// <summary>
 	/// Represents EmailRelay object in Salesforce. For more information please read documents: https://developer.salesforce.com/docs/atlas.en-us.api.meta/api/sforce_api_objects_EmailRelay.htm. <br />

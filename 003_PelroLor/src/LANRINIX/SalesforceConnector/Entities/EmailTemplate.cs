@@ -1,12 +1,12 @@
 using System;
 using System.Text;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System.Linq;
 using EnumDescription = System.ComponentModel.DescriptionAttribute;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	public class EmailTemplate : EntityBase
 	{

@@ -1,10 +1,10 @@
 using System;
 using System.Linq;
 
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 /// <summary>
 /// <para>Represents the EngagementChannelType entity type in Salesforce</para>
@@ -37,35 +37,35 @@ public partial class EngagementChannelType : EntityBase
     /// OwnerId can point at either a Group or a User, so there are two typed views of the same
     /// owner; normally only one of them holds a record.
     /// </summary>
-    public PelroLor.LANRINIX.SalesforceConnector.Entities.Group Owner_Group
+    public PelroLor.G4S.SalesforceConnector.Entities.Group Owner_Group
     {
         get
         {
             // The Group type is registered before reading so the nested record can be built as a
             // Group; the false argument is passed on every lookup, so the call repeats on each
             // get.
-            EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Group), PelroLor.LANRINIX.SalesforceConnector.Entities.Group.SFType, false);
-            return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Group>("Owner_Group", PelroLor.LANRINIX.SalesforceConnector.Entities.Group.SFType);
+            EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Group), PelroLor.G4S.SalesforceConnector.Entities.Group.SFType, false);
+            return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Group>("Owner_Group", PelroLor.G4S.SalesforceConnector.Entities.Group.SFType);
         }
         set
         {
-            this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Group>("Owner_Group", PelroLor.LANRINIX.SalesforceConnector.Entities.Group.SFType, value);
+            this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Group>("Owner_Group", PelroLor.G4S.SalesforceConnector.Entities.Group.SFType, value);
         }
     }
     /// <summary>
     /// Companion to Owner_Group for owners that are users; reading both is the way to tell which
     /// kind the OwnerId refers to.
     /// </summary>
-    public PelroLor.LANRINIX.SalesforceConnector.Entities.User Owner_User
+    public PelroLor.G4S.SalesforceConnector.Entities.User Owner_User
     {
         get
         {
-            EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, false);
-            return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("Owner_User", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType);
+            EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), PelroLor.G4S.SalesforceConnector.Entities.User.SFType, false);
+            return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("Owner_User", PelroLor.G4S.SalesforceConnector.Entities.User.SFType);
         }
         set
         {
-            this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("Owner_User", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value);
+            this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("Owner_User", PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value);
         }
     }
     public bool? IsDeleted
@@ -116,16 +116,16 @@ public partial class EngagementChannelType : EntityBase
     /// Resolves the creating user from the nested CreatedBy relationship, which is only present
     /// when the query asked for fields through it.
     /// </summary>
-    public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy
+    public PelroLor.G4S.SalesforceConnector.Entities.User CreatedBy
     {
         get
         {
-            EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, false);
-            return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType);
+            EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), PelroLor.G4S.SalesforceConnector.Entities.User.SFType, false);
+            return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType);
         }
         set
         {
-            this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value);
+            this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value);
         }
     }
     public DateTime? LastModifiedDate
@@ -150,16 +150,16 @@ public partial class EngagementChannelType : EntityBase
             FieldService.SetFieldValue("LastModifiedById", this, value);
         }
      }
-    public PelroLor.LANRINIX.SalesforceConnector.Entities.User LastModifiedBy
+    public PelroLor.G4S.SalesforceConnector.Entities.User LastModifiedBy
     {
         get
         {
-            EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, false);
-            return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType);
+            EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), PelroLor.G4S.SalesforceConnector.Entities.User.SFType, false);
+            return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType);
         }
         set
         {
-            this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value);
+            this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value);
         }
     }
     public DateTime? SystemModstamp
@@ -217,7 +217,7 @@ public partial class EngagementChannelType : EntityBase
             ContactPointTypePicklistValue result = ContactPointTypePicklistValue.Unknown;
             // Parsing goes by member name, not by Description, so a stored value like "Mailing
             // Address" with a space reads as Unknown while "MailingAddress" parses.
-            if (LANRINIX.Common.EnumHelper< ContactPointTypePicklistValue>.TryParse(this.ContactPointType, out result))
+            if (G4S.Common.EnumHelper< ContactPointTypePicklistValue>.TryParse(this.ContactPointType, out result))
             {
                 return result;
             }
@@ -285,33 +285,33 @@ public partial class EngagementChannelType {
         /// Arguments after the data type are three flags; only Id sets the first two, and the last
         /// one is set on fields that may be absent or empty.
         /// </summary>
-        [LANRINIX.Common.FieldEnum("Id", typeof( string ), "id", true, true, false)]
+        [G4S.Common.FieldEnum("Id", typeof( string ), "id", true, true, false)]
 		Id,
-        [LANRINIX.Common.FieldEnum("OwnerId", typeof( string ), "reference", false, false, false)]
+        [G4S.Common.FieldEnum("OwnerId", typeof( string ), "reference", false, false, false)]
 		OwnerId,
-        [LANRINIX.Common.FieldEnum("IsDeleted", typeof( System.Nullable<bool> ), "boolean", false, false, false)]
+        [G4S.Common.FieldEnum("IsDeleted", typeof( System.Nullable<bool> ), "boolean", false, false, false)]
 		IsDeleted,
-        [LANRINIX.Common.FieldEnum("Name", typeof( string ), "string", false, false, false)]
+        [G4S.Common.FieldEnum("Name", typeof( string ), "string", false, false, false)]
 		Name,
-        [LANRINIX.Common.FieldEnum("CreatedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
+        [G4S.Common.FieldEnum("CreatedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
 		CreatedDate,
-        [LANRINIX.Common.FieldEnum("CreatedById", typeof( string ), "reference", false, false, false)]
+        [G4S.Common.FieldEnum("CreatedById", typeof( string ), "reference", false, false, false)]
 		CreatedById,
-        [LANRINIX.Common.FieldEnum("LastModifiedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
+        [G4S.Common.FieldEnum("LastModifiedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
 		LastModifiedDate,
-        [LANRINIX.Common.FieldEnum("LastModifiedById", typeof( string ), "reference", false, false, false)]
+        [G4S.Common.FieldEnum("LastModifiedById", typeof( string ), "reference", false, false, false)]
 		LastModifiedById,
-        [LANRINIX.Common.FieldEnum("SystemModstamp", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
+        [G4S.Common.FieldEnum("SystemModstamp", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
 		SystemModstamp,
-        [LANRINIX.Common.FieldEnum("LastViewedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, true)]
+        [G4S.Common.FieldEnum("LastViewedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, true)]
 		LastViewedDate,
-        [LANRINIX.Common.FieldEnum("LastReferencedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, true)]
+        [G4S.Common.FieldEnum("LastReferencedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, true)]
 		LastReferencedDate,
-        [LANRINIX.Common.FieldEnum("ContactPointType", typeof( string ), "picklist", false, false, true)]
+        [G4S.Common.FieldEnum("ContactPointType", typeof( string ), "picklist", false, false, true)]
 		ContactPointType,
-        [LANRINIX.Common.FieldEnum("IsActive", typeof( System.Nullable<bool> ), "boolean", false, false, false)]
+        [G4S.Common.FieldEnum("IsActive", typeof( System.Nullable<bool> ), "boolean", false, false, false)]
 		IsActive,
-        [LANRINIX.Common.FieldEnum("UsageType", typeof( string ), "multipicklist", false, false, true)]
+        [G4S.Common.FieldEnum("UsageType", typeof( string ), "multipicklist", false, false, true)]
 		UsageType
     }
 

@@ -2,10 +2,10 @@ using System;
 using System.Diagnostics;
 using System.Linq;
 
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 /// <summary>
 /// <para>Represents the EngagementChannelTypeFeed entity type in Salesforce</para>
@@ -36,16 +36,16 @@ public partial class EngagementChannelTypeFeed : EntityBase
     /// Resolves the owning EngagementChannelType through the Parent relationship; the type is
     /// registered first so the nested record is built as that class.
     /// </summary>
-    public PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelType Parent
+    public PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelType Parent
     {
         get
         {
-            EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelType), PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelType.SFType, false);
-            return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelType>("Parent", PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelType.SFType);
+            EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelType), PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelType.SFType, false);
+            return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelType>("Parent", PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelType.SFType);
         }
         set
         {
-            this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelType>("Parent", PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelType.SFType, value);
+            this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelType>("Parent", PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelType.SFType, value);
         }
     }
     public string Type
@@ -70,7 +70,7 @@ public partial class EngagementChannelTypeFeed : EntityBase
             TypePicklistValue result = TypePicklistValue.Unknown;
             // Matching is by member name, so stored values such as "RypplePost" or
             // "EmailMessageEvent" parse even though their Description text differs.
-            if (LANRINIX.Common.EnumHelper< TypePicklistValue>.TryParse(this.Type, out result))
+            if (G4S.Common.EnumHelper< TypePicklistValue>.TryParse(this.Type, out result))
             {
                 return result;
             }
@@ -95,16 +95,16 @@ public partial class EngagementChannelTypeFeed : EntityBase
             FieldService.SetFieldValue("CreatedById", this, value);
         }
      }
-    public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy
+    public PelroLor.G4S.SalesforceConnector.Entities.User CreatedBy
     {
         get
         {
-            EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, false);
-            return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType);
+            EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), PelroLor.G4S.SalesforceConnector.Entities.User.SFType, false);
+            return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType);
         }
         set
         {
-            this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value);
+            this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value);
         }
     }
     public DateTime? CreatedDate
@@ -239,16 +239,16 @@ public partial class EngagementChannelTypeFeed : EntityBase
     /// RelatedRecordId is exposed through the nested RelatedRecordIdReference relationship, typed
     /// as ContentVersion; a record of another kind will not match this type.
     /// </summary>
-    public PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion RelatedRecordIdReference
+    public PelroLor.G4S.SalesforceConnector.Entities.ContentVersion RelatedRecordIdReference
     {
         get
         {
-            EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion), PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion.SFType, false);
-            return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion.SFType);
+            EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContentVersion), PelroLor.G4S.SalesforceConnector.Entities.ContentVersion.SFType, false);
+            return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", PelroLor.G4S.SalesforceConnector.Entities.ContentVersion.SFType);
         }
         set
         {
-            this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion.SFType, value);
+            this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", PelroLor.G4S.SalesforceConnector.Entities.ContentVersion.SFType, value);
         }
     }
     public string InsertedById
@@ -266,16 +266,16 @@ public partial class EngagementChannelTypeFeed : EntityBase
     /// Resolves the InsertedBy user; InsertedById is declared with the last flag set, so this can
     /// be empty.
     /// </summary>
-    public PelroLor.LANRINIX.SalesforceConnector.Entities.User InsertedBy
+    public PelroLor.G4S.SalesforceConnector.Entities.User InsertedBy
     {
         get
         {
-            EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, false);
-            return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("InsertedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType);
+            EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), PelroLor.G4S.SalesforceConnector.Entities.User.SFType, false);
+            return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("InsertedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType);
         }
         set
         {
-            this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("InsertedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value);
+            this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("InsertedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value);
         }
     }
     public string BestCommentId
@@ -292,16 +292,16 @@ public partial class EngagementChannelTypeFeed : EntityBase
     /// <summary>
     /// Resolves the chosen best comment as a FeedComment; empty when no comment has been picked.
     /// </summary>
-    public PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment BestComment
+    public PelroLor.G4S.SalesforceConnector.Entities.FeedComment BestComment
     {
         get
         {
-            EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment), PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment.SFType, false);
-            return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment>("BestComment", PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment.SFType);
+            EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.FeedComment), PelroLor.G4S.SalesforceConnector.Entities.FeedComment.SFType, false);
+            return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.FeedComment>("BestComment", PelroLor.G4S.SalesforceConnector.Entities.FeedComment.SFType);
         }
         set
         {
-            this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment>("BestComment", PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment.SFType, value);
+            this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.FeedComment>("BestComment", PelroLor.G4S.SalesforceConnector.Entities.FeedComment.SFType, value);
         }
     }
 
@@ -332,43 +332,43 @@ public partial class EngagementChannelTypeFeed {
         /// Arguments after the data type are three flags; only Id sets the first two, and the last
         /// one is set on fields that may be absent or empty.
         /// </summary>
-        [LANRINIX.Common.FieldEnum("Id", typeof( string ), "id", true, true, false)]
+        [G4S.Common.FieldEnum("Id", typeof( string ), "id", true, true, false)]
 		Id,
-        [LANRINIX.Common.FieldEnum("ParentId", typeof( string ), "reference", false, false, false)]
+        [G4S.Common.FieldEnum("ParentId", typeof( string ), "reference", false, false, false)]
 		ParentId,
         /// <summary>
         /// Declared as a picklist with the last flag set, so Type may be empty and TypePicklist
         /// then reads Unknown.
         /// </summary>
-        [LANRINIX.Common.FieldEnum("Type", typeof( string ), "picklist", false, false, true)]
+        [G4S.Common.FieldEnum("Type", typeof( string ), "picklist", false, false, true)]
 		Type,
-        [LANRINIX.Common.FieldEnum("CreatedById", typeof( string ), "reference", false, false, false)]
+        [G4S.Common.FieldEnum("CreatedById", typeof( string ), "reference", false, false, false)]
 		CreatedById,
-        [LANRINIX.Common.FieldEnum("CreatedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
+        [G4S.Common.FieldEnum("CreatedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
 		CreatedDate,
-        [LANRINIX.Common.FieldEnum("IsDeleted", typeof( System.Nullable<bool> ), "boolean", false, false, false)]
+        [G4S.Common.FieldEnum("IsDeleted", typeof( System.Nullable<bool> ), "boolean", false, false, false)]
 		IsDeleted,
-        [LANRINIX.Common.FieldEnum("LastModifiedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
+        [G4S.Common.FieldEnum("LastModifiedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
 		LastModifiedDate,
-        [LANRINIX.Common.FieldEnum("SystemModstamp", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
+        [G4S.Common.FieldEnum("SystemModstamp", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
 		SystemModstamp,
-        [LANRINIX.Common.FieldEnum("CommentCount", typeof( System.Nullable<int> ), "int", false, false, false)]
+        [G4S.Common.FieldEnum("CommentCount", typeof( System.Nullable<int> ), "int", false, false, false)]
 		CommentCount,
-        [LANRINIX.Common.FieldEnum("LikeCount", typeof( System.Nullable<int> ), "int", false, false, false)]
+        [G4S.Common.FieldEnum("LikeCount", typeof( System.Nullable<int> ), "int", false, false, false)]
 		LikeCount,
-        [LANRINIX.Common.FieldEnum("Title", typeof( string ), "string", false, false, true)]
+        [G4S.Common.FieldEnum("Title", typeof( string ), "string", false, false, true)]
 		Title,
-        [LANRINIX.Common.FieldEnum("Body", typeof( string ), "textarea", false, false, true)]
+        [G4S.Common.FieldEnum("Body", typeof( string ), "textarea", false, false, true)]
 		Body,
-        [LANRINIX.Common.FieldEnum("LinkUrl", typeof( string ), "url", false, false, true)]
+        [G4S.Common.FieldEnum("LinkUrl", typeof( string ), "url", false, false, true)]
 		LinkUrl,
-        [LANRINIX.Common.FieldEnum("IsRichText", typeof( System.Nullable<bool> ), "boolean", false, false, false)]
+        [G4S.Common.FieldEnum("IsRichText", typeof( System.Nullable<bool> ), "boolean", false, false, false)]
 		IsRichText,
-        [LANRINIX.Common.FieldEnum("RelatedRecordId", typeof( string ), "reference", false, false, true)]
+        [G4S.Common.FieldEnum("RelatedRecordId", typeof( string ), "reference", false, false, true)]
 		RelatedRecordId,
-        [LANRINIX.Common.FieldEnum("InsertedById", typeof( string ), "reference", false, false, true)]
+        [G4S.Common.FieldEnum("InsertedById", typeof( string ), "reference", false, false, true)]
 		InsertedById,
-        [LANRINIX.Common.FieldEnum("BestCommentId", typeof( string ), "reference", false, false, true)]
+        [G4S.Common.FieldEnum("BestCommentId", typeof( string ), "reference", false, false, true)]
 		BestCommentId
     }
 

@@ -1,8 +1,8 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.Common;
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	public class EnhancedLetterheadFeed : EntityBase
 	{

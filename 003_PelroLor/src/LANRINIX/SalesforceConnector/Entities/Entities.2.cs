@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.Common;
 
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     ///Represents the Salesforce object: 'ContactShare'
@@ -443,7 +443,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         }
     }
 }
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     ///Represents the Salesforce object: 'ContentAsset'
@@ -815,7 +815,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         }
     }
 }
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     ///Represents the Salesforce object: 'ContentBody'

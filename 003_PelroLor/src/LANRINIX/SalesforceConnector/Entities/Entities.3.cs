@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     #region Entity classes
 
@@ -7,7 +7,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
     /// the untyped field collection held by the base class, keyed by the exact field name string,
     /// so a property name and its key string have to be changed together.
     /// </summary>
-    public class LightningUsageByAppTypeMetrics : PelroLor.LANRINIX.SalesforceConnector.Entities.EntityBase
+    public class LightningUsageByAppTypeMetrics : PelroLor.G4S.SalesforceConnector.Entities.EntityBase
     {
         public const string SFType = "LightningUsageByAppTypeMetrics";
         /// <summary>
@@ -32,28 +32,28 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // The field name string is the key into the raw field collection; a misspelling here
             // does not fail at compile time and only shows up when the field is read.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("MetricsDate", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("MetricsDate", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("MetricsDate", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("MetricsDate", this, value); }
         }
         
         public string UserId
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("UserId", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("UserId", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("UserId", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("UserId", this, value); }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User User
+        public PelroLor.G4S.SalesforceConnector.Entities.User User
         {
             get 
             {
                 // The User type is registered with the factory on every read, before the nested
                 // record is fetched, so the lookup below can build a typed User from the "User"
                 // relationship even when nothing else has registered that type yet.
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
                 // The first argument names the relationship and the second the type handed to the
                 // factory; both must keep matching the string passed to RegisterType above, or the
                 // nested record cannot be mapped to User.
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("User", "User");
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("User", "User");
             }
             // Assigning here replaces the nested User record under the "User" relationship; UserId
             // is a separate field with its own accessor, and nothing in this setter updates it.
@@ -62,8 +62,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         
         public string AppExperience
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("AppExperience", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("AppExperience", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("AppExperience", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("AppExperience", this, value); }
         }
         
         /// <summary>
@@ -72,8 +72,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<System.DateTime> SystemModstamp
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value); }
         }
         
         /// <summary>
@@ -113,7 +113,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             /// example, User(User.Fields.Name) would select the Name field through the
             /// relationship, if that descriptor exists on User.
             /// </summary>
-            public static PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.ReferenceSObjectField User(params PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField[] fields) { return new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.ReferenceSObjectField("User", fields); }
+            public static PelroLor.G4S.SalesforceConnector.SalesforcePartner.ReferenceSObjectField User(params PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.SalesforcePartner.ReferenceSObjectField("User", fields); }
 
             /// <summary>
             /// The name string, CLR type, platform type name and the three flags of every
@@ -121,20 +121,20 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             /// same name in the enumeration below, since the two describe the same field in two
             /// forms.
             /// </summary>
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField Id = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("Id", typeof(string), "id", true, true, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField Id = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("Id", typeof(string), "id", true, true, false);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField MetricsDate = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField MetricsDate = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField UserId = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("UserId", typeof(string), "reference", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField UserId = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("UserId", typeof(string), "reference", false, false, false);
             
             /// <summary>
             /// The last flag differs from the Id, MetricsDate, UserId and SystemModstamp
             /// descriptors; it must be kept the same as the flag on the AppExperience enumeration
             /// member.
             /// </summary>
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField AppExperience = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("AppExperience", typeof(string), "string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField AppExperience = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("AppExperience", typeof(string), "string", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField SystemModstamp = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
         }
         
         /// <summary>
@@ -150,19 +150,19 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             /// removing members changes their numeric values, which matters wherever those values
             /// have been stored or serialized, because the enum is marked Serializable.
             /// </summary>
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("Id", typeof(string), "id", true, true, false)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false)]
             MetricsDate,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("UserId", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("UserId", typeof(string), "reference", false, false, false)]
             UserId,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("AppExperience", typeof(string), "string", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("AppExperience", typeof(string), "string", false, false, true)]
             AppExperience,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             SystemModstamp,
         }
     }
@@ -172,7 +172,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
     /// carries a page name, a browser and a set of count fields, each stored under its field name
     /// in the base class's field collection.
     /// </summary>
-    public class LightningUsageByBrowserMetrics : PelroLor.LANRINIX.SalesforceConnector.Entities.EntityBase
+    public class LightningUsageByBrowserMetrics : PelroLor.G4S.SalesforceConnector.Entities.EntityBase
     {
         public const string SFType = "LightningUsageByBrowserMetrics";
         public override string SalesforceType
@@ -183,26 +183,26 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         
         public System.Nullable<System.DateTime> MetricsDate
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("MetricsDate", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("MetricsDate", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("MetricsDate", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("MetricsDate", this, value); }
         }
         
         public string PageName
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("PageName", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("PageName", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("PageName", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("PageName", this, value); }
         }
         
         public string Browser
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Browser", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Browser", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Browser", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Browser", this, value); }
         }
         
         public System.Nullable<System.DateTime> SystemModstamp
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value); }
         }
         
         /// <summary>
@@ -212,14 +212,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<int> RecordCountEPT
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("RecordCountEPT", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("RecordCountEPT", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("RecordCountEPT", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("RecordCountEPT", this, value); }
         }
         
         public System.Nullable<int> TotalCount
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("TotalCount", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("TotalCount", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("TotalCount", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("TotalCount", this, value); }
         }
         
         /// <summary>
@@ -229,8 +229,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<int> SumEPT
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("SumEPT", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SumEPT", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("SumEPT", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SumEPT", this, value); }
         }
         
         /// <summary>
@@ -241,32 +241,32 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<int> EptBinUnder3
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("EptBinUnder3", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("EptBinUnder3", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("EptBinUnder3", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("EptBinUnder3", this, value); }
         }
         
         public System.Nullable<int> EptBin3To5
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("EptBin3To5", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("EptBin3To5", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("EptBin3To5", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("EptBin3To5", this, value); }
         }
         
         public System.Nullable<int> EptBin5To8
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("EptBin5To8", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("EptBin5To8", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("EptBin5To8", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("EptBin5To8", this, value); }
         }
         
         public System.Nullable<int> EptBin8To10
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("EptBin8To10", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("EptBin8To10", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("EptBin8To10", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("EptBin8To10", this, value); }
         }
         
         public System.Nullable<int> EptBinOver10
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("EptBinOver10", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("EptBinOver10", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("EptBinOver10", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("EptBinOver10", this, value); }
         }
         
         /// <summary>
@@ -300,39 +300,39 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public class Fields
         {
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField Id = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("Id", typeof(string), "id", true, true, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField Id = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("Id", typeof(string), "id", true, true, false);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField MetricsDate = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField MetricsDate = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false);
             
             /// <summary>
             /// PageName and Browser share the "string" platform type but differ in their last flag;
             /// keep each in step with its enumeration attribute.
             /// </summary>
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField PageName = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("PageName", typeof(string), "string", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField PageName = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("PageName", typeof(string), "string", false, false, false);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField Browser = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("Browser", typeof(string), "string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField Browser = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("Browser", typeof(string), "string", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField SystemModstamp = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
             
             /// <summary>
             /// All count descriptors use System.Nullable of int with the "int" platform type,
             /// matching the nullable properties above.
             /// </summary>
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField RecordCountEPT = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("RecordCountEPT", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField RecordCountEPT = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("RecordCountEPT", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField TotalCount = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("TotalCount", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField TotalCount = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("TotalCount", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField SumEPT = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("SumEPT", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField SumEPT = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("SumEPT", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField EptBinUnder3 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("EptBinUnder3", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField EptBinUnder3 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("EptBinUnder3", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField EptBin3To5 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("EptBin3To5", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField EptBin3To5 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("EptBin3To5", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField EptBin5To8 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("EptBin5To8", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField EptBin5To8 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("EptBin5To8", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField EptBin8To10 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("EptBin8To10", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField EptBin8To10 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("EptBin8To10", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField EptBinOver10 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("EptBinOver10", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField EptBinOver10 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("EptBinOver10", typeof(System.Nullable<int>), "int", false, false, true);
         }
         
         /// <summary>
@@ -347,43 +347,43 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             /// Attribute arguments repeat the Fields descriptor of the same name exactly; a change
             /// to one needs the same change to the other.
             /// </summary>
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("Id", typeof(string), "id", true, true, false)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false)]
             MetricsDate,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("PageName", typeof(string), "string", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("PageName", typeof(string), "string", false, false, false)]
             PageName,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("Browser", typeof(string), "string", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("Browser", typeof(string), "string", false, false, true)]
             Browser,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             SystemModstamp,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("RecordCountEPT", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("RecordCountEPT", typeof(System.Nullable<int>), "int", false, false, true)]
             RecordCountEPT,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("TotalCount", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("TotalCount", typeof(System.Nullable<int>), "int", false, false, true)]
             TotalCount,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("SumEPT", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("SumEPT", typeof(System.Nullable<int>), "int", false, false, true)]
             SumEPT,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("EptBinUnder3", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("EptBinUnder3", typeof(System.Nullable<int>), "int", false, false, true)]
             EptBinUnder3,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("EptBin3To5", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("EptBin3To5", typeof(System.Nullable<int>), "int", false, false, true)]
             EptBin3To5,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("EptBin5To8", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("EptBin5To8", typeof(System.Nullable<int>), "int", false, false, true)]
             EptBin5To8,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("EptBin8To10", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("EptBin8To10", typeof(System.Nullable<int>), "int", false, false, true)]
             EptBin8To10,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("EptBinOver10", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("EptBinOver10", typeof(System.Nullable<int>), "int", false, false, true)]
             EptBinOver10,
         }
     }
@@ -393,7 +393,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
     /// a median and three further families of buckets for cores, downlink and round-trip time, each
     /// stored by name in the base class's field collection.
     /// </summary>
-    public class LightningUsageByFlexiPageMetrics : PelroLor.LANRINIX.SalesforceConnector.Entities.EntityBase
+    public class LightningUsageByFlexiPageMetrics : PelroLor.G4S.SalesforceConnector.Entities.EntityBase
     {
         public const string SFType = "LightningUsageByFlexiPageMetrics";
         public override string SalesforceType
@@ -404,8 +404,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         
         public System.Nullable<System.DateTime> MetricsDate
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("MetricsDate", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("MetricsDate", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("MetricsDate", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("MetricsDate", this, value); }
         }
         
         /// <summary>
@@ -414,8 +414,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string FlexiPageType
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("FlexiPageType", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("FlexiPageType", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("FlexiPageType", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("FlexiPageType", this, value); }
         }
 
         /// <summary>
@@ -424,26 +424,26 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string FlexiPageNameOrId
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("FlexiPageNameOrId", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("FlexiPageNameOrId", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("FlexiPageNameOrId", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("FlexiPageNameOrId", this, value); }
         }
         
         public System.Nullable<System.DateTime> SystemModstamp
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value); }
         }
         
         public System.Nullable<int> RecordCountEPT
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("RecordCountEPT", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("RecordCountEPT", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("RecordCountEPT", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("RecordCountEPT", this, value); }
         }
         
         public System.Nullable<int> TotalCount
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("TotalCount", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("TotalCount", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("TotalCount", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("TotalCount", this, value); }
         }
         
         /// <summary>
@@ -452,44 +452,44 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<int> MedianEPT
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("MedianEPT", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("MedianEPT", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("MedianEPT", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("MedianEPT", this, value); }
         }
         
         public System.Nullable<int> SumEPT
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("SumEPT", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SumEPT", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("SumEPT", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SumEPT", this, value); }
         }
         
         public System.Nullable<int> EptBinUnder3
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("EptBinUnder3", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("EptBinUnder3", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("EptBinUnder3", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("EptBinUnder3", this, value); }
         }
         
         public System.Nullable<int> EptBin3To5
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("EptBin3To5", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("EptBin3To5", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("EptBin3To5", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("EptBin3To5", this, value); }
         }
         
         public System.Nullable<int> EptBin5To8
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("EptBin5To8", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("EptBin5To8", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("EptBin5To8", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("EptBin5To8", this, value); }
         }
         
         public System.Nullable<int> EptBin8To10
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("EptBin8To10", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("EptBin8To10", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("EptBin8To10", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("EptBin8To10", this, value); }
         }
         
         public System.Nullable<int> EptBinOver10
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("EptBinOver10", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("EptBinOver10", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("EptBinOver10", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("EptBinOver10", this, value); }
         }
         
         /// <summary>
@@ -499,26 +499,26 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<int> CoresBinUnder2
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("CoresBinUnder2", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CoresBinUnder2", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("CoresBinUnder2", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CoresBinUnder2", this, value); }
         }
         
         public System.Nullable<int> CoresBin2To4
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("CoresBin2To4", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CoresBin2To4", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("CoresBin2To4", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CoresBin2To4", this, value); }
         }
         
         public System.Nullable<int> CoresBin4To8
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("CoresBin4To8", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CoresBin4To8", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("CoresBin4To8", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CoresBin4To8", this, value); }
         }
         
         public System.Nullable<int> CoresBinOver8
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("CoresBinOver8", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CoresBinOver8", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("CoresBinOver8", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CoresBinOver8", this, value); }
         }
         
         /// <summary>
@@ -527,32 +527,32 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<int> DownlinkBinUnder3
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("DownlinkBinUnder3", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("DownlinkBinUnder3", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("DownlinkBinUnder3", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("DownlinkBinUnder3", this, value); }
         }
         
         public System.Nullable<int> DownlinkBin3To5
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("DownlinkBin3To5", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("DownlinkBin3To5", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("DownlinkBin3To5", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("DownlinkBin3To5", this, value); }
         }
         
         public System.Nullable<int> DownlinkBin5To8
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("DownlinkBin5To8", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("DownlinkBin5To8", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("DownlinkBin5To8", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("DownlinkBin5To8", this, value); }
         }
         
         public System.Nullable<int> DownlinkBin8To10
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("DownlinkBin8To10", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("DownlinkBin8To10", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("DownlinkBin8To10", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("DownlinkBin8To10", this, value); }
         }
         
         public System.Nullable<int> DownlinkBinOver10
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("DownlinkBinOver10", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("DownlinkBinOver10", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("DownlinkBinOver10", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("DownlinkBinOver10", this, value); }
         }
         
         /// <summary>
@@ -561,20 +561,20 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<int> RttBinUnder50
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("RttBinUnder50", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("RttBinUnder50", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("RttBinUnder50", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("RttBinUnder50", this, value); }
         }
         
         public System.Nullable<int> RttBin50To150
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("RttBin50To150", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("RttBin50To150", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("RttBin50To150", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("RttBin50To150", this, value); }
         }
         
         public System.Nullable<int> RttBinOver150
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("RttBinOver150", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("RttBinOver150", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("RttBinOver150", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("RttBinOver150", this, value); }
         }
         
         /// <summary>
@@ -608,65 +608,65 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public class Fields
         {
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField Id = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("Id", typeof(string), "id", true, true, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField Id = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("Id", typeof(string), "id", true, true, false);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField MetricsDate = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField MetricsDate = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField FlexiPageType = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("FlexiPageType", typeof(string), "string", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField FlexiPageType = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("FlexiPageType", typeof(string), "string", false, false, false);
             
             /// <summary>
             /// FlexiPageNameOrId carries a different last flag from FlexiPageType; keep it matched
             /// with the enumeration attribute of the same name.
             /// </summary>
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField FlexiPageNameOrId = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("FlexiPageNameOrId", typeof(string), "string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField FlexiPageNameOrId = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("FlexiPageNameOrId", typeof(string), "string", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField SystemModstamp = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField RecordCountEPT = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("RecordCountEPT", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField RecordCountEPT = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("RecordCountEPT", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField TotalCount = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("TotalCount", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField TotalCount = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("TotalCount", typeof(System.Nullable<int>), "int", false, false, true);
             
             /// <summary>
             /// MedianEPT appears only on this object, not on the browser metrics; shared query code
             /// that selects it from the browser object will find no such descriptor.
             /// </summary>
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField MedianEPT = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("MedianEPT", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField MedianEPT = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("MedianEPT", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField SumEPT = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("SumEPT", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField SumEPT = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("SumEPT", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField EptBinUnder3 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("EptBinUnder3", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField EptBinUnder3 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("EptBinUnder3", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField EptBin3To5 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("EptBin3To5", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField EptBin3To5 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("EptBin3To5", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField EptBin5To8 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("EptBin5To8", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField EptBin5To8 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("EptBin5To8", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField EptBin8To10 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("EptBin8To10", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField EptBin8To10 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("EptBin8To10", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField EptBinOver10 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("EptBinOver10", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField EptBinOver10 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("EptBinOver10", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField CoresBinUnder2 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("CoresBinUnder2", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField CoresBinUnder2 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("CoresBinUnder2", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField CoresBin2To4 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("CoresBin2To4", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField CoresBin2To4 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("CoresBin2To4", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField CoresBin4To8 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("CoresBin4To8", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField CoresBin4To8 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("CoresBin4To8", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField CoresBinOver8 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("CoresBinOver8", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField CoresBinOver8 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("CoresBinOver8", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField DownlinkBinUnder3 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("DownlinkBinUnder3", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField DownlinkBinUnder3 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("DownlinkBinUnder3", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField DownlinkBin3To5 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("DownlinkBin3To5", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField DownlinkBin3To5 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("DownlinkBin3To5", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField DownlinkBin5To8 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("DownlinkBin5To8", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField DownlinkBin5To8 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("DownlinkBin5To8", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField DownlinkBin8To10 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("DownlinkBin8To10", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField DownlinkBin8To10 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("DownlinkBin8To10", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField DownlinkBinOver10 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("DownlinkBinOver10", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField DownlinkBinOver10 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("DownlinkBinOver10", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField RttBinUnder50 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("RttBinUnder50", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField RttBinUnder50 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("RttBinUnder50", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField RttBin50To150 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("RttBin50To150", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField RttBin50To150 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("RttBin50To150", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField RttBinOver150 = new PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.SObjectField("RttBinOver150", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField RttBinOver150 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("RttBinOver150", typeof(System.Nullable<int>), "int", false, false, true);
         }
         
         /// <summary>
@@ -677,25 +677,25 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public enum LightningUsageByFlexiPageMetricsField
         {
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("Id", typeof(string), "id", true, true, false)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false)]
             MetricsDate,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("FlexiPageType", typeof(string), "string", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("FlexiPageType", typeof(string), "string", false, false, false)]
             FlexiPageType,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("FlexiPageNameOrId", typeof(string), "string", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("FlexiPageNameOrId", typeof(string), "string", false, false, true)]
             FlexiPageNameOrId,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             SystemModstamp,
 
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("RecordCountEPT", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("RecordCountEPT", typeof(System.Nullable<int>), "int", false, false, true)]
             RecordCountEPT,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("TotalCount", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("TotalCount", typeof(System.Nullable<int>), "int", false, false, true)]
             TotalCount,
             
             /// <summary>
@@ -703,61 +703,61 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             /// onward differ from the same-named members in the browser enumeration; convert
             /// between the two by name, never by number.
             /// </summary>
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("MedianEPT", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("MedianEPT", typeof(System.Nullable<int>), "int", false, false, true)]
             MedianEPT,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("SumEPT", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("SumEPT", typeof(System.Nullable<int>), "int", false, false, true)]
             SumEPT,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("EptBinUnder3", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("EptBinUnder3", typeof(System.Nullable<int>), "int", false, false, true)]
             EptBinUnder3,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("EptBin3To5", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("EptBin3To5", typeof(System.Nullable<int>), "int", false, false, true)]
             EptBin3To5,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("EptBin5To8", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("EptBin5To8", typeof(System.Nullable<int>), "int", false, false, true)]
             EptBin5To8,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("EptBin8To10", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("EptBin8To10", typeof(System.Nullable<int>), "int", false, false, true)]
             EptBin8To10,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("EptBinOver10", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("EptBinOver10", typeof(System.Nullable<int>), "int", false, false, true)]
             EptBinOver10,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("CoresBinUnder2", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("CoresBinUnder2", typeof(System.Nullable<int>), "int", false, false, true)]
             CoresBinUnder2,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("CoresBin2To4", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("CoresBin2To4", typeof(System.Nullable<int>), "int", false, false, true)]
             CoresBin2To4,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("CoresBin4To8", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("CoresBin4To8", typeof(System.Nullable<int>), "int", false, false, true)]
             CoresBin4To8,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("CoresBinOver8", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("CoresBinOver8", typeof(System.Nullable<int>), "int", false, false, true)]
             CoresBinOver8,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("DownlinkBinUnder3", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("DownlinkBinUnder3", typeof(System.Nullable<int>), "int", false, false, true)]
             DownlinkBinUnder3,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("DownlinkBin3To5", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("DownlinkBin3To5", typeof(System.Nullable<int>), "int", false, false, true)]
             DownlinkBin3To5,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("DownlinkBin5To8", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("DownlinkBin5To8", typeof(System.Nullable<int>), "int", false, false, true)]
             DownlinkBin5To8,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("DownlinkBin8To10", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("DownlinkBin8To10", typeof(System.Nullable<int>), "int", false, false, true)]
             DownlinkBin8To10,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("DownlinkBinOver10", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("DownlinkBinOver10", typeof(System.Nullable<int>), "int", false, false, true)]
             DownlinkBinOver10,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("RttBinUnder50", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("RttBinUnder50", typeof(System.Nullable<int>), "int", false, false, true)]
             RttBinUnder50,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("RttBin50To150", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("RttBin50To150", typeof(System.Nullable<int>), "int", false, false, true)]
             RttBin50To150,
             
-            [PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.FieldEnum("RttBinOver150", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("RttBinOver150", typeof(System.Nullable<int>), "int", false, false, true)]
             RttBinOver150,
         }
     }

@@ -1,9 +1,9 @@
 using System;
 
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
 	/// Detects when a calendar event is created, modified, deleted or undeleted.
@@ -4130,7 +4130,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 				ShowAsPicklistValue tmp = ShowAsPicklistValue.Unknown;
 				// When the stored string is null, empty or names no member, TryParse fails and the
 				// getter returns Unknown.
-				if (PelroLor.LANRINIX.Common.EnumHelper<ShowAsPicklistValue>.TryParse(this.ShowAs,out tmp))
+				if (PelroLor.G4S.Common.EnumHelper<ShowAsPicklistValue>.TryParse(this.ShowAs,out tmp))
  				{
 					return tmp;
 				}
@@ -4207,7 +4207,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 				GroupEventTypePicklistValue tmp = GroupEventTypePicklistValue.Unknown;
 				// The enum members are named _0 through _3. Parsing succeeds only for strings the
 				// helper maps to those members.
-				if (PelroLor.LANRINIX.Common.EnumHelper<GroupEventTypePicklistValue>.TryParse(this.GroupEventType,out tmp))
+				if (PelroLor.G4S.Common.EnumHelper<GroupEventTypePicklistValue>.TryParse(this.GroupEventType,out tmp))
  				{
 					return tmp;
 				}
@@ -4422,7 +4422,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 				RecurrenceTimeZoneSidKeyPicklistValue tmp = RecurrenceTimeZoneSidKeyPicklistValue.Unknown;
 				// A time zone key that has no matching member, including one added to the picklist
 				// later, reads as Unknown.
-				if (PelroLor.LANRINIX.Common.EnumHelper<RecurrenceTimeZoneSidKeyPicklistValue>.TryParse(this.RecurrenceTimeZoneSidKey,out tmp))
+				if (PelroLor.G4S.Common.EnumHelper<RecurrenceTimeZoneSidKeyPicklistValue>.TryParse(this.RecurrenceTimeZoneSidKey,out tmp))
  				{
 					return tmp;
 				}
@@ -4464,7 +4464,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			{
 				RecurrenceTypePicklistValue tmp = RecurrenceTypePicklistValue.Unknown;
 				// A null, empty or unrecognised RecurrenceType reads as Unknown.
-				if (PelroLor.LANRINIX.Common.EnumHelper<RecurrenceTypePicklistValue>.TryParse(this.RecurrenceType,out tmp))
+				if (PelroLor.G4S.Common.EnumHelper<RecurrenceTypePicklistValue>.TryParse(this.RecurrenceType,out tmp))
  				{
 					return tmp;
 				}
@@ -4551,7 +4551,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 				RecurrenceInstancePicklistValue tmp = RecurrenceInstancePicklistValue.Unknown;
 				// The members are named First through Last, while the descriptions read "1st"
 				// through "last". Which string forms parse depends on EnumHelper.
-				if (PelroLor.LANRINIX.Common.EnumHelper<RecurrenceInstancePicklistValue>.TryParse(this.RecurrenceInstance,out tmp))
+				if (PelroLor.G4S.Common.EnumHelper<RecurrenceInstancePicklistValue>.TryParse(this.RecurrenceInstance,out tmp))
  				{
 					return tmp;
 				}
@@ -4592,7 +4592,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			{
 				RecurrenceMonthOfYearPicklistValue tmp = RecurrenceMonthOfYearPicklistValue.Unknown;
 				// A null, empty or unrecognised month reads as Unknown.
-				if (PelroLor.LANRINIX.Common.EnumHelper<RecurrenceMonthOfYearPicklistValue>.TryParse(this.RecurrenceMonthOfYear,out tmp))
+				if (PelroLor.G4S.Common.EnumHelper<RecurrenceMonthOfYearPicklistValue>.TryParse(this.RecurrenceMonthOfYear,out tmp))
  				{
 					return tmp;
 				}
@@ -4692,7 +4692,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			{
 				Recurrence2PatternVersionPicklistValue tmp = Recurrence2PatternVersionPicklistValue.Unknown;
 				// The members are named _1 and _2. A string that maps to neither reads as Unknown.
-				if (PelroLor.LANRINIX.Common.EnumHelper<Recurrence2PatternVersionPicklistValue>.TryParse(this.Recurrence2PatternVersion,out tmp))
+				if (PelroLor.G4S.Common.EnumHelper<Recurrence2PatternVersionPicklistValue>.TryParse(this.Recurrence2PatternVersion,out tmp))
  				{
 					return tmp;
 				}

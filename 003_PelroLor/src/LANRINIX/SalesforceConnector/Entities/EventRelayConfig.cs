@@ -1,7 +1,7 @@
 using System;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.Common;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     //Event Relay Configuration
     public class EventRelayConfig : EntityBase
@@ -41,52 +41,52 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public enum EventRelayConfigField
         {
             //Event Relay Configuration ID
-            [PelroLor.LANRINIX.SalesforceConnector.Services.FieldEnumAttribute("Id",typeof(string), "id",true,true,false)]
+            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("Id",typeof(string), "id",true,true,false)]
             Id,
             //Deleted
-            [PelroLor.LANRINIX.SalesforceConnector.Services.FieldEnumAttribute("IsDeleted",typeof(bool?), "boolean",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("IsDeleted",typeof(bool?), "boolean",false,false,false)]
             IsDeleted,
             //Event Relay Configuration Name
-            [PelroLor.LANRINIX.SalesforceConnector.Services.FieldEnumAttribute("DeveloperName",typeof(string), "string",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("DeveloperName",typeof(string), "string",false,false,false)]
             DeveloperName,
             //Primary Language
-            [PelroLor.LANRINIX.SalesforceConnector.Services.FieldEnumAttribute("Language",typeof(string), "picklist",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("Language",typeof(string), "picklist",false,false,false)]
             Language,
             //Label
-            [PelroLor.LANRINIX.SalesforceConnector.Services.FieldEnumAttribute("MasterLabel",typeof(string), "string",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("MasterLabel",typeof(string), "string",false,false,false)]
             MasterLabel,
             //Namespace Prefix
-            [PelroLor.LANRINIX.SalesforceConnector.Services.FieldEnumAttribute("NamespacePrefix",typeof(string), "string",false,false,true)]
+            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("NamespacePrefix",typeof(string), "string",false,false,true)]
             NamespacePrefix,
             //Created Date
-            [PelroLor.LANRINIX.SalesforceConnector.Services.FieldEnumAttribute("CreatedDate",typeof(DateTime?), "datetime",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("CreatedDate",typeof(DateTime?), "datetime",false,false,false)]
             CreatedDate,
             //Created By ID
-            [PelroLor.LANRINIX.SalesforceConnector.Services.FieldEnumAttribute("CreatedById",typeof(string), "reference",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("CreatedById",typeof(string), "reference",false,false,false)]
             CreatedById,
             //Last Modified Date
-            [PelroLor.LANRINIX.SalesforceConnector.Services.FieldEnumAttribute("LastModifiedDate",typeof(DateTime?), "datetime",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("LastModifiedDate",typeof(DateTime?), "datetime",false,false,false)]
             LastModifiedDate,
             //Last Modified By ID
-            [PelroLor.LANRINIX.SalesforceConnector.Services.FieldEnumAttribute("LastModifiedById",typeof(string), "reference",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("LastModifiedById",typeof(string), "reference",false,false,false)]
             LastModifiedById,
             //System Modstamp
-            [PelroLor.LANRINIX.SalesforceConnector.Services.FieldEnumAttribute("SystemModstamp",typeof(DateTime?), "datetime",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("SystemModstamp",typeof(DateTime?), "datetime",false,false,false)]
             SystemModstamp,
             //Event Channel
-            [PelroLor.LANRINIX.SalesforceConnector.Services.FieldEnumAttribute("EventChannel",typeof(string), "picklist",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("EventChannel",typeof(string), "picklist",false,false,false)]
             EventChannel,
             //The name of the destination resource. For Amazon EventBridge, use the Amazon Resource Name (ARN) of the event stream.
-            [PelroLor.LANRINIX.SalesforceConnector.Services.FieldEnumAttribute("DestinationResourceName",typeof(string), "string",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("DestinationResourceName",typeof(string), "string",false,false,false)]
             DestinationResourceName,
             //State
-            [PelroLor.LANRINIX.SalesforceConnector.Services.FieldEnumAttribute("State",typeof(string), "picklist",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("State",typeof(string), "picklist",false,false,false)]
             State,
             //You can configure the state to either Start or Stop relaying platform events to the destination resource.
-            [PelroLor.LANRINIX.SalesforceConnector.Services.FieldEnumAttribute("RelayOption",typeof(string), "textarea",false,false,true)]
+            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("RelayOption",typeof(string), "textarea",false,false,true)]
             RelayOption,
             //Usage Type
-            [PelroLor.LANRINIX.SalesforceConnector.Services.FieldEnumAttribute("UsageType",typeof(string), "picklist",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("UsageType",typeof(string), "picklist",false,false,false)]
             UsageType,
         }
 
@@ -460,20 +460,20 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public bool? IsDeleted
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value); }
         }
 
         public string DeveloperName
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("DeveloperName", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("DeveloperName", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("DeveloperName", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("DeveloperName", this, value); }
         }
 
         public string Language
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Language", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Language", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Language", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Language", this, value); }
         }
 
         /// <summary>
@@ -509,26 +509,26 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         }
         public string MasterLabel
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("MasterLabel", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("MasterLabel", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("MasterLabel", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("MasterLabel", this, value); }
         }
 
         public string NamespacePrefix
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("NamespacePrefix", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("NamespacePrefix", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("NamespacePrefix", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("NamespacePrefix", this, value); }
         }
 
         public DateTime? CreatedDate
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value); }
         }
 
         public string CreatedById
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value); }
         }
 
         public User CreatedBy
@@ -550,14 +550,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         }
         public DateTime? LastModifiedDate
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value); }
         }
 
         public string LastModifiedById
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value); }
         }
 
         public User LastModifiedBy
@@ -578,14 +578,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         }
         public DateTime? SystemModstamp
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value); }
         }
 
         public string EventChannel
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("EventChannel", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("EventChannel", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("EventChannel", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("EventChannel", this, value); }
         }
 
         /// <summary>
@@ -618,14 +618,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         }
         public string DestinationResourceName
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("DestinationResourceName", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("DestinationResourceName", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("DestinationResourceName", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("DestinationResourceName", this, value); }
         }
 
         public string State
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("State", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("State", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("State", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("State", this, value); }
         }
 
         /// <summary>
@@ -656,14 +656,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         }
         public string RelayOption
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("RelayOption", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("RelayOption", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("RelayOption", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("RelayOption", this, value); }
         }
 
         public string UsageType
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("UsageType", Any); }
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("UsageType", this, value); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("UsageType", Any); }
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("UsageType", this, value); }
         }
 
         /// <summary>

@@ -1,9 +1,9 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
 	/// FeedAttachment
@@ -698,7 +698,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.AccountFeed FeedEntityIdReference_AccountFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.AccountFeed FeedEntityIdReference_AccountFeed
 		{
             get
             {
@@ -706,1451 +706,1451 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 				// build an AccountFeed for this relation. Reversing the two calls would run the
 				// lookup before the type is known to the factory. Every reference getter below
 				// follows the same order.
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.AccountFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.AccountFeed.SFType, false);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.AccountFeed), PelroLor.G4S.SalesforceConnector.Entities.AccountFeed.SFType, false);
                 // The relation key must equal the name used by
                 // Fields.FeedEntityIdReference_AccountFeed, so that queried data and this accessor
                 // meet under one key.
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AccountFeed>("FeedEntityIdReference_AccountFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.AccountFeed.SFType);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AccountFeed>("FeedEntityIdReference_AccountFeed", PelroLor.G4S.SalesforceConnector.Entities.AccountFeed.SFType);
             }
             set
             {
                 // Setting stores the related entity under the relation key only. It does not
                 // register the type, so a later get still registers it.
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AccountFeed>("FeedEntityIdReference_AccountFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.AccountFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AccountFeed>("FeedEntityIdReference_AccountFeed", PelroLor.G4S.SalesforceConnector.Entities.AccountFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ApiAnomalyEventStoreFeed FeedEntityIdReference_ApiAnomalyEventStoreFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ApiAnomalyEventStoreFeed FeedEntityIdReference_ApiAnomalyEventStoreFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ApiAnomalyEventStoreFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ApiAnomalyEventStoreFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ApiAnomalyEventStoreFeed>("FeedEntityIdReference_ApiAnomalyEventStoreFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ApiAnomalyEventStoreFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ApiAnomalyEventStoreFeed), PelroLor.G4S.SalesforceConnector.Entities.ApiAnomalyEventStoreFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ApiAnomalyEventStoreFeed>("FeedEntityIdReference_ApiAnomalyEventStoreFeed", PelroLor.G4S.SalesforceConnector.Entities.ApiAnomalyEventStoreFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ApiAnomalyEventStoreFeed>("FeedEntityIdReference_ApiAnomalyEventStoreFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ApiAnomalyEventStoreFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ApiAnomalyEventStoreFeed>("FeedEntityIdReference_ApiAnomalyEventStoreFeed", PelroLor.G4S.SalesforceConnector.Entities.ApiAnomalyEventStoreFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentCategoryFeed FeedEntityIdReference_AppointmentCategoryFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.AppointmentCategoryFeed FeedEntityIdReference_AppointmentCategoryFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentCategoryFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentCategoryFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentCategoryFeed>("FeedEntityIdReference_AppointmentCategoryFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentCategoryFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.AppointmentCategoryFeed), PelroLor.G4S.SalesforceConnector.Entities.AppointmentCategoryFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AppointmentCategoryFeed>("FeedEntityIdReference_AppointmentCategoryFeed", PelroLor.G4S.SalesforceConnector.Entities.AppointmentCategoryFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentCategoryFeed>("FeedEntityIdReference_AppointmentCategoryFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentCategoryFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AppointmentCategoryFeed>("FeedEntityIdReference_AppointmentCategoryFeed", PelroLor.G4S.SalesforceConnector.Entities.AppointmentCategoryFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentInvitationFeed FeedEntityIdReference_AppointmentInvitationFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.AppointmentInvitationFeed FeedEntityIdReference_AppointmentInvitationFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentInvitationFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentInvitationFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentInvitationFeed>("FeedEntityIdReference_AppointmentInvitationFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentInvitationFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.AppointmentInvitationFeed), PelroLor.G4S.SalesforceConnector.Entities.AppointmentInvitationFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AppointmentInvitationFeed>("FeedEntityIdReference_AppointmentInvitationFeed", PelroLor.G4S.SalesforceConnector.Entities.AppointmentInvitationFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentInvitationFeed>("FeedEntityIdReference_AppointmentInvitationFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentInvitationFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AppointmentInvitationFeed>("FeedEntityIdReference_AppointmentInvitationFeed", PelroLor.G4S.SalesforceConnector.Entities.AppointmentInvitationFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentTopicTimeSlotFeed FeedEntityIdReference_AppointmentTopicTimeSlotFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.AppointmentTopicTimeSlotFeed FeedEntityIdReference_AppointmentTopicTimeSlotFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentTopicTimeSlotFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentTopicTimeSlotFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentTopicTimeSlotFeed>("FeedEntityIdReference_AppointmentTopicTimeSlotFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentTopicTimeSlotFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.AppointmentTopicTimeSlotFeed), PelroLor.G4S.SalesforceConnector.Entities.AppointmentTopicTimeSlotFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AppointmentTopicTimeSlotFeed>("FeedEntityIdReference_AppointmentTopicTimeSlotFeed", PelroLor.G4S.SalesforceConnector.Entities.AppointmentTopicTimeSlotFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentTopicTimeSlotFeed>("FeedEntityIdReference_AppointmentTopicTimeSlotFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentTopicTimeSlotFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AppointmentTopicTimeSlotFeed>("FeedEntityIdReference_AppointmentTopicTimeSlotFeed", PelroLor.G4S.SalesforceConnector.Entities.AppointmentTopicTimeSlotFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.AssetFeed FeedEntityIdReference_AssetFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.AssetFeed FeedEntityIdReference_AssetFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.AssetFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.AssetFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AssetFeed>("FeedEntityIdReference_AssetFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.AssetFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.AssetFeed), PelroLor.G4S.SalesforceConnector.Entities.AssetFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AssetFeed>("FeedEntityIdReference_AssetFeed", PelroLor.G4S.SalesforceConnector.Entities.AssetFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AssetFeed>("FeedEntityIdReference_AssetFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.AssetFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AssetFeed>("FeedEntityIdReference_AssetFeed", PelroLor.G4S.SalesforceConnector.Entities.AssetFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.AssetRelationshipFeed FeedEntityIdReference_AssetRelationshipFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.AssetRelationshipFeed FeedEntityIdReference_AssetRelationshipFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.AssetRelationshipFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.AssetRelationshipFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AssetRelationshipFeed>("FeedEntityIdReference_AssetRelationshipFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.AssetRelationshipFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.AssetRelationshipFeed), PelroLor.G4S.SalesforceConnector.Entities.AssetRelationshipFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AssetRelationshipFeed>("FeedEntityIdReference_AssetRelationshipFeed", PelroLor.G4S.SalesforceConnector.Entities.AssetRelationshipFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AssetRelationshipFeed>("FeedEntityIdReference_AssetRelationshipFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.AssetRelationshipFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AssetRelationshipFeed>("FeedEntityIdReference_AssetRelationshipFeed", PelroLor.G4S.SalesforceConnector.Entities.AssetRelationshipFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.AssignedResourceFeed FeedEntityIdReference_AssignedResourceFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.AssignedResourceFeed FeedEntityIdReference_AssignedResourceFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.AssignedResourceFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.AssignedResourceFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AssignedResourceFeed>("FeedEntityIdReference_AssignedResourceFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.AssignedResourceFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.AssignedResourceFeed), PelroLor.G4S.SalesforceConnector.Entities.AssignedResourceFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AssignedResourceFeed>("FeedEntityIdReference_AssignedResourceFeed", PelroLor.G4S.SalesforceConnector.Entities.AssignedResourceFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AssignedResourceFeed>("FeedEntityIdReference_AssignedResourceFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.AssignedResourceFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AssignedResourceFeed>("FeedEntityIdReference_AssignedResourceFeed", PelroLor.G4S.SalesforceConnector.Entities.AssignedResourceFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationFormTextFeed FeedEntityIdReference_AuthorizationFormTextFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.AuthorizationFormTextFeed FeedEntityIdReference_AuthorizationFormTextFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationFormTextFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationFormTextFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationFormTextFeed>("FeedEntityIdReference_AuthorizationFormTextFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationFormTextFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.AuthorizationFormTextFeed), PelroLor.G4S.SalesforceConnector.Entities.AuthorizationFormTextFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AuthorizationFormTextFeed>("FeedEntityIdReference_AuthorizationFormTextFeed", PelroLor.G4S.SalesforceConnector.Entities.AuthorizationFormTextFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationFormTextFeed>("FeedEntityIdReference_AuthorizationFormTextFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.AuthorizationFormTextFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AuthorizationFormTextFeed>("FeedEntityIdReference_AuthorizationFormTextFeed", PelroLor.G4S.SalesforceConnector.Entities.AuthorizationFormTextFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.BuyerGroupFeed FeedEntityIdReference_BuyerGroupFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.BuyerGroupFeed FeedEntityIdReference_BuyerGroupFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.BuyerGroupFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.BuyerGroupFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.BuyerGroupFeed>("FeedEntityIdReference_BuyerGroupFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.BuyerGroupFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.BuyerGroupFeed), PelroLor.G4S.SalesforceConnector.Entities.BuyerGroupFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.BuyerGroupFeed>("FeedEntityIdReference_BuyerGroupFeed", PelroLor.G4S.SalesforceConnector.Entities.BuyerGroupFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.BuyerGroupFeed>("FeedEntityIdReference_BuyerGroupFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.BuyerGroupFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.BuyerGroupFeed>("FeedEntityIdReference_BuyerGroupFeed", PelroLor.G4S.SalesforceConnector.Entities.BuyerGroupFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.CampaignFeed FeedEntityIdReference_CampaignFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.CampaignFeed FeedEntityIdReference_CampaignFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CampaignFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.CampaignFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CampaignFeed>("FeedEntityIdReference_CampaignFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CampaignFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CampaignFeed), PelroLor.G4S.SalesforceConnector.Entities.CampaignFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CampaignFeed>("FeedEntityIdReference_CampaignFeed", PelroLor.G4S.SalesforceConnector.Entities.CampaignFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CampaignFeed>("FeedEntityIdReference_CampaignFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CampaignFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CampaignFeed>("FeedEntityIdReference_CampaignFeed", PelroLor.G4S.SalesforceConnector.Entities.CampaignFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.CaseFeed FeedEntityIdReference_CaseFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.CaseFeed FeedEntityIdReference_CaseFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CaseFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.CaseFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CaseFeed>("FeedEntityIdReference_CaseFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CaseFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CaseFeed), PelroLor.G4S.SalesforceConnector.Entities.CaseFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CaseFeed>("FeedEntityIdReference_CaseFeed", PelroLor.G4S.SalesforceConnector.Entities.CaseFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CaseFeed>("FeedEntityIdReference_CaseFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CaseFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CaseFeed>("FeedEntityIdReference_CaseFeed", PelroLor.G4S.SalesforceConnector.Entities.CaseFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.CaseRelatedIssueFeed FeedEntityIdReference_CaseRelatedIssueFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.CaseRelatedIssueFeed FeedEntityIdReference_CaseRelatedIssueFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CaseRelatedIssueFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.CaseRelatedIssueFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CaseRelatedIssueFeed>("FeedEntityIdReference_CaseRelatedIssueFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CaseRelatedIssueFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CaseRelatedIssueFeed), PelroLor.G4S.SalesforceConnector.Entities.CaseRelatedIssueFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CaseRelatedIssueFeed>("FeedEntityIdReference_CaseRelatedIssueFeed", PelroLor.G4S.SalesforceConnector.Entities.CaseRelatedIssueFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CaseRelatedIssueFeed>("FeedEntityIdReference_CaseRelatedIssueFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CaseRelatedIssueFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CaseRelatedIssueFeed>("FeedEntityIdReference_CaseRelatedIssueFeed", PelroLor.G4S.SalesforceConnector.Entities.CaseRelatedIssueFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestFeed FeedEntityIdReference_ChangeRequestFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestFeed FeedEntityIdReference_ChangeRequestFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestFeed>("FeedEntityIdReference_ChangeRequestFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestFeed), PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestFeed>("FeedEntityIdReference_ChangeRequestFeed", PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestFeed>("FeedEntityIdReference_ChangeRequestFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestFeed>("FeedEntityIdReference_ChangeRequestFeed", PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestRelatedIssueFeed FeedEntityIdReference_ChangeRequestRelatedIssueFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestRelatedIssueFeed FeedEntityIdReference_ChangeRequestRelatedIssueFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestRelatedIssueFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestRelatedIssueFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestRelatedIssueFeed>("FeedEntityIdReference_ChangeRequestRelatedIssueFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestRelatedIssueFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestRelatedIssueFeed), PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestRelatedIssueFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestRelatedIssueFeed>("FeedEntityIdReference_ChangeRequestRelatedIssueFeed", PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestRelatedIssueFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestRelatedIssueFeed>("FeedEntityIdReference_ChangeRequestRelatedIssueFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestRelatedIssueFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestRelatedIssueFeed>("FeedEntityIdReference_ChangeRequestRelatedIssueFeed", PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestRelatedIssueFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestRelatedItemFeed FeedEntityIdReference_ChangeRequestRelatedItemFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestRelatedItemFeed FeedEntityIdReference_ChangeRequestRelatedItemFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestRelatedItemFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestRelatedItemFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestRelatedItemFeed>("FeedEntityIdReference_ChangeRequestRelatedItemFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestRelatedItemFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestRelatedItemFeed), PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestRelatedItemFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestRelatedItemFeed>("FeedEntityIdReference_ChangeRequestRelatedItemFeed", PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestRelatedItemFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestRelatedItemFeed>("FeedEntityIdReference_ChangeRequestRelatedItemFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequestRelatedItemFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestRelatedItemFeed>("FeedEntityIdReference_ChangeRequestRelatedItemFeed", PelroLor.G4S.SalesforceConnector.Entities.ChangeRequestRelatedItemFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.CollaborationGroupFeed FeedEntityIdReference_CollaborationGroupFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.CollaborationGroupFeed FeedEntityIdReference_CollaborationGroupFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CollaborationGroupFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.CollaborationGroupFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CollaborationGroupFeed>("FeedEntityIdReference_CollaborationGroupFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CollaborationGroupFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CollaborationGroupFeed), PelroLor.G4S.SalesforceConnector.Entities.CollaborationGroupFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CollaborationGroupFeed>("FeedEntityIdReference_CollaborationGroupFeed", PelroLor.G4S.SalesforceConnector.Entities.CollaborationGroupFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CollaborationGroupFeed>("FeedEntityIdReference_CollaborationGroupFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CollaborationGroupFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CollaborationGroupFeed>("FeedEntityIdReference_CollaborationGroupFeed", PelroLor.G4S.SalesforceConnector.Entities.CollaborationGroupFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionChannelTypeFeed FeedEntityIdReference_CommSubscriptionChannelTypeFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionChannelTypeFeed FeedEntityIdReference_CommSubscriptionChannelTypeFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionChannelTypeFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionChannelTypeFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionChannelTypeFeed>("FeedEntityIdReference_CommSubscriptionChannelTypeFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionChannelTypeFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionChannelTypeFeed), PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionChannelTypeFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionChannelTypeFeed>("FeedEntityIdReference_CommSubscriptionChannelTypeFeed", PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionChannelTypeFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionChannelTypeFeed>("FeedEntityIdReference_CommSubscriptionChannelTypeFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionChannelTypeFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionChannelTypeFeed>("FeedEntityIdReference_CommSubscriptionChannelTypeFeed", PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionChannelTypeFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionConsentFeed FeedEntityIdReference_CommSubscriptionConsentFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionConsentFeed FeedEntityIdReference_CommSubscriptionConsentFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionConsentFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionConsentFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionConsentFeed>("FeedEntityIdReference_CommSubscriptionConsentFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionConsentFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionConsentFeed), PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionConsentFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionConsentFeed>("FeedEntityIdReference_CommSubscriptionConsentFeed", PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionConsentFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionConsentFeed>("FeedEntityIdReference_CommSubscriptionConsentFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionConsentFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionConsentFeed>("FeedEntityIdReference_CommSubscriptionConsentFeed", PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionConsentFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionFeed FeedEntityIdReference_CommSubscriptionFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionFeed FeedEntityIdReference_CommSubscriptionFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionFeed>("FeedEntityIdReference_CommSubscriptionFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionFeed), PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionFeed>("FeedEntityIdReference_CommSubscriptionFeed", PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionFeed>("FeedEntityIdReference_CommSubscriptionFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionFeed>("FeedEntityIdReference_CommSubscriptionFeed", PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionTimingFeed FeedEntityIdReference_CommSubscriptionTimingFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionTimingFeed FeedEntityIdReference_CommSubscriptionTimingFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionTimingFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionTimingFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionTimingFeed>("FeedEntityIdReference_CommSubscriptionTimingFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionTimingFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionTimingFeed), PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionTimingFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionTimingFeed>("FeedEntityIdReference_CommSubscriptionTimingFeed", PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionTimingFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionTimingFeed>("FeedEntityIdReference_CommSubscriptionTimingFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionTimingFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionTimingFeed>("FeedEntityIdReference_CommSubscriptionTimingFeed", PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionTimingFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ConsumptionScheduleFeed FeedEntityIdReference_ConsumptionScheduleFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ConsumptionScheduleFeed FeedEntityIdReference_ConsumptionScheduleFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ConsumptionScheduleFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ConsumptionScheduleFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ConsumptionScheduleFeed>("FeedEntityIdReference_ConsumptionScheduleFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ConsumptionScheduleFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ConsumptionScheduleFeed), PelroLor.G4S.SalesforceConnector.Entities.ConsumptionScheduleFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ConsumptionScheduleFeed>("FeedEntityIdReference_ConsumptionScheduleFeed", PelroLor.G4S.SalesforceConnector.Entities.ConsumptionScheduleFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ConsumptionScheduleFeed>("FeedEntityIdReference_ConsumptionScheduleFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ConsumptionScheduleFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ConsumptionScheduleFeed>("FeedEntityIdReference_ConsumptionScheduleFeed", PelroLor.G4S.SalesforceConnector.Entities.ConsumptionScheduleFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ContactFeed FeedEntityIdReference_ContactFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ContactFeed FeedEntityIdReference_ContactFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContactFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ContactFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContactFeed>("FeedEntityIdReference_ContactFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ContactFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContactFeed), PelroLor.G4S.SalesforceConnector.Entities.ContactFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContactFeed>("FeedEntityIdReference_ContactFeed", PelroLor.G4S.SalesforceConnector.Entities.ContactFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContactFeed>("FeedEntityIdReference_ContactFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ContactFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContactFeed>("FeedEntityIdReference_ContactFeed", PelroLor.G4S.SalesforceConnector.Entities.ContactFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDocumentFeed FeedEntityIdReference_ContentDocumentFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ContentDocumentFeed FeedEntityIdReference_ContentDocumentFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDocumentFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDocumentFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDocumentFeed>("FeedEntityIdReference_ContentDocumentFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDocumentFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContentDocumentFeed), PelroLor.G4S.SalesforceConnector.Entities.ContentDocumentFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentDocumentFeed>("FeedEntityIdReference_ContentDocumentFeed", PelroLor.G4S.SalesforceConnector.Entities.ContentDocumentFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDocumentFeed>("FeedEntityIdReference_ContentDocumentFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDocumentFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentDocumentFeed>("FeedEntityIdReference_ContentDocumentFeed", PelroLor.G4S.SalesforceConnector.Entities.ContentDocumentFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ContractFeed FeedEntityIdReference_ContractFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ContractFeed FeedEntityIdReference_ContractFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContractFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ContractFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContractFeed>("FeedEntityIdReference_ContractFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ContractFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContractFeed), PelroLor.G4S.SalesforceConnector.Entities.ContractFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContractFeed>("FeedEntityIdReference_ContractFeed", PelroLor.G4S.SalesforceConnector.Entities.ContractFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContractFeed>("FeedEntityIdReference_ContractFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ContractFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContractFeed>("FeedEntityIdReference_ContractFeed", PelroLor.G4S.SalesforceConnector.Entities.ContractFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ContractLineItemFeed FeedEntityIdReference_ContractLineItemFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ContractLineItemFeed FeedEntityIdReference_ContractLineItemFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContractLineItemFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ContractLineItemFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContractLineItemFeed>("FeedEntityIdReference_ContractLineItemFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ContractLineItemFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContractLineItemFeed), PelroLor.G4S.SalesforceConnector.Entities.ContractLineItemFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContractLineItemFeed>("FeedEntityIdReference_ContractLineItemFeed", PelroLor.G4S.SalesforceConnector.Entities.ContractLineItemFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContractLineItemFeed>("FeedEntityIdReference_ContractLineItemFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ContractLineItemFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContractLineItemFeed>("FeedEntityIdReference_ContractLineItemFeed", PelroLor.G4S.SalesforceConnector.Entities.ContractLineItemFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.CouponFeed FeedEntityIdReference_CouponFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.CouponFeed FeedEntityIdReference_CouponFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CouponFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.CouponFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CouponFeed>("FeedEntityIdReference_CouponFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CouponFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CouponFeed), PelroLor.G4S.SalesforceConnector.Entities.CouponFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CouponFeed>("FeedEntityIdReference_CouponFeed", PelroLor.G4S.SalesforceConnector.Entities.CouponFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CouponFeed>("FeedEntityIdReference_CouponFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CouponFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CouponFeed>("FeedEntityIdReference_CouponFeed", PelroLor.G4S.SalesforceConnector.Entities.CouponFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.CredentialStuffingEventStoreFeed FeedEntityIdReference_CredentialStuffingEventStoreFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.CredentialStuffingEventStoreFeed FeedEntityIdReference_CredentialStuffingEventStoreFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CredentialStuffingEventStoreFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.CredentialStuffingEventStoreFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CredentialStuffingEventStoreFeed>("FeedEntityIdReference_CredentialStuffingEventStoreFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CredentialStuffingEventStoreFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CredentialStuffingEventStoreFeed), PelroLor.G4S.SalesforceConnector.Entities.CredentialStuffingEventStoreFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CredentialStuffingEventStoreFeed>("FeedEntityIdReference_CredentialStuffingEventStoreFeed", PelroLor.G4S.SalesforceConnector.Entities.CredentialStuffingEventStoreFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CredentialStuffingEventStoreFeed>("FeedEntityIdReference_CredentialStuffingEventStoreFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CredentialStuffingEventStoreFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CredentialStuffingEventStoreFeed>("FeedEntityIdReference_CredentialStuffingEventStoreFeed", PelroLor.G4S.SalesforceConnector.Entities.CredentialStuffingEventStoreFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoFeed FeedEntityIdReference_CreditMemoFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.CreditMemoFeed FeedEntityIdReference_CreditMemoFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoFeed>("FeedEntityIdReference_CreditMemoFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CreditMemoFeed), PelroLor.G4S.SalesforceConnector.Entities.CreditMemoFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CreditMemoFeed>("FeedEntityIdReference_CreditMemoFeed", PelroLor.G4S.SalesforceConnector.Entities.CreditMemoFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoFeed>("FeedEntityIdReference_CreditMemoFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CreditMemoFeed>("FeedEntityIdReference_CreditMemoFeed", PelroLor.G4S.SalesforceConnector.Entities.CreditMemoFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoInvApplicationFeed FeedEntityIdReference_CreditMemoInvApplicationFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.CreditMemoInvApplicationFeed FeedEntityIdReference_CreditMemoInvApplicationFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoInvApplicationFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoInvApplicationFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoInvApplicationFeed>("FeedEntityIdReference_CreditMemoInvApplicationFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoInvApplicationFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CreditMemoInvApplicationFeed), PelroLor.G4S.SalesforceConnector.Entities.CreditMemoInvApplicationFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CreditMemoInvApplicationFeed>("FeedEntityIdReference_CreditMemoInvApplicationFeed", PelroLor.G4S.SalesforceConnector.Entities.CreditMemoInvApplicationFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoInvApplicationFeed>("FeedEntityIdReference_CreditMemoInvApplicationFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoInvApplicationFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CreditMemoInvApplicationFeed>("FeedEntityIdReference_CreditMemoInvApplicationFeed", PelroLor.G4S.SalesforceConnector.Entities.CreditMemoInvApplicationFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoLineFeed FeedEntityIdReference_CreditMemoLineFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.CreditMemoLineFeed FeedEntityIdReference_CreditMemoLineFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoLineFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoLineFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoLineFeed>("FeedEntityIdReference_CreditMemoLineFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoLineFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CreditMemoLineFeed), PelroLor.G4S.SalesforceConnector.Entities.CreditMemoLineFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CreditMemoLineFeed>("FeedEntityIdReference_CreditMemoLineFeed", PelroLor.G4S.SalesforceConnector.Entities.CreditMemoLineFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoLineFeed>("FeedEntityIdReference_CreditMemoLineFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemoLineFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CreditMemoLineFeed>("FeedEntityIdReference_CreditMemoLineFeed", PelroLor.G4S.SalesforceConnector.Entities.CreditMemoLineFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.DashboardComponentFeed FeedEntityIdReference_DashboardComponentFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.DashboardComponentFeed FeedEntityIdReference_DashboardComponentFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.DashboardComponentFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.DashboardComponentFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.DashboardComponentFeed>("FeedEntityIdReference_DashboardComponentFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.DashboardComponentFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.DashboardComponentFeed), PelroLor.G4S.SalesforceConnector.Entities.DashboardComponentFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.DashboardComponentFeed>("FeedEntityIdReference_DashboardComponentFeed", PelroLor.G4S.SalesforceConnector.Entities.DashboardComponentFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.DashboardComponentFeed>("FeedEntityIdReference_DashboardComponentFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.DashboardComponentFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.DashboardComponentFeed>("FeedEntityIdReference_DashboardComponentFeed", PelroLor.G4S.SalesforceConnector.Entities.DashboardComponentFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.DashboardFeed FeedEntityIdReference_DashboardFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.DashboardFeed FeedEntityIdReference_DashboardFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.DashboardFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.DashboardFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.DashboardFeed>("FeedEntityIdReference_DashboardFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.DashboardFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.DashboardFeed), PelroLor.G4S.SalesforceConnector.Entities.DashboardFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.DashboardFeed>("FeedEntityIdReference_DashboardFeed", PelroLor.G4S.SalesforceConnector.Entities.DashboardFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.DashboardFeed>("FeedEntityIdReference_DashboardFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.DashboardFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.DashboardFeed>("FeedEntityIdReference_DashboardFeed", PelroLor.G4S.SalesforceConnector.Entities.DashboardFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelTypeFeed FeedEntityIdReference_EngagementChannelTypeFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelTypeFeed FeedEntityIdReference_EngagementChannelTypeFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelTypeFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelTypeFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelTypeFeed>("FeedEntityIdReference_EngagementChannelTypeFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelTypeFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelTypeFeed), PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelTypeFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelTypeFeed>("FeedEntityIdReference_EngagementChannelTypeFeed", PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelTypeFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelTypeFeed>("FeedEntityIdReference_EngagementChannelTypeFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelTypeFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelTypeFeed>("FeedEntityIdReference_EngagementChannelTypeFeed", PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelTypeFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelWorkTypeFeed FeedEntityIdReference_EngagementChannelWorkTypeFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelWorkTypeFeed FeedEntityIdReference_EngagementChannelWorkTypeFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelWorkTypeFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelWorkTypeFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelWorkTypeFeed>("FeedEntityIdReference_EngagementChannelWorkTypeFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelWorkTypeFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelWorkTypeFeed), PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelWorkTypeFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelWorkTypeFeed>("FeedEntityIdReference_EngagementChannelWorkTypeFeed", PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelWorkTypeFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelWorkTypeFeed>("FeedEntityIdReference_EngagementChannelWorkTypeFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelWorkTypeFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelWorkTypeFeed>("FeedEntityIdReference_EngagementChannelWorkTypeFeed", PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelWorkTypeFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.EnhancedLetterheadFeed FeedEntityIdReference_EnhancedLetterheadFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.EnhancedLetterheadFeed FeedEntityIdReference_EnhancedLetterheadFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.EnhancedLetterheadFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.EnhancedLetterheadFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EnhancedLetterheadFeed>("FeedEntityIdReference_EnhancedLetterheadFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.EnhancedLetterheadFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.EnhancedLetterheadFeed), PelroLor.G4S.SalesforceConnector.Entities.EnhancedLetterheadFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EnhancedLetterheadFeed>("FeedEntityIdReference_EnhancedLetterheadFeed", PelroLor.G4S.SalesforceConnector.Entities.EnhancedLetterheadFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EnhancedLetterheadFeed>("FeedEntityIdReference_EnhancedLetterheadFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.EnhancedLetterheadFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EnhancedLetterheadFeed>("FeedEntityIdReference_EnhancedLetterheadFeed", PelroLor.G4S.SalesforceConnector.Entities.EnhancedLetterheadFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.EntitlementFeed FeedEntityIdReference_EntitlementFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.EntitlementFeed FeedEntityIdReference_EntitlementFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.EntitlementFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.EntitlementFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EntitlementFeed>("FeedEntityIdReference_EntitlementFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.EntitlementFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.EntitlementFeed), PelroLor.G4S.SalesforceConnector.Entities.EntitlementFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EntitlementFeed>("FeedEntityIdReference_EntitlementFeed", PelroLor.G4S.SalesforceConnector.Entities.EntitlementFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EntitlementFeed>("FeedEntityIdReference_EntitlementFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.EntitlementFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EntitlementFeed>("FeedEntityIdReference_EntitlementFeed", PelroLor.G4S.SalesforceConnector.Entities.EntitlementFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.EntityMilestoneFeed FeedEntityIdReference_EntityMilestoneFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.EntityMilestoneFeed FeedEntityIdReference_EntityMilestoneFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.EntityMilestoneFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.EntityMilestoneFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EntityMilestoneFeed>("FeedEntityIdReference_EntityMilestoneFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.EntityMilestoneFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.EntityMilestoneFeed), PelroLor.G4S.SalesforceConnector.Entities.EntityMilestoneFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EntityMilestoneFeed>("FeedEntityIdReference_EntityMilestoneFeed", PelroLor.G4S.SalesforceConnector.Entities.EntityMilestoneFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EntityMilestoneFeed>("FeedEntityIdReference_EntityMilestoneFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.EntityMilestoneFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EntityMilestoneFeed>("FeedEntityIdReference_EntityMilestoneFeed", PelroLor.G4S.SalesforceConnector.Entities.EntityMilestoneFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.EventFeed FeedEntityIdReference_EventFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.EventFeed FeedEntityIdReference_EventFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.EventFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.EventFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EventFeed>("FeedEntityIdReference_EventFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.EventFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.EventFeed), PelroLor.G4S.SalesforceConnector.Entities.EventFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EventFeed>("FeedEntityIdReference_EventFeed", PelroLor.G4S.SalesforceConnector.Entities.EventFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EventFeed>("FeedEntityIdReference_EventFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.EventFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EventFeed>("FeedEntityIdReference_EventFeed", PelroLor.G4S.SalesforceConnector.Entities.EventFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment FeedEntityIdReference_FeedComment
+		public PelroLor.G4S.SalesforceConnector.Entities.FeedComment FeedEntityIdReference_FeedComment
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment), PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment.SFType, false);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.FeedComment), PelroLor.G4S.SalesforceConnector.Entities.FeedComment.SFType, false);
                 // The key is "FeedEntityIdReference_FeedComment" and must match the descriptor of
                 // the same name in Fields.
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment>("FeedEntityIdReference_FeedComment", PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment.SFType);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.FeedComment>("FeedEntityIdReference_FeedComment", PelroLor.G4S.SalesforceConnector.Entities.FeedComment.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment>("FeedEntityIdReference_FeedComment", PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.FeedComment>("FeedEntityIdReference_FeedComment", PelroLor.G4S.SalesforceConnector.Entities.FeedComment.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.FeedItem FeedEntityIdReference_FeedItem
+		public PelroLor.G4S.SalesforceConnector.Entities.FeedItem FeedEntityIdReference_FeedItem
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.FeedItem), PelroLor.LANRINIX.SalesforceConnector.Entities.FeedItem.SFType, false);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.FeedItem), PelroLor.G4S.SalesforceConnector.Entities.FeedItem.SFType, false);
                 // The key must match Fields.FeedEntityIdReference_FeedItem. It is separate from
                 // the RecordId relation to FeedItem.
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.FeedItem>("FeedEntityIdReference_FeedItem", PelroLor.LANRINIX.SalesforceConnector.Entities.FeedItem.SFType);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.FeedItem>("FeedEntityIdReference_FeedItem", PelroLor.G4S.SalesforceConnector.Entities.FeedItem.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.FeedItem>("FeedEntityIdReference_FeedItem", PelroLor.LANRINIX.SalesforceConnector.Entities.FeedItem.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.FeedItem>("FeedEntityIdReference_FeedItem", PelroLor.G4S.SalesforceConnector.Entities.FeedItem.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ImageFeed FeedEntityIdReference_ImageFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ImageFeed FeedEntityIdReference_ImageFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ImageFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ImageFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ImageFeed>("FeedEntityIdReference_ImageFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ImageFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ImageFeed), PelroLor.G4S.SalesforceConnector.Entities.ImageFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ImageFeed>("FeedEntityIdReference_ImageFeed", PelroLor.G4S.SalesforceConnector.Entities.ImageFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ImageFeed>("FeedEntityIdReference_ImageFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ImageFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ImageFeed>("FeedEntityIdReference_ImageFeed", PelroLor.G4S.SalesforceConnector.Entities.ImageFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.IncidentFeed FeedEntityIdReference_IncidentFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.IncidentFeed FeedEntityIdReference_IncidentFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.IncidentFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.IncidentFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.IncidentFeed>("FeedEntityIdReference_IncidentFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.IncidentFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.IncidentFeed), PelroLor.G4S.SalesforceConnector.Entities.IncidentFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.IncidentFeed>("FeedEntityIdReference_IncidentFeed", PelroLor.G4S.SalesforceConnector.Entities.IncidentFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.IncidentFeed>("FeedEntityIdReference_IncidentFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.IncidentFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.IncidentFeed>("FeedEntityIdReference_IncidentFeed", PelroLor.G4S.SalesforceConnector.Entities.IncidentFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.IncidentRelatedItemFeed FeedEntityIdReference_IncidentRelatedItemFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.IncidentRelatedItemFeed FeedEntityIdReference_IncidentRelatedItemFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.IncidentRelatedItemFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.IncidentRelatedItemFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.IncidentRelatedItemFeed>("FeedEntityIdReference_IncidentRelatedItemFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.IncidentRelatedItemFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.IncidentRelatedItemFeed), PelroLor.G4S.SalesforceConnector.Entities.IncidentRelatedItemFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.IncidentRelatedItemFeed>("FeedEntityIdReference_IncidentRelatedItemFeed", PelroLor.G4S.SalesforceConnector.Entities.IncidentRelatedItemFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.IncidentRelatedItemFeed>("FeedEntityIdReference_IncidentRelatedItemFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.IncidentRelatedItemFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.IncidentRelatedItemFeed>("FeedEntityIdReference_IncidentRelatedItemFeed", PelroLor.G4S.SalesforceConnector.Entities.IncidentRelatedItemFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.InvoiceFeed FeedEntityIdReference_InvoiceFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.InvoiceFeed FeedEntityIdReference_InvoiceFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.InvoiceFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.InvoiceFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.InvoiceFeed>("FeedEntityIdReference_InvoiceFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.InvoiceFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.InvoiceFeed), PelroLor.G4S.SalesforceConnector.Entities.InvoiceFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.InvoiceFeed>("FeedEntityIdReference_InvoiceFeed", PelroLor.G4S.SalesforceConnector.Entities.InvoiceFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.InvoiceFeed>("FeedEntityIdReference_InvoiceFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.InvoiceFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.InvoiceFeed>("FeedEntityIdReference_InvoiceFeed", PelroLor.G4S.SalesforceConnector.Entities.InvoiceFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.InvoiceLineFeed FeedEntityIdReference_InvoiceLineFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.InvoiceLineFeed FeedEntityIdReference_InvoiceLineFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.InvoiceLineFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.InvoiceLineFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.InvoiceLineFeed>("FeedEntityIdReference_InvoiceLineFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.InvoiceLineFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.InvoiceLineFeed), PelroLor.G4S.SalesforceConnector.Entities.InvoiceLineFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.InvoiceLineFeed>("FeedEntityIdReference_InvoiceLineFeed", PelroLor.G4S.SalesforceConnector.Entities.InvoiceLineFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.InvoiceLineFeed>("FeedEntityIdReference_InvoiceLineFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.InvoiceLineFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.InvoiceLineFeed>("FeedEntityIdReference_InvoiceLineFeed", PelroLor.G4S.SalesforceConnector.Entities.InvoiceLineFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.LeadFeed FeedEntityIdReference_LeadFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.LeadFeed FeedEntityIdReference_LeadFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.LeadFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.LeadFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.LeadFeed>("FeedEntityIdReference_LeadFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.LeadFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.LeadFeed), PelroLor.G4S.SalesforceConnector.Entities.LeadFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.LeadFeed>("FeedEntityIdReference_LeadFeed", PelroLor.G4S.SalesforceConnector.Entities.LeadFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.LeadFeed>("FeedEntityIdReference_LeadFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.LeadFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.LeadFeed>("FeedEntityIdReference_LeadFeed", PelroLor.G4S.SalesforceConnector.Entities.LeadFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.LegalEntityFeed FeedEntityIdReference_LegalEntityFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.LegalEntityFeed FeedEntityIdReference_LegalEntityFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.LegalEntityFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.LegalEntityFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.LegalEntityFeed>("FeedEntityIdReference_LegalEntityFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.LegalEntityFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.LegalEntityFeed), PelroLor.G4S.SalesforceConnector.Entities.LegalEntityFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.LegalEntityFeed>("FeedEntityIdReference_LegalEntityFeed", PelroLor.G4S.SalesforceConnector.Entities.LegalEntityFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.LegalEntityFeed>("FeedEntityIdReference_LegalEntityFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.LegalEntityFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.LegalEntityFeed>("FeedEntityIdReference_LegalEntityFeed", PelroLor.G4S.SalesforceConnector.Entities.LegalEntityFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.LocationFeed FeedEntityIdReference_LocationFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.LocationFeed FeedEntityIdReference_LocationFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.LocationFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.LocationFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.LocationFeed>("FeedEntityIdReference_LocationFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.LocationFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.LocationFeed), PelroLor.G4S.SalesforceConnector.Entities.LocationFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.LocationFeed>("FeedEntityIdReference_LocationFeed", PelroLor.G4S.SalesforceConnector.Entities.LocationFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.LocationFeed>("FeedEntityIdReference_LocationFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.LocationFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.LocationFeed>("FeedEntityIdReference_LocationFeed", PelroLor.G4S.SalesforceConnector.Entities.LocationFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.LocationGroupFeed FeedEntityIdReference_LocationGroupFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.LocationGroupFeed FeedEntityIdReference_LocationGroupFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.LocationGroupFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.LocationGroupFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.LocationGroupFeed>("FeedEntityIdReference_LocationGroupFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.LocationGroupFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.LocationGroupFeed), PelroLor.G4S.SalesforceConnector.Entities.LocationGroupFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.LocationGroupFeed>("FeedEntityIdReference_LocationGroupFeed", PelroLor.G4S.SalesforceConnector.Entities.LocationGroupFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.LocationGroupFeed>("FeedEntityIdReference_LocationGroupFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.LocationGroupFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.LocationGroupFeed>("FeedEntityIdReference_LocationGroupFeed", PelroLor.G4S.SalesforceConnector.Entities.LocationGroupFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.MessagingSessionFeed FeedEntityIdReference_MessagingSessionFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.MessagingSessionFeed FeedEntityIdReference_MessagingSessionFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.MessagingSessionFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.MessagingSessionFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.MessagingSessionFeed>("FeedEntityIdReference_MessagingSessionFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.MessagingSessionFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.MessagingSessionFeed), PelroLor.G4S.SalesforceConnector.Entities.MessagingSessionFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.MessagingSessionFeed>("FeedEntityIdReference_MessagingSessionFeed", PelroLor.G4S.SalesforceConnector.Entities.MessagingSessionFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.MessagingSessionFeed>("FeedEntityIdReference_MessagingSessionFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.MessagingSessionFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.MessagingSessionFeed>("FeedEntityIdReference_MessagingSessionFeed", PelroLor.G4S.SalesforceConnector.Entities.MessagingSessionFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHoursFeed FeedEntityIdReference_OperatingHoursFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.OperatingHoursFeed FeedEntityIdReference_OperatingHoursFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHoursFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHoursFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHoursFeed>("FeedEntityIdReference_OperatingHoursFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHoursFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.OperatingHoursFeed), PelroLor.G4S.SalesforceConnector.Entities.OperatingHoursFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.OperatingHoursFeed>("FeedEntityIdReference_OperatingHoursFeed", PelroLor.G4S.SalesforceConnector.Entities.OperatingHoursFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHoursFeed>("FeedEntityIdReference_OperatingHoursFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHoursFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.OperatingHoursFeed>("FeedEntityIdReference_OperatingHoursFeed", PelroLor.G4S.SalesforceConnector.Entities.OperatingHoursFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHoursHolidayFeed FeedEntityIdReference_OperatingHoursHolidayFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.OperatingHoursHolidayFeed FeedEntityIdReference_OperatingHoursHolidayFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHoursHolidayFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHoursHolidayFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHoursHolidayFeed>("FeedEntityIdReference_OperatingHoursHolidayFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHoursHolidayFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.OperatingHoursHolidayFeed), PelroLor.G4S.SalesforceConnector.Entities.OperatingHoursHolidayFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.OperatingHoursHolidayFeed>("FeedEntityIdReference_OperatingHoursHolidayFeed", PelroLor.G4S.SalesforceConnector.Entities.OperatingHoursHolidayFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHoursHolidayFeed>("FeedEntityIdReference_OperatingHoursHolidayFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHoursHolidayFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.OperatingHoursHolidayFeed>("FeedEntityIdReference_OperatingHoursHolidayFeed", PelroLor.G4S.SalesforceConnector.Entities.OperatingHoursHolidayFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.OpportunityFeed FeedEntityIdReference_OpportunityFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.OpportunityFeed FeedEntityIdReference_OpportunityFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.OpportunityFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.OpportunityFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.OpportunityFeed>("FeedEntityIdReference_OpportunityFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.OpportunityFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.OpportunityFeed), PelroLor.G4S.SalesforceConnector.Entities.OpportunityFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.OpportunityFeed>("FeedEntityIdReference_OpportunityFeed", PelroLor.G4S.SalesforceConnector.Entities.OpportunityFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.OpportunityFeed>("FeedEntityIdReference_OpportunityFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.OpportunityFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.OpportunityFeed>("FeedEntityIdReference_OpportunityFeed", PelroLor.G4S.SalesforceConnector.Entities.OpportunityFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.OrderFeed FeedEntityIdReference_OrderFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.OrderFeed FeedEntityIdReference_OrderFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.OrderFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.OrderFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.OrderFeed>("FeedEntityIdReference_OrderFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.OrderFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.OrderFeed), PelroLor.G4S.SalesforceConnector.Entities.OrderFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.OrderFeed>("FeedEntityIdReference_OrderFeed", PelroLor.G4S.SalesforceConnector.Entities.OrderFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.OrderFeed>("FeedEntityIdReference_OrderFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.OrderFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.OrderFeed>("FeedEntityIdReference_OrderFeed", PelroLor.G4S.SalesforceConnector.Entities.OrderFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.OrderItemFeed FeedEntityIdReference_OrderItemFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.OrderItemFeed FeedEntityIdReference_OrderItemFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.OrderItemFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.OrderItemFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.OrderItemFeed>("FeedEntityIdReference_OrderItemFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.OrderItemFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.OrderItemFeed), PelroLor.G4S.SalesforceConnector.Entities.OrderItemFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.OrderItemFeed>("FeedEntityIdReference_OrderItemFeed", PelroLor.G4S.SalesforceConnector.Entities.OrderItemFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.OrderItemFeed>("FeedEntityIdReference_OrderItemFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.OrderItemFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.OrderItemFeed>("FeedEntityIdReference_OrderItemFeed", PelroLor.G4S.SalesforceConnector.Entities.OrderItemFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.PartyConsentFeed FeedEntityIdReference_PartyConsentFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.PartyConsentFeed FeedEntityIdReference_PartyConsentFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.PartyConsentFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.PartyConsentFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PartyConsentFeed>("FeedEntityIdReference_PartyConsentFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.PartyConsentFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.PartyConsentFeed), PelroLor.G4S.SalesforceConnector.Entities.PartyConsentFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PartyConsentFeed>("FeedEntityIdReference_PartyConsentFeed", PelroLor.G4S.SalesforceConnector.Entities.PartyConsentFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PartyConsentFeed>("FeedEntityIdReference_PartyConsentFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.PartyConsentFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PartyConsentFeed>("FeedEntityIdReference_PartyConsentFeed", PelroLor.G4S.SalesforceConnector.Entities.PartyConsentFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.PaymentFeed FeedEntityIdReference_PaymentFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.PaymentFeed FeedEntityIdReference_PaymentFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.PaymentFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.PaymentFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PaymentFeed>("FeedEntityIdReference_PaymentFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.PaymentFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.PaymentFeed), PelroLor.G4S.SalesforceConnector.Entities.PaymentFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PaymentFeed>("FeedEntityIdReference_PaymentFeed", PelroLor.G4S.SalesforceConnector.Entities.PaymentFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PaymentFeed>("FeedEntityIdReference_PaymentFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.PaymentFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PaymentFeed>("FeedEntityIdReference_PaymentFeed", PelroLor.G4S.SalesforceConnector.Entities.PaymentFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemFeed FeedEntityIdReference_ProblemFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ProblemFeed FeedEntityIdReference_ProblemFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemFeed>("FeedEntityIdReference_ProblemFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ProblemFeed), PelroLor.G4S.SalesforceConnector.Entities.ProblemFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ProblemFeed>("FeedEntityIdReference_ProblemFeed", PelroLor.G4S.SalesforceConnector.Entities.ProblemFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemFeed>("FeedEntityIdReference_ProblemFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ProblemFeed>("FeedEntityIdReference_ProblemFeed", PelroLor.G4S.SalesforceConnector.Entities.ProblemFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemIncidentFeed FeedEntityIdReference_ProblemIncidentFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ProblemIncidentFeed FeedEntityIdReference_ProblemIncidentFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemIncidentFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemIncidentFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemIncidentFeed>("FeedEntityIdReference_ProblemIncidentFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemIncidentFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ProblemIncidentFeed), PelroLor.G4S.SalesforceConnector.Entities.ProblemIncidentFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ProblemIncidentFeed>("FeedEntityIdReference_ProblemIncidentFeed", PelroLor.G4S.SalesforceConnector.Entities.ProblemIncidentFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemIncidentFeed>("FeedEntityIdReference_ProblemIncidentFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemIncidentFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ProblemIncidentFeed>("FeedEntityIdReference_ProblemIncidentFeed", PelroLor.G4S.SalesforceConnector.Entities.ProblemIncidentFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemRelatedItemFeed FeedEntityIdReference_ProblemRelatedItemFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ProblemRelatedItemFeed FeedEntityIdReference_ProblemRelatedItemFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemRelatedItemFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemRelatedItemFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemRelatedItemFeed>("FeedEntityIdReference_ProblemRelatedItemFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemRelatedItemFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ProblemRelatedItemFeed), PelroLor.G4S.SalesforceConnector.Entities.ProblemRelatedItemFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ProblemRelatedItemFeed>("FeedEntityIdReference_ProblemRelatedItemFeed", PelroLor.G4S.SalesforceConnector.Entities.ProblemRelatedItemFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemRelatedItemFeed>("FeedEntityIdReference_ProblemRelatedItemFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ProblemRelatedItemFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ProblemRelatedItemFeed>("FeedEntityIdReference_ProblemRelatedItemFeed", PelroLor.G4S.SalesforceConnector.Entities.ProblemRelatedItemFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.Product2Feed FeedEntityIdReference_Product2Feed
+		public PelroLor.G4S.SalesforceConnector.Entities.Product2Feed FeedEntityIdReference_Product2Feed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Product2Feed), PelroLor.LANRINIX.SalesforceConnector.Entities.Product2Feed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Product2Feed>("FeedEntityIdReference_Product2Feed", PelroLor.LANRINIX.SalesforceConnector.Entities.Product2Feed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Product2Feed), PelroLor.G4S.SalesforceConnector.Entities.Product2Feed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Product2Feed>("FeedEntityIdReference_Product2Feed", PelroLor.G4S.SalesforceConnector.Entities.Product2Feed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Product2Feed>("FeedEntityIdReference_Product2Feed", PelroLor.LANRINIX.SalesforceConnector.Entities.Product2Feed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Product2Feed>("FeedEntityIdReference_Product2Feed", PelroLor.G4S.SalesforceConnector.Entities.Product2Feed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCatalogFeed FeedEntityIdReference_ProductCatalogFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ProductCatalogFeed FeedEntityIdReference_ProductCatalogFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCatalogFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCatalogFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCatalogFeed>("FeedEntityIdReference_ProductCatalogFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCatalogFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ProductCatalogFeed), PelroLor.G4S.SalesforceConnector.Entities.ProductCatalogFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ProductCatalogFeed>("FeedEntityIdReference_ProductCatalogFeed", PelroLor.G4S.SalesforceConnector.Entities.ProductCatalogFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCatalogFeed>("FeedEntityIdReference_ProductCatalogFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCatalogFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ProductCatalogFeed>("FeedEntityIdReference_ProductCatalogFeed", PelroLor.G4S.SalesforceConnector.Entities.ProductCatalogFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCategoryFeed FeedEntityIdReference_ProductCategoryFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ProductCategoryFeed FeedEntityIdReference_ProductCategoryFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCategoryFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCategoryFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCategoryFeed>("FeedEntityIdReference_ProductCategoryFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCategoryFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ProductCategoryFeed), PelroLor.G4S.SalesforceConnector.Entities.ProductCategoryFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ProductCategoryFeed>("FeedEntityIdReference_ProductCategoryFeed", PelroLor.G4S.SalesforceConnector.Entities.ProductCategoryFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCategoryFeed>("FeedEntityIdReference_ProductCategoryFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCategoryFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ProductCategoryFeed>("FeedEntityIdReference_ProductCategoryFeed", PelroLor.G4S.SalesforceConnector.Entities.ProductCategoryFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionFeed FeedEntityIdReference_PromotionFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.PromotionFeed FeedEntityIdReference_PromotionFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionFeed>("FeedEntityIdReference_PromotionFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.PromotionFeed), PelroLor.G4S.SalesforceConnector.Entities.PromotionFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionFeed>("FeedEntityIdReference_PromotionFeed", PelroLor.G4S.SalesforceConnector.Entities.PromotionFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionFeed>("FeedEntityIdReference_PromotionFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionFeed>("FeedEntityIdReference_PromotionFeed", PelroLor.G4S.SalesforceConnector.Entities.PromotionFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionMarketSegmentFeed FeedEntityIdReference_PromotionMarketSegmentFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.PromotionMarketSegmentFeed FeedEntityIdReference_PromotionMarketSegmentFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionMarketSegmentFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionMarketSegmentFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionMarketSegmentFeed>("FeedEntityIdReference_PromotionMarketSegmentFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionMarketSegmentFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.PromotionMarketSegmentFeed), PelroLor.G4S.SalesforceConnector.Entities.PromotionMarketSegmentFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionMarketSegmentFeed>("FeedEntityIdReference_PromotionMarketSegmentFeed", PelroLor.G4S.SalesforceConnector.Entities.PromotionMarketSegmentFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionMarketSegmentFeed>("FeedEntityIdReference_PromotionMarketSegmentFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionMarketSegmentFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionMarketSegmentFeed>("FeedEntityIdReference_PromotionMarketSegmentFeed", PelroLor.G4S.SalesforceConnector.Entities.PromotionMarketSegmentFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionQualifierFeed FeedEntityIdReference_PromotionQualifierFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.PromotionQualifierFeed FeedEntityIdReference_PromotionQualifierFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionQualifierFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionQualifierFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionQualifierFeed>("FeedEntityIdReference_PromotionQualifierFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionQualifierFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.PromotionQualifierFeed), PelroLor.G4S.SalesforceConnector.Entities.PromotionQualifierFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionQualifierFeed>("FeedEntityIdReference_PromotionQualifierFeed", PelroLor.G4S.SalesforceConnector.Entities.PromotionQualifierFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionQualifierFeed>("FeedEntityIdReference_PromotionQualifierFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionQualifierFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionQualifierFeed>("FeedEntityIdReference_PromotionQualifierFeed", PelroLor.G4S.SalesforceConnector.Entities.PromotionQualifierFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentBuyerGroupFeed FeedEntityIdReference_PromotionSegmentBuyerGroupFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentBuyerGroupFeed FeedEntityIdReference_PromotionSegmentBuyerGroupFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentBuyerGroupFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentBuyerGroupFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentBuyerGroupFeed>("FeedEntityIdReference_PromotionSegmentBuyerGroupFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentBuyerGroupFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentBuyerGroupFeed), PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentBuyerGroupFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentBuyerGroupFeed>("FeedEntityIdReference_PromotionSegmentBuyerGroupFeed", PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentBuyerGroupFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentBuyerGroupFeed>("FeedEntityIdReference_PromotionSegmentBuyerGroupFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentBuyerGroupFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentBuyerGroupFeed>("FeedEntityIdReference_PromotionSegmentBuyerGroupFeed", PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentBuyerGroupFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentFeed FeedEntityIdReference_PromotionSegmentFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentFeed FeedEntityIdReference_PromotionSegmentFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentFeed>("FeedEntityIdReference_PromotionSegmentFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentFeed), PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentFeed>("FeedEntityIdReference_PromotionSegmentFeed", PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentFeed>("FeedEntityIdReference_PromotionSegmentFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentFeed>("FeedEntityIdReference_PromotionSegmentFeed", PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentSalesStoreFeed FeedEntityIdReference_PromotionSegmentSalesStoreFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentSalesStoreFeed FeedEntityIdReference_PromotionSegmentSalesStoreFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentSalesStoreFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentSalesStoreFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentSalesStoreFeed>("FeedEntityIdReference_PromotionSegmentSalesStoreFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentSalesStoreFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentSalesStoreFeed), PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentSalesStoreFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentSalesStoreFeed>("FeedEntityIdReference_PromotionSegmentSalesStoreFeed", PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentSalesStoreFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentSalesStoreFeed>("FeedEntityIdReference_PromotionSegmentSalesStoreFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentSalesStoreFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentSalesStoreFeed>("FeedEntityIdReference_PromotionSegmentSalesStoreFeed", PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentSalesStoreFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTargetFeed FeedEntityIdReference_PromotionTargetFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.PromotionTargetFeed FeedEntityIdReference_PromotionTargetFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTargetFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTargetFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTargetFeed>("FeedEntityIdReference_PromotionTargetFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTargetFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.PromotionTargetFeed), PelroLor.G4S.SalesforceConnector.Entities.PromotionTargetFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionTargetFeed>("FeedEntityIdReference_PromotionTargetFeed", PelroLor.G4S.SalesforceConnector.Entities.PromotionTargetFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTargetFeed>("FeedEntityIdReference_PromotionTargetFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTargetFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionTargetFeed>("FeedEntityIdReference_PromotionTargetFeed", PelroLor.G4S.SalesforceConnector.Entities.PromotionTargetFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTierFeed FeedEntityIdReference_PromotionTierFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.PromotionTierFeed FeedEntityIdReference_PromotionTierFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTierFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTierFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTierFeed>("FeedEntityIdReference_PromotionTierFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTierFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.PromotionTierFeed), PelroLor.G4S.SalesforceConnector.Entities.PromotionTierFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionTierFeed>("FeedEntityIdReference_PromotionTierFeed", PelroLor.G4S.SalesforceConnector.Entities.PromotionTierFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTierFeed>("FeedEntityIdReference_PromotionTierFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTierFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.PromotionTierFeed>("FeedEntityIdReference_PromotionTierFeed", PelroLor.G4S.SalesforceConnector.Entities.PromotionTierFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ReportAnomalyEventStoreFeed FeedEntityIdReference_ReportAnomalyEventStoreFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ReportAnomalyEventStoreFeed FeedEntityIdReference_ReportAnomalyEventStoreFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ReportAnomalyEventStoreFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ReportAnomalyEventStoreFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReportAnomalyEventStoreFeed>("FeedEntityIdReference_ReportAnomalyEventStoreFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ReportAnomalyEventStoreFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ReportAnomalyEventStoreFeed), PelroLor.G4S.SalesforceConnector.Entities.ReportAnomalyEventStoreFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReportAnomalyEventStoreFeed>("FeedEntityIdReference_ReportAnomalyEventStoreFeed", PelroLor.G4S.SalesforceConnector.Entities.ReportAnomalyEventStoreFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReportAnomalyEventStoreFeed>("FeedEntityIdReference_ReportAnomalyEventStoreFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ReportAnomalyEventStoreFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReportAnomalyEventStoreFeed>("FeedEntityIdReference_ReportAnomalyEventStoreFeed", PelroLor.G4S.SalesforceConnector.Entities.ReportAnomalyEventStoreFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ReportFeed FeedEntityIdReference_ReportFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ReportFeed FeedEntityIdReference_ReportFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ReportFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ReportFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReportFeed>("FeedEntityIdReference_ReportFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ReportFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ReportFeed), PelroLor.G4S.SalesforceConnector.Entities.ReportFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReportFeed>("FeedEntityIdReference_ReportFeed", PelroLor.G4S.SalesforceConnector.Entities.ReportFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReportFeed>("FeedEntityIdReference_ReportFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ReportFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReportFeed>("FeedEntityIdReference_ReportFeed", PelroLor.G4S.SalesforceConnector.Entities.ReportFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ResourceAbsenceFeed FeedEntityIdReference_ResourceAbsenceFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ResourceAbsenceFeed FeedEntityIdReference_ResourceAbsenceFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ResourceAbsenceFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ResourceAbsenceFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ResourceAbsenceFeed>("FeedEntityIdReference_ResourceAbsenceFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ResourceAbsenceFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ResourceAbsenceFeed), PelroLor.G4S.SalesforceConnector.Entities.ResourceAbsenceFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ResourceAbsenceFeed>("FeedEntityIdReference_ResourceAbsenceFeed", PelroLor.G4S.SalesforceConnector.Entities.ResourceAbsenceFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ResourceAbsenceFeed>("FeedEntityIdReference_ResourceAbsenceFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ResourceAbsenceFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ResourceAbsenceFeed>("FeedEntityIdReference_ResourceAbsenceFeed", PelroLor.G4S.SalesforceConnector.Entities.ResourceAbsenceFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ResourcePreferenceFeed FeedEntityIdReference_ResourcePreferenceFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ResourcePreferenceFeed FeedEntityIdReference_ResourcePreferenceFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ResourcePreferenceFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ResourcePreferenceFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ResourcePreferenceFeed>("FeedEntityIdReference_ResourcePreferenceFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ResourcePreferenceFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ResourcePreferenceFeed), PelroLor.G4S.SalesforceConnector.Entities.ResourcePreferenceFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ResourcePreferenceFeed>("FeedEntityIdReference_ResourcePreferenceFeed", PelroLor.G4S.SalesforceConnector.Entities.ResourcePreferenceFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ResourcePreferenceFeed>("FeedEntityIdReference_ResourcePreferenceFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ResourcePreferenceFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ResourcePreferenceFeed>("FeedEntityIdReference_ResourcePreferenceFeed", PelroLor.G4S.SalesforceConnector.Entities.ResourcePreferenceFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderFeed FeedEntityIdReference_ReturnOrderFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderFeed FeedEntityIdReference_ReturnOrderFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderFeed>("FeedEntityIdReference_ReturnOrderFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderFeed), PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderFeed>("FeedEntityIdReference_ReturnOrderFeed", PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderFeed>("FeedEntityIdReference_ReturnOrderFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderFeed>("FeedEntityIdReference_ReturnOrderFeed", PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItemFeed FeedEntityIdReference_ReturnOrderLineItemFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItemFeed FeedEntityIdReference_ReturnOrderLineItemFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItemFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItemFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItemFeed>("FeedEntityIdReference_ReturnOrderLineItemFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItemFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItemFeed), PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItemFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItemFeed>("FeedEntityIdReference_ReturnOrderLineItemFeed", PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItemFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItemFeed>("FeedEntityIdReference_ReturnOrderLineItemFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItemFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItemFeed>("FeedEntityIdReference_ReturnOrderLineItemFeed", PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItemFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceAppointmentFeed FeedEntityIdReference_ServiceAppointmentFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ServiceAppointmentFeed FeedEntityIdReference_ServiceAppointmentFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceAppointmentFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceAppointmentFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceAppointmentFeed>("FeedEntityIdReference_ServiceAppointmentFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceAppointmentFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ServiceAppointmentFeed), PelroLor.G4S.SalesforceConnector.Entities.ServiceAppointmentFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceAppointmentFeed>("FeedEntityIdReference_ServiceAppointmentFeed", PelroLor.G4S.SalesforceConnector.Entities.ServiceAppointmentFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceAppointmentFeed>("FeedEntityIdReference_ServiceAppointmentFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceAppointmentFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceAppointmentFeed>("FeedEntityIdReference_ServiceAppointmentFeed", PelroLor.G4S.SalesforceConnector.Entities.ServiceAppointmentFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceContractFeed FeedEntityIdReference_ServiceContractFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ServiceContractFeed FeedEntityIdReference_ServiceContractFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceContractFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceContractFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceContractFeed>("FeedEntityIdReference_ServiceContractFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceContractFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ServiceContractFeed), PelroLor.G4S.SalesforceConnector.Entities.ServiceContractFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceContractFeed>("FeedEntityIdReference_ServiceContractFeed", PelroLor.G4S.SalesforceConnector.Entities.ServiceContractFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceContractFeed>("FeedEntityIdReference_ServiceContractFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceContractFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceContractFeed>("FeedEntityIdReference_ServiceContractFeed", PelroLor.G4S.SalesforceConnector.Entities.ServiceContractFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResourceFeed FeedEntityIdReference_ServiceResourceFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ServiceResourceFeed FeedEntityIdReference_ServiceResourceFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResourceFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResourceFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResourceFeed>("FeedEntityIdReference_ServiceResourceFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResourceFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ServiceResourceFeed), PelroLor.G4S.SalesforceConnector.Entities.ServiceResourceFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceResourceFeed>("FeedEntityIdReference_ServiceResourceFeed", PelroLor.G4S.SalesforceConnector.Entities.ServiceResourceFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResourceFeed>("FeedEntityIdReference_ServiceResourceFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResourceFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceResourceFeed>("FeedEntityIdReference_ServiceResourceFeed", PelroLor.G4S.SalesforceConnector.Entities.ServiceResourceFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResourceSkillFeed FeedEntityIdReference_ServiceResourceSkillFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ServiceResourceSkillFeed FeedEntityIdReference_ServiceResourceSkillFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResourceSkillFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResourceSkillFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResourceSkillFeed>("FeedEntityIdReference_ServiceResourceSkillFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResourceSkillFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ServiceResourceSkillFeed), PelroLor.G4S.SalesforceConnector.Entities.ServiceResourceSkillFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceResourceSkillFeed>("FeedEntityIdReference_ServiceResourceSkillFeed", PelroLor.G4S.SalesforceConnector.Entities.ServiceResourceSkillFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResourceSkillFeed>("FeedEntityIdReference_ServiceResourceSkillFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResourceSkillFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceResourceSkillFeed>("FeedEntityIdReference_ServiceResourceSkillFeed", PelroLor.G4S.SalesforceConnector.Entities.ServiceResourceSkillFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryFeed FeedEntityIdReference_ServiceTerritoryFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryFeed FeedEntityIdReference_ServiceTerritoryFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryFeed>("FeedEntityIdReference_ServiceTerritoryFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryFeed), PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryFeed>("FeedEntityIdReference_ServiceTerritoryFeed", PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryFeed>("FeedEntityIdReference_ServiceTerritoryFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryFeed>("FeedEntityIdReference_ServiceTerritoryFeed", PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryMemberFeed FeedEntityIdReference_ServiceTerritoryMemberFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryMemberFeed FeedEntityIdReference_ServiceTerritoryMemberFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryMemberFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryMemberFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryMemberFeed>("FeedEntityIdReference_ServiceTerritoryMemberFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryMemberFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryMemberFeed), PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryMemberFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryMemberFeed>("FeedEntityIdReference_ServiceTerritoryMemberFeed", PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryMemberFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryMemberFeed>("FeedEntityIdReference_ServiceTerritoryMemberFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryMemberFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryMemberFeed>("FeedEntityIdReference_ServiceTerritoryMemberFeed", PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryMemberFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryWorkTypeFeed FeedEntityIdReference_ServiceTerritoryWorkTypeFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryWorkTypeFeed FeedEntityIdReference_ServiceTerritoryWorkTypeFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryWorkTypeFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryWorkTypeFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryWorkTypeFeed>("FeedEntityIdReference_ServiceTerritoryWorkTypeFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryWorkTypeFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryWorkTypeFeed), PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryWorkTypeFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryWorkTypeFeed>("FeedEntityIdReference_ServiceTerritoryWorkTypeFeed", PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryWorkTypeFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryWorkTypeFeed>("FeedEntityIdReference_ServiceTerritoryWorkTypeFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritoryWorkTypeFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryWorkTypeFeed>("FeedEntityIdReference_ServiceTerritoryWorkTypeFeed", PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritoryWorkTypeFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.SessionHijackingEventStoreFeed FeedEntityIdReference_SessionHijackingEventStoreFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.SessionHijackingEventStoreFeed FeedEntityIdReference_SessionHijackingEventStoreFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.SessionHijackingEventStoreFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.SessionHijackingEventStoreFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.SessionHijackingEventStoreFeed>("FeedEntityIdReference_SessionHijackingEventStoreFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.SessionHijackingEventStoreFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.SessionHijackingEventStoreFeed), PelroLor.G4S.SalesforceConnector.Entities.SessionHijackingEventStoreFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.SessionHijackingEventStoreFeed>("FeedEntityIdReference_SessionHijackingEventStoreFeed", PelroLor.G4S.SalesforceConnector.Entities.SessionHijackingEventStoreFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.SessionHijackingEventStoreFeed>("FeedEntityIdReference_SessionHijackingEventStoreFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.SessionHijackingEventStoreFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.SessionHijackingEventStoreFeed>("FeedEntityIdReference_SessionHijackingEventStoreFeed", PelroLor.G4S.SalesforceConnector.Entities.SessionHijackingEventStoreFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftEngagementChannelFeed FeedEntityIdReference_ShiftEngagementChannelFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ShiftEngagementChannelFeed FeedEntityIdReference_ShiftEngagementChannelFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftEngagementChannelFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftEngagementChannelFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftEngagementChannelFeed>("FeedEntityIdReference_ShiftEngagementChannelFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftEngagementChannelFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ShiftEngagementChannelFeed), PelroLor.G4S.SalesforceConnector.Entities.ShiftEngagementChannelFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ShiftEngagementChannelFeed>("FeedEntityIdReference_ShiftEngagementChannelFeed", PelroLor.G4S.SalesforceConnector.Entities.ShiftEngagementChannelFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftEngagementChannelFeed>("FeedEntityIdReference_ShiftEngagementChannelFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftEngagementChannelFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ShiftEngagementChannelFeed>("FeedEntityIdReference_ShiftEngagementChannelFeed", PelroLor.G4S.SalesforceConnector.Entities.ShiftEngagementChannelFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftFeed FeedEntityIdReference_ShiftFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ShiftFeed FeedEntityIdReference_ShiftFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftFeed>("FeedEntityIdReference_ShiftFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ShiftFeed), PelroLor.G4S.SalesforceConnector.Entities.ShiftFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ShiftFeed>("FeedEntityIdReference_ShiftFeed", PelroLor.G4S.SalesforceConnector.Entities.ShiftFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftFeed>("FeedEntityIdReference_ShiftFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ShiftFeed>("FeedEntityIdReference_ShiftFeed", PelroLor.G4S.SalesforceConnector.Entities.ShiftFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftWorkTopicFeed FeedEntityIdReference_ShiftWorkTopicFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ShiftWorkTopicFeed FeedEntityIdReference_ShiftWorkTopicFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftWorkTopicFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftWorkTopicFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftWorkTopicFeed>("FeedEntityIdReference_ShiftWorkTopicFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftWorkTopicFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ShiftWorkTopicFeed), PelroLor.G4S.SalesforceConnector.Entities.ShiftWorkTopicFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ShiftWorkTopicFeed>("FeedEntityIdReference_ShiftWorkTopicFeed", PelroLor.G4S.SalesforceConnector.Entities.ShiftWorkTopicFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftWorkTopicFeed>("FeedEntityIdReference_ShiftWorkTopicFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftWorkTopicFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ShiftWorkTopicFeed>("FeedEntityIdReference_ShiftWorkTopicFeed", PelroLor.G4S.SalesforceConnector.Entities.ShiftWorkTopicFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.SiteFeed FeedEntityIdReference_SiteFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.SiteFeed FeedEntityIdReference_SiteFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.SiteFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.SiteFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.SiteFeed>("FeedEntityIdReference_SiteFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.SiteFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.SiteFeed), PelroLor.G4S.SalesforceConnector.Entities.SiteFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.SiteFeed>("FeedEntityIdReference_SiteFeed", PelroLor.G4S.SalesforceConnector.Entities.SiteFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.SiteFeed>("FeedEntityIdReference_SiteFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.SiteFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.SiteFeed>("FeedEntityIdReference_SiteFeed", PelroLor.G4S.SalesforceConnector.Entities.SiteFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.SkillRequirementFeed FeedEntityIdReference_SkillRequirementFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.SkillRequirementFeed FeedEntityIdReference_SkillRequirementFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.SkillRequirementFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.SkillRequirementFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.SkillRequirementFeed>("FeedEntityIdReference_SkillRequirementFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.SkillRequirementFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.SkillRequirementFeed), PelroLor.G4S.SalesforceConnector.Entities.SkillRequirementFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.SkillRequirementFeed>("FeedEntityIdReference_SkillRequirementFeed", PelroLor.G4S.SalesforceConnector.Entities.SkillRequirementFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.SkillRequirementFeed>("FeedEntityIdReference_SkillRequirementFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.SkillRequirementFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.SkillRequirementFeed>("FeedEntityIdReference_SkillRequirementFeed", PelroLor.G4S.SalesforceConnector.Entities.SkillRequirementFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.SolutionFeed FeedEntityIdReference_SolutionFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.SolutionFeed FeedEntityIdReference_SolutionFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.SolutionFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.SolutionFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.SolutionFeed>("FeedEntityIdReference_SolutionFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.SolutionFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.SolutionFeed), PelroLor.G4S.SalesforceConnector.Entities.SolutionFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.SolutionFeed>("FeedEntityIdReference_SolutionFeed", PelroLor.G4S.SalesforceConnector.Entities.SolutionFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.SolutionFeed>("FeedEntityIdReference_SolutionFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.SolutionFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.SolutionFeed>("FeedEntityIdReference_SolutionFeed", PelroLor.G4S.SalesforceConnector.Entities.SolutionFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.TaskFeed FeedEntityIdReference_TaskFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.TaskFeed FeedEntityIdReference_TaskFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.TaskFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.TaskFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.TaskFeed>("FeedEntityIdReference_TaskFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.TaskFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.TaskFeed), PelroLor.G4S.SalesforceConnector.Entities.TaskFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.TaskFeed>("FeedEntityIdReference_TaskFeed", PelroLor.G4S.SalesforceConnector.Entities.TaskFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.TaskFeed>("FeedEntityIdReference_TaskFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.TaskFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.TaskFeed>("FeedEntityIdReference_TaskFeed", PelroLor.G4S.SalesforceConnector.Entities.TaskFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ThreatDetectionFeedbackFeed FeedEntityIdReference_ThreatDetectionFeedbackFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.ThreatDetectionFeedbackFeed FeedEntityIdReference_ThreatDetectionFeedbackFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ThreatDetectionFeedbackFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.ThreatDetectionFeedbackFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ThreatDetectionFeedbackFeed>("FeedEntityIdReference_ThreatDetectionFeedbackFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ThreatDetectionFeedbackFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ThreatDetectionFeedbackFeed), PelroLor.G4S.SalesforceConnector.Entities.ThreatDetectionFeedbackFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ThreatDetectionFeedbackFeed>("FeedEntityIdReference_ThreatDetectionFeedbackFeed", PelroLor.G4S.SalesforceConnector.Entities.ThreatDetectionFeedbackFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ThreatDetectionFeedbackFeed>("FeedEntityIdReference_ThreatDetectionFeedbackFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.ThreatDetectionFeedbackFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ThreatDetectionFeedbackFeed>("FeedEntityIdReference_ThreatDetectionFeedbackFeed", PelroLor.G4S.SalesforceConnector.Entities.ThreatDetectionFeedbackFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.TopicFeed FeedEntityIdReference_TopicFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.TopicFeed FeedEntityIdReference_TopicFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.TopicFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.TopicFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.TopicFeed>("FeedEntityIdReference_TopicFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.TopicFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.TopicFeed), PelroLor.G4S.SalesforceConnector.Entities.TopicFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.TopicFeed>("FeedEntityIdReference_TopicFeed", PelroLor.G4S.SalesforceConnector.Entities.TopicFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.TopicFeed>("FeedEntityIdReference_TopicFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.TopicFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.TopicFeed>("FeedEntityIdReference_TopicFeed", PelroLor.G4S.SalesforceConnector.Entities.TopicFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.UserFeed FeedEntityIdReference_UserFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.UserFeed FeedEntityIdReference_UserFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.UserFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.UserFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.UserFeed>("FeedEntityIdReference_UserFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.UserFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.UserFeed), PelroLor.G4S.SalesforceConnector.Entities.UserFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.UserFeed>("FeedEntityIdReference_UserFeed", PelroLor.G4S.SalesforceConnector.Entities.UserFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.UserFeed>("FeedEntityIdReference_UserFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.UserFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.UserFeed>("FeedEntityIdReference_UserFeed", PelroLor.G4S.SalesforceConnector.Entities.UserFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.VoiceCallFeed FeedEntityIdReference_VoiceCallFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.VoiceCallFeed FeedEntityIdReference_VoiceCallFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.VoiceCallFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.VoiceCallFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.VoiceCallFeed>("FeedEntityIdReference_VoiceCallFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.VoiceCallFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.VoiceCallFeed), PelroLor.G4S.SalesforceConnector.Entities.VoiceCallFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.VoiceCallFeed>("FeedEntityIdReference_VoiceCallFeed", PelroLor.G4S.SalesforceConnector.Entities.VoiceCallFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.VoiceCallFeed>("FeedEntityIdReference_VoiceCallFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.VoiceCallFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.VoiceCallFeed>("FeedEntityIdReference_VoiceCallFeed", PelroLor.G4S.SalesforceConnector.Entities.VoiceCallFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistFeed FeedEntityIdReference_WaitlistFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.WaitlistFeed FeedEntityIdReference_WaitlistFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistFeed>("FeedEntityIdReference_WaitlistFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WaitlistFeed), PelroLor.G4S.SalesforceConnector.Entities.WaitlistFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WaitlistFeed>("FeedEntityIdReference_WaitlistFeed", PelroLor.G4S.SalesforceConnector.Entities.WaitlistFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistFeed>("FeedEntityIdReference_WaitlistFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WaitlistFeed>("FeedEntityIdReference_WaitlistFeed", PelroLor.G4S.SalesforceConnector.Entities.WaitlistFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistParticipantFeed FeedEntityIdReference_WaitlistParticipantFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.WaitlistParticipantFeed FeedEntityIdReference_WaitlistParticipantFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistParticipantFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistParticipantFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistParticipantFeed>("FeedEntityIdReference_WaitlistParticipantFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistParticipantFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WaitlistParticipantFeed), PelroLor.G4S.SalesforceConnector.Entities.WaitlistParticipantFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WaitlistParticipantFeed>("FeedEntityIdReference_WaitlistParticipantFeed", PelroLor.G4S.SalesforceConnector.Entities.WaitlistParticipantFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistParticipantFeed>("FeedEntityIdReference_WaitlistParticipantFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistParticipantFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WaitlistParticipantFeed>("FeedEntityIdReference_WaitlistParticipantFeed", PelroLor.G4S.SalesforceConnector.Entities.WaitlistParticipantFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistServiceResourceFeed FeedEntityIdReference_WaitlistServiceResourceFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.WaitlistServiceResourceFeed FeedEntityIdReference_WaitlistServiceResourceFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistServiceResourceFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistServiceResourceFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistServiceResourceFeed>("FeedEntityIdReference_WaitlistServiceResourceFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistServiceResourceFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WaitlistServiceResourceFeed), PelroLor.G4S.SalesforceConnector.Entities.WaitlistServiceResourceFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WaitlistServiceResourceFeed>("FeedEntityIdReference_WaitlistServiceResourceFeed", PelroLor.G4S.SalesforceConnector.Entities.WaitlistServiceResourceFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistServiceResourceFeed>("FeedEntityIdReference_WaitlistServiceResourceFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistServiceResourceFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WaitlistServiceResourceFeed>("FeedEntityIdReference_WaitlistServiceResourceFeed", PelroLor.G4S.SalesforceConnector.Entities.WaitlistServiceResourceFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistWorkTypeFeed FeedEntityIdReference_WaitlistWorkTypeFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.WaitlistWorkTypeFeed FeedEntityIdReference_WaitlistWorkTypeFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistWorkTypeFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistWorkTypeFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistWorkTypeFeed>("FeedEntityIdReference_WaitlistWorkTypeFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistWorkTypeFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WaitlistWorkTypeFeed), PelroLor.G4S.SalesforceConnector.Entities.WaitlistWorkTypeFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WaitlistWorkTypeFeed>("FeedEntityIdReference_WaitlistWorkTypeFeed", PelroLor.G4S.SalesforceConnector.Entities.WaitlistWorkTypeFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistWorkTypeFeed>("FeedEntityIdReference_WaitlistWorkTypeFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WaitlistWorkTypeFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WaitlistWorkTypeFeed>("FeedEntityIdReference_WaitlistWorkTypeFeed", PelroLor.G4S.SalesforceConnector.Entities.WaitlistWorkTypeFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderFeed FeedEntityIdReference_WorkOrderFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.WorkOrderFeed FeedEntityIdReference_WorkOrderFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderFeed>("FeedEntityIdReference_WorkOrderFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkOrderFeed), PelroLor.G4S.SalesforceConnector.Entities.WorkOrderFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkOrderFeed>("FeedEntityIdReference_WorkOrderFeed", PelroLor.G4S.SalesforceConnector.Entities.WorkOrderFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderFeed>("FeedEntityIdReference_WorkOrderFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkOrderFeed>("FeedEntityIdReference_WorkOrderFeed", PelroLor.G4S.SalesforceConnector.Entities.WorkOrderFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderLineItemFeed FeedEntityIdReference_WorkOrderLineItemFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItemFeed FeedEntityIdReference_WorkOrderLineItemFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderLineItemFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderLineItemFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderLineItemFeed>("FeedEntityIdReference_WorkOrderLineItemFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderLineItemFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItemFeed), PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItemFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItemFeed>("FeedEntityIdReference_WorkOrderLineItemFeed", PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItemFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderLineItemFeed>("FeedEntityIdReference_WorkOrderLineItemFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderLineItemFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItemFeed>("FeedEntityIdReference_WorkOrderLineItemFeed", PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItemFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanFeed FeedEntityIdReference_WorkPlanFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.WorkPlanFeed FeedEntityIdReference_WorkPlanFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanFeed>("FeedEntityIdReference_WorkPlanFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkPlanFeed), PelroLor.G4S.SalesforceConnector.Entities.WorkPlanFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkPlanFeed>("FeedEntityIdReference_WorkPlanFeed", PelroLor.G4S.SalesforceConnector.Entities.WorkPlanFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanFeed>("FeedEntityIdReference_WorkPlanFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkPlanFeed>("FeedEntityIdReference_WorkPlanFeed", PelroLor.G4S.SalesforceConnector.Entities.WorkPlanFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplateEntryFeed FeedEntityIdReference_WorkPlanTemplateEntryFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplateEntryFeed FeedEntityIdReference_WorkPlanTemplateEntryFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplateEntryFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplateEntryFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplateEntryFeed>("FeedEntityIdReference_WorkPlanTemplateEntryFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplateEntryFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplateEntryFeed), PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplateEntryFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplateEntryFeed>("FeedEntityIdReference_WorkPlanTemplateEntryFeed", PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplateEntryFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplateEntryFeed>("FeedEntityIdReference_WorkPlanTemplateEntryFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplateEntryFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplateEntryFeed>("FeedEntityIdReference_WorkPlanTemplateEntryFeed", PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplateEntryFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplateFeed FeedEntityIdReference_WorkPlanTemplateFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplateFeed FeedEntityIdReference_WorkPlanTemplateFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplateFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplateFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplateFeed>("FeedEntityIdReference_WorkPlanTemplateFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplateFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplateFeed), PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplateFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplateFeed>("FeedEntityIdReference_WorkPlanTemplateFeed", PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplateFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplateFeed>("FeedEntityIdReference_WorkPlanTemplateFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplateFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplateFeed>("FeedEntityIdReference_WorkPlanTemplateFeed", PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplateFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepFeed FeedEntityIdReference_WorkStepFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.WorkStepFeed FeedEntityIdReference_WorkStepFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepFeed>("FeedEntityIdReference_WorkStepFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkStepFeed), PelroLor.G4S.SalesforceConnector.Entities.WorkStepFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkStepFeed>("FeedEntityIdReference_WorkStepFeed", PelroLor.G4S.SalesforceConnector.Entities.WorkStepFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepFeed>("FeedEntityIdReference_WorkStepFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkStepFeed>("FeedEntityIdReference_WorkStepFeed", PelroLor.G4S.SalesforceConnector.Entities.WorkStepFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepTemplateFeed FeedEntityIdReference_WorkStepTemplateFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.WorkStepTemplateFeed FeedEntityIdReference_WorkStepTemplateFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepTemplateFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepTemplateFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepTemplateFeed>("FeedEntityIdReference_WorkStepTemplateFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepTemplateFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkStepTemplateFeed), PelroLor.G4S.SalesforceConnector.Entities.WorkStepTemplateFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkStepTemplateFeed>("FeedEntityIdReference_WorkStepTemplateFeed", PelroLor.G4S.SalesforceConnector.Entities.WorkStepTemplateFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepTemplateFeed>("FeedEntityIdReference_WorkStepTemplateFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepTemplateFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkStepTemplateFeed>("FeedEntityIdReference_WorkStepTemplateFeed", PelroLor.G4S.SalesforceConnector.Entities.WorkStepTemplateFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeFeed FeedEntityIdReference_WorkTypeFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.WorkTypeFeed FeedEntityIdReference_WorkTypeFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeFeed>("FeedEntityIdReference_WorkTypeFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkTypeFeed), PelroLor.G4S.SalesforceConnector.Entities.WorkTypeFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkTypeFeed>("FeedEntityIdReference_WorkTypeFeed", PelroLor.G4S.SalesforceConnector.Entities.WorkTypeFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeFeed>("FeedEntityIdReference_WorkTypeFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkTypeFeed>("FeedEntityIdReference_WorkTypeFeed", PelroLor.G4S.SalesforceConnector.Entities.WorkTypeFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeGroupFeed FeedEntityIdReference_WorkTypeGroupFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.WorkTypeGroupFeed FeedEntityIdReference_WorkTypeGroupFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeGroupFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeGroupFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeGroupFeed>("FeedEntityIdReference_WorkTypeGroupFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeGroupFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkTypeGroupFeed), PelroLor.G4S.SalesforceConnector.Entities.WorkTypeGroupFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkTypeGroupFeed>("FeedEntityIdReference_WorkTypeGroupFeed", PelroLor.G4S.SalesforceConnector.Entities.WorkTypeGroupFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeGroupFeed>("FeedEntityIdReference_WorkTypeGroupFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeGroupFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkTypeGroupFeed>("FeedEntityIdReference_WorkTypeGroupFeed", PelroLor.G4S.SalesforceConnector.Entities.WorkTypeGroupFeed.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeGroupMemberFeed FeedEntityIdReference_WorkTypeGroupMemberFeed
+		public PelroLor.G4S.SalesforceConnector.Entities.WorkTypeGroupMemberFeed FeedEntityIdReference_WorkTypeGroupMemberFeed
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeGroupMemberFeed), PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeGroupMemberFeed.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeGroupMemberFeed>("FeedEntityIdReference_WorkTypeGroupMemberFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeGroupMemberFeed.SFType);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkTypeGroupMemberFeed), PelroLor.G4S.SalesforceConnector.Entities.WorkTypeGroupMemberFeed.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkTypeGroupMemberFeed>("FeedEntityIdReference_WorkTypeGroupMemberFeed", PelroLor.G4S.SalesforceConnector.Entities.WorkTypeGroupMemberFeed.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeGroupMemberFeed>("FeedEntityIdReference_WorkTypeGroupMemberFeed", PelroLor.LANRINIX.SalesforceConnector.Entities.WorkTypeGroupMemberFeed.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkTypeGroupMemberFeed>("FeedEntityIdReference_WorkTypeGroupMemberFeed", PelroLor.G4S.SalesforceConnector.Entities.WorkTypeGroupMemberFeed.SFType, value);
             }
 		}
 		#endregion
@@ -2241,49 +2241,49 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDocument RecordIdReference_ContentDocument
+		public PelroLor.G4S.SalesforceConnector.Entities.ContentDocument RecordIdReference_ContentDocument
 		{
             get
             {
 				// Registration happens before the lookup, in the same way as for the feed parent
 				// references.
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDocument), PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDocument.SFType, false);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContentDocument), PelroLor.G4S.SalesforceConnector.Entities.ContentDocument.SFType, false);
                 // The key must equal the name used by Fields.RecordIdReference_ContentDocument.
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDocument>("RecordIdReference_ContentDocument", PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDocument.SFType);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentDocument>("RecordIdReference_ContentDocument", PelroLor.G4S.SalesforceConnector.Entities.ContentDocument.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDocument>("RecordIdReference_ContentDocument", PelroLor.LANRINIX.SalesforceConnector.Entities.ContentDocument.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentDocument>("RecordIdReference_ContentDocument", PelroLor.G4S.SalesforceConnector.Entities.ContentDocument.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion RecordIdReference_ContentVersion
+		public PelroLor.G4S.SalesforceConnector.Entities.ContentVersion RecordIdReference_ContentVersion
 		{
             get
             {
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion), PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion.SFType, false);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContentVersion), PelroLor.G4S.SalesforceConnector.Entities.ContentVersion.SFType, false);
                 // The key must equal the name used by Fields.RecordIdReference_ContentVersion.
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion>("RecordIdReference_ContentVersion", PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion.SFType);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentVersion>("RecordIdReference_ContentVersion", PelroLor.G4S.SalesforceConnector.Entities.ContentVersion.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion>("RecordIdReference_ContentVersion", PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentVersion>("RecordIdReference_ContentVersion", PelroLor.G4S.SalesforceConnector.Entities.ContentVersion.SFType, value);
             }
 		}
 		
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.FeedItem RecordIdReference_FeedItem
+		public PelroLor.G4S.SalesforceConnector.Entities.FeedItem RecordIdReference_FeedItem
 		{
             get
             {
 				// FeedItem is also a parent type for FeedEntityId, but this accessor uses its own
 				// key, so the two relations stay separate.
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.FeedItem), PelroLor.LANRINIX.SalesforceConnector.Entities.FeedItem.SFType, false);
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.FeedItem), PelroLor.G4S.SalesforceConnector.Entities.FeedItem.SFType, false);
                 // The key must equal the name used by Fields.RecordIdReference_FeedItem.
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.FeedItem>("RecordIdReference_FeedItem", PelroLor.LANRINIX.SalesforceConnector.Entities.FeedItem.SFType);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.FeedItem>("RecordIdReference_FeedItem", PelroLor.G4S.SalesforceConnector.Entities.FeedItem.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.FeedItem>("RecordIdReference_FeedItem", PelroLor.LANRINIX.SalesforceConnector.Entities.FeedItem.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.FeedItem>("RecordIdReference_FeedItem", PelroLor.G4S.SalesforceConnector.Entities.FeedItem.SFType, value);
             }
 		}
 		#endregion

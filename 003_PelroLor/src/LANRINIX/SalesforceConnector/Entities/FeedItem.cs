@@ -1,6 +1,6 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
-    using PelroLor.LANRINIX.SalesforceConnector.Services;
-    using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+namespace PelroLor.G4S.SalesforceConnector.Entities {
+    using PelroLor.G4S.SalesforceConnector.Services;
+    using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
     using System;
     
     
@@ -2496,7 +2496,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
                 // This reads the raw Type string once. If it is null or names no member, the parse
                 // fails and Unknown is returned, so a value from the server that this enum does
                 // not list also comes back as Unknown.
-                if (PelroLor.LANRINIX.Common.EnumHelper<TypePicklistValue>.TryParse(this.Type, out tt)) {
+                if (PelroLor.G4S.Common.EnumHelper<TypePicklistValue>.TryParse(this.Type, out tt)) {
                     return tt;
                 }
                 else {
@@ -3099,7 +3099,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
                 StatusPicklistValue tt = StatusPicklistValue.Unknown;
                 // This works like TypePicklist: a null or unlisted Status string comes back as
                 // Unknown rather than throwing.
-                if (PelroLor.LANRINIX.Common.EnumHelper<StatusPicklistValue>.TryParse(this.Status, out tt)) {
+                if (PelroLor.G4S.Common.EnumHelper<StatusPicklistValue>.TryParse(this.Status, out tt)) {
                     return tt;
                 }
                 else {
@@ -3129,7 +3129,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// This wraps a record returned by the Partner API. The field getters then read values from
         /// that record's Any content.
         /// </summary>
-        public FeedItem(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : 
+        public FeedItem(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : 
                 base("FeedItem", result) {
         }
         

@@ -1,6 +1,6 @@
 using System;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
     /// <summary>
     /// Typed wrapper for one FeedPollChoice record. Plain values are read from and written to the
     /// field store through Services.FieldService. Related records are reached through named

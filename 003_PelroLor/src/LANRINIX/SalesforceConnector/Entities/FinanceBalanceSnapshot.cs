@@ -1,9 +1,9 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	using System;
 	using System.ComponentModel;
-	using PelroLor.LANRINIX.SalesforceConnector.Services;
-	using PelroLor.LANRINIX.Common;
+	using PelroLor.G4S.SalesforceConnector.Services;
+	using PelroLor.G4S.Common;
 	
 	/// <note>
 	/// Represents a FinanceBalanceSnapshot object.

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
-using PelroLor.LANRINIX.SalesforceConnector.Entities.Collections;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.SalesforceConnector.Entities.Collections;
+using PelroLor.G4S.Common;
 using System.ComponentModel;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// FlexQueueItem EntityName
@@ -115,7 +115,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <summary>
         /// AsyncApexJobId Property
         /// </summary>
-        public global::PelroLor.LANRINIX.SalesforceConnector.Entities.AsyncApexJob AsyncApexJob
+        public global::PelroLor.G4S.SalesforceConnector.Entities.AsyncApexJob AsyncApexJob
         {
             get { 
                 // The AsyncApexJob type is registered with the factory on every read, before the

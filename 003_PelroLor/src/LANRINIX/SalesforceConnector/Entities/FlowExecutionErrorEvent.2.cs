@@ -1,8 +1,8 @@
-using Phone = PelroLor.LANRINIX.SalesforceConnector.Entities.Phone;
-using Salutation = PelroLor.LANRINIX.SalesforceConnector.Entities.Salutation;
-using PelroLor.LANRINIX.SalesforceConnector.Business;
+using Phone = PelroLor.G4S.SalesforceConnector.Entities.Phone;
+using Salutation = PelroLor.G4S.SalesforceConnector.Entities.Salutation;
+using PelroLor.G4S.SalesforceConnector.Business;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
     /// <summary> 
     /// Represents the "FlowExecutionErrorEvent" entity in Salesforce.
     /// </summary>

@@ -1,9 +1,9 @@
 using System;
 using System.Linq;
 using System.Xml.Serialization;
-using PelroLor.LANRINIX.SalesforceConnector.Helpers;
+using PelroLor.G4S.SalesforceConnector.Helpers;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
     /// <summary>
     /// Platform event type that captures errors that occur during a flow interview.
     /// This event is available in version 44.0 and later.

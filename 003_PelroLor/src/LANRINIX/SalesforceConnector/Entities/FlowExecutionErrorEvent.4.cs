@@ -1,6 +1,6 @@
-using PelroLor.LANRINIX.SalesforceConnector.Partner;
+using PelroLor.G4S.SalesforceConnector.Partner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     public partial class FlowExecutionErrorEvent : EntityBase
     {

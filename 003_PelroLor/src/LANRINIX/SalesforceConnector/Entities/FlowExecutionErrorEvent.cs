@@ -1,11 +1,11 @@
 using System;
 using System.Diagnostics;
-using PelroLor.LANRINIX.SalesforceConnector.Fields;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using SalesforcePartner = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Utils;
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+using PelroLor.G4S.SalesforceConnector.Fields;
+using PelroLor.G4S.SalesforceConnector.Services;
+using SalesforcePartner = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Utils;
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// There are no comments for FlowExecutionErrorEvent in the schema.

@@ -1,10 +1,10 @@
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
 
 using System;
 using System.ComponentModel;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
 	/// Typed view over one record. Scalar fields are read from and written to the base class's Any

@@ -1,9 +1,9 @@
 using System;
 using System.Xml.Serialization;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Represents the FlowRecordRelation Object
@@ -22,7 +22,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// that a wrapper built from a query result and one built empty report the same object
         /// type.
         /// </summary>
-        public FlowRecordRelation(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base("FlowRecordRelation", result) { }
+        public FlowRecordRelation(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base("FlowRecordRelation", result) { }
         /// <summary>
         /// Wraps an existing record known only by its Id. The type name string must stay identical
         /// to the one used in the other two constructors.

@@ -1,8 +1,8 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
-    using PelroLor.LANRINIX.SalesforceConnector.Services;
+    using PelroLor.G4S.SalesforceConnector.Services;
     using System;
-    using PelroLor.LANRINIX.Common;
+    using PelroLor.G4S.Common;
 
     /// <summary>
     /// Typed view over FlowVariableView; values are kept in the record's Any payload and go through

@@ -1,8 +1,8 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
-    using PelroLor.LANRINIX.SalesforceConnector.Services;
+    using PelroLor.G4S.SalesforceConnector.Services;
     using System;
-    using PelroLor.LANRINIX.Common;
+    using PelroLor.G4S.Common;
 
     /// <summary>
     /// Typed view over FlowVersionView; besides plain fields it offers enum views of the Status,

@@ -1,13 +1,13 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	using System;
 	using System.Linq;
-	using PelroLor.LANRINIX.SalesforceConnector;
-	using PelroLor.LANRINIX.SalesforceConnector.Attributes;
-	using PelroLor.LANRINIX.SalesforceConnector.Extensions;
-	using PelroLor.LANRINIX.SalesforceConnector.Services;
-	using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-	using PelroLor.LANRINIX.Common;
+	using PelroLor.G4S.SalesforceConnector;
+	using PelroLor.G4S.SalesforceConnector.Attributes;
+	using PelroLor.G4S.SalesforceConnector.Extensions;
+	using PelroLor.G4S.SalesforceConnector.Services;
+	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+	using PelroLor.G4S.Common;
 	using System.ComponentModel;
     
 	/// <summary>

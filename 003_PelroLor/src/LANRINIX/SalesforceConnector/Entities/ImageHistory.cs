@@ -1,10 +1,10 @@
 using System;
 using System.ComponentModel;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Typed wrapper for one ImageHistory record. Each record holds one tracked field change on an

@@ -1,8 +1,8 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     using System;
-    using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-    using PelroLor.LANRINIX.SalesforceConnector.Services;
+    using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+    using PelroLor.G4S.SalesforceConnector.Services;
 
     /// <summary>
     /// IncidentChangeEvent
@@ -192,7 +192,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         { 
             get {
                 StatusPicklistValue parsedValue;
-                return PelroLor.LANRINIX.Common.EnumHelper<StatusPicklistValue>.TryParse(this.Status, out parsedValue) ? parsedValue : StatusPicklistValue.Unknown;
+                return PelroLor.G4S.Common.EnumHelper<StatusPicklistValue>.TryParse(this.Status, out parsedValue) ? parsedValue : StatusPicklistValue.Unknown;
             }
             set {
                 // Unknown is never written, so assigning Unknown leaves the current Status
@@ -221,7 +221,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         { 
             get {
                 ImpactPicklistValue parsedValue;
-                return PelroLor.LANRINIX.Common.EnumHelper<ImpactPicklistValue>.TryParse(this.Impact, out parsedValue) ? parsedValue : ImpactPicklistValue.Unknown;
+                return PelroLor.G4S.Common.EnumHelper<ImpactPicklistValue>.TryParse(this.Impact, out parsedValue) ? parsedValue : ImpactPicklistValue.Unknown;
             }
             set {
                 // Assigning Unknown is a no-op; the stored Impact string stays as it was.
@@ -245,7 +245,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         { 
             get {
                 UrgencyPicklistValue parsedValue;
-                return PelroLor.LANRINIX.Common.EnumHelper<UrgencyPicklistValue>.TryParse(this.Urgency, out parsedValue) ? parsedValue : UrgencyPicklistValue.Unknown;
+                return PelroLor.G4S.Common.EnumHelper<UrgencyPicklistValue>.TryParse(this.Urgency, out parsedValue) ? parsedValue : UrgencyPicklistValue.Unknown;
             }
             set {
                 // Assigning Unknown is a no-op; the stored Urgency string stays as it was.
@@ -269,7 +269,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         { 
             get {
                 PriorityPicklistValue parsedValue;
-                return PelroLor.LANRINIX.Common.EnumHelper<PriorityPicklistValue>.TryParse(this.Priority, out parsedValue) ? parsedValue : PriorityPicklistValue.Unknown;
+                return PelroLor.G4S.Common.EnumHelper<PriorityPicklistValue>.TryParse(this.Priority, out parsedValue) ? parsedValue : PriorityPicklistValue.Unknown;
             }
             set {
                 // Assigning Unknown is a no-op; the stored Priority string stays as it was.
@@ -294,7 +294,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         { 
             get {
                 ReportedMethodPicklistValue parsedValue;
-                return PelroLor.LANRINIX.Common.EnumHelper<ReportedMethodPicklistValue>.TryParse(this.ReportedMethod, out parsedValue) ? parsedValue : ReportedMethodPicklistValue.Unknown;
+                return PelroLor.G4S.Common.EnumHelper<ReportedMethodPicklistValue>.TryParse(this.ReportedMethod, out parsedValue) ? parsedValue : ReportedMethodPicklistValue.Unknown;
             }
             set {
                 if (value != ReportedMethodPicklistValue.Unknown)
@@ -318,7 +318,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         { 
             get {
                 TypePicklistValue parsedValue;
-                return PelroLor.LANRINIX.Common.EnumHelper<TypePicklistValue>.TryParse(this.Type, out parsedValue) ? parsedValue : TypePicklistValue.Unknown;
+                return PelroLor.G4S.Common.EnumHelper<TypePicklistValue>.TryParse(this.Type, out parsedValue) ? parsedValue : TypePicklistValue.Unknown;
             }
             set {
                 if (value != TypePicklistValue.Unknown)
@@ -342,7 +342,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         { 
             get {
                 CategoryPicklistValue parsedValue;
-                return PelroLor.LANRINIX.Common.EnumHelper<CategoryPicklistValue>.TryParse(this.Category, out parsedValue) ? parsedValue : CategoryPicklistValue.Unknown;
+                return PelroLor.G4S.Common.EnumHelper<CategoryPicklistValue>.TryParse(this.Category, out parsedValue) ? parsedValue : CategoryPicklistValue.Unknown;
             }
             set {
                 if (value != CategoryPicklistValue.Unknown)
@@ -366,7 +366,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         { 
             get {
                 SubCategoryPicklistValue parsedValue;
-                return PelroLor.LANRINIX.Common.EnumHelper<SubCategoryPicklistValue>.TryParse(this.SubCategory, out parsedValue) ? parsedValue : SubCategoryPicklistValue.Unknown;
+                return PelroLor.G4S.Common.EnumHelper<SubCategoryPicklistValue>.TryParse(this.SubCategory, out parsedValue) ? parsedValue : SubCategoryPicklistValue.Unknown;
             }
             set {
                 if (value != SubCategoryPicklistValue.Unknown)

@@ -1,8 +1,8 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
-    using PelroLor.LANRINIX.Common;
-    using PelroLor.LANRINIX.SalesforceConnector.Services;
-    using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+    using PelroLor.G4S.Common;
+    using PelroLor.G4S.SalesforceConnector.Services;
+    using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
     using System; 
     using System.ComponentModel;
 
@@ -577,7 +577,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <summary>
         /// Creates a new IncidentRelatedItemChangeEvent based on an existing PartnerSObject.
         /// </summary>
-        public IncidentRelatedItemChangeEvent(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result) { }
+        public IncidentRelatedItemChangeEvent(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result) { }
 
         /// <summary>
         /// Creates a new IncidentRelatedItemChangeEvent based on an existing Id.

@@ -1,10 +1,10 @@
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Services;
 using System;
 using System.ComponentModel;
-using sf = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using sf = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
 	/// Represents the Salesforce IndividualChangeEvent object.

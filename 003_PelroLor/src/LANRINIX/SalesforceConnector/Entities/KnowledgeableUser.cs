@@ -1,12 +1,12 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling;
-using PelroLor.LANRINIX.SalesforceConnector.SchedulerService;
-using PelroLor.LANRINIX.SalesforceConnector.StreamingService;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.SalesforceTooling;
+using PelroLor.G4S.SalesforceConnector.SchedulerService;
+using PelroLor.G4S.SalesforceConnector.StreamingService;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Represents the KnowledgeableUser Salesforce object type

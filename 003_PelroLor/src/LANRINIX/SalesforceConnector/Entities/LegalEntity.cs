@@ -5,14 +5,14 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Web.Services;
-using PelroLor.LANRINIX.SalesforceConnector;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.Session;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.SalesforceConnector;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.Session;
+using PelroLor.G4S.Common;
 
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
     ///<summary>
     /// SFObject : LegalEntity
     ///</summary>
@@ -34,51 +34,51 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         [Serializable]
         public enum LegalEntityField {
-            [global::PelroLor.LANRINIX.Common.FieldEnum("Id", typeof(string), "id", true, true, false)]
+            [global::PelroLor.G4S.Common.FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("OwnerId", typeof(string), "reference", false, false, false)]
+            [global::PelroLor.G4S.Common.FieldEnum("OwnerId", typeof(string), "reference", false, false, false)]
             OwnerId,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.Common.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDeleted,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("Name", typeof(string), "string", false, false, false)]
+            [global::PelroLor.G4S.Common.FieldEnum("Name", typeof(string), "string", false, false, false)]
             Name,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [global::PelroLor.G4S.Common.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             CreatedDate,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
+            [global::PelroLor.G4S.Common.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
             CreatedById,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [global::PelroLor.G4S.Common.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             LastModifiedDate,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
+            [global::PelroLor.G4S.Common.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
             LastModifiedById,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [global::PelroLor.G4S.Common.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             SystemModstamp,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("LastViewedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+            [global::PelroLor.G4S.Common.FieldEnum("LastViewedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             LastViewedDate,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("LastReferencedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+            [global::PelroLor.G4S.Common.FieldEnum("LastReferencedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             LastReferencedDate,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("CompanyName", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.Common.FieldEnum("CompanyName", typeof(string), "string", false, false, true)]
             CompanyName,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("Description", typeof(string), "textarea", false, false, true)]
+            [global::PelroLor.G4S.Common.FieldEnum("Description", typeof(string), "textarea", false, false, true)]
             Description,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("Status", typeof(string), "picklist", false, false, true)]
+            [global::PelroLor.G4S.Common.FieldEnum("Status", typeof(string), "picklist", false, false, true)]
             Status,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("LegalEntityStreet", typeof(string), "textarea", false, false, true)]
+            [global::PelroLor.G4S.Common.FieldEnum("LegalEntityStreet", typeof(string), "textarea", false, false, true)]
             LegalEntityStreet,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("LegalEntityCity", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.Common.FieldEnum("LegalEntityCity", typeof(string), "string", false, false, true)]
             LegalEntityCity,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("LegalEntityState", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.Common.FieldEnum("LegalEntityState", typeof(string), "string", false, false, true)]
             LegalEntityState,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("LegalEntityPostalCode", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.Common.FieldEnum("LegalEntityPostalCode", typeof(string), "string", false, false, true)]
             LegalEntityPostalCode,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("LegalEntityCountry", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.Common.FieldEnum("LegalEntityCountry", typeof(string), "string", false, false, true)]
             LegalEntityCountry,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("LegalEntityLatitude", typeof(System.Nullable<double>), "double", false, false, true)]
+            [global::PelroLor.G4S.Common.FieldEnum("LegalEntityLatitude", typeof(System.Nullable<double>), "double", false, false, true)]
             LegalEntityLatitude,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("LegalEntityLongitude", typeof(System.Nullable<double>), "double", false, false, true)]
+            [global::PelroLor.G4S.Common.FieldEnum("LegalEntityLongitude", typeof(System.Nullable<double>), "double", false, false, true)]
             LegalEntityLongitude,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("LegalEntityGeocodeAccuracy", typeof(string), "picklist", false, false, true)]
+            [global::PelroLor.G4S.Common.FieldEnum("LegalEntityGeocodeAccuracy", typeof(string), "picklist", false, false, true)]
             LegalEntityGeocodeAccuracy,
-            [global::PelroLor.LANRINIX.Common.FieldEnum("LegalEntityAddress", typeof(string), "address", false, false, true)]
+            [global::PelroLor.G4S.Common.FieldEnum("LegalEntityAddress", typeof(string), "address", false, false, true)]
             LegalEntityAddress
         }
 

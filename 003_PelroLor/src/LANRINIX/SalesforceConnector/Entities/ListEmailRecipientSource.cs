@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using PelroLor.LANRINIX.Common;
-using SalesforcePartner = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
+using SalesforcePartner = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System.ComponentModel;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.Services;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
 	/// ListEmailRecipientSource
@@ -37,7 +37,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public  Nullable<Boolean> IsDeleted
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue(@"IsDeleted", Any); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue(@"IsDeleted", Any); }
 			set { FieldService.SetFieldValue("IsDeleted", (SalesforcePartner.sObject)this, value); }
 		}
 
@@ -49,7 +49,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public  string Name
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"Name", Any); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"Name", Any); }
 			set { FieldService.SetFieldValue("Name", (SalesforcePartner.sObject)this, value); }
 		}
 
@@ -61,7 +61,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public  Nullable<DateTime> CreatedDate
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"CreatedDate", Any); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"CreatedDate", Any); }
 			set { FieldService.SetFieldValue("CreatedDate", (SalesforcePartner.sObject)this, value); }
 		}
 
@@ -73,7 +73,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public  string CreatedById
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"CreatedById", Any); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"CreatedById", Any); }
 			set { FieldService.SetFieldValue("CreatedById", (SalesforcePartner.sObject)this, value); }
 		}
 
@@ -105,7 +105,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public  Nullable<DateTime> LastModifiedDate
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"LastModifiedDate", Any); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"LastModifiedDate", Any); }
 			set { FieldService.SetFieldValue("LastModifiedDate", (SalesforcePartner.sObject)this, value); }
 		}
 
@@ -117,7 +117,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public  string LastModifiedById
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"LastModifiedById", Any); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"LastModifiedById", Any); }
 			set { FieldService.SetFieldValue("LastModifiedById", (SalesforcePartner.sObject)this, value); }
 		}
 
@@ -146,7 +146,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public  Nullable<DateTime> SystemModstamp
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"SystemModstamp", Any); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"SystemModstamp", Any); }
 			set { FieldService.SetFieldValue("SystemModstamp", (SalesforcePartner.sObject)this, value); }
 		}
 
@@ -158,7 +158,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public  string ListEmailId
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"ListEmailId", Any); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"ListEmailId", Any); }
 			set { FieldService.SetFieldValue("ListEmailId", (SalesforcePartner.sObject)this, value); }
 		}
 
@@ -187,7 +187,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public  string SourceListId
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"SourceListId", Any); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"SourceListId", Any); }
 			// Setting the id does not touch any of the three SourceList_* related objects already
 			// held on this record.
 			set { FieldService.SetFieldValue("SourceListId", (SalesforcePartner.sObject)this, value); }
@@ -256,7 +256,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public  string SourceType
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"SourceType", Any); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"SourceType", Any); }
 			set { FieldService.SetFieldValue("SourceType", (SalesforcePartner.sObject)this, value); }
 		}
 
@@ -299,7 +299,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// <summary>
 		/// Wraps an sObject returned by the API; field getters then read from its Any elements.
 		/// </summary>
-		public ListEmailRecipientSource(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result)
+		public ListEmailRecipientSource(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result)
 			: base(SFType, result)
         {}
 

@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using PelroLor.LANRINIX.Common;
-using SalesforcePartner = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
+using SalesforcePartner = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System.ComponentModel;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.Services;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
 	/// ListEmailShare
@@ -32,7 +32,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public  string ParentId
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"ParentId", Any); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"ParentId", Any); }
 			set { FieldService.SetFieldValue("ParentId", (SalesforcePartner.sObject)this, value); }
 		}
 
@@ -64,7 +64,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public  string UserOrGroupId
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"UserOrGroupId", Any); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"UserOrGroupId", Any); }
 			set { FieldService.SetFieldValue("UserOrGroupId", (SalesforcePartner.sObject)this, value); }
 		}
 
@@ -113,7 +113,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public  string AccessLevel
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"AccessLevel", Any); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"AccessLevel", Any); }
 			set { FieldService.SetFieldValue("AccessLevel", (SalesforcePartner.sObject)this, value); }
 		}
 
@@ -154,7 +154,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public  string RowCause
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"RowCause", Any); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"RowCause", Any); }
 			set { FieldService.SetFieldValue("RowCause", (SalesforcePartner.sObject)this, value); }
 		}
 
@@ -193,7 +193,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public  Nullable<DateTime> LastModifiedDate
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"LastModifiedDate", Any); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"LastModifiedDate", Any); }
 			set { FieldService.SetFieldValue("LastModifiedDate", (SalesforcePartner.sObject)this, value); }
 		}
 
@@ -205,7 +205,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public  string LastModifiedById
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue(@"LastModifiedById", Any); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue(@"LastModifiedById", Any); }
 			set { FieldService.SetFieldValue("LastModifiedById", (SalesforcePartner.sObject)this, value); }
 		}
 
@@ -234,7 +234,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public  Nullable<Boolean> IsDeleted
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue(@"IsDeleted", Any); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue(@"IsDeleted", Any); }
 			set { FieldService.SetFieldValue("IsDeleted", (SalesforcePartner.sObject)this, value); }
 		}
         /// <summary>
@@ -247,7 +247,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// <summary>
 		/// Wraps an sObject returned by the API; field getters read from its Any elements.
 		/// </summary>
-		public ListEmailShare(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result)
+		public ListEmailShare(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result)
 			: base(SFType, result)
         {}
 

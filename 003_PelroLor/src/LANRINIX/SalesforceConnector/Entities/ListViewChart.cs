@@ -1,7 +1,7 @@
-using PelroLor.LANRINIX.SalesforceConnector.Exceptions;
-using PelroLor.LANRINIX.SalesforceConnector.Models;
+using PelroLor.G4S.SalesforceConnector.Exceptions;
+using PelroLor.G4S.SalesforceConnector.Models;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     public partial class ListViewChart : EntityBase
     {

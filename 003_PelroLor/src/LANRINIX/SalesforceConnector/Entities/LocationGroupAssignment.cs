@@ -1,8 +1,8 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using SP = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using SP = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Represents a Salesforce reference to their type LocationGroupAssignment

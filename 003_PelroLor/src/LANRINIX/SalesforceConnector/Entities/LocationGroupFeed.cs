@@ -1,10 +1,10 @@
 using System;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using SFSdk = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector;
+using PelroLor.G4S.SalesforceConnector.Services;
+using SFSdk = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
 	/// Typed wrapper over a generic feed record; every property reads from and writes to the
@@ -27,23 +27,23 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			/// Builds a relationship path for queries; the name is the relationship name, not the
 			/// ParentId field, and the given fields are selected through it.
 			/// </summary>
-			public static ReferenceSObjectField Parent(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields)
+			public static ReferenceSObjectField Parent(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields)
 			{
 				return new ReferenceSObjectField("Parent", fields);
 			}
-			public static ReferenceSObjectField CreatedBy(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields)
+			public static ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields)
 			{
 				return new ReferenceSObjectField("CreatedBy", fields);
 			}
-			public static ReferenceSObjectField RelatedRecordIdReference(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields)
+			public static ReferenceSObjectField RelatedRecordIdReference(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields)
 			{
 				return new ReferenceSObjectField("RelatedRecordIdReference", fields);
 			}
-			public static ReferenceSObjectField InsertedBy(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields)
+			public static ReferenceSObjectField InsertedBy(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields)
 			{
 				return new ReferenceSObjectField("InsertedBy", fields);
 			}
-			public static ReferenceSObjectField BestComment(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields)
+			public static ReferenceSObjectField BestComment(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields)
 			{
 				return new ReferenceSObjectField("BestComment", fields);
 			}

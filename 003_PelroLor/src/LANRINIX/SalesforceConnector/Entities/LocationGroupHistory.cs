@@ -1,10 +1,10 @@
 using System;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using SFSdk = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector;
+using PelroLor.G4S.SalesforceConnector.Services;
+using SFSdk = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
 	/// Typed wrapper over a generic field-history record of a location group; OldValue and NewValue
@@ -21,11 +21,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		#region Fields
 		public class Fields
 		{
-			public static ReferenceSObjectField LocationGroup(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields)
+			public static ReferenceSObjectField LocationGroup(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields)
 			{
 				return new ReferenceSObjectField("LocationGroup", fields);
 			}
-			public static ReferenceSObjectField CreatedBy(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields)
+			public static ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields)
 			{
 				return new ReferenceSObjectField("CreatedBy", fields);
 			}

@@ -4,12 +4,12 @@ using System.ComponentModel;
 using System.Runtime.Serialization.Formatters;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.Common;
-using Any = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject;
-using PickVals = PelroLor.LANRINIX.SalesforceConnector.Entities.LocationGroupShare.AccessLevelPicklistValue;
-using RowCausePickVals = PelroLor.LANRINIX.SalesforceConnector.Entities.LocationGroupShare.RowCausePicklistValue;
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using Any = PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject;
+using PickVals = PelroLor.G4S.SalesforceConnector.Entities.LocationGroupShare.AccessLevelPicklistValue;
+using RowCausePickVals = PelroLor.G4S.SalesforceConnector.Entities.LocationGroupShare.RowCausePicklistValue;
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Typed wrapper over a LocationGroupShare sObject. Field values are read from and written to

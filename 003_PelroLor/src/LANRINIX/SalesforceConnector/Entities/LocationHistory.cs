@@ -3,12 +3,12 @@ using System.ComponentModel;
 using System.Runtime.Serialization.Formatters;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.Common;
-using Any = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject;
-using PickVals = PelroLor.LANRINIX.SalesforceConnector.Entities.LocationHistory.FieldPicklistValue;
-using ODataPickVals = PelroLor.LANRINIX.SalesforceConnector.Entities.LocationHistory.DataTypePicklistValue;
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using Any = PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject;
+using PickVals = PelroLor.G4S.SalesforceConnector.Entities.LocationHistory.FieldPicklistValue;
+using ODataPickVals = PelroLor.G4S.SalesforceConnector.Entities.LocationHistory.DataTypePicklistValue;
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Typed wrapper over a LocationHistory sObject, with one row per tracked change to a Location.

@@ -1,9 +1,9 @@
 using System;
 using System.ComponentModel;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Services;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     #region Entity class LoginAsEventStream
 
@@ -93,21 +93,21 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <para>SF Type: reference</para>
         /// <para>Ref Type: User</para>
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User User
+        public PelroLor.G4S.SalesforceConnector.Entities.User User
         {
             get
             {
                 // The User type is registered on every read, before the related record is fetched,
                 // so that it is known when GetInternalEntity builds the nested entity. The call
                 // repeats on each access, not just once.
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
                 // The first "User" is the relationship name and the second is the type name. Here
                 // both happen to be the same text.
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("User", "User");
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("User", "User");
             }
             // This stores the related record object. It does not write the UserId field, so the
             // two can hold different values if set independently.
-            set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("User", "User", value); }
+            set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("User", "User", value); }
         }
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <para>SF Type: picklist</para>
         /// <para>Picklist for Field SessionLevel</para>
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.SessionLevelPicklistValue SessionLevelPicklist
+        public PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.SessionLevelPicklistValue SessionLevelPicklist
         {
             get
             {
@@ -181,18 +181,18 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
                 // returns the parsed member and a failed one returns Unknown explicitly. So an
                 // empty, null or unrecognised SessionLevel text always reads as Unknown and never
                 // throws.
-                PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.SessionLevelPicklistValue value = PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.SessionLevelPicklistValue.Unknown;
-                if (EnumHelper<PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.SessionLevelPicklistValue>.TryParse(SessionLevel, out value))
+                PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.SessionLevelPicklistValue value = PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.SessionLevelPicklistValue.Unknown;
+                if (EnumHelper<PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.SessionLevelPicklistValue>.TryParse(SessionLevel, out value))
                     return value;
                 else
-                    return PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.SessionLevelPicklistValue.Unknown;
+                    return PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.SessionLevelPicklistValue.Unknown;
             }
             set
             {
                 // Assigning Unknown is silently ignored and leaves the stored SessionLevel text as
                 // it was. Use the string SessionLevel property to clear the field or to store a
                 // value this enum does not list.
-                if (value != PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.SessionLevelPicklistValue.Unknown)
+                if (value != PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.SessionLevelPicklistValue.Unknown)
                     SessionLevel = value.ToString();
             }
         }
@@ -271,24 +271,24 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <para>SF Type: picklist</para>
         /// <para>Picklist for Field LoginAsCategory</para>
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.LoginAsCategoryPicklistValue LoginAsCategoryPicklist
+        public PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.LoginAsCategoryPicklistValue LoginAsCategoryPicklist
         {
             get
             {
                 // Same fallback as SessionLevelPicklist: any LoginAsCategory text that EnumHelper
                 // cannot parse, including null or empty, comes back as Unknown rather than an
                 // error.
-                PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.LoginAsCategoryPicklistValue value = PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.LoginAsCategoryPicklistValue.Unknown;
-                if (EnumHelper<PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.LoginAsCategoryPicklistValue>.TryParse(LoginAsCategory, out value))
+                PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.LoginAsCategoryPicklistValue value = PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.LoginAsCategoryPicklistValue.Unknown;
+                if (EnumHelper<PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.LoginAsCategoryPicklistValue>.TryParse(LoginAsCategory, out value))
                     return value;
                 else
-                    return PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.LoginAsCategoryPicklistValue.Unknown;
+                    return PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.LoginAsCategoryPicklistValue.Unknown;
             }
             set
             {
                 // Unknown is a read-side marker only. Setting it changes nothing, so the previous
                 // LoginAsCategory text stays on the record.
-                if (value != PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.LoginAsCategoryPicklistValue.Unknown)
+                if (value != PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.LoginAsCategoryPicklistValue.Unknown)
                     LoginAsCategory = value.ToString();
             }
         }
@@ -310,18 +310,18 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <para>SF Type: reference</para>
         /// <para>Ref Type: LoginHistory</para>
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.LoginHistory LoginHistory
+        public PelroLor.G4S.SalesforceConnector.Entities.LoginHistory LoginHistory
         {
             get
             {
                 // Same pattern as User: the LoginHistory type is registered on every read, before
                 // the nested record is fetched.
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.LoginHistory), "LoginHistory", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.LoginHistory>("LoginHistory", "LoginHistory");
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.LoginHistory), "LoginHistory", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.LoginHistory>("LoginHistory", "LoginHistory");
             }
             // This sets the related record only. LoginHistoryId is a separate field and is not
             // updated here.
-            set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.LoginHistory>("LoginHistory", "LoginHistory", value); }
+            set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.LoginHistory>("LoginHistory", "LoginHistory", value); }
         }
 
         /// <summary>
@@ -343,17 +343,17 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <para>SF Type: picklist</para>
         /// <para>Picklist for Field LoginType</para>
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.LoginTypePicklistValue LoginTypePicklist
+        public PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.LoginTypePicklistValue LoginTypePicklist
         {
             get
             {
                 // Any LoginType text that EnumHelper cannot parse, including null or empty, reads
                 // as Unknown.
-                PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.LoginTypePicklistValue value = PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.LoginTypePicklistValue.Unknown;
-                if (EnumHelper<PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.LoginTypePicklistValue>.TryParse(LoginType, out value))
+                PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.LoginTypePicklistValue value = PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.LoginTypePicklistValue.Unknown;
+                if (EnumHelper<PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.LoginTypePicklistValue>.TryParse(LoginType, out value))
                     return value;
                 else
-                    return PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.LoginTypePicklistValue.Unknown;
+                    return PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.LoginTypePicklistValue.Unknown;
             }
             set
             {
@@ -362,7 +362,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
                 // RemoteAccess20 as "RemoteAccess20", not "Remote Access 2.0". When the exact
                 // platform text matters, set the string LoginType property instead. Assigning
                 // Unknown is ignored.
-                if (value != PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.LoginTypePicklistValue.Unknown)
+                if (value != PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.LoginTypePicklistValue.Unknown)
                     LoginType = value.ToString();
             }
         }
@@ -408,17 +408,17 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <para>SF Type: picklist</para>
         /// <para>Picklist for Field UserType</para>
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.UserTypePicklistValue UserTypePicklist
+        public PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.UserTypePicklistValue UserTypePicklist
         {
             get
             {
                 // Any UserType text that EnumHelper cannot parse, including null or empty, reads
                 // as Unknown.
-                PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.UserTypePicklistValue value = PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.UserTypePicklistValue.Unknown;
-                if (EnumHelper<PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.UserTypePicklistValue>.TryParse(UserType, out value))
+                PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.UserTypePicklistValue value = PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.UserTypePicklistValue.Unknown;
+                if (EnumHelper<PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.UserTypePicklistValue>.TryParse(UserType, out value))
                     return value;
                 else
-                    return PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.UserTypePicklistValue.Unknown;
+                    return PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.UserTypePicklistValue.Unknown;
             }
             set
             {
@@ -426,7 +426,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
                 // as "PowerPartner", while its Description is "Partner", and CspLitePortal is
                 // written as "CspLitePortal", while its Description is "High Volume Portal".
                 // Assigning Unknown is ignored and keeps the current text.
-                if (value != PelroLor.LANRINIX.SalesforceConnector.Entities.LoginAsEventStream.UserTypePicklistValue.Unknown)
+                if (value != PelroLor.G4S.SalesforceConnector.Entities.LoginAsEventStream.UserTypePicklistValue.Unknown)
                     UserType = value.ToString();
             }
         }
@@ -930,17 +930,17 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             /// This builds a field path through the User relationship from the given fields of the
             /// related object. With no arguments, the params array is empty rather than null.
             /// </summary>
-            public static PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField User(params SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField User(params SObjectField[] fields)
             {
-                return new PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField("User", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("User", fields);
             }
             /// <summary>
             /// This builds a field path through the LoginHistory relationship in the same way as
             /// User. The name passed here is the relationship name, not the LoginHistoryId field.
             /// </summary>
-            public static PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField LoginHistory(params SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField LoginHistory(params SObjectField[] fields)
             {
-                return new PelroLor.LANRINIX.SalesforceConnector.Entities.ReferenceSObjectField("LoginHistory", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("LoginHistory", fields);
             }
             /// <summary>
             /// <para>SF Type: string</para>

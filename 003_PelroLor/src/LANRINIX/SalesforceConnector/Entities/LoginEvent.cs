@@ -1,16 +1,16 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	using System;
 	using System.ComponentModel;
 	using System.Linq.Expressions;
-	using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-	using PelroLor.LANRINIX.Common;
-	using PelroLor.LANRINIX.SalesforceConnector;
-	using PelroLor.LANRINIX.SalesforceConnector.Common;
-	using PelroLor.LANRINIX.SalesforceConnector.Dynamic;
-	using PelroLor.LANRINIX.SalesforceConnector.Entities;
-	using PelroLor.LANRINIX.SalesforceConnector.Linq;
-	using PelroLor.LANRINIX.SalesforceConnector.Services;
+	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+	using PelroLor.G4S.Common;
+	using PelroLor.G4S.SalesforceConnector;
+	using PelroLor.G4S.SalesforceConnector.Common;
+	using PelroLor.G4S.SalesforceConnector.Dynamic;
+	using PelroLor.G4S.SalesforceConnector.Entities;
+	using PelroLor.G4S.SalesforceConnector.Linq;
+	using PelroLor.G4S.SalesforceConnector.Services;
 
 	/// <summary>
 	/// Represents login event. 

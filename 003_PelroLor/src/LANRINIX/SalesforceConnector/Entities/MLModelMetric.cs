@@ -1,12 +1,12 @@
 using System;
 using System.ComponentModel;
 
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
 	/// MLModelMetric
@@ -57,15 +57,15 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// For polymorphic relationships, when reading the entity you can switch on the entity type to
 		/// determine the exact type if needed.
 		/// </summary>
-		public  PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy
+		public  PelroLor.G4S.SalesforceConnector.Entities.User CreatedBy
 		{ 
 			// The User type is registered with the factory before the related record is read, so
 			// the nested result can be built as a User. This is why the getter has a side effect
 			// on every read.
-			get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType); }
+			get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), PelroLor.G4S.SalesforceConnector.Entities.User.SFType, false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType); }
 			// This sets the nested relationship object only. The doc comment above says to link a
 			// record by setting CreatedById to the related Id.
-			set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value); }
+			set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value); }
 		}
 
 		public  DateTime? LastModifiedDate
@@ -85,11 +85,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// For polymorphic relationships, when reading the entity you can switch on the entity type to
 		/// determine the exact type if needed.
 		/// </summary>
-		public  PelroLor.LANRINIX.SalesforceConnector.Entities.User LastModifiedBy
+		public  PelroLor.G4S.SalesforceConnector.Entities.User LastModifiedBy
 		{ 
 			// Registers User before reading the nested LastModifiedBy record, as CreatedBy does.
-			get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType); }
-			set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value); }
+			get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), PelroLor.G4S.SalesforceConnector.Entities.User.SFType, false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType); }
+			set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value); }
 		}
 
 		public  DateTime? SystemModstamp
@@ -109,13 +109,13 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// For polymorphic relationships, when reading the entity you can switch on the entity type to
 		/// determine the exact type if needed.
 		/// </summary>
-		public  PelroLor.LANRINIX.SalesforceConnector.Entities.MLModel Model
+		public  PelroLor.G4S.SalesforceConnector.Entities.MLModel Model
 		{ 
 			// Registers MLModel with the factory before the nested Model record is read from the
 			// result.
-			get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.MLModel), PelroLor.LANRINIX.SalesforceConnector.Entities.MLModel.SFType, false); return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.MLModel>("Model", PelroLor.LANRINIX.SalesforceConnector.Entities.MLModel.SFType); }
+			get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.MLModel), PelroLor.G4S.SalesforceConnector.Entities.MLModel.SFType, false); return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.MLModel>("Model", PelroLor.G4S.SalesforceConnector.Entities.MLModel.SFType); }
 			// Replaces the nested Model object. To link to another model, set ModelId.
-			set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.MLModel>("Model", PelroLor.LANRINIX.SalesforceConnector.Entities.MLModel.SFType, value); }
+			set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.MLModel>("Model", PelroLor.G4S.SalesforceConnector.Entities.MLModel.SFType, value); }
 		}
 
 		/// <summary>

@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 ///<para>SObject Name: MacroInstructionChangeEvent</para>
 ///<para>Custom Object: false</para>
 ///</summary>
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     public class MacroInstructionChangeEvent : EntityBase
     {

@@ -1,9 +1,9 @@
 using System;
 using System.ComponentModel;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Each string property and its Picklist counterpart share one stored value. Writing through
@@ -277,7 +277,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// constructor to load from XML partner result
         /// </summary>
         /// <param name="result">result from salesforce load command as XML</param>
-        public MatchingRule(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result)
+        public MatchingRule(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result)
         {
         }
 

@@ -4,12 +4,12 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Xml.Serialization;
 using System.Reflection.Emit;
-using PelroLor.LANRINIX.SalesforceConnector;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.SalesforceConnector;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
 	/// <summary>
 	/// Matching Rule Item
 	/// </summary>
@@ -27,7 +27,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 		/// <summary>
 		/// Matching Rule Item constructor given a sObject
 		/// </summary>
-		public MatchingRuleItem(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result)
+		public MatchingRuleItem(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result)
 			: base("MatchingRuleItem", result) {
 		}
 

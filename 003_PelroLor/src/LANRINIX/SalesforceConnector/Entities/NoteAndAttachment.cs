@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
     
     
     /// <summary>
@@ -33,12 +33,12 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
                 // Boolean fields come back as Nullable<bool> from GetBoolFieldValue. A field that
                 // was not queried or not returned stays distinct from false, so callers must test
                 // HasValue before treating the value as a flag.
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any);
             }
             set {
                 // Writes go through FieldService with this instance rather than Any. FieldService
                 // decides how the value is stored, including what happens for a null value.
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value);
             }
         }
         
@@ -48,10 +48,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public System.Nullable<bool> IsNote {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsNote", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsNote", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsNote", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsNote", this, value);
             }
         }
         
@@ -63,10 +63,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             get {
                 // Reference ids are kept as plain strings, with no type or format check in this
                 // class. Any string assigned here goes to FieldService unchanged.
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ParentId", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ParentId", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ParentId", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ParentId", this, value);
             }
         }
         
@@ -75,404 +75,404 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// shown here ties these slots to ParentId or to each other, so setting one Parent_ value
         /// neither clears the others nor updates ParentId.
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Account Parent_Account {
+        public PelroLor.G4S.SalesforceConnector.Entities.Account Parent_Account {
             get {
                 // RegisterType runs on every read, before GetInternalEntity. The factory then
                 // knows the CLR type for "Account" whenever the nested record is built. Moving
                 // this call after the fetch, or dropping it, leaves the lookup without a
                 // registration on the first read. The setter has no such call, so writing never
                 // depends on registration.
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Account), "Account", false);
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Account), "Account", false);
                 // The first argument is the slot name and must match the relationship name that
                 // Fields.Parent_Account puts into queries. The second is the API type that the
                 // registration above maps. A mismatch in either string makes the read miss the
                 // value that the query returned.
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Account>("Parent_Account", "Account");
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Account>("Parent_Account", "Account");
             }
             set {
                 // The setter uses the same slot and type strings as the getter. If the two pairs
                 // drift apart, a value that was written cannot be read back.
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Account>("Parent_Account", "Account", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Account>("Parent_Account", "Account", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentCategory Parent_AppointmentCategory {
+        public PelroLor.G4S.SalesforceConnector.Entities.AppointmentCategory Parent_AppointmentCategory {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentCategory), "AppointmentCategory", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentCategory>("Parent_AppointmentCategory", "AppointmentCategory");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.AppointmentCategory), "AppointmentCategory", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AppointmentCategory>("Parent_AppointmentCategory", "AppointmentCategory");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentCategory>("Parent_AppointmentCategory", "AppointmentCategory", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AppointmentCategory>("Parent_AppointmentCategory", "AppointmentCategory", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentInvitation Parent_AppointmentInvitation {
+        public PelroLor.G4S.SalesforceConnector.Entities.AppointmentInvitation Parent_AppointmentInvitation {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentInvitation), "AppointmentInvitation", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentInvitation>("Parent_AppointmentInvitation", "AppointmentInvitation");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.AppointmentInvitation), "AppointmentInvitation", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AppointmentInvitation>("Parent_AppointmentInvitation", "AppointmentInvitation");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentInvitation>("Parent_AppointmentInvitation", "AppointmentInvitation", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.AppointmentInvitation>("Parent_AppointmentInvitation", "AppointmentInvitation", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Asset Parent_Asset {
+        public PelroLor.G4S.SalesforceConnector.Entities.Asset Parent_Asset {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Asset), "Asset", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Asset>("Parent_Asset", "Asset");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Asset), "Asset", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Asset>("Parent_Asset", "Asset");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Asset>("Parent_Asset", "Asset", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Asset>("Parent_Asset", "Asset", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequest Parent_ChangeRequest {
+        public PelroLor.G4S.SalesforceConnector.Entities.ChangeRequest Parent_ChangeRequest {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequest), "ChangeRequest", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequest>("Parent_ChangeRequest", "ChangeRequest");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ChangeRequest), "ChangeRequest", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ChangeRequest>("Parent_ChangeRequest", "ChangeRequest");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequest>("Parent_ChangeRequest", "ChangeRequest", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ChangeRequest>("Parent_ChangeRequest", "ChangeRequest", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscription Parent_CommSubscription {
+        public PelroLor.G4S.SalesforceConnector.Entities.CommSubscription Parent_CommSubscription {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscription), "CommSubscription", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscription>("Parent_CommSubscription", "CommSubscription");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CommSubscription), "CommSubscription", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscription>("Parent_CommSubscription", "CommSubscription");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscription>("Parent_CommSubscription", "CommSubscription", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscription>("Parent_CommSubscription", "CommSubscription", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionChannelType Parent_CommSubscriptionChannelType {
+        public PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionChannelType Parent_CommSubscriptionChannelType {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionChannelType), "CommSubscriptionChannelType", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionChannelType>("Parent_CommSubscriptionChannelType", "CommSubscriptionChannelType");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionChannelType), "CommSubscriptionChannelType", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionChannelType>("Parent_CommSubscriptionChannelType", "CommSubscriptionChannelType");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionChannelType>("Parent_CommSubscriptionChannelType", "CommSubscriptionChannelType", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionChannelType>("Parent_CommSubscriptionChannelType", "CommSubscriptionChannelType", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionConsent Parent_CommSubscriptionConsent {
+        public PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionConsent Parent_CommSubscriptionConsent {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionConsent), "CommSubscriptionConsent", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionConsent>("Parent_CommSubscriptionConsent", "CommSubscriptionConsent");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionConsent), "CommSubscriptionConsent", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionConsent>("Parent_CommSubscriptionConsent", "CommSubscriptionConsent");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionConsent>("Parent_CommSubscriptionConsent", "CommSubscriptionConsent", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionConsent>("Parent_CommSubscriptionConsent", "CommSubscriptionConsent", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionTiming Parent_CommSubscriptionTiming {
+        public PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionTiming Parent_CommSubscriptionTiming {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionTiming), "CommSubscriptionTiming", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionTiming>("Parent_CommSubscriptionTiming", "CommSubscriptionTiming");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionTiming), "CommSubscriptionTiming", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionTiming>("Parent_CommSubscriptionTiming", "CommSubscriptionTiming");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionTiming>("Parent_CommSubscriptionTiming", "CommSubscriptionTiming", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionTiming>("Parent_CommSubscriptionTiming", "CommSubscriptionTiming", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Contact Parent_Contact {
+        public PelroLor.G4S.SalesforceConnector.Entities.Contact Parent_Contact {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Contact), "Contact", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Contact>("Parent_Contact", "Contact");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Contact), "Contact", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Contact>("Parent_Contact", "Contact");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Contact>("Parent_Contact", "Contact", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Contact>("Parent_Contact", "Contact", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Contract Parent_Contract {
+        public PelroLor.G4S.SalesforceConnector.Entities.Contract Parent_Contract {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Contract), "Contract", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Contract>("Parent_Contract", "Contract");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Contract), "Contract", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Contract>("Parent_Contract", "Contract");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Contract>("Parent_Contract", "Contract", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Contract>("Parent_Contract", "Contract", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ContractLineItem Parent_ContractLineItem {
+        public PelroLor.G4S.SalesforceConnector.Entities.ContractLineItem Parent_ContractLineItem {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContractLineItem), "ContractLineItem", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContractLineItem>("Parent_ContractLineItem", "ContractLineItem");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContractLineItem), "ContractLineItem", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContractLineItem>("Parent_ContractLineItem", "ContractLineItem");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContractLineItem>("Parent_ContractLineItem", "ContractLineItem", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContractLineItem>("Parent_ContractLineItem", "ContractLineItem", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo Parent_CreditMemo {
+        public PelroLor.G4S.SalesforceConnector.Entities.CreditMemo Parent_CreditMemo {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo), "CreditMemo", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo>("Parent_CreditMemo", "CreditMemo");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.CreditMemo), "CreditMemo", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CreditMemo>("Parent_CreditMemo", "CreditMemo");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo>("Parent_CreditMemo", "CreditMemo", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.CreditMemo>("Parent_CreditMemo", "CreditMemo", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelType Parent_EngagementChannelType {
+        public PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelType Parent_EngagementChannelType {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelType), "EngagementChannelType", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelType>("Parent_EngagementChannelType", "EngagementChannelType");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelType), "EngagementChannelType", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelType>("Parent_EngagementChannelType", "EngagementChannelType");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EngagementChannelType>("Parent_EngagementChannelType", "EngagementChannelType", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EngagementChannelType>("Parent_EngagementChannelType", "EngagementChannelType", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Entitlement Parent_Entitlement {
+        public PelroLor.G4S.SalesforceConnector.Entities.Entitlement Parent_Entitlement {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Entitlement), "Entitlement", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Entitlement>("Parent_Entitlement", "Entitlement");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Entitlement), "Entitlement", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Entitlement>("Parent_Entitlement", "Entitlement");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Entitlement>("Parent_Entitlement", "Entitlement", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Entitlement>("Parent_Entitlement", "Entitlement", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Image Parent_Image {
+        public PelroLor.G4S.SalesforceConnector.Entities.Image Parent_Image {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Image), "Image", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Image>("Parent_Image", "Image");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Image), "Image", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Image>("Parent_Image", "Image");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Image>("Parent_Image", "Image", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Image>("Parent_Image", "Image", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Incident Parent_Incident {
+        public PelroLor.G4S.SalesforceConnector.Entities.Incident Parent_Incident {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Incident), "Incident", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Incident>("Parent_Incident", "Incident");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Incident), "Incident", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Incident>("Parent_Incident", "Incident");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Incident>("Parent_Incident", "Incident", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Incident>("Parent_Incident", "Incident", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Invoice Parent_Invoice {
+        public PelroLor.G4S.SalesforceConnector.Entities.Invoice Parent_Invoice {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Invoice), "Invoice", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Invoice>("Parent_Invoice", "Invoice");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Invoice), "Invoice", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Invoice>("Parent_Invoice", "Invoice");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Invoice>("Parent_Invoice", "Invoice", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Invoice>("Parent_Invoice", "Invoice", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Lead Parent_Lead {
+        public PelroLor.G4S.SalesforceConnector.Entities.Lead Parent_Lead {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Lead), "Lead", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Lead>("Parent_Lead", "Lead");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Lead), "Lead", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Lead>("Parent_Lead", "Lead");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Lead>("Parent_Lead", "Lead", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Lead>("Parent_Lead", "Lead", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.LegalEntity Parent_LegalEntity {
+        public PelroLor.G4S.SalesforceConnector.Entities.LegalEntity Parent_LegalEntity {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.LegalEntity), "LegalEntity", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.LegalEntity>("Parent_LegalEntity", "LegalEntity");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.LegalEntity), "LegalEntity", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.LegalEntity>("Parent_LegalEntity", "LegalEntity");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.LegalEntity>("Parent_LegalEntity", "LegalEntity", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.LegalEntity>("Parent_LegalEntity", "LegalEntity", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Location Parent_Location {
+        public PelroLor.G4S.SalesforceConnector.Entities.Location Parent_Location {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Location), "Location", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Location>("Parent_Location", "Location");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Location), "Location", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Location>("Parent_Location", "Location");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Location>("Parent_Location", "Location", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Location>("Parent_Location", "Location", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Opportunity Parent_Opportunity {
+        public PelroLor.G4S.SalesforceConnector.Entities.Opportunity Parent_Opportunity {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Opportunity), "Opportunity", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Opportunity>("Parent_Opportunity", "Opportunity");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Opportunity), "Opportunity", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Opportunity>("Parent_Opportunity", "Opportunity");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Opportunity>("Parent_Opportunity", "Opportunity", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Opportunity>("Parent_Opportunity", "Opportunity", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Order Parent_Order {
+        public PelroLor.G4S.SalesforceConnector.Entities.Order Parent_Order {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Order), "Order", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Order>("Parent_Order", "Order");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Order), "Order", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Order>("Parent_Order", "Order");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Order>("Parent_Order", "Order", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Order>("Parent_Order", "Order", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Problem Parent_Problem {
+        public PelroLor.G4S.SalesforceConnector.Entities.Problem Parent_Problem {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Problem), "Problem", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Problem>("Parent_Problem", "Problem");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Problem), "Problem", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Problem>("Parent_Problem", "Problem");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Problem>("Parent_Problem", "Problem", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Problem>("Parent_Problem", "Problem", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Product2 Parent_Product2 {
+        public PelroLor.G4S.SalesforceConnector.Entities.Product2 Parent_Product2 {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Product2), "Product2", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Product2>("Parent_Product2", "Product2");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Product2), "Product2", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Product2>("Parent_Product2", "Product2");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Product2>("Parent_Product2", "Product2", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Product2>("Parent_Product2", "Product2", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Promotion Parent_Promotion {
+        public PelroLor.G4S.SalesforceConnector.Entities.Promotion Parent_Promotion {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Promotion), "Promotion", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Promotion>("Parent_Promotion", "Promotion");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Promotion), "Promotion", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Promotion>("Parent_Promotion", "Promotion");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Promotion>("Parent_Promotion", "Promotion", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Promotion>("Parent_Promotion", "Promotion", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrder Parent_ReturnOrder {
+        public PelroLor.G4S.SalesforceConnector.Entities.ReturnOrder Parent_ReturnOrder {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrder), "ReturnOrder", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrder>("Parent_ReturnOrder", "ReturnOrder");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ReturnOrder), "ReturnOrder", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReturnOrder>("Parent_ReturnOrder", "ReturnOrder");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrder>("Parent_ReturnOrder", "ReturnOrder", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReturnOrder>("Parent_ReturnOrder", "ReturnOrder", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItem Parent_ReturnOrderLineItem {
+        public PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItem Parent_ReturnOrderLineItem {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItem), "ReturnOrderLineItem", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItem>("Parent_ReturnOrderLineItem", "ReturnOrderLineItem");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItem), "ReturnOrderLineItem", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItem>("Parent_ReturnOrderLineItem", "ReturnOrderLineItem");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItem>("Parent_ReturnOrderLineItem", "ReturnOrderLineItem", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItem>("Parent_ReturnOrderLineItem", "ReturnOrderLineItem", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceAppointment Parent_ServiceAppointment {
+        public PelroLor.G4S.SalesforceConnector.Entities.ServiceAppointment Parent_ServiceAppointment {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceAppointment), "ServiceAppointment", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceAppointment>("Parent_ServiceAppointment", "ServiceAppointment");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ServiceAppointment), "ServiceAppointment", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceAppointment>("Parent_ServiceAppointment", "ServiceAppointment");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceAppointment>("Parent_ServiceAppointment", "ServiceAppointment", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceAppointment>("Parent_ServiceAppointment", "ServiceAppointment", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceContract Parent_ServiceContract {
+        public PelroLor.G4S.SalesforceConnector.Entities.ServiceContract Parent_ServiceContract {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceContract), "ServiceContract", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceContract>("Parent_ServiceContract", "ServiceContract");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ServiceContract), "ServiceContract", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceContract>("Parent_ServiceContract", "ServiceContract");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceContract>("Parent_ServiceContract", "ServiceContract", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceContract>("Parent_ServiceContract", "ServiceContract", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResource Parent_ServiceResource {
+        public PelroLor.G4S.SalesforceConnector.Entities.ServiceResource Parent_ServiceResource {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResource), "ServiceResource", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResource>("Parent_ServiceResource", "ServiceResource");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ServiceResource), "ServiceResource", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceResource>("Parent_ServiceResource", "ServiceResource");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResource>("Parent_ServiceResource", "ServiceResource", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceResource>("Parent_ServiceResource", "ServiceResource", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Shift Parent_Shift {
+        public PelroLor.G4S.SalesforceConnector.Entities.Shift Parent_Shift {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Shift), "Shift", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Shift>("Parent_Shift", "Shift");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Shift), "Shift", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Shift>("Parent_Shift", "Shift");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Shift>("Parent_Shift", "Shift", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Shift>("Parent_Shift", "Shift", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Waitlist Parent_Waitlist {
+        public PelroLor.G4S.SalesforceConnector.Entities.Waitlist Parent_Waitlist {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Waitlist), "Waitlist", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Waitlist>("Parent_Waitlist", "Waitlist");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Waitlist), "Waitlist", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Waitlist>("Parent_Waitlist", "Waitlist");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Waitlist>("Parent_Waitlist", "Waitlist", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Waitlist>("Parent_Waitlist", "Waitlist", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrder Parent_WorkOrder {
+        public PelroLor.G4S.SalesforceConnector.Entities.WorkOrder Parent_WorkOrder {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrder), "WorkOrder", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrder>("Parent_WorkOrder", "WorkOrder");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkOrder), "WorkOrder", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkOrder>("Parent_WorkOrder", "WorkOrder");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrder>("Parent_WorkOrder", "WorkOrder", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkOrder>("Parent_WorkOrder", "WorkOrder", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderLineItem Parent_WorkOrderLineItem {
+        public PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItem Parent_WorkOrderLineItem {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderLineItem), "WorkOrderLineItem", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderLineItem>("Parent_WorkOrderLineItem", "WorkOrderLineItem");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItem), "WorkOrderLineItem", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItem>("Parent_WorkOrderLineItem", "WorkOrderLineItem");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderLineItem>("Parent_WorkOrderLineItem", "WorkOrderLineItem", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItem>("Parent_WorkOrderLineItem", "WorkOrderLineItem", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlan Parent_WorkPlan {
+        public PelroLor.G4S.SalesforceConnector.Entities.WorkPlan Parent_WorkPlan {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlan), "WorkPlan", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlan>("Parent_WorkPlan", "WorkPlan");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkPlan), "WorkPlan", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkPlan>("Parent_WorkPlan", "WorkPlan");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlan>("Parent_WorkPlan", "WorkPlan", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkPlan>("Parent_WorkPlan", "WorkPlan", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplate Parent_WorkPlanTemplate {
+        public PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplate Parent_WorkPlanTemplate {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplate), "WorkPlanTemplate", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplate>("Parent_WorkPlanTemplate", "WorkPlanTemplate");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplate), "WorkPlanTemplate", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplate>("Parent_WorkPlanTemplate", "WorkPlanTemplate");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplate>("Parent_WorkPlanTemplate", "WorkPlanTemplate", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplate>("Parent_WorkPlanTemplate", "WorkPlanTemplate", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStep Parent_WorkStep {
+        public PelroLor.G4S.SalesforceConnector.Entities.WorkStep Parent_WorkStep {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStep), "WorkStep", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStep>("Parent_WorkStep", "WorkStep");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkStep), "WorkStep", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkStep>("Parent_WorkStep", "WorkStep");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStep>("Parent_WorkStep", "WorkStep", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkStep>("Parent_WorkStep", "WorkStep", value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepTemplate Parent_WorkStepTemplate {
+        public PelroLor.G4S.SalesforceConnector.Entities.WorkStepTemplate Parent_WorkStepTemplate {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepTemplate), "WorkStepTemplate", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepTemplate>("Parent_WorkStepTemplate", "WorkStepTemplate");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkStepTemplate), "WorkStepTemplate", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkStepTemplate>("Parent_WorkStepTemplate", "WorkStepTemplate");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepTemplate>("Parent_WorkStepTemplate", "WorkStepTemplate", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkStepTemplate>("Parent_WorkStepTemplate", "WorkStepTemplate", value);
             }
         }
         
@@ -482,19 +482,19 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string Title {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Title", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Title", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Title", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Title", this, value);
             }
         }
         
         public System.Nullable<bool> IsPrivate {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsPrivate", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsPrivate", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsPrivate", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsPrivate", this, value);
             }
         }
         
@@ -503,10 +503,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string OwnerId {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("OwnerId", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("OwnerId", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("OwnerId", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("OwnerId", this, value);
             }
         }
         
@@ -515,13 +515,13 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// the same type again on each read has to be accepted by EntityFactory for these getters
         /// to work in any order.
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User Owner {
+        public PelroLor.G4S.SalesforceConnector.Entities.User Owner {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("Owner", "User");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("Owner", "User");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("Owner", "User", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("Owner", "User", value);
             }
         }
         
@@ -530,57 +530,57 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
                 // Date fields are read through GetDateFieldValue and come back null when absent.
                 // The setter hands the Nullable<DateTime> to FieldService unchanged, so any
                 // time-zone handling happens there, not here.
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value);
             }
         }
         
         public string CreatedById {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy {
+        public PelroLor.G4S.SalesforceConnector.Entities.User CreatedBy {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User", value);
             }
         }
         
         public System.Nullable<System.DateTime> LastModifiedDate {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value);
             }
         }
         
         public string LastModifiedById {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value);
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User LastModifiedBy {
+        public PelroLor.G4S.SalesforceConnector.Entities.User LastModifiedBy {
             get {
-                PelroLor.LANRINIX.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-                return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", "User");
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+                return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", "User");
             }
             set {
-                this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", "User", value);
+                this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", "User", value);
             }
         }
         
@@ -590,10 +590,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public System.Nullable<System.DateTime> SystemModstamp {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value);
             }
         }
         
@@ -608,14 +608,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// Wraps an sObject returned by the partner API, so that the properties above read its
         /// contents through Any.
         /// </summary>
-        public NoteAndAttachment(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : 
+        public NoteAndAttachment(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : 
                 base("NoteAndAttachment", result) {
         }
         
         /// <summary>
         /// Creates a record that starts from an Id only.
         /// </summary>
-        public NoteAndAttachment(PelroLor.LANRINIX.SalesforceConnector.Id id) : 
+        public NoteAndAttachment(PelroLor.G4S.SalesforceConnector.Id id) : 
                 base("NoteAndAttachment", id) {
         }
         
@@ -631,217 +631,217 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// flags. Id is the only entry whose first two flags are true, and it must stay
             /// consistent with the matching FieldEnum attribute.
             /// </summary>
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SObjectField Id = new PelroLor.LANRINIX.SalesforceConnector.SObjectField("Id", typeof(string), "id", true, true, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Id = new PelroLor.G4S.SalesforceConnector.SObjectField("Id", typeof(string), "id", true, true, false);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SObjectField IsDeleted = new PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField IsDeleted = new PelroLor.G4S.SalesforceConnector.SObjectField("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SObjectField IsNote = new PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsNote", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField IsNote = new PelroLor.G4S.SalesforceConnector.SObjectField("IsNote", typeof(System.Nullable<bool>), "boolean", false, false, false);
             
             /// <summary>
             /// ParentId is typed "reference" but held as a string. The related record itself is
             /// reached through the Parent_ factory methods below.
             /// </summary>
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SObjectField ParentId = new PelroLor.LANRINIX.SalesforceConnector.SObjectField("ParentId", typeof(string), "reference", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField ParentId = new PelroLor.G4S.SalesforceConnector.SObjectField("ParentId", typeof(string), "reference", false, false, false);
             
             /// <summary>
             /// Returns a new descriptor on every call, holding the given child fields. With no
             /// arguments the params array is empty, not null. The name must equal the slot name
             /// used by the Parent_Account property.
             /// </summary>
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_Account(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_Account", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Account(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Account", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_AppointmentCategory(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_AppointmentCategory", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_AppointmentCategory(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_AppointmentCategory", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_AppointmentInvitation(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_AppointmentInvitation", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_AppointmentInvitation(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_AppointmentInvitation", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_Asset(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_Asset", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Asset(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Asset", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_ChangeRequest(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_ChangeRequest", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_ChangeRequest(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_ChangeRequest", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_CommSubscription(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_CommSubscription", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_CommSubscription(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_CommSubscription", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_CommSubscriptionChannelType(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_CommSubscriptionChannelType", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_CommSubscriptionChannelType(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_CommSubscriptionChannelType", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_CommSubscriptionConsent(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_CommSubscriptionConsent", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_CommSubscriptionConsent(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_CommSubscriptionConsent", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_CommSubscriptionTiming(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_CommSubscriptionTiming", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_CommSubscriptionTiming(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_CommSubscriptionTiming", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_Contact(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_Contact", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Contact(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Contact", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_Contract(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_Contract", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Contract(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Contract", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_ContractLineItem(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_ContractLineItem", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_ContractLineItem(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_ContractLineItem", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_CreditMemo(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_CreditMemo", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_CreditMemo(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_CreditMemo", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_EngagementChannelType(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_EngagementChannelType", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_EngagementChannelType(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_EngagementChannelType", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_Entitlement(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_Entitlement", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Entitlement(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Entitlement", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_Image(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_Image", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Image(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Image", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_Incident(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_Incident", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Incident(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Incident", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_Invoice(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_Invoice", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Invoice(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Invoice", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_Lead(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_Lead", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Lead(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Lead", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_LegalEntity(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_LegalEntity", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_LegalEntity(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_LegalEntity", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_Location(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_Location", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Location(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Location", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_Opportunity(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_Opportunity", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Opportunity(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Opportunity", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_Order(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_Order", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Order(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Order", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_Problem(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_Problem", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Problem(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Problem", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_Product2(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_Product2", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Product2(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Product2", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_Promotion(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_Promotion", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Promotion(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Promotion", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_ReturnOrder(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_ReturnOrder", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_ReturnOrder(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_ReturnOrder", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_ReturnOrderLineItem(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_ReturnOrderLineItem", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_ReturnOrderLineItem(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_ReturnOrderLineItem", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_ServiceAppointment(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_ServiceAppointment", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_ServiceAppointment(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_ServiceAppointment", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_ServiceContract(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_ServiceContract", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_ServiceContract(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_ServiceContract", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_ServiceResource(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_ServiceResource", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_ServiceResource(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_ServiceResource", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_Shift(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_Shift", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Shift(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Shift", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_Waitlist(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_Waitlist", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Waitlist(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Waitlist", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_WorkOrder(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_WorkOrder", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_WorkOrder(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_WorkOrder", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_WorkOrderLineItem(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_WorkOrderLineItem", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_WorkOrderLineItem(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_WorkOrderLineItem", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_WorkPlan(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_WorkPlan", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_WorkPlan(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_WorkPlan", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_WorkPlanTemplate(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_WorkPlanTemplate", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_WorkPlanTemplate(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_WorkPlanTemplate", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_WorkStep(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_WorkStep", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_WorkStep(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_WorkStep", fields);
             }
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Parent_WorkStepTemplate(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Parent_WorkStepTemplate", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_WorkStepTemplate(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_WorkStepTemplate", fields);
             }
             
             /// <summary>
             /// Title is the only field here whose last flag is true. The same flag appears on the
             /// Title member of NoteAndAttachmentField, and both must change together.
             /// </summary>
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SObjectField Title = new PelroLor.LANRINIX.SalesforceConnector.SObjectField("Title", typeof(string), "string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Title = new PelroLor.G4S.SalesforceConnector.SObjectField("Title", typeof(string), "string", false, false, true);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SObjectField IsPrivate = new PelroLor.LANRINIX.SalesforceConnector.SObjectField("IsPrivate", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField IsPrivate = new PelroLor.G4S.SalesforceConnector.SObjectField("IsPrivate", typeof(System.Nullable<bool>), "boolean", false, false, false);
             
             /// <summary>
             /// OwnerId holds the raw id, and Owner() builds a query on the related record.
             /// </summary>
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SObjectField OwnerId = new PelroLor.LANRINIX.SalesforceConnector.SObjectField("OwnerId", typeof(string), "reference", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField OwnerId = new PelroLor.G4S.SalesforceConnector.SObjectField("OwnerId", typeof(string), "reference", false, false, false);
             
             /// <summary>
             /// The name "Owner" must match the slot read by the Owner property. The child fields
             /// describe columns of the related User.
             /// </summary>
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField Owner(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("Owner", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Owner(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Owner", fields);
             }
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SObjectField CreatedDate = new PelroLor.LANRINIX.SalesforceConnector.SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField CreatedDate = new PelroLor.G4S.SalesforceConnector.SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SObjectField CreatedById = new PelroLor.LANRINIX.SalesforceConnector.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField CreatedById = new PelroLor.G4S.SalesforceConnector.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField CreatedBy(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("CreatedBy", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("CreatedBy", fields);
             }
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SObjectField LastModifiedDate = new PelroLor.LANRINIX.SalesforceConnector.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SObjectField LastModifiedById = new PelroLor.LANRINIX.SalesforceConnector.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedById = new PelroLor.G4S.SalesforceConnector.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
             
-            public static PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField LastModifiedBy(params PelroLor.LANRINIX.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.LANRINIX.SalesforceConnector.ReferenceSObjectField("LastModifiedBy", fields);
+            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("LastModifiedBy", fields);
             }
             
-            public static readonly PelroLor.LANRINIX.SalesforceConnector.SObjectField SystemModstamp = new PelroLor.LANRINIX.SalesforceConnector.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
         }
         
         /// <summary>
@@ -857,43 +857,43 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// binary serialization stores the underlying number, so renumbering or inserting a
             /// member changes how stored values read back. New members belong at the end.
             /// </summary>
-            [PelroLor.LANRINIX.SalesforceConnector.Entities.FieldEnum("Id", typeof(string), "id", true, true, false)]
+            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id = 0,
             
-            [PelroLor.LANRINIX.SalesforceConnector.Entities.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDeleted = 1,
             
-            [PelroLor.LANRINIX.SalesforceConnector.Entities.FieldEnum("IsNote", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("IsNote", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsNote = 2,
             
-            [PelroLor.LANRINIX.SalesforceConnector.Entities.FieldEnum("ParentId", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("ParentId", typeof(string), "reference", false, false, false)]
             ParentId = 3,
             
             /// <summary>
             /// The last flag is true here only, matching Fields.Title.
             /// </summary>
-            [PelroLor.LANRINIX.SalesforceConnector.Entities.FieldEnum("Title", typeof(string), "string", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("Title", typeof(string), "string", false, false, true)]
             Title = 4,
             
-            [PelroLor.LANRINIX.SalesforceConnector.Entities.FieldEnum("IsPrivate", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("IsPrivate", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsPrivate = 5,
             
-            [PelroLor.LANRINIX.SalesforceConnector.Entities.FieldEnum("OwnerId", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("OwnerId", typeof(string), "reference", false, false, false)]
             OwnerId = 6,
             
-            [PelroLor.LANRINIX.SalesforceConnector.Entities.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             CreatedDate = 7,
             
-            [PelroLor.LANRINIX.SalesforceConnector.Entities.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
             CreatedById = 8,
             
-            [PelroLor.LANRINIX.SalesforceConnector.Entities.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             LastModifiedDate = 9,
             
-            [PelroLor.LANRINIX.SalesforceConnector.Entities.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
             LastModifiedById = 10,
             
-            [PelroLor.LANRINIX.SalesforceConnector.Entities.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             SystemModstamp = 11,
         }
     }

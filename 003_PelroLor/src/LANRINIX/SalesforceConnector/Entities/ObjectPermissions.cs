@@ -1,10 +1,10 @@
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Services;
 using System;
 using System.ComponentModel;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
     /// <summary>
     /// Object Permissions
     ///  
@@ -48,41 +48,41 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             /// Id is the only field flagged true in the first two attribute flags; every other
             /// field here passes false, false, false.
             /// </summary>
-            [PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id,
-            [PelroLor.LANRINIX.SalesforceConnector.FieldEnum("ParentId", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("ParentId", typeof(string), "reference", false, false, false)]
             ParentId,
-            [PelroLor.LANRINIX.SalesforceConnector.FieldEnum("SobjectType", typeof(string), "picklist", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("SobjectType", typeof(string), "picklist", false, false, false)]
             SobjectType,
             /// <summary>
             /// The permission flags are typed as bool? rather than bool, so a value that is not
             /// present stays distinct from false.
             /// </summary>
-            [PelroLor.LANRINIX.SalesforceConnector.FieldEnum("PermissionsCreate", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("PermissionsCreate", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             PermissionsCreate,
-            [PelroLor.LANRINIX.SalesforceConnector.FieldEnum("PermissionsRead", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("PermissionsRead", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             PermissionsRead,
-            [PelroLor.LANRINIX.SalesforceConnector.FieldEnum("PermissionsEdit", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("PermissionsEdit", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             PermissionsEdit,
-            [PelroLor.LANRINIX.SalesforceConnector.FieldEnum("PermissionsDelete", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("PermissionsDelete", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             PermissionsDelete,
-            [PelroLor.LANRINIX.SalesforceConnector.FieldEnum("PermissionsViewAllRecords", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("PermissionsViewAllRecords", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             PermissionsViewAllRecords,
-            [PelroLor.LANRINIX.SalesforceConnector.FieldEnum("PermissionsModifyAllRecords", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("PermissionsModifyAllRecords", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             PermissionsModifyAllRecords,
             /// <summary>
             /// Audit timestamps and the Ids of audit users are listed as plain fields here, the
             /// same as the permission flags.
             /// </summary>
-            [PelroLor.LANRINIX.SalesforceConnector.FieldEnum("CreatedDate", typeof(System.Nullable<DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedDate", typeof(System.Nullable<DateTime>), "datetime", false, false, false)]
             CreatedDate,
-            [PelroLor.LANRINIX.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
             CreatedById,
-            [PelroLor.LANRINIX.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<DateTime>), "datetime", false, false, false)]
             LastModifiedDate,
-            [PelroLor.LANRINIX.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
             LastModifiedById,
-            [PelroLor.LANRINIX.SalesforceConnector.FieldEnum("SystemModstamp", typeof(System.Nullable<DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("SystemModstamp", typeof(System.Nullable<DateTime>), "datetime", false, false, false)]
             SystemModstamp,
         }
         
@@ -3508,7 +3508,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// Wraps an sObject returned by the API. Field reads on the properties below then go
         /// through Any, so their values come from this result rather than from local defaults.
         /// </summary>
-        public ObjectPermissions(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base("ObjectPermissions", result)
+        public ObjectPermissions(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base("ObjectPermissions", result)
         {
 			
         }

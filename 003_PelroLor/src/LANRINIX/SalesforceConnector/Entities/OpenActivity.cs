@@ -5,13 +5,13 @@ using System.ComponentModel;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.Common;
 
 
-using Obj = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+using Obj = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.Entities;
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {    
   /// <summary>
   /// Typed wrapper for the OpenActivity object. Every value lives in the base record's Any payload

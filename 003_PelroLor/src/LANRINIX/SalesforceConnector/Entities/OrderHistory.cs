@@ -2,15 +2,15 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.DataSource.Contracts;
-using PelroLor.LANRINIX.DataSource.Services;
-using PelroLor.LANRINIX.SalesforceConnector;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Utils;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.DataSource.Contracts;
+using PelroLor.G4S.DataSource.Services;
+using PelroLor.G4S.SalesforceConnector;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Utils;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Typed wrapper over the OrderHistory record. Every property reads from and writes to the
@@ -146,7 +146,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         /// <param name="result"></param>
         /// <remarks>Replaced by the IoC container as part of the Fetch() operation.</remarks>
-        public OrderHistory(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result) { }
+        public OrderHistory(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result) { }
 
         /// <summary>
         /// Create the object with all supporting services.

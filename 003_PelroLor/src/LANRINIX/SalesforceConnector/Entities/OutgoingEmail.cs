@@ -1,11 +1,11 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     using System;
     using System.ComponentModel;
     using System.Linq;
-    using PelroLor.LANRINIX.Common;
-    using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-    using PelroLor.LANRINIX.SalesforceConnector.Services;
+    using PelroLor.G4S.Common;
+    using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+    using PelroLor.G4S.SalesforceConnector.Services;
 
     /// <summary>
     /// Typed wrapper over an OutgoingEmail sObject. Every scalar value lives in the element list
@@ -193,7 +193,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// GetInternalEntity needs that mapping to build the typed entity from the returned data.
         /// The setter does not register.
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Account RelatedTo_Account
+        public PelroLor.G4S.SalesforceConnector.Entities.Account RelatedTo_Account
         {
             get
             {
@@ -213,7 +213,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentCategory RelatedTo_AppointmentCategory
+        public PelroLor.G4S.SalesforceConnector.Entities.AppointmentCategory RelatedTo_AppointmentCategory
         {
             get
             {
@@ -226,7 +226,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.AppointmentInvitation RelatedTo_AppointmentInvitation
+        public PelroLor.G4S.SalesforceConnector.Entities.AppointmentInvitation RelatedTo_AppointmentInvitation
         {
             get
             {
@@ -239,7 +239,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Asset RelatedTo_Asset
+        public PelroLor.G4S.SalesforceConnector.Entities.Asset RelatedTo_Asset
         {
             get
             {
@@ -252,7 +252,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.AssetRelationship RelatedTo_AssetRelationship
+        public PelroLor.G4S.SalesforceConnector.Entities.AssetRelationship RelatedTo_AssetRelationship
         {
             get
             {
@@ -265,7 +265,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.AssignedResource RelatedTo_AssignedResource
+        public PelroLor.G4S.SalesforceConnector.Entities.AssignedResource RelatedTo_AssignedResource
         {
             get
             {
@@ -278,7 +278,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Campaign RelatedTo_Campaign
+        public PelroLor.G4S.SalesforceConnector.Entities.Campaign RelatedTo_Campaign
         {
             get
             {
@@ -291,7 +291,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ChangeRequest RelatedTo_ChangeRequest
+        public PelroLor.G4S.SalesforceConnector.Entities.ChangeRequest RelatedTo_ChangeRequest
         {
             get
             {
@@ -304,7 +304,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.CommSubscriptionConsent RelatedTo_CommSubscriptionConsent
+        public PelroLor.G4S.SalesforceConnector.Entities.CommSubscriptionConsent RelatedTo_CommSubscriptionConsent
         {
             get
             {
@@ -317,7 +317,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ContactRequest RelatedTo_ContactRequest
+        public PelroLor.G4S.SalesforceConnector.Entities.ContactRequest RelatedTo_ContactRequest
         {
             get
             {
@@ -330,7 +330,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Contract RelatedTo_Contract
+        public PelroLor.G4S.SalesforceConnector.Entities.Contract RelatedTo_Contract
         {
             get
             {
@@ -343,7 +343,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ContractLineItem RelatedTo_ContractLineItem
+        public PelroLor.G4S.SalesforceConnector.Entities.ContractLineItem RelatedTo_ContractLineItem
         {
             get
             {
@@ -356,7 +356,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Coupon RelatedTo_Coupon
+        public PelroLor.G4S.SalesforceConnector.Entities.Coupon RelatedTo_Coupon
         {
             get
             {
@@ -369,7 +369,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.CreditMemo RelatedTo_CreditMemo
+        public PelroLor.G4S.SalesforceConnector.Entities.CreditMemo RelatedTo_CreditMemo
         {
             get
             {
@@ -382,7 +382,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Entitlement RelatedTo_Entitlement
+        public PelroLor.G4S.SalesforceConnector.Entities.Entitlement RelatedTo_Entitlement
         {
             get
             {
@@ -395,7 +395,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Image RelatedTo_Image
+        public PelroLor.G4S.SalesforceConnector.Entities.Image RelatedTo_Image
         {
             get
             {
@@ -408,7 +408,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Incident RelatedTo_Incident
+        public PelroLor.G4S.SalesforceConnector.Entities.Incident RelatedTo_Incident
         {
             get
             {
@@ -421,7 +421,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Invoice RelatedTo_Invoice
+        public PelroLor.G4S.SalesforceConnector.Entities.Invoice RelatedTo_Invoice
         {
             get
             {
@@ -434,7 +434,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.LegalEntity RelatedTo_LegalEntity
+        public PelroLor.G4S.SalesforceConnector.Entities.LegalEntity RelatedTo_LegalEntity
         {
             get
             {
@@ -447,7 +447,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Location RelatedTo_Location
+        public PelroLor.G4S.SalesforceConnector.Entities.Location RelatedTo_Location
         {
             get
             {
@@ -460,7 +460,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHoursHoliday RelatedTo_OperatingHoursHoliday
+        public PelroLor.G4S.SalesforceConnector.Entities.OperatingHoursHoliday RelatedTo_OperatingHoursHoliday
         {
             get
             {
@@ -473,7 +473,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Opportunity RelatedTo_Opportunity
+        public PelroLor.G4S.SalesforceConnector.Entities.Opportunity RelatedTo_Opportunity
         {
             get
             {
@@ -486,7 +486,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Order RelatedTo_Order
+        public PelroLor.G4S.SalesforceConnector.Entities.Order RelatedTo_Order
         {
             get
             {
@@ -499,7 +499,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.PartyConsent RelatedTo_PartyConsent
+        public PelroLor.G4S.SalesforceConnector.Entities.PartyConsent RelatedTo_PartyConsent
         {
             get
             {
@@ -512,7 +512,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Problem RelatedTo_Problem
+        public PelroLor.G4S.SalesforceConnector.Entities.Problem RelatedTo_Problem
         {
             get
             {
@@ -525,7 +525,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ProcessException RelatedTo_ProcessException
+        public PelroLor.G4S.SalesforceConnector.Entities.ProcessException RelatedTo_ProcessException
         {
             get
             {
@@ -538,7 +538,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Product2 RelatedTo_Product2
+        public PelroLor.G4S.SalesforceConnector.Entities.Product2 RelatedTo_Product2
         {
             get
             {
@@ -551,7 +551,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCatalog RelatedTo_ProductCatalog
+        public PelroLor.G4S.SalesforceConnector.Entities.ProductCatalog RelatedTo_ProductCatalog
         {
             get
             {
@@ -564,7 +564,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Promotion RelatedTo_Promotion
+        public PelroLor.G4S.SalesforceConnector.Entities.Promotion RelatedTo_Promotion
         {
             get
             {
@@ -577,7 +577,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionMarketSegment RelatedTo_PromotionMarketSegment
+        public PelroLor.G4S.SalesforceConnector.Entities.PromotionMarketSegment RelatedTo_PromotionMarketSegment
         {
             get
             {
@@ -590,7 +590,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionQualifier RelatedTo_PromotionQualifier
+        public PelroLor.G4S.SalesforceConnector.Entities.PromotionQualifier RelatedTo_PromotionQualifier
         {
             get
             {
@@ -603,7 +603,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegment RelatedTo_PromotionSegment
+        public PelroLor.G4S.SalesforceConnector.Entities.PromotionSegment RelatedTo_PromotionSegment
         {
             get
             {
@@ -616,7 +616,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentBuyerGroup RelatedTo_PromotionSegmentBuyerGroup
+        public PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentBuyerGroup RelatedTo_PromotionSegmentBuyerGroup
         {
             get
             {
@@ -629,7 +629,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentSalesStore RelatedTo_PromotionSegmentSalesStore
+        public PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentSalesStore RelatedTo_PromotionSegmentSalesStore
         {
             get
             {
@@ -642,7 +642,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTarget RelatedTo_PromotionTarget
+        public PelroLor.G4S.SalesforceConnector.Entities.PromotionTarget RelatedTo_PromotionTarget
         {
             get
             {
@@ -655,7 +655,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTier RelatedTo_PromotionTier
+        public PelroLor.G4S.SalesforceConnector.Entities.PromotionTier RelatedTo_PromotionTier
         {
             get
             {
@@ -668,7 +668,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ResourceAbsence RelatedTo_ResourceAbsence
+        public PelroLor.G4S.SalesforceConnector.Entities.ResourceAbsence RelatedTo_ResourceAbsence
         {
             get
             {
@@ -681,7 +681,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrder RelatedTo_ReturnOrder
+        public PelroLor.G4S.SalesforceConnector.Entities.ReturnOrder RelatedTo_ReturnOrder
         {
             get
             {
@@ -694,7 +694,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItem RelatedTo_ReturnOrderLineItem
+        public PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItem RelatedTo_ReturnOrderLineItem
         {
             get
             {
@@ -707,7 +707,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceAppointment RelatedTo_ServiceAppointment
+        public PelroLor.G4S.SalesforceConnector.Entities.ServiceAppointment RelatedTo_ServiceAppointment
         {
             get
             {
@@ -720,7 +720,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceContract RelatedTo_ServiceContract
+        public PelroLor.G4S.SalesforceConnector.Entities.ServiceContract RelatedTo_ServiceContract
         {
             get
             {
@@ -733,7 +733,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResource RelatedTo_ServiceResource
+        public PelroLor.G4S.SalesforceConnector.Entities.ServiceResource RelatedTo_ServiceResource
         {
             get
             {
@@ -746,7 +746,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Shift RelatedTo_Shift
+        public PelroLor.G4S.SalesforceConnector.Entities.Shift RelatedTo_Shift
         {
             get
             {
@@ -759,7 +759,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Solution RelatedTo_Solution
+        public PelroLor.G4S.SalesforceConnector.Entities.Solution RelatedTo_Solution
         {
             get
             {
@@ -772,7 +772,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Waitlist RelatedTo_Waitlist
+        public PelroLor.G4S.SalesforceConnector.Entities.Waitlist RelatedTo_Waitlist
         {
             get
             {
@@ -785,7 +785,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrder RelatedTo_WorkOrder
+        public PelroLor.G4S.SalesforceConnector.Entities.WorkOrder RelatedTo_WorkOrder
         {
             get
             {
@@ -798,7 +798,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderLineItem RelatedTo_WorkOrderLineItem
+        public PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItem RelatedTo_WorkOrderLineItem
         {
             get
             {
@@ -811,7 +811,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlan RelatedTo_WorkPlan
+        public PelroLor.G4S.SalesforceConnector.Entities.WorkPlan RelatedTo_WorkPlan
         {
             get
             {
@@ -824,7 +824,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplate RelatedTo_WorkPlanTemplate
+        public PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplate RelatedTo_WorkPlanTemplate
         {
             get
             {
@@ -837,7 +837,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkPlanTemplateEntry RelatedTo_WorkPlanTemplateEntry
+        public PelroLor.G4S.SalesforceConnector.Entities.WorkPlanTemplateEntry RelatedTo_WorkPlanTemplateEntry
         {
             get
             {
@@ -850,7 +850,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStep RelatedTo_WorkStep
+        public PelroLor.G4S.SalesforceConnector.Entities.WorkStep RelatedTo_WorkStep
         {
             get
             {
@@ -863,7 +863,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkStepTemplate RelatedTo_WorkStepTemplate
+        public PelroLor.G4S.SalesforceConnector.Entities.WorkStepTemplate RelatedTo_WorkStepTemplate
         {
             get
             {
@@ -894,7 +894,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// Follows the same register-then-read pattern as the RelatedTo_* properties. The key
         /// "Who_Contact" must match the relationship name used in Fields.Who_Contact.
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Contact Who_Contact
+        public PelroLor.G4S.SalesforceConnector.Entities.Contact Who_Contact
         {
             get
             {
@@ -907,7 +907,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             }
         }
 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Lead Who_Lead
+        public PelroLor.G4S.SalesforceConnector.Entities.Lead Who_Lead
         {
             get
             {
@@ -937,7 +937,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// Here the relationship key and the type name happen to be the same string. Both arguments
         /// are still required.
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.EmailTemplate EmailTemplate
+        public PelroLor.G4S.SalesforceConnector.Entities.EmailTemplate EmailTemplate
         {
             get
             {
@@ -998,7 +998,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <summary>
         /// Wraps an sObject returned by the Partner API, so the properties read its field values.
         /// </summary>
-        public OutgoingEmail(global::PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result)
+        public OutgoingEmail(global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result)
         {
         }
 

@@ -2,13 +2,13 @@ using System;
 using System.Linq.Expressions;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Helpers;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Helpers;
+using PelroLor.G4S.SalesforceConnector.Services;
 
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     ///Payment
@@ -45,11 +45,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             // Boolean fields are read through GetBoolFieldValue, so the result is nullable. It can
             // be null when the field was not selected in the query, even though the field is
             // marked not nillable.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any);}
             // Writes go into the same Any element collection that the getter reads. The field is
             // marked Create false, Update false, so a value set here belongs only to this local
             // object.
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value);}
         }
         
 
@@ -65,8 +65,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             // Every plain field accessor reads by the API name string from Any. The string must
             // match the matching Name in Fields and the FieldEnum entry exactly, because a
             // mismatch reads as an unset field rather than causing an error.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("PaymentNumber", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("PaymentNumber", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("PaymentNumber", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("PaymentNumber", this, value);}
         }
         
 
@@ -80,8 +80,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // Date fields go through GetDateFieldValue and come back as DateTime?. A field that is
             // missing from the query result reads as null, not as DateTime.MinValue.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value);}
         }
         
 
@@ -95,8 +95,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // A reference field holds only the related record's Id string. The related record
             // itself is exposed through CreatedBy below.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value);}
         }
         
 
@@ -135,8 +135,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<System.DateTime> LastModifiedDate
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value);}
         }
         
 
@@ -148,8 +148,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string LastModifiedById
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value);}
         }
         
 
@@ -185,8 +185,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // SystemModstamp is a read-only datetime like the other audit fields. It reads as null
             // when it was not queried.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value);}
         }
         
 
@@ -198,8 +198,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<System.DateTime> LastViewedDate
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastViewedDate", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastViewedDate", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastViewedDate", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastViewedDate", this, value);}
         }
         
 
@@ -211,8 +211,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<System.DateTime> LastReferencedDate
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastReferencedDate", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastReferencedDate", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastReferencedDate", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastReferencedDate", this, value);}
         }
         
 
@@ -227,8 +227,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // This holds the PaymentGroup record Id. Its nested record is exposed through the
             // PaymentGroup property.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("PaymentGroupId", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("PaymentGroupId", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("PaymentGroupId", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("PaymentGroupId", this, value);}
         }
         
 
@@ -265,8 +265,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // This holds the Account Id. Its nested record is exposed through the Account
             // property.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("AccountId", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("AccountId", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("AccountId", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("AccountId", this, value);}
         }
         
 
@@ -303,8 +303,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // This holds the PaymentAuthorization Id. Its nested record is exposed through the
             // PaymentAuthorization property.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("PaymentAuthorizationId", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("PaymentAuthorizationId", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("PaymentAuthorizationId", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("PaymentAuthorizationId", this, value);}
         }
         
 
@@ -339,8 +339,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // The field is named "Date". It is distinct from the other date fields such as
             // GatewayDate and EffectiveDate.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("Date", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Date", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("Date", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Date", this, value);}
         }
         
 
@@ -352,8 +352,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<System.DateTime> CancellationDate
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CancellationDate", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CancellationDate", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CancellationDate", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CancellationDate", this, value);}
         }
         
 
@@ -367,8 +367,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // The currency value is carried as a string, not a decimal. Callers must parse it
             // themselves, and a missing field reads as null rather than zero.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Amount", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Amount", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Amount", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Amount", this, value);}
         }
         
 
@@ -381,8 +381,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public string Status
         {
             // This is the raw picklist text. StatusPicklist gives a typed view of the same field.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Status", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Status", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Status", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Status", this, value);}
         }
         
         /// <summary>
@@ -431,8 +431,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public string Type
         {
             // This is the raw picklist text. TypePicklist gives a typed view of the same field.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Type", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Type", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Type", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Type", this, value);}
         }
         
         /// <summary>
@@ -476,8 +476,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // This is the raw picklist text. ProcessingModePicklist gives a typed view of the same
             // field.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ProcessingMode", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ProcessingMode", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ProcessingMode", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ProcessingMode", this, value);}
         }
         
         /// <summary>
@@ -518,8 +518,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string GatewayRefNumber
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("GatewayRefNumber", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("GatewayRefNumber", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("GatewayRefNumber", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("GatewayRefNumber", this, value);}
         }
         
 
@@ -531,8 +531,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string ClientContext
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ClientContext", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ClientContext", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ClientContext", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ClientContext", this, value);}
         }
         
 
@@ -544,8 +544,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string GatewayResultCode
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("GatewayResultCode", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("GatewayResultCode", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("GatewayResultCode", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("GatewayResultCode", this, value);}
         }
         
 
@@ -559,8 +559,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // The SOAP type of SfResultCode is picklist, which is why it has a typed companion
             // property. CancellationSfResultCode is a plain string and has none.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("SfResultCode", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SfResultCode", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("SfResultCode", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SfResultCode", this, value);}
         }
         
         /// <summary>
@@ -604,8 +604,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<System.DateTime> GatewayDate
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("GatewayDate", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("GatewayDate", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("GatewayDate", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("GatewayDate", this, value);}
         }
         
 
@@ -617,8 +617,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string CancellationGatewayRefNumber
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CancellationGatewayRefNumber", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CancellationGatewayRefNumber", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CancellationGatewayRefNumber", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CancellationGatewayRefNumber", this, value);}
         }
         
 
@@ -630,8 +630,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string CancellationGatewayResultCode
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CancellationGatewayResultCode", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CancellationGatewayResultCode", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CancellationGatewayResultCode", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CancellationGatewayResultCode", this, value);}
         }
         
 
@@ -645,8 +645,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // This is typed as a string even though SfResultCode is a picklist, so it has no enum
             // companion.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CancellationSfResultCode", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CancellationSfResultCode", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CancellationSfResultCode", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CancellationSfResultCode", this, value);}
         }
         
 
@@ -658,8 +658,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<System.DateTime> CancellationGatewayDate
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CancellationGatewayDate", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CancellationGatewayDate", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CancellationGatewayDate", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CancellationGatewayDate", this, value);}
         }
         
 
@@ -671,8 +671,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string Comments
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Comments", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Comments", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Comments", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Comments", this, value);}
         }
         
 
@@ -686,8 +686,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // Currency as a string: parse it before doing arithmetic. A missing field reads as
             // null.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ImpactAmount", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ImpactAmount", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ImpactAmount", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ImpactAmount", this, value);}
         }
         
 
@@ -699,8 +699,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<System.DateTime> EffectiveDate
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("EffectiveDate", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("EffectiveDate", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("EffectiveDate", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("EffectiveDate", this, value);}
         }
         
 
@@ -712,8 +712,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<System.DateTime> CancellationEffectiveDate
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CancellationEffectiveDate", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CancellationEffectiveDate", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CancellationEffectiveDate", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CancellationEffectiveDate", this, value);}
         }
         
 
@@ -725,8 +725,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string GatewayResultCodeDescription
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("GatewayResultCodeDescription", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("GatewayResultCodeDescription", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("GatewayResultCodeDescription", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("GatewayResultCodeDescription", this, value);}
         }
         
 
@@ -738,8 +738,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string GatewayRefDetails
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("GatewayRefDetails", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("GatewayRefDetails", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("GatewayRefDetails", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("GatewayRefDetails", this, value);}
         }
         
 
@@ -751,8 +751,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string IpAddress
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("IpAddress", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IpAddress", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("IpAddress", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IpAddress", this, value);}
         }
         
 
@@ -764,8 +764,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string MacAddress
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("MacAddress", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("MacAddress", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("MacAddress", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("MacAddress", this, value);}
         }
         
 
@@ -777,8 +777,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string Phone
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Phone", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Phone", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Phone", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Phone", this, value);}
         }
         
 
@@ -790,8 +790,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string Email
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Email", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Email", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Email", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Email", this, value);}
         }
         
 
@@ -807,8 +807,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // This holds the PaymentGateway Id. Its nested record is exposed through the
             // PaymentGateway property.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("PaymentGatewayId", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("PaymentGatewayId", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("PaymentGatewayId", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("PaymentGatewayId", this, value);}
         }
         
 
@@ -844,8 +844,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // This holds the PaymentMethod Id. Its nested record is exposed through the
             // PaymentMethod property.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("PaymentMethodId", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("PaymentMethodId", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("PaymentMethodId", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("PaymentMethodId", this, value);}
         }
         
 
@@ -879,8 +879,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // The applied, unapplied, net and balance amounts are all strings of currency type.
             // Any sum across them needs parsing first, and any of them can be null.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("TotalApplied", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("TotalApplied", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("TotalApplied", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("TotalApplied", this, value);}
         }
         
 
@@ -892,8 +892,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string TotalUnapplied
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("TotalUnapplied", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("TotalUnapplied", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("TotalUnapplied", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("TotalUnapplied", this, value);}
         }
         
 
@@ -907,8 +907,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // Each of these currency fields is read independently. Nothing in this class keeps
             // them consistent with one another.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("NetApplied", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("NetApplied", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("NetApplied", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("NetApplied", this, value);}
         }
         
 
@@ -920,8 +920,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string Balance
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Balance", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Balance", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Balance", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Balance", this, value);}
         }
         
 
@@ -934,8 +934,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public string TotalRefundApplied
         {
             // The refund totals follow the same string-currency rule as the payment totals above.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("TotalRefundApplied", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("TotalRefundApplied", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("TotalRefundApplied", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("TotalRefundApplied", this, value);}
         }
         
 
@@ -947,8 +947,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string TotalRefundUnapplied
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("TotalRefundUnapplied", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("TotalRefundUnapplied", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("TotalRefundUnapplied", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("TotalRefundUnapplied", this, value);}
         }
         
 
@@ -960,8 +960,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string NetRefundApplied
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("NetRefundApplied", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("NetRefundApplied", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("NetRefundApplied", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("NetRefundApplied", this, value);}
         }
         
 
@@ -973,8 +973,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// </summary>
         public string PaymentIntentGuid
         {
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("PaymentIntentGuid", Any);}
-            set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("PaymentIntentGuid", this, value);}
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("PaymentIntentGuid", Any);}
+            set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("PaymentIntentGuid", this, value);}
         }
         #endregion
 

@@ -1,9 +1,9 @@
 using System;
 using System.Xml.Serialization;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using SF = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using SF = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Typed wrapper over a PaymentAuthorization record. Every scalar property reads from Any and

@@ -1,9 +1,9 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     using System;
     using System.ComponentModel;
-    using PelroLor.LANRINIX.Common;
-    using PelroLor.LANRINIX.SalesforceConnector.Services;
+    using PelroLor.G4S.Common;
+    using PelroLor.G4S.SalesforceConnector.Services;
 
     public class PaymentGatewayLog : EntityBase
     {
@@ -790,7 +790,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 
 
             /// <summary>
-            /// ReferencedEntityId references PelroLor.LANRINIX.SalesforceConnector.Entities.CardPaymentMethod,PelroLor.LANRINIX.SalesforceConnector.Entities.Payment,PelroLor.LANRINIX.SalesforceConnector.Entities.PaymentAuthAdjustment,PelroLor.LANRINIX.SalesforceConnector.Entities.PaymentAuthorization,PelroLor.LANRINIX.SalesforceConnector.Entities.Refund
+            /// ReferencedEntityId references PelroLor.G4S.SalesforceConnector.Entities.CardPaymentMethod,PelroLor.G4S.SalesforceConnector.Entities.Payment,PelroLor.G4S.SalesforceConnector.Entities.PaymentAuthAdjustment,PelroLor.G4S.SalesforceConnector.Entities.PaymentAuthorization,PelroLor.G4S.SalesforceConnector.Entities.Refund
             /// </summary>
             public static readonly SObjectField ReferencedEntityId = new SObjectField("ReferencedEntityId", typeof (string),
                 "reference", false, false, true);
@@ -857,7 +857,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 
 
             /// <summary>
-            /// PaymentGatewayId references PelroLor.LANRINIX.SalesforceConnector.Entities.PaymentGateway
+            /// PaymentGatewayId references PelroLor.G4S.SalesforceConnector.Entities.PaymentGateway
             /// </summary>
             public static readonly SObjectField PaymentGatewayId = new SObjectField("PaymentGatewayId", typeof (string),
                 "reference", false, false, true);

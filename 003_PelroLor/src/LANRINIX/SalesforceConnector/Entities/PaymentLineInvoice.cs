@@ -1,11 +1,11 @@
 using System;
 using System.ComponentModel;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using sObject = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using sObject = PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject;
+using PelroLor.G4S.Common;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// PaymentLineInvoice

@@ -1,11 +1,11 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
-    using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+    using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
     using System;
     using System.ComponentModel;
     using System.Linq;
-    using PelroLor.LANRINIX.Common;
-    using PelroLor.LANRINIX.SalesforceConnector.Services;
+    using PelroLor.G4S.Common;
+    using PelroLor.G4S.SalesforceConnector.Services;
 
     /// <summary>
     /// ProblemChangeEvent

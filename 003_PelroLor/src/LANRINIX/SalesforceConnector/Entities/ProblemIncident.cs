@@ -1,6 +1,6 @@
-using System; using System.Linq; using System.Collections.Generic; using PelroLor.LANRINIX.Common; using PelroLor.LANRINIX.Common.Extentions; using PelroLor.LANRINIX.SalesforceConnector.Enumerations; using PelroLor.LANRINIX.SalesforceConnector.Extentions; using PelroLor.LANRINIX.SalesforceConnector.Services; 
+using System; using System.Linq; using System.Collections.Generic; using PelroLor.G4S.Common; using PelroLor.G4S.Common.Extentions; using PelroLor.G4S.SalesforceConnector.Enumerations; using PelroLor.G4S.SalesforceConnector.Extentions; using PelroLor.G4S.SalesforceConnector.Services; 
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
+namespace PelroLor.G4S.SalesforceConnector.Entities{
 
 	/// <summary>
 	/// Typed record for the link between two issues, each either an Incident or a Problem. Every
@@ -195,7 +195,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
 
 		public ProblemIncident() : base(SFType){}
 		
-		public ProblemIncident(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result){}
+		public ProblemIncident(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result){}
 		
 		public ProblemIncident(Id id) : base(SFType, id){}
 		

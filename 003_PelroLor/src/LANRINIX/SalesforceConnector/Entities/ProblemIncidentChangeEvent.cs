@@ -1,6 +1,6 @@
-using System; using System.Linq; using System.Collections.Generic; using PelroLor.LANRINIX.Common; using PelroLor.LANRINIX.Common.Extentions; using PelroLor.LANRINIX.SalesforceConnector.Enumerations; using PelroLor.LANRINIX.SalesforceConnector.Extentions; using PelroLor.LANRINIX.SalesforceConnector.Services; 
+using System; using System.Linq; using System.Collections.Generic; using PelroLor.G4S.Common; using PelroLor.G4S.Common.Extentions; using PelroLor.G4S.SalesforceConnector.Enumerations; using PelroLor.G4S.SalesforceConnector.Extentions; using PelroLor.G4S.SalesforceConnector.Services; 
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
+namespace PelroLor.G4S.SalesforceConnector.Entities{
 
 	/// <summary>
 	/// Typed record for a change event on a ProblemIncident link. It holds the same link fields,
@@ -188,7 +188,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
 
 		public ProblemIncidentChangeEvent() : base(SFType){}
 		
-		public ProblemIncidentChangeEvent(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result){}
+		public ProblemIncidentChangeEvent(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result){}
 		
 		public ProblemIncidentChangeEvent(Id id) : base(SFType, id){}
 		

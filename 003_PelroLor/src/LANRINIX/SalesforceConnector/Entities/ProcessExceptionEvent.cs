@@ -2,10 +2,10 @@ using System;
 using System.Linq;
 using System.Web.Services;
 using System.ComponentModel;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
     /// <summary>
     ///3.2 ProcessExceptionEvent
     /// <para>SObject Name: ProcessExceptionEvent</para>

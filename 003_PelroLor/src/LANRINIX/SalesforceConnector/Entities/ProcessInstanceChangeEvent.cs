@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	using System;
 
@@ -29,20 +29,20 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public string ReplayId
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ReplayId", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ReplayId", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ReplayId", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ReplayId", this, value); }
 		}
 
 		public string ChangeEventHeader
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ChangeEventHeader", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ChangeEventHeader", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ChangeEventHeader", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ChangeEventHeader", this, value); }
 		}
 
 		public string ProcessDefinitionId
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ProcessDefinitionId", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ProcessDefinitionId", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ProcessDefinitionId", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ProcessDefinitionId", this, value); }
 		}
 
 		/// <summary>
@@ -65,8 +65,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 
 		public string TargetObjectId
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("TargetObjectId", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("TargetObjectId", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("TargetObjectId", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("TargetObjectId", this, value); }
 		}
 
 		/// <summary>
@@ -1500,8 +1500,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public string Status
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Status", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Status", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Status", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Status", this, value); }
 		}
 
 		/// <summary>
@@ -1512,7 +1512,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			get {
 				// r starts as Unknown only to satisfy the out parameter. The ternary still returns
 				// Unknown explicitly when parsing fails.
-				StatusPicklistValue r = StatusPicklistValue.Unknown; return PelroLor.LANRINIX.Common.EnumHelper<StatusPicklistValue>.TryParse(Status, out r)
+				StatusPicklistValue r = StatusPicklistValue.Unknown; return PelroLor.G4S.Common.EnumHelper<StatusPicklistValue>.TryParse(Status, out r)
 					? r : StatusPicklistValue.Unknown;
 			}
 			// Assigning Unknown is ignored and leaves Status as it was. Any other value is written
@@ -1527,14 +1527,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// </summary>
 		public DateTime? CompletedDate
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CompletedDate", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CompletedDate", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CompletedDate", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CompletedDate", this, value); }
 		}
 
 		public string LastActorId
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("LastActorId", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastActorId", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("LastActorId", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastActorId", this, value); }
 		}
 
 		/// <summary>
@@ -1554,8 +1554,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 
 		public string SubmittedById
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("SubmittedById", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SubmittedById", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("SubmittedById", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SubmittedById", this, value); }
 		}
 
 		public User SubmittedByIdReference {
@@ -1570,14 +1570,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 
 		public DateTime? CreatedDate
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value); }
 		}
 
 		public string CreatedById
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value); }
 		}
 
 		public User CreatedByIdReference {
@@ -1592,14 +1592,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 
 		public DateTime? LastModifiedDate
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value); }
 		}
 
 		public string LastModifiedById
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value); }
 		}
 
 		public User LastModifiedByIdReference {
@@ -1695,12 +1695,12 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// Wraps an sObject returned by the Partner API. Field reads then come from its Any
 		/// payload.
 		/// </summary>
-		public ProcessInstanceChangeEvent(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result)
+		public ProcessInstanceChangeEvent(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result)
 			: base(SFType, result) { }
 		/// <summary>
 		/// Creates a record that carries only the given Id, for example to set a link to it.
 		/// </summary>
-		public ProcessInstanceChangeEvent(PelroLor.LANRINIX.SalesforceConnector.Entities.Id id)
+		public ProcessInstanceChangeEvent(PelroLor.G4S.SalesforceConnector.Entities.Id id)
 			: base(SFType, id) { }
 		/*
          * This enum represents the Status picklist.

@@ -1,11 +1,11 @@
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     using System;
     using System.ComponentModel;
-    using PelroLor.LANRINIX.Common;
+    using PelroLor.G4S.Common;
 
     ///<summary>
     /// ProcessInstanceStepChangeEvent
@@ -354,7 +354,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public string ReplayId {
             // Reads from the raw field array Any by API name. The value comes back as a string; it
             // is not parsed into a number.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ReplayId", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ReplayId", Any); }
             set { FieldService.SetFieldValue("ReplayId", this, (string) value); }
         }
 
@@ -369,7 +369,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public string ChangeEventHeader {
             // The header is exposed only as a string here. Any structure inside it is not unpacked
             // by this property.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ChangeEventHeader", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ChangeEventHeader", Any); }
             set { FieldService.SetFieldValue("ChangeEventHeader", this, (string) value);}
         }
 
@@ -383,7 +383,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public string ProcessInstanceId {
             // Holds the raw Id of the parent process instance. ProcessInstanceIdReference holds
             // the related object when the query fetched it.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ProcessInstanceId", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ProcessInstanceId", Any); }
             set { FieldService.SetFieldValue("ProcessInstanceId", this, (string) value); }
         }
 
@@ -414,7 +414,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         ///</summary>
         public string StepStatus {
             // Raw picklist text as the API returns it. Use StepStatusPicklist for a typed view.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("StepStatus", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("StepStatus", Any); }
             set { FieldService.SetFieldValue("StepStatus", this, (string) value); }
         }
 
@@ -509,7 +509,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public string OriginalActorId {
             // The Id may point to either a user or a group. The two typed reference properties
             // below both read from the same relationship field.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("OriginalActorId", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("OriginalActorId", Any); }
             set { FieldService.SetFieldValue("OriginalActorId", this, (string) value); }
         }
 
@@ -551,7 +551,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         ///</summary>
         public string ActorId {
             // Current actor Id. It may refer to a user or to a group, as with OriginalActorId.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ActorId", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ActorId", Any); }
             set { FieldService.SetFieldValue("ActorId", this, (string) value); }
         }
 
@@ -592,7 +592,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         ///</summary>
         public string Comments {
             // Free-text comment on the approval step, read as a plain string.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Comments", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Comments", Any); }
             set { FieldService.SetFieldValue("Comments", this, (string) value); }
         }
 
@@ -606,7 +606,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public string StepNodeId {
             // Id of the process node for this step. StepNodeIdReference gives the related
             // ProcessNode.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("StepNodeId", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("StepNodeId", Any); }
             set { FieldService.SetFieldValue("StepNodeId", this, (string) value); }
         }
 
@@ -634,7 +634,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         ///</summary>
         public double? ElapsedTimeInDays {
             // Uses the double reader, so a missing or empty value comes back as null and not as 0.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDoubleFieldValue("ElapsedTimeInDays", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDoubleFieldValue("ElapsedTimeInDays", Any); }
             // The cast keeps null distinct from 0 when the value is written back.
             set { FieldService.SetFieldValue("ElapsedTimeInDays", this, (double?) value);}
         }
@@ -649,7 +649,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         ///</summary>
         public DateTime? CreatedDate {
             // Parsed through the date reader. Null means the field was absent from the record.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any); }
             set { FieldService.SetFieldValue("CreatedDate", this, (DateTime?) value);}
         }
 
@@ -663,7 +663,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         ///</summary>
         public string CreatedById {
             // Id of the creating user. The expanded record is in CreatedByIdReference.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any); }
             set { FieldService.SetFieldValue("CreatedById", this, (string) value);}
         }
 
@@ -690,7 +690,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         ///<summary>
         /// Constructor with a SalesforcePartner.sObject object
         /// </summary>
-        public ProcessInstanceStepChangeEvent(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base("ProcessInstanceStepChangeEvent", result) { }
+        public ProcessInstanceStepChangeEvent(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base("ProcessInstanceStepChangeEvent", result) { }
 
         ///<summary>
         /// Constructor with a Salesforce Id

@@ -1,10 +1,10 @@
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     using System;
-    using PelroLor.LANRINIX.Common;
+    using PelroLor.G4S.Common;
 
     ///<summary>
     /// ProcessInstanceWorkitem
@@ -319,7 +319,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public string ProcessInstanceId {
             // Raw Id of the owning process instance. The related record is exposed through the
             // ProcessInstance property.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ProcessInstanceId", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ProcessInstanceId", Any); }
             set { FieldService.SetFieldValue("ProcessInstanceId", this, (string) value); }
         }
 
@@ -350,7 +350,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         ///</summary>
         public string OriginalActorId {
             // The original assignee Id, which may be a user or a group.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("OriginalActorId", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("OriginalActorId", Any); }
             set { FieldService.SetFieldValue("OriginalActorId", this, (string) value); }
         }
 
@@ -391,7 +391,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         ///</summary>
         public string ActorId {
             // Current assignee Id, which may be a user or a group.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ActorId", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ActorId", Any); }
             set { FieldService.SetFieldValue("ActorId", this, (string) value); }
         }
 
@@ -433,7 +433,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public double? ElapsedTimeInDays {
             // The three elapsed-time fields are read independently. Nothing here derives one from
             // another: reading Days does not compute Hours.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDoubleFieldValue("ElapsedTimeInDays", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDoubleFieldValue("ElapsedTimeInDays", Any); }
             set { FieldService.SetFieldValue("ElapsedTimeInDays", this, (double?) value);}
         }
 
@@ -446,7 +446,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         ///</summary>
         public double? ElapsedTimeInHours {
             // Read separately from Days and Minutes. Null when the record did not include it.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDoubleFieldValue("ElapsedTimeInHours", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDoubleFieldValue("ElapsedTimeInHours", Any); }
             set { FieldService.SetFieldValue("ElapsedTimeInHours", this, (double?) value);}
         }
 
@@ -459,7 +459,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         ///</summary>
         public double? ElapsedTimeInMinutes {
             // Read separately from Days and Hours. Null when absent.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDoubleFieldValue("ElapsedTimeInMinutes", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDoubleFieldValue("ElapsedTimeInMinutes", Any); }
             set { FieldService.SetFieldValue("ElapsedTimeInMinutes", this, (double?) value);}
         }
 
@@ -472,7 +472,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         ///</summary>
         public bool? IsDeleted {
             // Nullable, so null means the field was not returned, which is distinct from false.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any); }
             set { FieldService.SetFieldValue("IsDeleted", this, (bool?) value);}
         }
 
@@ -485,7 +485,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         ///</summary>
         public DateTime? CreatedDate {
             // Null when CreatedDate was not selected in the query.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any); }
             set { FieldService.SetFieldValue("CreatedDate", this, (DateTime?) value);}
         }
 
@@ -498,7 +498,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         ///</summary>
         public string CreatedById {
             // Raw creator Id. The expanded user is in CreatedBy.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any); }
             set { FieldService.SetFieldValue("CreatedById", this, (string) value); }
         }
 
@@ -526,7 +526,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         ///</summary>
         public DateTime? SystemModstamp {
             // Null when the record did not include SystemModstamp.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any); }
             set { FieldService.SetFieldValue("SystemModstamp", this, (DateTime?) value);}
         }   
 
@@ -539,7 +539,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         ///<summary>
         /// Constructor with a SalesforcePartner.sObject object
         /// </summary>
-        public ProcessInstanceWorkitem(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base("ProcessInstanceWorkitem", result) { }
+        public ProcessInstanceWorkitem(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base("ProcessInstanceWorkitem", result) { }
 
         ///<summary>
         /// Constructor with a Salesforce Id

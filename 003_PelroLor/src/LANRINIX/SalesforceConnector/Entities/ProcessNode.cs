@@ -1,11 +1,11 @@
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     using System;
     using System.ComponentModel;
-    using PelroLor.LANRINIX.Common;
+    using PelroLor.G4S.Common;
 
     ///<summary>
     /// ProcessNode
@@ -178,7 +178,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         ///</summary>
         public string Name {
             // Display name of the node, read as a plain string.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Name", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Name", Any); }
             set { FieldService.SetFieldValue("Name", this, (string) value); }
         }
 
@@ -192,7 +192,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public string DeveloperName {
             // API-level name of the node. Its XML label repeats Name's label, but it is a separate
             // field.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("DeveloperName", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("DeveloperName", Any); }
             set { FieldService.SetFieldValue("DeveloperName", this, (string) value); }
         }
 
@@ -205,7 +205,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         ///</summary>
         public string ProcessDefinitionId {
             // Raw Id of the owning process definition.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ProcessDefinitionId", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ProcessDefinitionId", Any); }
             set { FieldService.SetFieldValue("ProcessDefinitionId", this, (string) value); }
         }
 
@@ -232,7 +232,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         ///</summary>
         public string Description {
             // Textarea value, returned as a plain string with any line breaks kept as they are.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Description", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Description", Any); }
             set { FieldService.SetFieldValue("Description", this, (string) value); }
         }
 
@@ -245,7 +245,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         ///</summary>
         public DateTime? SystemModstamp {
             // Null when SystemModstamp was not part of the query.
-            get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any); }
+            get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any); }
             set { FieldService.SetFieldValue("SystemModstamp", this, (DateTime?) value);}
         }   
 
@@ -258,7 +258,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         ///<summary>
         /// Constructor with a SalesforcePartner.sObject object
         /// </summary>
-        public ProcessNode(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base("ProcessNode", result) { }
+        public ProcessNode(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base("ProcessNode", result) { }
 
         ///<summary>
         /// Constructor with a Salesforce Id

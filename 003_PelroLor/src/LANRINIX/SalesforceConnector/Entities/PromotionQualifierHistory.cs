@@ -1,13 +1,13 @@
 using System;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.Common;
 using System.Linq;
 using System.Web;
 using System.Text.RegularExpressions;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using SystemSF = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject;
+using PelroLor.G4S.SalesforceConnector.Services;
+using SystemSF = PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject;
 using System.ComponentModel;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Typed wrapper over a PromotionQualifierHistory record, one row per recorded field change on

@@ -1,7 +1,7 @@
 using System;
 using System.Web;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Typed wrapper for one record that links a promotion segment to a sales store. Each property

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Web;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Typed wrapper for a feed post whose parent is a PromotionSegmentSalesStore link record.

@@ -1,8 +1,8 @@
 using System;
 using System.Xml.Serialization;
-using PelroLor.LANRINIX.SalesforceConnector.Interfaces;
+using PelroLor.G4S.SalesforceConnector.Interfaces;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Prompt Version

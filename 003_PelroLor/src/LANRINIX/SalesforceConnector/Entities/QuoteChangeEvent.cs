@@ -1,15 +1,15 @@
 using System;
 using System.Linq;
 using System.Linq.Expressions;
-using PelroLor.LANRINIX.SalesforceConnector.Utils;
-using PelroLor.LANRINIX.SalesforceConnector.Interfaces;
-using PelroLor.LANRINIX.SalesforceConnector.Enums;
-using PelroLor.LANRINIX.SalesforceConnector.Exceptions;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.Utils;
+using PelroLor.G4S.SalesforceConnector.Interfaces;
+using PelroLor.G4S.SalesforceConnector.Enums;
+using PelroLor.G4S.SalesforceConnector.Exceptions;
+using PelroLor.G4S.SalesforceConnector.Services;
 using System.ComponentModel;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.Common;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	#region Entities
 
@@ -767,7 +767,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// <summary>
 		/// Create a QuoteChangeEvent from a partner sObject
 		/// </summary>
-		public QuoteChangeEvent(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result) 
+		public QuoteChangeEvent(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result) 
 		{
 		}
 

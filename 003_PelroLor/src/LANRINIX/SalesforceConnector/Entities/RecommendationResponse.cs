@@ -1,7 +1,7 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
 	using System;
-	using PelroLor.LANRINIX.SalesforceConnector.Services;
-	using PelroLor.LANRINIX.Common;
+	using PelroLor.G4S.SalesforceConnector.Services;
+	using PelroLor.G4S.Common;
 
 
 /// <summary>
@@ -364,7 +364,7 @@ public class RecommendationResponse : EntityBase {
     /// <summary>
     /// Constructor that populates simple fields
     /// </summary>
-    public RecommendationResponse(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result)
+    public RecommendationResponse(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result)
     {
     }
 

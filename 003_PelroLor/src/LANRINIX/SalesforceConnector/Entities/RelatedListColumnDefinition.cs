@@ -1,13 +1,13 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Dynamic;
     using System.Linq.Expressions;
-    using PelroLor.LANRINIX.Common;
-    using PelroLor.LANRINIX.SalesforceConnector.Services;
-    using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;   
+    using PelroLor.G4S.Common;
+    using PelroLor.G4S.SalesforceConnector.Services;
+    using PelroLor.G4S.SalesforceConnector.SalesforcePartner;   
 
     /// <summary>
     /// RelatedListColumnDefinition

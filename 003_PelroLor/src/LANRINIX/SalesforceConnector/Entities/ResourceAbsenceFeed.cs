@@ -1,9 +1,9 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.Common;
-using FieldType = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.fieldType;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using FieldType = PelroLor.G4S.SalesforceConnector.SalesforcePartner.fieldType;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Represents Salesforce ResourceAbsenceFeed 
@@ -48,18 +48,18 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             // The cast to sObject works because EntityBase sits on the sObject type. Writing goes
             // through FieldService so the value lands in the same collection the getter reads
             // from.
-            set { FieldService.SetFieldValue("ParentId",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("ParentId",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
                  
         /// <summary>
         /// Parent
         /// </summary> 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ResourceAbsence Parent
+        public PelroLor.G4S.SalesforceConnector.Entities.ResourceAbsence Parent
         {
             // The related type is registered with the factory before the lookup, so the nested
             // record can be built as a ResourceAbsence rather than a plain sObject. Reordering
             // these two calls would let the first read run before the mapping exists.
-            get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ResourceAbsence), "ResourceAbsence", false); return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ResourceAbsence>("Parent", "ResourceAbsence"); }
+            get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ResourceAbsence), "ResourceAbsence", false); return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ResourceAbsence>("Parent", "ResourceAbsence"); }
             // The relationship name "Parent" and the type name "ResourceAbsence" must stay
             // identical to the ones the getter uses, or a value set here will not be found when it
             // is read back.
@@ -74,7 +74,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             // The raw picklist text is stored here. TypePicklist converts it in both directions,
             // so this string is the only real storage for the value.
             get { return FieldService.GetFieldValue("Type", Any); }
-            set { FieldService.SetFieldValue("Type",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("Type",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
                 
         /// <summary>
@@ -305,18 +305,18 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             // Reference fields hold the related record id as a string. The CreatedBy property
             // reads the expanded record for the same relationship.
             get { return FieldService.GetFieldValue("CreatedById", Any); }
-            set { FieldService.SetFieldValue("CreatedById",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("CreatedById",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
                  
         /// <summary>
         /// CreatedBy
         /// </summary> 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy
+        public PelroLor.G4S.SalesforceConnector.Entities.User CreatedBy
         {
             // The User type is registered before the lookup so the nested result is built as a
             // typed User entity. Registration is repeated on every read, so the getter does not
             // depend on the caller's setup order.
-            get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false); return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User"); }
+            get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false); return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User"); }
             // The relationship name must match the getter's "CreatedBy" literal exactly.
             set { SetInternalEntity("CreatedBy", "User", value); }
         }
@@ -329,7 +329,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             // The value is returned as a nullable DateTime; it is null when the field is absent
             // from Any.
             get { return FieldService.GetDateFieldValue("CreatedDate", Any); }
-            set { FieldService.SetFieldValue("CreatedDate",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("CreatedDate",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
         
         /// <summary>
@@ -339,7 +339,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // The value is nullable, so an absent field is distinguishable from false.
             get { return FieldService.GetBoolFieldValue("IsDeleted", Any); }
-            set { FieldService.SetFieldValue("IsDeleted",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("IsDeleted",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
         
         /// <summary>
@@ -348,7 +348,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public DateTime? LastModifiedDate
         {
             get { return FieldService.GetDateFieldValue("LastModifiedDate", Any); }
-            set { FieldService.SetFieldValue("LastModifiedDate",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("LastModifiedDate",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
         
         /// <summary>
@@ -357,7 +357,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public DateTime? SystemModstamp
         {
             get { return FieldService.GetDateFieldValue("SystemModstamp", Any); }
-            set { FieldService.SetFieldValue("SystemModstamp",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("SystemModstamp",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
         
         /// <summary>
@@ -367,7 +367,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // The value is nullable; null means the field was not retrieved, not a count of zero.
             get { return FieldService.GetIntFieldValue("CommentCount", Any); }
-            set { FieldService.SetFieldValue("CommentCount",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("CommentCount",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
         
         /// <summary>
@@ -377,7 +377,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // The value is nullable; null means the field was not retrieved, not a count of zero.
             get { return FieldService.GetIntFieldValue("LikeCount", Any); }
-            set { FieldService.SetFieldValue("LikeCount",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("LikeCount",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
         
         /// <summary>
@@ -386,7 +386,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public string Title
         {
             get { return FieldService.GetFieldValue("Title", Any); }
-            set { FieldService.SetFieldValue("Title",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("Title",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
         
         /// <summary>
@@ -395,7 +395,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public string Body
         {
             get { return FieldService.GetFieldValue("Body", Any); }
-            set { FieldService.SetFieldValue("Body",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("Body",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
         
         /// <summary>
@@ -404,7 +404,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public string LinkUrl
         {
             get { return FieldService.GetFieldValue("LinkUrl", Any); }
-            set { FieldService.SetFieldValue("LinkUrl",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("LinkUrl",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
         
         /// <summary>
@@ -413,7 +413,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public Boolean? IsRichText
         {
             get { return FieldService.GetBoolFieldValue("IsRichText", Any); }
-            set { FieldService.SetFieldValue("IsRichText",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("IsRichText",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
         
         /// <summary>
@@ -424,18 +424,18 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             // Stores only the id. The typed record is exposed by RelatedRecordIdReference, which
             // is resolved as a ContentVersion.
             get { return FieldService.GetFieldValue("RelatedRecordId", Any); }
-            set { FieldService.SetFieldValue("RelatedRecordId",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("RelatedRecordId",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
                  
         /// <summary>
         /// RelatedRecordIdReference
         /// </summary> 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion RelatedRecordIdReference
+        public PelroLor.G4S.SalesforceConnector.Entities.ContentVersion RelatedRecordIdReference
         {
             // The property and relationship name here is "RelatedRecordIdReference", not
             // "RelatedRecord". The same name must be used in Fields.RelatedRecordIdReference, or
             // nested queries and reads will not line up.
-            get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion), "ContentVersion", false); return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", "ContentVersion"); }
+            get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContentVersion), "ContentVersion", false); return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", "ContentVersion"); }
             // Must use the same relationship name and type name as the getter above.
             set { SetInternalEntity("RelatedRecordIdReference", "ContentVersion", value); }
         }  
@@ -446,17 +446,17 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public string InsertedById
         {
             get { return FieldService.GetFieldValue("InsertedById", Any); }
-            set { FieldService.SetFieldValue("InsertedById",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("InsertedById",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
                  
         /// <summary>
         /// InsertedBy
         /// </summary> 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User InsertedBy
+        public PelroLor.G4S.SalesforceConnector.Entities.User InsertedBy
         {
             // The User type is registered before the lookup, as for CreatedBy. The relationship
             // name "InsertedBy" must match Fields.InsertedBy.
-            get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false); return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("InsertedBy", "User"); }
+            get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false); return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("InsertedBy", "User"); }
             set { SetInternalEntity("InsertedBy", "User", value); }
         }  
           
@@ -466,17 +466,17 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public string BestCommentId
         {
             get { return FieldService.GetFieldValue("BestCommentId", Any); }
-            set { FieldService.SetFieldValue("BestCommentId",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("BestCommentId",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
                  
         /// <summary>
         /// BestComment
         /// </summary> 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment BestComment
+        public PelroLor.G4S.SalesforceConnector.Entities.FeedComment BestComment
         {
             // FeedComment is registered before the lookup so the best comment comes back typed.
             // The name "BestComment" is shared with Fields.BestComment.
-            get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment), "FeedComment", false); return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment>("BestComment", "FeedComment"); }
+            get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.FeedComment), "FeedComment", false); return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.FeedComment>("BestComment", "FeedComment"); }
             set { SetInternalEntity("BestComment", "FeedComment", value); }
         }  
         #endregion 
@@ -495,7 +495,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// Creates a sObject of similar type as provided parameter and copies over all the values.
         /// </summary>
         /// <param name="result">sObject to copy from</param>
-        public ResourceAbsenceFeed(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result) { }
+        public ResourceAbsenceFeed(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result) { }
 
         /// <summary>
         /// Creates a new ResourceAbsenceFeed from Salesforce object.

@@ -1,9 +1,9 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.Common;
-using FieldType = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.fieldType;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using FieldType = PelroLor.G4S.SalesforceConnector.SalesforcePartner.fieldType;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Represents Salesforce ResourceAbsenceHistory 
@@ -41,7 +41,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // The value is nullable, so a field not retrieved reads as null rather than false.
             get { return FieldService.GetBoolFieldValue("IsDeleted", Any); }
-            set { FieldService.SetFieldValue("IsDeleted",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("IsDeleted",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
         
         /// <summary>
@@ -52,18 +52,18 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             // Holds the id of the absence this history row belongs to. The ResourceAbsence
             // property resolves the full record for the same relationship.
             get { return FieldService.GetFieldValue("ResourceAbsenceId", Any); }
-            set { FieldService.SetFieldValue("ResourceAbsenceId",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("ResourceAbsenceId",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
                  
         /// <summary>
         /// ResourceAbsence
         /// </summary> 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ResourceAbsence ResourceAbsence
+        public PelroLor.G4S.SalesforceConnector.Entities.ResourceAbsence ResourceAbsence
         {
             // The property, relationship name and type name are all "ResourceAbsence". Registering
             // the type first lets the nested record be built as a typed entity. Keep the first
             // literal in step with Fields.ResourceAbsence.
-            get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ResourceAbsence), "ResourceAbsence", false); return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ResourceAbsence>("ResourceAbsence", "ResourceAbsence"); }
+            get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ResourceAbsence), "ResourceAbsence", false); return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ResourceAbsence>("ResourceAbsence", "ResourceAbsence"); }
             // Must use the same relationship name and type name as the getter.
             set { SetInternalEntity("ResourceAbsence", "ResourceAbsence", value); }
         }  
@@ -74,16 +74,16 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public string CreatedById
         {
             get { return FieldService.GetFieldValue("CreatedById", Any); }
-            set { FieldService.SetFieldValue("CreatedById",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("CreatedById",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
                  
         /// <summary>
         /// CreatedBy
         /// </summary> 
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy
+        public PelroLor.G4S.SalesforceConnector.Entities.User CreatedBy
         {
             // The User type is registered before the lookup so the nested creator record is typed.
-            get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false); return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User"); }
+            get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false); return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User"); }
             set { SetInternalEntity("CreatedBy", "User", value); }
         }
         
@@ -93,7 +93,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         public DateTime? CreatedDate
         {
             get { return FieldService.GetDateFieldValue("CreatedDate", Any); }
-            set { FieldService.SetFieldValue("CreatedDate",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("CreatedDate",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
         
         /// <summary>
@@ -104,7 +104,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             // The raw text is stored here. FieldPicklist only converts it; this string is the real
             // storage.
             get { return FieldService.GetFieldValue("Field", Any); }
-            set { FieldService.SetFieldValue("Field",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("Field",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
                 
         /// <summary>
@@ -285,7 +285,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // The raw text is stored here. DataTypePicklist only converts to and from it.
             get { return FieldService.GetFieldValue("DataType", Any); }
-            set { FieldService.SetFieldValue("DataType",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("DataType",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
                 
         /// <summary>
@@ -594,7 +594,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             // The value is declared as anyType in Fields but is exposed as a string read by name
             // from Any. No conversion based on DataType happens here.
             get { return FieldService.GetFieldValue("OldValue", Any); }
-            set { FieldService.SetFieldValue("OldValue",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("OldValue",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
         
         /// <summary>
@@ -604,7 +604,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             // Read as a string, like OldValue, whatever the field's DataType.
             get { return FieldService.GetFieldValue("NewValue", Any); }
-            set { FieldService.SetFieldValue("NewValue",(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject)this, value); }
+            set { FieldService.SetFieldValue("NewValue",(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject)this, value); }
         }
         #endregion 
 
@@ -622,7 +622,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// Creates a sObject of similar type as provided parameter and copies over all the values.
         /// </summary>
         /// <param name="result">sObject to copy from</param>
-        public ResourceAbsenceHistory(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result) { }
+        public ResourceAbsenceHistory(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result) { }
 
         /// <summary>
         /// Creates a new ResourceAbsenceHistory from Salesforce object.

@@ -1,10 +1,10 @@
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
 using System;
 using System.ComponentModel;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     public class ReturnOrderItemTax : EntityBase
     {
@@ -129,7 +129,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         #endregion
 
         #region CreatedBy
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy
+        public PelroLor.G4S.SalesforceConnector.Entities.User CreatedBy
         {
             get
             {
@@ -137,12 +137,12 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
                 // typed User from the nested record under the SFType key; the registration must
                 // come first on every read, since this getter may be the first place the type is
                 // needed.
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType);
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), PelroLor.G4S.SalesforceConnector.Entities.User.SFType);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value);
             }
         }
         #endregion
@@ -176,16 +176,16 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         #endregion
 
         #region LastModifiedBy
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User LastModifiedBy
+        public PelroLor.G4S.SalesforceConnector.Entities.User LastModifiedBy
         {
             get
             {
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType);
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), PelroLor.G4S.SalesforceConnector.Entities.User.SFType);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value);
             }
         }
         #endregion
@@ -219,19 +219,19 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         #endregion
 
         #region ReturnOrderLineItem
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItem ReturnOrderLineItem
+        public PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItem ReturnOrderLineItem
         {
             get
             {
                 // Registration precedes the lookup for the same reason as CreatedBy: the nested
                 // record is materialised by type name, so the ReturnOrderLineItem type has to be
                 // known before it is read.
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItem), PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItem.SFType);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItem>("ReturnOrderLineItem", PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItem.SFType);
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItem), PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItem.SFType);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItem>("ReturnOrderLineItem", PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItem.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItem>("ReturnOrderLineItem", PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItem.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItem>("ReturnOrderLineItem", PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItem.SFType, value);
             }
         }
         #endregion
@@ -251,18 +251,18 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         #endregion
 
         #region ReturnOrder
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrder ReturnOrder
+        public PelroLor.G4S.SalesforceConnector.Entities.ReturnOrder ReturnOrder
         {
             get
             {
                 // ReturnOrder is registered before the lookup so the nested record can be built as
                 // that type.
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrder), PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrder.SFType);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrder>("ReturnOrder", PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrder.SFType);
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ReturnOrder), PelroLor.G4S.SalesforceConnector.Entities.ReturnOrder.SFType);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReturnOrder>("ReturnOrder", PelroLor.G4S.SalesforceConnector.Entities.ReturnOrder.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrder>("ReturnOrder", PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrder.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReturnOrder>("ReturnOrder", PelroLor.G4S.SalesforceConnector.Entities.ReturnOrder.SFType, value);
             }
         }
         #endregion
@@ -282,18 +282,18 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         #endregion
 
         #region ReturnOrderItemAdjustment
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderItemAdjustment ReturnOrderItemAdjustment
+        public PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderItemAdjustment ReturnOrderItemAdjustment
         {
             get
             {
                 // ReturnOrderItemAdjustment is registered before the lookup so the nested record
                 // can be built as that type.
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderItemAdjustment), PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderItemAdjustment.SFType);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderItemAdjustment>("ReturnOrderItemAdjustment", PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderItemAdjustment.SFType);
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderItemAdjustment), PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderItemAdjustment.SFType);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderItemAdjustment>("ReturnOrderItemAdjustment", PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderItemAdjustment.SFType);
             }
             set
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderItemAdjustment>("ReturnOrderItemAdjustment", PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderItemAdjustment.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderItemAdjustment>("ReturnOrderItemAdjustment", PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderItemAdjustment.SFType, value);
             }
         }
         #endregion

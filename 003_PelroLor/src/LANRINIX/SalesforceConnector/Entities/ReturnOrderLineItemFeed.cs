@@ -1,9 +1,9 @@
 using System;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     public partial class ReturnOrderLineItemFeed : EntityBase
     {
@@ -170,14 +170,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// Related parent record. The getter registers the type first so GetInternalEntity can
 		/// build a ReturnOrderLineItem from the nested result.
 		/// </summary>
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItem Parent
+		public PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItem Parent
 		{ 
 			get 
 			{
 				// The type is registered again on every read; this must come before
 				// GetInternalEntity in the next line.
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItem), "ReturnOrderLineItem", false);
-				return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItem>("Parent", "ReturnOrderLineItem");
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItem), "ReturnOrderLineItem", false);
+				return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItem>("Parent", "ReturnOrderLineItem");
 			}
 			set
 			{
@@ -241,12 +241,12 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			}
 		}
 		   
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy
+		public PelroLor.G4S.SalesforceConnector.Entities.User CreatedBy
 		{ 
 			get 
 			{
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-				return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User");
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+				return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User");
 			}
 			set
 			{
@@ -391,12 +391,12 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// <summary>
 		/// Typed as ContentVersion, so a related record of another type will not fit this property.
 		/// </summary>
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion RelatedRecordIdReference
+		public PelroLor.G4S.SalesforceConnector.Entities.ContentVersion RelatedRecordIdReference
 		{ 
 			get 
 			{
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion), "ContentVersion", false);
-				return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", "ContentVersion");
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContentVersion), "ContentVersion", false);
+				return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", "ContentVersion");
 			}
 			set
 			{
@@ -416,14 +416,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			}
 		}
 		   
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.User InsertedBy
+		public PelroLor.G4S.SalesforceConnector.Entities.User InsertedBy
 		{ 
 			get 
 			{
 				// Registers User for both CreatedBy and InsertedBy; repeated registration happens
 				// on every read.
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-				return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("InsertedBy", "User");
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+				return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("InsertedBy", "User");
 			}
 			set
 			{
@@ -443,12 +443,12 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			}
 		}
 		   
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment BestComment
+		public PelroLor.G4S.SalesforceConnector.Entities.FeedComment BestComment
 		{ 
 			get 
 			{
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment), "FeedComment", false);
-				return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment>("BestComment", "FeedComment");
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.FeedComment), "FeedComment", false);
+				return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.FeedComment>("BestComment", "FeedComment");
 			}
 			set
 			{

@@ -1,9 +1,9 @@
 using System;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     public partial class ReturnOrderLineItemHistory : EntityBase
     {
@@ -117,12 +117,12 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 		/// The getter registers ReturnOrderLineItem so GetInternalEntity can build it from the
 		/// nested result; the setter does not change ReturnOrderLineItemId.
 		/// </summary>
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItem ReturnOrderLineItem
+		public PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItem ReturnOrderLineItem
 		{ 
 			get 
 			{
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItem), "ReturnOrderLineItem", false);
-				return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ReturnOrderLineItem>("ReturnOrderLineItem", "ReturnOrderLineItem");
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItem), "ReturnOrderLineItem", false);
+				return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ReturnOrderLineItem>("ReturnOrderLineItem", "ReturnOrderLineItem");
 			}
 			set
 			{
@@ -142,12 +142,12 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 			}
 		}
 		   
-		public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy
+		public PelroLor.G4S.SalesforceConnector.Entities.User CreatedBy
 		{ 
 			get 
 			{
-				EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-				return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User");
+				EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+				return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User");
 			}
 			set
 			{

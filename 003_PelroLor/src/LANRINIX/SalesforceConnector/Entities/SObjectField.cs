@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.Common;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Describes one field of a Salesforce object: its API name, CLR type, Partner API field type

@@ -2,13 +2,13 @@
 
 using System;
 using System.Web.Services.Description;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
 
 #endregion Using Directives
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     #region ChangeRequestRelatedItemFeed Class
 
@@ -553,7 +553,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
     #endregion ChangeRequestRelatedItemFeed Class
 }
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     #region ChangeRequestRelatedItemHistory Class
 

@@ -5,11 +5,11 @@ using System.Linq.Expressions;
 using System.Diagnostics;
 using System.ComponentModel;
 
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
 	/// <summary>
 	/// Typed wrapper for a WorkOrderFeed record. Every property reads and writes through
 	/// FieldService by the record's field name, so the name strings here must match the record's
@@ -396,7 +396,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 	}
 }
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
 
 	/// <summary>
 	/// Typed wrapper for a WorkOrderHistory record, which holds one field change on a work order.

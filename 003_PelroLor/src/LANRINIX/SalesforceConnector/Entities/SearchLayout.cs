@@ -1,13 +1,13 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities 
+namespace PelroLor.G4S.SalesforceConnector.Entities 
 {
     using System;
     using System.Xml.Serialization;
     using System.Linq;
     using System.Collections.Generic;
-    using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-    using PelroLor.LANRINIX.SalesforceConnector;
-    using PelroLor.LANRINIX.Common;
-    using PelroLor.LANRINIX.SalesforceConnector.Services;
+    using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+    using PelroLor.G4S.SalesforceConnector;
+    using PelroLor.G4S.Common;
+    using PelroLor.G4S.SalesforceConnector.Services;
     
     
     /// <summary>

@@ -1,13 +1,13 @@
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System.Web.Services.Protocols;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using Fields = PelroLor.LANRINIX.SalesforceConnector.Entities.SellerHistory.Fields;
-using Tables = PelroLor.LANRINIX.SalesforceConnector.Entities.SellerHistory;
+using PelroLor.G4S.SalesforceConnector.Services;
+using Fields = PelroLor.G4S.SalesforceConnector.Entities.SellerHistory.Fields;
+using Tables = PelroLor.G4S.SalesforceConnector.Entities.SellerHistory;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	#pragma warning disable 1591
 

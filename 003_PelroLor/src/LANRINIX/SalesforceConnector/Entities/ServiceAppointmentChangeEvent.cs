@@ -1,10 +1,10 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     using System;
     using System.ComponentModel;
     using System.Linq.Expressions;
     using System.ServiceModel;
-    using PelroLor.LANRINIX.SalesforceConnector.Services;
+    using PelroLor.G4S.SalesforceConnector.Services;
 
     using SalesforcePartner;
 

@@ -1,7 +1,7 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
-    using PelroLor.LANRINIX.SalesforceConnector.Services;
-    using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+    using PelroLor.G4S.SalesforceConnector.Services;
+    using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
         
     /// <summary>
     /// Typed record for a change event on a service appointment. Each property reads and writes its
@@ -44,16 +44,16 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             set { FieldService.SetFieldValue("CreatedById", this, value); }
         }
 
-        public LANRINIX.SalesforceConnector.Entities.User CreatedBy
+        public G4S.SalesforceConnector.Entities.User CreatedBy
         {
             get 
             {
                 // Registration runs on every read, before the nested record is fetched. The setter
                 // below does not register.
-                EntityFactory.RegisterType(typeof(LANRINIX.SalesforceConnector.Entities.User), "User");
-                return GetInternalEntity<LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User"); 
+                EntityFactory.RegisterType(typeof(G4S.SalesforceConnector.Entities.User), "User");
+                return GetInternalEntity<G4S.SalesforceConnector.Entities.User>("CreatedBy", "User"); 
             }
-            set { SetInternalEntity<LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User", value); }
+            set { SetInternalEntity<G4S.SalesforceConnector.Entities.User>("CreatedBy", "User", value); }
         }
 
         public string EventUuid

@@ -1,7 +1,7 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
-    using PelroLor.LANRINIX.SalesforceConnector.Services;
-    using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+    using PelroLor.G4S.SalesforceConnector.Services;
+    using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
         
     /// <summary>
     /// Typed record for a feed post on a service appointment. The Type picklist is also exposed as
@@ -134,16 +134,16 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             set { FieldService.SetFieldValue("ParentId", this, value); }
         }
 
-        public LANRINIX.SalesforceConnector.Entities.ServiceAppointment Parent
+        public G4S.SalesforceConnector.Entities.ServiceAppointment Parent
         {
             get 
             {
-                EntityFactory.RegisterType(typeof(LANRINIX.SalesforceConnector.Entities.ServiceAppointment), "ServiceAppointment");
+                EntityFactory.RegisterType(typeof(G4S.SalesforceConnector.Entities.ServiceAppointment), "ServiceAppointment");
                 // Parent is read through the relation name, so it is only filled when the query
                 // selected Parent sub-fields. ParentId holds just the id.
-                return GetInternalEntity<LANRINIX.SalesforceConnector.Entities.ServiceAppointment>("Parent", "ServiceAppointment"); 
+                return GetInternalEntity<G4S.SalesforceConnector.Entities.ServiceAppointment>("Parent", "ServiceAppointment"); 
             }
-            set { SetInternalEntity<LANRINIX.SalesforceConnector.Entities.ServiceAppointment>("Parent", "ServiceAppointment", value); }
+            set { SetInternalEntity<G4S.SalesforceConnector.Entities.ServiceAppointment>("Parent", "ServiceAppointment", value); }
         }
 
         public string Type
@@ -162,7 +162,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
                 // If Type is null, empty or not a known value, the getter reports Unknown instead
                 // of throwing.
                 TypePicklistValue picklistValue = TypePicklistValue.Unknown;
-                if(LANRINIX.Common.EnumHelper<TypePicklistValue>.TryParse(this.Type, out picklistValue))
+                if(G4S.Common.EnumHelper<TypePicklistValue>.TryParse(this.Type, out picklistValue))
                 {
                     return picklistValue;
                 }
@@ -187,14 +187,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             set { FieldService.SetFieldValue("CreatedById", this, value); }
         }
 
-        public LANRINIX.SalesforceConnector.Entities.User CreatedBy
+        public G4S.SalesforceConnector.Entities.User CreatedBy
         {
             get 
             {
-                EntityFactory.RegisterType(typeof(LANRINIX.SalesforceConnector.Entities.User), "User");
-                return GetInternalEntity<LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User"); 
+                EntityFactory.RegisterType(typeof(G4S.SalesforceConnector.Entities.User), "User");
+                return GetInternalEntity<G4S.SalesforceConnector.Entities.User>("CreatedBy", "User"); 
             }
-            set { SetInternalEntity<LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User", value); }
+            set { SetInternalEntity<G4S.SalesforceConnector.Entities.User>("CreatedBy", "User", value); }
         }
 
         public System.DateTime? CreatedDate
@@ -271,16 +271,16 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// This entity is stored under the name "RelatedRecordIdReference" rather than a relation
         /// name. The descriptor factory in Fields uses the same string, so the two must match.
         /// </summary>
-        public LANRINIX.SalesforceConnector.Entities.ContentVersion RelatedRecordIdReference
+        public G4S.SalesforceConnector.Entities.ContentVersion RelatedRecordIdReference
         {
             get 
             {
                 // As with the other references, registration happens on every read before the
                 // nested record is fetched. The setter does not register.
-                EntityFactory.RegisterType(typeof(LANRINIX.SalesforceConnector.Entities.ContentVersion), "ContentVersion");
-                return GetInternalEntity<LANRINIX.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", "ContentVersion"); 
+                EntityFactory.RegisterType(typeof(G4S.SalesforceConnector.Entities.ContentVersion), "ContentVersion");
+                return GetInternalEntity<G4S.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", "ContentVersion"); 
             }
-            set { SetInternalEntity<LANRINIX.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", "ContentVersion", value); }
+            set { SetInternalEntity<G4S.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", "ContentVersion", value); }
         }
 
         public string InsertedById
@@ -289,14 +289,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             set { FieldService.SetFieldValue("InsertedById", this, value); }
         }
 
-        public LANRINIX.SalesforceConnector.Entities.User InsertedBy
+        public G4S.SalesforceConnector.Entities.User InsertedBy
         {
             get 
             {
-                EntityFactory.RegisterType(typeof(LANRINIX.SalesforceConnector.Entities.User), "User");
-                return GetInternalEntity<LANRINIX.SalesforceConnector.Entities.User>("InsertedBy", "User"); 
+                EntityFactory.RegisterType(typeof(G4S.SalesforceConnector.Entities.User), "User");
+                return GetInternalEntity<G4S.SalesforceConnector.Entities.User>("InsertedBy", "User"); 
             }
-            set { SetInternalEntity<LANRINIX.SalesforceConnector.Entities.User>("InsertedBy", "User", value); }
+            set { SetInternalEntity<G4S.SalesforceConnector.Entities.User>("InsertedBy", "User", value); }
         }
 
         public string BestCommentId
@@ -305,14 +305,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             set { FieldService.SetFieldValue("BestCommentId", this, value); }
         }
 
-        public LANRINIX.SalesforceConnector.Entities.FeedComment BestComment
+        public G4S.SalesforceConnector.Entities.FeedComment BestComment
         {
             get 
             {
-                EntityFactory.RegisterType(typeof(LANRINIX.SalesforceConnector.Entities.FeedComment), "FeedComment");
-                return GetInternalEntity<LANRINIX.SalesforceConnector.Entities.FeedComment>("BestComment", "FeedComment"); 
+                EntityFactory.RegisterType(typeof(G4S.SalesforceConnector.Entities.FeedComment), "FeedComment");
+                return GetInternalEntity<G4S.SalesforceConnector.Entities.FeedComment>("BestComment", "FeedComment"); 
             }
-            set { SetInternalEntity<LANRINIX.SalesforceConnector.Entities.FeedComment>("BestComment", "FeedComment", value); }
+            set { SetInternalEntity<G4S.SalesforceConnector.Entities.FeedComment>("BestComment", "FeedComment", value); }
         }
 
         /// <summary>

@@ -1,6 +1,6 @@
 using System;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
     /// <summary>
     /// Represents a single result in the SFDC object ServiceAppointmentStatus
     /// </summary>
@@ -79,57 +79,57 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 			/// <summary>
 			/// Accessor for the Id field.
 			/// </summary>
-			[PelroLor.LANRINIX.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
 			Id,
 			/// <summary>
 			/// Accessor for the MasterLabel field.
 			/// </summary>
-			[PelroLor.LANRINIX.SalesforceConnector.FieldEnum("MasterLabel", typeof(string), "string", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("MasterLabel", typeof(string), "string", false, false, true)]
 			MasterLabel,
 			/// <summary>
 			/// Accessor for the ApiName field.
 			/// </summary>
-			[PelroLor.LANRINIX.SalesforceConnector.FieldEnum("ApiName", typeof(string), "string", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("ApiName", typeof(string), "string", false, false, false)]
 			ApiName,
 			/// <summary>
 			/// Accessor for the SortOrder field.
 			/// </summary>
-			[PelroLor.LANRINIX.SalesforceConnector.FieldEnum("SortOrder", typeof(int?), "int", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("SortOrder", typeof(int?), "int", false, false, true)]
 			SortOrder,
 			/// <summary>
 			/// Accessor for the IsDefault field.
 			/// </summary>
-			[PelroLor.LANRINIX.SalesforceConnector.FieldEnum("IsDefault", typeof(bool?), "boolean", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("IsDefault", typeof(bool?), "boolean", false, false, false)]
 			IsDefault,
 			/// <summary>
 			/// Accessor for the StatusCode field.
 			/// </summary>
-			[PelroLor.LANRINIX.SalesforceConnector.FieldEnum("StatusCode", typeof(string), "picklist", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("StatusCode", typeof(string), "picklist", false, false, true)]
 			StatusCode,
 			/// <summary>
 			/// Accessor for the CreatedById field.
 			/// </summary>
-			[PelroLor.LANRINIX.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
 			CreatedById,
 			/// <summary>
 			/// Accessor for the CreatedDate field.
 			/// </summary>
-			[PelroLor.LANRINIX.SalesforceConnector.FieldEnum("CreatedDate", typeof(DateTime?), "datetime", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedDate", typeof(DateTime?), "datetime", false, false, false)]
 			CreatedDate,
 			/// <summary>
 			/// Accessor for the LastModifiedById field.
 			/// </summary>
-			[PelroLor.LANRINIX.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
 			LastModifiedById,
 			/// <summary>
 			/// Accessor for the LastModifiedDate field.
 			/// </summary>
-			[PelroLor.LANRINIX.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false)]
 			LastModifiedDate,
 			/// <summary>
 			/// Accessor for the SystemModstamp field.
 			/// </summary>
-			[PelroLor.LANRINIX.SalesforceConnector.FieldEnum("SystemModstamp", typeof(DateTime?), "datetime", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("SystemModstamp", typeof(DateTime?), "datetime", false, false, false)]
 			SystemModstamp
 		}
 

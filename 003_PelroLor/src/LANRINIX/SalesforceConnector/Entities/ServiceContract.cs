@@ -1,10 +1,10 @@
-using Core = PelroLor.LANRINIX.SalesforceConnector.Services.FieldService;
+using Core = PelroLor.G4S.SalesforceConnector.Services.FieldService;
 using System.ComponentModel;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Object that represents the Salesforce object 'ServiceContract'.
@@ -636,7 +636,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// Constructs a new 'ServiceContract' object using the provided xml element.
         /// </summary>
         /// <param name="result">The xml element defining the object and its properties.</param>
-        public ServiceContract(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result)
+        public ServiceContract(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result)
             : base(SFType, result) { }
 
         /// <summary>

@@ -1,14 +1,14 @@
 using System;
-using PelroLor.LANRINIX.Common.Builders;
-using PelroLor.LANRINIX.Common.CreateHelpers;
-using PelroLor.LANRINIX.Common.Extensions;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common.Builders;
+using PelroLor.G4S.Common.CreateHelpers;
+using PelroLor.G4S.Common.Extensions;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
 
 
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     #region Class
     /// <summary>

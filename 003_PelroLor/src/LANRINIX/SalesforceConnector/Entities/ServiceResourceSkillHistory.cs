@@ -1,11 +1,11 @@
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
 using System;
 using System.ComponentModel;
 using System.Linq;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     ///<summary>
     ///Metadata for field history tracking values on a few standard objects: for instance, come here to see what the agent's name was on a case that is now closed and archived. Every time a change is made to a tracked field on a standard object, and there is an Account, Asset, Case, Contact Activity, Lead, Opportunity, or Solution associated with the change, a new ServiceResourceSkillHistory record is created. Use with the lookup field on ServiceResourceSkill, and standard fields AccountId, AssetId, CaseId, ContactId, LeadId, OpportunityId, and SolutionId, respectively. Label is Service Resource Skill History.
@@ -232,7 +232,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <summary>
         /// Constructor for use in returning ServiceResourceSkillHistory records from queries.
         /// </summary>
-        public ServiceResourceSkillHistory(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base(@"ServiceResourceSkillHistory", result) { }
+        public ServiceResourceSkillHistory(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base(@"ServiceResourceSkillHistory", result) { }
         
         /// <summary>
         /// Constructor for use in returning ServiceResourceSkillHistory records from queries.

@@ -1,11 +1,11 @@
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
 using System;
 using System.ComponentModel;
 using System.Linq;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     ///<summary>
     ///Represents the ServiceSetupProvisioning object used by the system when provisioning service setup for FSL
@@ -222,7 +222,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <summary>
         /// Constructor for use in returning ServiceSetupProvisioning records from queries.
         /// </summary>
-        public ServiceSetupProvisioning(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base(@"ServiceSetupProvisioning", result) { }
+        public ServiceSetupProvisioning(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base(@"ServiceSetupProvisioning", result) { }
         
         /// <summary>
         /// Constructor for use in returning ServiceSetupProvisioning records from queries.

@@ -1,6 +1,6 @@
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     public class ServiceTerritoryMember : EntityBase
     {
@@ -19,32 +19,32 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             /// <summary>
             /// The relationship entity is read as a User; CreatedById holds only its Id.
             /// </summary>
-            public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy {
+            public PelroLor.G4S.SalesforceConnector.Entities.User CreatedBy {
             get
             {
                     // The User type is registered on every read, before the lookup that returns
                     // the related entity.
                     EntityFactory.RegisterType(typeof(User), "User",false);
-                    return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy","User");
+                    return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy","User");
             }
             // This writes the related User under the "CreatedBy" relationship name. It does not
             // set CreatedById.
-            set => this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User", value);
+            set => this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User", value);
             }
             public System.Nullable<System.DateTime> LastModifiedDate { get => Services.FieldService.GetDateFieldValue("LastModifiedDate",Any); set => Services.FieldService.SetFieldValue("LastModifiedDate", this, value); }
             public string LastModifiedById { get => Services.FieldService.GetFieldValue("LastModifiedById",Any); set => Services.FieldService.SetFieldValue("LastModifiedById", this, value); }
             /// <summary>
             /// The relationship entity is read as a User, while LastModifiedById holds only its Id.
             /// </summary>
-            public PelroLor.LANRINIX.SalesforceConnector.Entities.User LastModifiedBy {
+            public PelroLor.G4S.SalesforceConnector.Entities.User LastModifiedBy {
             get
             {
                     // The User type is registered on every read, before the lookup that returns
                     // the related entity.
                     EntityFactory.RegisterType(typeof(User), "User",false);
-                    return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy","User");
+                    return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy","User");
             }
-            set => this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", "User", value);
+            set => this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", "User", value);
             }
             public System.Nullable<System.DateTime> SystemModstamp { get => Services.FieldService.GetDateFieldValue("SystemModstamp",Any); set => Services.FieldService.SetFieldValue("SystemModstamp", this, value); }
             public System.Nullable<System.DateTime> LastViewedDate { get => Services.FieldService.GetDateFieldValue("LastViewedDate",Any); set => Services.FieldService.SetFieldValue("LastViewedDate", this, value); }
@@ -53,27 +53,27 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             /// <summary>
             /// Related ServiceTerritory record. ServiceTerritoryId holds only its Id.
             /// </summary>
-            public PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritory ServiceTerritory {
+            public PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritory ServiceTerritory {
             get
             {
                     // The ServiceTerritory type is registered on every read, ahead of the lookup.
                     EntityFactory.RegisterType(typeof(ServiceTerritory), "ServiceTerritory",false);
-                    return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritory>("ServiceTerritory","ServiceTerritory");
+                    return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritory>("ServiceTerritory","ServiceTerritory");
             }
-            set => this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceTerritory>("ServiceTerritory", "ServiceTerritory", value);
+            set => this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceTerritory>("ServiceTerritory", "ServiceTerritory", value);
             }
             public string ServiceResourceId { get => Services.FieldService.GetFieldValue("ServiceResourceId",Any); set => Services.FieldService.SetFieldValue("ServiceResourceId", this, value); }
             /// <summary>
             /// Related ServiceResource record. ServiceResourceId holds only its Id.
             /// </summary>
-            public PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResource ServiceResource {
+            public PelroLor.G4S.SalesforceConnector.Entities.ServiceResource ServiceResource {
             get
             {
                     // The ServiceResource type is registered on every read, ahead of the lookup.
                     EntityFactory.RegisterType(typeof(ServiceResource), "ServiceResource",false);
-                    return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResource>("ServiceResource","ServiceResource");
+                    return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceResource>("ServiceResource","ServiceResource");
             }
-            set => this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ServiceResource>("ServiceResource", "ServiceResource", value);
+            set => this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ServiceResource>("ServiceResource", "ServiceResource", value);
             }
             public string TerritoryType { get => Services.FieldService.GetFieldValue("TerritoryType",Any); set => Services.FieldService.SetFieldValue("TerritoryType", this, value); }
             /// <summary>
@@ -150,14 +150,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             /// <summary>
             /// Related OperatingHours record. OperatingHoursId holds only its Id.
             /// </summary>
-            public PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHours OperatingHours {
+            public PelroLor.G4S.SalesforceConnector.Entities.OperatingHours OperatingHours {
             get
             {
                     // The OperatingHours type is registered on every read, ahead of the lookup.
                     EntityFactory.RegisterType(typeof(OperatingHours), "OperatingHours",false);
-                    return this.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHours>("OperatingHours","OperatingHours");
+                    return this.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.OperatingHours>("OperatingHours","OperatingHours");
             }
-            set => this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.OperatingHours>("OperatingHours", "OperatingHours", value);
+            set => this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.OperatingHours>("OperatingHours", "OperatingHours", value);
             }
             public string Role { get => Services.FieldService.GetFieldValue("Role",Any); set => Services.FieldService.SetFieldValue("Role", this, value); }
             /// <summary>
@@ -196,7 +196,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             /// <summary>
             /// Builds the entity from a record returned by the partner API.
             /// </summary>
-            public ServiceTerritoryMember( PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result ) : base(@"ServiceTerritoryMember", result)			
+            public ServiceTerritoryMember( PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result ) : base(@"ServiceTerritoryMember", result)			
             {			
 
             }			

@@ -1,9 +1,9 @@
 using System;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
 	/// Represents the Partner WSDL object ShiftHistory.
@@ -91,7 +91,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <summary>
         /// Gets or sets the Shift field value.
         /// </summary>
-        /// <seealso cref="PelroLor.LANRINIX.SalesforceConnector.Entities.Shift">Shift</seealso>
+        /// <seealso cref="PelroLor.G4S.SalesforceConnector.Entities.Shift">Shift</seealso>
         /// <value>This field is of the type Shift
         /// This field is a standard field value.</value>
         public Shift Shift
@@ -131,7 +131,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <summary>
         /// Gets or sets the CreatedBy field value.
         /// </summary>
-        /// <seealso cref="PelroLor.LANRINIX.SalesforceConnector.Entities.User">User</seealso>
+        /// <seealso cref="PelroLor.G4S.SalesforceConnector.Entities.User">User</seealso>
         /// <value>This field is of the type User
         /// This field is a standard field value.</value>
         public User CreatedBy

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
 	/// Represents the Partner WSDL object ShiftShare.
@@ -67,7 +67,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <summary>
         /// Gets or sets the Parent field value.
         /// </summary>
-        /// <seealso cref="PelroLor.LANRINIX.SalesforceConnector.Entities.Shift">Shift</seealso>
+        /// <seealso cref="PelroLor.G4S.SalesforceConnector.Entities.Shift">Shift</seealso>
         /// <value>This field is of the type Shift
         /// This field is a standard field value.</value>
         public Shift Parent
@@ -105,7 +105,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <summary>
         /// The UserOrGroup for this Shift.
         /// </summary>
-        /// <seealso cref="PelroLor.LANRINIX.SalesforceConnector.Entities.Group">Group</seealso>
+        /// <seealso cref="PelroLor.G4S.SalesforceConnector.Entities.Group">Group</seealso>
         /// <value>This field is of the type Group.
         /// This field is a standard field value.</value>
         public Group UserOrGroup_Group
@@ -125,7 +125,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <summary>
         /// The UserOrGroup for this Shift.
         /// </summary>
-        /// <seealso cref="PelroLor.LANRINIX.SalesforceConnector.Entities.User">User</seealso>
+        /// <seealso cref="PelroLor.G4S.SalesforceConnector.Entities.User">User</seealso>
         /// <value>This field is of the type User.
         /// This field is a standard field value.</value>
         public User UserOrGroup_User
@@ -262,7 +262,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <summary>
         /// Gets or sets the LastModifiedBy field value.
         /// </summary>
-        /// <seealso cref="PelroLor.LANRINIX.SalesforceConnector.Entities.User">User</seealso>
+        /// <seealso cref="PelroLor.G4S.SalesforceConnector.Entities.User">User</seealso>
         /// <value>This field is of the type User
         /// This field is a standard field value.</value>
         public User LastModifiedBy

@@ -1,6 +1,6 @@
 using System;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Represents the fields for the Partner WSDL object ShiftShare.

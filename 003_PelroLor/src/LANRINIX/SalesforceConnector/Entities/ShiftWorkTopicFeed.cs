@@ -1,12 +1,12 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector;
-using PelroLor.LANRINIX.SalesforceConnector.Modules;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.SalesforceConnector;
+using PelroLor.G4S.SalesforceConnector.Modules;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
 using System.ComponentModel;
 using System.ServiceModel;
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// ShiftWorkTopicFeed
@@ -59,12 +59,12 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
                 // The related type is registered before each read so GetInternalEntity can build a
                 // typed ShiftWorkTopic from the nested result; the false argument is passed
                 // through to EntityFactory unchanged.
-                EntityFactory.RegisterType (typeof (PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftWorkTopic),"ShiftWorkTopic", false);
+                EntityFactory.RegisterType (typeof (PelroLor.G4S.SalesforceConnector.Entities.ShiftWorkTopic),"ShiftWorkTopic", false);
 
                 // The first string is the relationship name inside the query result and the second
                 // is the SObject type; both must match the names used in Fields.Parent for a
                 // queried parent to be found.
-                return GetInternalEntity <PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftWorkTopic>("Parent","ShiftWorkTopic" );
+                return GetInternalEntity <PelroLor.G4S.SalesforceConnector.Entities.ShiftWorkTopic>("Parent","ShiftWorkTopic" );
             }
             set { SetInternalEntity ("Parent","ShiftWorkTopic" , value); }
         }
@@ -205,9 +205,9 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             get
             {
-                EntityFactory.RegisterType (typeof (PelroLor.LANRINIX.SalesforceConnector.Entities.User),"User", false);
+                EntityFactory.RegisterType (typeof (PelroLor.G4S.SalesforceConnector.Entities.User),"User", false);
 
-                return GetInternalEntity <PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy","User" );
+                return GetInternalEntity <PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy","User" );
             }
             set { SetInternalEntity ("CreatedBy","User" , value); }
         }
@@ -348,9 +348,9 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             get
             {
-                EntityFactory.RegisterType (typeof (PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion),"ContentVersion", false);
+                EntityFactory.RegisterType (typeof (PelroLor.G4S.SalesforceConnector.Entities.ContentVersion),"ContentVersion", false);
 
-                return GetInternalEntity <PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference","ContentVersion" );
+                return GetInternalEntity <PelroLor.G4S.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference","ContentVersion" );
             }
             set { SetInternalEntity ("RelatedRecordIdReference","ContentVersion" , value); }
         }
@@ -372,9 +372,9 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             get
             {
-                EntityFactory.RegisterType (typeof (PelroLor.LANRINIX.SalesforceConnector.Entities.User),"User", false);
+                EntityFactory.RegisterType (typeof (PelroLor.G4S.SalesforceConnector.Entities.User),"User", false);
 
-                return GetInternalEntity <PelroLor.LANRINIX.SalesforceConnector.Entities.User>("InsertedBy","User" );
+                return GetInternalEntity <PelroLor.G4S.SalesforceConnector.Entities.User>("InsertedBy","User" );
             }
             set { SetInternalEntity ("InsertedBy","User" , value); }
         }
@@ -396,9 +396,9 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             get
             {
-                EntityFactory.RegisterType (typeof (PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment),"FeedComment", false);
+                EntityFactory.RegisterType (typeof (PelroLor.G4S.SalesforceConnector.Entities.FeedComment),"FeedComment", false);
 
-                return GetInternalEntity <PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment>("BestComment","FeedComment" );
+                return GetInternalEntity <PelroLor.G4S.SalesforceConnector.Entities.FeedComment>("BestComment","FeedComment" );
             }
             set { SetInternalEntity ("BestComment","FeedComment" , value); }
         }

@@ -1,12 +1,12 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector;
-using PelroLor.LANRINIX.SalesforceConnector.Modules;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.SalesforceConnector;
+using PelroLor.G4S.SalesforceConnector.Modules;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
 using System.ComponentModel;
 using System.ServiceModel;
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// ShiftWorkTopicHistory
@@ -69,9 +69,9 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             {
                 // The target type is registered before resolving so the nested query result comes
                 // back as a typed ShiftWorkTopic and not as a plain base entity.
-                EntityFactory.RegisterType (typeof (PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftWorkTopic),"ShiftWorkTopic", false);
+                EntityFactory.RegisterType (typeof (PelroLor.G4S.SalesforceConnector.Entities.ShiftWorkTopic),"ShiftWorkTopic", false);
 
-                return GetInternalEntity <PelroLor.LANRINIX.SalesforceConnector.Entities.ShiftWorkTopic>("ShiftWorkTopic","ShiftWorkTopic" );
+                return GetInternalEntity <PelroLor.G4S.SalesforceConnector.Entities.ShiftWorkTopic>("ShiftWorkTopic","ShiftWorkTopic" );
             }
             set { SetInternalEntity ("ShiftWorkTopic","ShiftWorkTopic" , value); }
         }
@@ -93,9 +93,9 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         {
             get
             {
-                EntityFactory.RegisterType (typeof (PelroLor.LANRINIX.SalesforceConnector.Entities.User),"User", false);
+                EntityFactory.RegisterType (typeof (PelroLor.G4S.SalesforceConnector.Entities.User),"User", false);
 
-                return GetInternalEntity <PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy","User" );
+                return GetInternalEntity <PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy","User" );
             }
             set { SetInternalEntity ("CreatedBy","User" , value); }
         }

@@ -1,12 +1,12 @@
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.Common;
 using System.ComponentModel;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.Services;
 using System.ComponentModel.Design.Serialization;
 using System.Runtime.CompilerServices;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
 	/// Typed view over a Site record. Every scalar property reads from and writes to the underlying

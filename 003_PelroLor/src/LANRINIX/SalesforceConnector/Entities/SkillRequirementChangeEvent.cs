@@ -1,12 +1,12 @@
 using System;
 using System.Linq;
-using PelroLor.LANRINIX.SalesforceConnector.Extensions;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.XmlRpc;
+using PelroLor.G4S.SalesforceConnector.Extensions;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.XmlRpc;
 using System.Xml.Serialization;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
 	/// <summary>
 	/// Represents Salesforce SkillRequirementChangeEvent (SkillRequirementChangeEvent)
 	/// <br />
@@ -52,7 +52,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 		/// Constructor
 		/// </summary>
 		/// <param name="result">sObject returned from web service</param>
-		public SkillRequirementChangeEvent(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result) {
+		public SkillRequirementChangeEvent(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result) {
 		}
 
 		/// <summary>
@@ -113,8 +113,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 		/// </summary>
 		public User CreatedByIdReference
 		{
-			get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false); return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedByIdReference", "User");; }
-			set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedByIdReference", "User", value); }
+			get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false); return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedByIdReference", "User");; }
+			set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedByIdReference", "User", value); }
 		}
 
 		public DateTime? LastModifiedDate
@@ -135,8 +135,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 		/// </summary>
 		public User LastModifiedByIdReference
 		{
-			get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false); return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedByIdReference", "User");; }
-			set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedByIdReference", "User", value); }
+			get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false); return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedByIdReference", "User");; }
+			set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedByIdReference", "User", value); }
 		}
 
 		/// <summary>
@@ -156,8 +156,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 		/// </summary>
 		public WorkOrder RelatedRecordIdReference_WorkOrder
 		{
-			get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrder), "WorkOrder", false); return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrder>("RelatedRecordIdReference_WorkOrder", "WorkOrder");; }
-			set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrder>("RelatedRecordIdReference_WorkOrder", "WorkOrder", value); }
+			get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkOrder), "WorkOrder", false); return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkOrder>("RelatedRecordIdReference_WorkOrder", "WorkOrder");; }
+			set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkOrder>("RelatedRecordIdReference_WorkOrder", "WorkOrder", value); }
 		}
 
 		/// <summary>
@@ -166,8 +166,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 		/// </summary>
 		public WorkOrderLineItem RelatedRecordIdReference_WorkOrderLineItem
 		{
-			get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderLineItem), "WorkOrderLineItem", false); return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderLineItem>("RelatedRecordIdReference_WorkOrderLineItem", "WorkOrderLineItem");; }
-			set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkOrderLineItem>("RelatedRecordIdReference_WorkOrderLineItem", "WorkOrderLineItem", value); }
+			get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItem), "WorkOrderLineItem", false); return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItem>("RelatedRecordIdReference_WorkOrderLineItem", "WorkOrderLineItem");; }
+			set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItem>("RelatedRecordIdReference_WorkOrderLineItem", "WorkOrderLineItem", value); }
 		}
 
 		/// <summary>
@@ -176,8 +176,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 		/// </summary>
 		public WorkType RelatedRecordIdReference_WorkType
 		{
-			get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkType), "WorkType", false); return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkType>("RelatedRecordIdReference_WorkType", "WorkType");; }
-			set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkType>("RelatedRecordIdReference_WorkType", "WorkType", value); }
+			get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkType), "WorkType", false); return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkType>("RelatedRecordIdReference_WorkType", "WorkType");; }
+			set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkType>("RelatedRecordIdReference_WorkType", "WorkType", value); }
 		}
 
 		public string SkillId
@@ -192,8 +192,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 		/// </summary>
 		public Skill SkillIdReference
 		{
-			get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Skill), "Skill", false); return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Skill>("SkillIdReference", "Skill");; }
-			set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Skill>("SkillIdReference", "Skill", value); }
+			get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Skill), "Skill", false); return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Skill>("SkillIdReference", "Skill");; }
+			set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Skill>("SkillIdReference", "Skill", value); }
 		}
 
 		/// <summary>

@@ -1,13 +1,13 @@
 using System;
 using System.Linq;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Extensions;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector.XmlRpc;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Extensions;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.XmlRpc;
 using System.Xml.Serialization;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
 	/// <summary>
 	/// Represents Salesforce SkillRequirement Feed (SkillRequirementFeed)
 	/// <br />
@@ -86,7 +86,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 		/// Constructor
 		/// </summary>
 		/// <param name="result">sObject returned from web service</param>
-		public SkillRequirementFeed(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result) {
+		public SkillRequirementFeed(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base(SFType, result) {
 		}
 
 		/// <summary>
@@ -112,8 +112,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 		/// </summary>
 		public SkillRequirement Parent
 		{
-			get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.SkillRequirement), "SkillRequirement", false); return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.SkillRequirement>("Parent", "SkillRequirement");; }
-			set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.SkillRequirement>("Parent", "SkillRequirement", value); }
+			get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.SkillRequirement), "SkillRequirement", false); return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.SkillRequirement>("Parent", "SkillRequirement");; }
+			set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.SkillRequirement>("Parent", "SkillRequirement", value); }
 		}
 
 		/// <summary>
@@ -138,8 +138,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 		/// </summary>
 		public User CreatedBy
 		{
-			get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false); return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User");; }
-			set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User", value); }
+			get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false); return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User");; }
+			set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User", value); }
 		}
 
 		public DateTime? CreatedDate
@@ -224,8 +224,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 		/// </summary>
 		public ContentVersion RelatedRecordIdReference
 		{
-			get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion), "ContentVersion", false); return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", "ContentVersion");; }
-			set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", "ContentVersion", value); }
+			get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContentVersion), "ContentVersion", false); return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", "ContentVersion");; }
+			set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", "ContentVersion", value); }
 		}
 
 		public string InsertedById
@@ -239,8 +239,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 		/// </summary>
 		public User InsertedBy
 		{
-			get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false); return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("InsertedBy", "User");; }
-			set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("InsertedBy", "User", value); }
+			get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false); return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("InsertedBy", "User");; }
+			set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("InsertedBy", "User", value); }
 		}
 
 		public string BestCommentId
@@ -255,8 +255,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 		/// </summary>
 		public FeedComment BestComment
 		{
-			get { EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment), "FeedComment", false); return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment>("BestComment", "FeedComment");; }
-			set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment>("BestComment", "FeedComment", value); }
+			get { EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.FeedComment), "FeedComment", false); return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.FeedComment>("BestComment", "FeedComment");; }
+			set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.FeedComment>("BestComment", "FeedComment", value); }
 		}
 				
 		/// <summary>

@@ -1,13 +1,13 @@
 using System;
 
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.LANRINIXTimer;
-using PelroLor.LANRINIX.SalesforceConnector.Query;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.Logger;
-using PelroLor.LANRINIX.SalesforceConnector.Linq;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.LANRINIXTimer;
+using PelroLor.G4S.SalesforceConnector.Query;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.Logger;
+using PelroLor.G4S.SalesforceConnector.Linq;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
     /// <summary>
     /// Typed wrapper over a SkillRequirementHistory record: one row per tracked change, giving the
     /// field changed, its data type, the old and new values, and who made the change and when.
@@ -33,18 +33,18 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
             get {
                 // Reads from Any, the raw field store; a field that was not queried comes back
                 // null rather than false.
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value);
             }
         }
         public string SkillRequirementId {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("SkillRequirementId", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("SkillRequirementId", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SkillRequirementId", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SkillRequirementId", this, value);
             }
         }
         public SkillRequirement SkillRequirement {
@@ -62,10 +62,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         }
         public string CreatedById {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value);
             }
         }
         public User CreatedBy {
@@ -81,18 +81,18 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         }
         public DateTime? CreatedDate {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value);
             }
         }
         public string Field {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Field", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Field", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Field", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Field", this, value);
             }
         }
 				/// <summary>
@@ -120,10 +120,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 				}
         public string DataType {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("DataType", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("DataType", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("DataType", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("DataType", this, value);
             }
         }
 				/// <summary>
@@ -150,18 +150,18 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public string OldValue {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("OldValue", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("OldValue", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("OldValue", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("OldValue", this, value);
             }
         }
         public string NewValue {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("NewValue", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("NewValue", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("NewValue", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("NewValue", this, value);
             }
         }
 				

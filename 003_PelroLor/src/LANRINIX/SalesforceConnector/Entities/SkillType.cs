@@ -1,13 +1,13 @@
 using System;
 
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.LANRINIXTimer;
-using PelroLor.LANRINIX.SalesforceConnector.Query;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.Logger;
-using PelroLor.LANRINIX.SalesforceConnector.Linq;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.LANRINIXTimer;
+using PelroLor.G4S.SalesforceConnector.Query;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.Logger;
+using PelroLor.G4S.SalesforceConnector.Linq;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
     /// <summary>
     /// Typed wrapper over a SkillType record, with its names, language and audit fields.
     /// </summary>
@@ -29,26 +29,26 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         }
         public bool? IsDeleted {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value);
             }
         }
         public string DeveloperName {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("DeveloperName", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("DeveloperName", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("DeveloperName", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("DeveloperName", this, value);
             }
         }
         public string Language {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Language", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Language", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Language", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Language", this, value);
             }
         }
 				/// <summary>
@@ -74,26 +74,26 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
 				}
         public string MasterLabel {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("MasterLabel", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("MasterLabel", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("MasterLabel", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("MasterLabel", this, value);
             }
         }
         public DateTime? CreatedDate {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value);
             }
         }
         public string CreatedById {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value);
             }
         }
         public User CreatedBy {
@@ -109,18 +109,18 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         }
         public DateTime? LastModifiedDate {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value);
             }
         }
         public string LastModifiedById {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value);
             }
         }
         public User LastModifiedBy {
@@ -139,10 +139,10 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
         /// </summary>
         public DateTime? SystemModstamp {
             get {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", Any);
             }
             set {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value);
             }
         }
 				

@@ -1,11 +1,11 @@
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.Services;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Dynamic;
 using System.Xml.Serialization;
-using PelroLor.LANRINIX.Common;
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+using PelroLor.G4S.Common;
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	 /// <summary>
 	 /// Typed wrapper over one Task record. Every scalar property reads from and writes to the

@@ -1,9 +1,9 @@
 using System;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using dataEntity = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Services;
+using dataEntity = PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
 	/// Typed wrapper over a UiFormulaCriterion record, one criterion belonging to a UiFormulaRule

@@ -1,10 +1,10 @@
 using System;
 using System.ComponentModel;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using dataEntity = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Services;
+using dataEntity = PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
 	/// Typed wrapper over a UiFormulaRule record, the parent of UiFormulaCriterion entries; it

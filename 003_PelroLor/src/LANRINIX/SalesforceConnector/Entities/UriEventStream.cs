@@ -1,8 +1,8 @@
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.Services;
 using System;
 using System.ComponentModel;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     public class UriEventStream : EntityBase
     {

@@ -1,10 +1,10 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.HttpClientToSfApiV249.Request;
-using PelroLor.LANRINIX.SalesforceConnector.HttpClientToSfApiV249.SObjects;
-using Soap = PelroLor.LANRINIX.SalesforceConnector.SalesforceAPIv25_WSDL;
-using PelroLor.LANRINIX.Common.Helpers;
-using PelroLor.LANRINIX.SalesforceConnector.QueryToSalesforce;
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+using PelroLor.G4S.SalesforceConnector.HttpClientToSfApiV249.Request;
+using PelroLor.G4S.SalesforceConnector.HttpClientToSfApiV249.SObjects;
+using Soap = PelroLor.G4S.SalesforceConnector.SalesforceAPIv25_WSDL;
+using PelroLor.G4S.Common.Helpers;
+using PelroLor.G4S.SalesforceConnector.QueryToSalesforce;
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	public partial class User : EntityBase
 	{

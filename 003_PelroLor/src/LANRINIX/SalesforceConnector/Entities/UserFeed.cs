@@ -1,13 +1,13 @@
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Sessions;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Sessions;
 using System;
 using System.Linq;
 using System.ComponentModel;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.Services;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Typed wrapper over the "UserFeed" record. Every scalar property reads from and writes to the
@@ -63,17 +63,17 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
                 // Registers User under its type name before the nested record is read. The call
                 // runs on every access, so the registration must tolerate repeats. The false
                 // argument is passed as given on every relationship getter in these classes.
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, false);
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), PelroLor.G4S.SalesforceConnector.Entities.User.SFType, false);
                 // "Parent" is the relationship name, not the "ParentId" key. The nested record is
                 // looked up by this name and built as User from User.SFType.
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("Parent", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("Parent", PelroLor.G4S.SalesforceConnector.Entities.User.SFType);
             }
             set 
             {
                 // Stores the nested User under the relationship name. This does not update
                 // ParentId, so the id and the nested record can differ until one of them is set to
                 // match.
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("Parent", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("Parent", PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value);
             }
         }
 
@@ -304,14 +304,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             get
             { 
                 // Registers User before CreatedBy is materialised, matching the pattern in Parent.
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, false);
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), PelroLor.G4S.SalesforceConnector.Entities.User.SFType, false);
                 // Read under the relationship name "CreatedBy", which is separate from the
                 // CreatedById key.
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType);
             }
             set 
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value);
             }
         }
 
@@ -499,14 +499,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             { 
                 // The relationship is typed as ContentVersion only. A related record of another
                 // type is still built through ContentVersion.SFType.
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion), PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion.SFType, false);
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.ContentVersion), PelroLor.G4S.SalesforceConnector.Entities.ContentVersion.SFType, false);
                 // Unlike the other relationships, this name is not the id field name without "Id".
                 // It is "RelatedRecordIdReference", and the Fields entry below uses the same name.
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion.SFType);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", PelroLor.G4S.SalesforceConnector.Entities.ContentVersion.SFType);
             }
             set 
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", PelroLor.LANRINIX.SalesforceConnector.Entities.ContentVersion.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.ContentVersion>("RelatedRecordIdReference", PelroLor.G4S.SalesforceConnector.Entities.ContentVersion.SFType, value);
             }
         }
 
@@ -535,12 +535,12 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             { 
                 // Registers User before InsertedBy is read, using the same pattern as the other
                 // User relationships.
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, false);
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("InsertedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType);
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), PelroLor.G4S.SalesforceConnector.Entities.User.SFType, false);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("InsertedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType);
             }
             set 
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("InsertedBy", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("InsertedBy", PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value);
             }
         }
 
@@ -569,14 +569,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             { 
                 // Registers FeedComment before the nested record is built. FeedComment.SFType must
                 // match the name that type declares.
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment), PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment.SFType, false);
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.FeedComment), PelroLor.G4S.SalesforceConnector.Entities.FeedComment.SFType, false);
                 // Read under the relationship name "BestComment", which is distinct from the
                 // BestCommentId key.
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment>("BestComment", PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment.SFType);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.FeedComment>("BestComment", PelroLor.G4S.SalesforceConnector.Entities.FeedComment.SFType);
             }
             set 
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment>("BestComment", PelroLor.LANRINIX.SalesforceConnector.Entities.FeedComment.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.FeedComment>("BestComment", PelroLor.G4S.SalesforceConnector.Entities.FeedComment.SFType, value);
             }
         }
 

@@ -1,12 +1,12 @@
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Sessions;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Sessions;
 using System;
 using System.Linq;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.Services;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Typed wrapper over a user's access to one field. All values live in Any and are reached
@@ -68,14 +68,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             { 
                 // Registers User before the nested record is built, and repeats this on every
                 // read.
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, false);
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), PelroLor.G4S.SalesforceConnector.Entities.User.SFType, false);
                 // Read under the relationship name "User".
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("User", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("User", PelroLor.G4S.SalesforceConnector.Entities.User.SFType);
             }
             set 
             {
                 // Stores the nested User without touching UserId.
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("User", PelroLor.LANRINIX.SalesforceConnector.Entities.User.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("User", PelroLor.G4S.SalesforceConnector.Entities.User.SFType, value);
             }
         }
 
@@ -153,13 +153,13 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             { 
                 // Registers EntityDefinition before reading, so that its SFType resolves to the
                 // right class.
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.EntityDefinition), PelroLor.LANRINIX.SalesforceConnector.Entities.EntityDefinition.SFType, false);
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.EntityDefinition), PelroLor.G4S.SalesforceConnector.Entities.EntityDefinition.SFType, false);
                 // Read under the relationship name "EntityDefinition", separate from the id key.
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EntityDefinition>("EntityDefinition", PelroLor.LANRINIX.SalesforceConnector.Entities.EntityDefinition.SFType);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EntityDefinition>("EntityDefinition", PelroLor.G4S.SalesforceConnector.Entities.EntityDefinition.SFType);
             }
             set 
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.EntityDefinition>("EntityDefinition", PelroLor.LANRINIX.SalesforceConnector.Entities.EntityDefinition.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.EntityDefinition>("EntityDefinition", PelroLor.G4S.SalesforceConnector.Entities.EntityDefinition.SFType, value);
             }
         }
 
@@ -187,13 +187,13 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             { 
                 // Registers FieldDefinition before reading, so its SFType resolves to the right
                 // class.
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.FieldDefinition), PelroLor.LANRINIX.SalesforceConnector.Entities.FieldDefinition.SFType, false);
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.FieldDefinition), PelroLor.G4S.SalesforceConnector.Entities.FieldDefinition.SFType, false);
                 // Read under the relationship name "FieldDefinition".
-                return GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.FieldDefinition>("FieldDefinition", PelroLor.LANRINIX.SalesforceConnector.Entities.FieldDefinition.SFType);
+                return GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.FieldDefinition>("FieldDefinition", PelroLor.G4S.SalesforceConnector.Entities.FieldDefinition.SFType);
             }
             set 
             {
-                SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.FieldDefinition>("FieldDefinition", PelroLor.LANRINIX.SalesforceConnector.Entities.FieldDefinition.SFType, value);
+                SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.FieldDefinition>("FieldDefinition", PelroLor.G4S.SalesforceConnector.Entities.FieldDefinition.SFType, value);
             }
         }
 

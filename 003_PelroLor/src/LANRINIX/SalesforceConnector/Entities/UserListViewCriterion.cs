@@ -1,13 +1,13 @@
 using System;
 using System.Linq.Expressions;
 using System.ComponentModel;
-using PelroLor.LANRINIX.SalesforceConnector.Utility;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using PelroLor.LANRINIX.SalesforceConnector;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Utility;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Typed wrapper for one UserListViewCriterion record. Every field is read from and written to
@@ -276,7 +276,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
                 OperationPicklistValue result = OperationPicklistValue.Unknown;
                 // Parsing goes by member name, so the stored text "startsWith" maps to startsWith.
                 // The Description text "starts with" is not what is written back by the setter.
-                if (PelroLor.LANRINIX.Common.EnumHelper<OperationPicklistValue>.TryParse(Operation, out result))
+                if (PelroLor.G4S.Common.EnumHelper<OperationPicklistValue>.TryParse(Operation, out result))
                 {
                     return result;
                 }

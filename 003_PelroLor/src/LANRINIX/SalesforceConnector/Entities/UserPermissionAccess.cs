@@ -1,8 +1,8 @@
 using System.Web.Services;
-using PartnerSObject = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PartnerSObject = PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject;
+using PelroLor.G4S.SalesforceConnector.Services;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     public partial class UserPermissionAccess : EntityBase
     {

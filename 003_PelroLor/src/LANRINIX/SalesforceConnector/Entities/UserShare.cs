@@ -1,11 +1,11 @@
 #pragma warning disable CS1591
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	using System;
-	using PelroLor.LANRINIX.Common;
-	using PelroLor.LANRINIX.SalesforceConnector;
-	using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-	using PelroLor.LANRINIX.SalesforceConnector.Services;
+	using PelroLor.G4S.Common;
+	using PelroLor.G4S.SalesforceConnector;
+	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+	using PelroLor.G4S.SalesforceConnector.Services;
 	
 	/// <summary>
 	/// There are no additional documentation for this entity/object. For standard objects, please refer to the Object  Reference for Salesforce and Force.com

@@ -1,8 +1,8 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     using System;
-    using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-    using PelroLor.LANRINIX.SalesforceConnector.Services;
+    using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+    using PelroLor.G4S.SalesforceConnector.Services;
 
     /// <summary>
     ///     Represents the VisualforceAccessMetrics entity

@@ -1,14 +1,14 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities {
+namespace PelroLor.G4S.SalesforceConnector.Entities {
     using System;
     using System.ComponentModel;
     using System.Xml.Serialization;
-    using PelroLor.LANRINIX.SalesforceConnector;
-    using PelroLor.LANRINIX.SalesforceConnector.Services;
-    using PelroLor.LANRINIX.SalesforceConnector.Executors;
-    using PelroLor.LANRINIX.SalesforceConnector.Filters;
-    using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-    using SalesforcePartner = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-    using PelroLor.LANRINIX.Common;
+    using PelroLor.G4S.SalesforceConnector;
+    using PelroLor.G4S.SalesforceConnector.Services;
+    using PelroLor.G4S.SalesforceConnector.Executors;
+    using PelroLor.G4S.SalesforceConnector.Filters;
+    using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+    using SalesforcePartner = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+    using PelroLor.G4S.Common;
     
     /// <summary>
     /// Typed wrapper over one Salesforce VoiceCall record. Each property reads its value from Any

@@ -1,9 +1,9 @@
-using PelroLor.LANRINIX.SalesforceConnector.Services;
+using PelroLor.G4S.SalesforceConnector.Services;
 using System;
 using System.ComponentModel;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     ///<summary>
     /// Specialized Feed Type. IsDeprecatedAndHidden: False.

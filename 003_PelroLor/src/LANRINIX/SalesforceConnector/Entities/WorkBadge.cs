@@ -1,7 +1,7 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {	/// <summary>
 	/// WorkBadge
 	/// <para>SObject Name: WorkBadge</para>

@@ -1,9 +1,9 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     using System;
     using System.ComponentModel;
     using System.Linq;
-    using PelroLor.LANRINIX.Common;
+    using PelroLor.G4S.Common;
     using Services;
     
     
@@ -1064,7 +1064,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// Initialises class with SObject object.
         /// </summary>
         /// <param name="result">SObject object returned from Force.com API</param>
-        public WorkOrderLineItemChangeEvent(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : 
+        public WorkOrderLineItemChangeEvent(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : 
                 base("WorkOrderLineItemChangeEvent", result)
         {
         }

@@ -1,14 +1,14 @@
 #pragma warning disable 1591
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
-	using PelroLor.LANRINIX.Common;
-	using PelroLor.LANRINIX.SalesforceConnector.Services;
+	using PelroLor.G4S.Common;
+	using PelroLor.G4S.SalesforceConnector.Services;
 	using System;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Linq;
-    using SalesforcePartner = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+    using SalesforcePartner = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 	
 	/// <summary>
 	/// WorkOrderLineItemFeed
@@ -745,7 +745,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// Wraps a record returned by the partner service; property getters read from its Any
         /// elements.
         /// </summary>
-        public WorkOrderLineItemFeed(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : 
+        public WorkOrderLineItemFeed(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : 
                 base(nameof(WorkOrderLineItemFeed), result)
         {
         }

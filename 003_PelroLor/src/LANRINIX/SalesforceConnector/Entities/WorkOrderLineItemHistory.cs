@@ -1,13 +1,13 @@
 #pragma warning disable 1591
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
-	using PelroLor.LANRINIX.Common;
-	using PelroLor.LANRINIX.SalesforceConnector.Services;
+	using PelroLor.G4S.Common;
+	using PelroLor.G4S.SalesforceConnector.Services;
 	using System;
     using System.ComponentModel;
     using System.Linq;
-    using SalesforcePartner = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+    using SalesforcePartner = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 	
 	/// <summary>
 	/// WorkOrderLineItemHistory
@@ -801,7 +801,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// <summary>
         /// Wraps a record returned by the partner service; getters read its Any elements.
         /// </summary>
-        public WorkOrderLineItemHistory(PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.sObject result) : 
+        public WorkOrderLineItemHistory(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : 
                 base(nameof(WorkOrderLineItemHistory), result)
         {
         }

@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	///<summary>
 	/// WorkPlan
@@ -17,8 +17,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 
 		public string OwnerId
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("OwnerId", this.Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("OwnerId", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("OwnerId", this.Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("OwnerId", this, value); }
 		}
 
 		/// <summary>
@@ -54,29 +54,29 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 
 		public bool? IsDeleted
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", this.Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", this.Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value); }
 		}
 
 
 		public string Name
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Name", this.Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Name", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Name", this.Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Name", this, value); }
 		}
 
 
 		public System.DateTime? CreatedDate
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", this.Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", this.Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value); }
 		}
 
 
 		public string CreatedById
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", this.Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", this.Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value); }
 		}
 
 		/// <summary>
@@ -97,15 +97,15 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 
 		public System.DateTime? LastModifiedDate
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", this.Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", this.Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value); }
 		}
 
 
 		public string LastModifiedById
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", this.Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", this.Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value); }
 		}
 
 		/// <summary>
@@ -126,29 +126,29 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 
 		public System.DateTime? SystemModstamp
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", this.Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("SystemModstamp", this.Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("SystemModstamp", this, value); }
 		}
 
 
 		public System.DateTime? LastViewedDate
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastViewedDate", this.Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastViewedDate", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastViewedDate", this.Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastViewedDate", this, value); }
 		}
 
 
 		public System.DateTime? LastReferencedDate
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastReferencedDate", this.Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastReferencedDate", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastReferencedDate", this.Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastReferencedDate", this, value); }
 		}
 
 
 		public string WorkOrderId
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("WorkOrderId", this.Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("WorkOrderId", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("WorkOrderId", this.Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("WorkOrderId", this, value); }
 		}
 
 		/// <summary>
@@ -169,22 +169,22 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 
 		public int? ExecutionOrder
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetIntFieldValue("ExecutionOrder", this.Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ExecutionOrder", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue("ExecutionOrder", this.Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ExecutionOrder", this, value); }
 		}
 
 
 		public string Description
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Description", this.Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Description", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Description", this.Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Description", this, value); }
 		}
 
 
 		public string WorkOrderLineItemId
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("WorkOrderLineItemId", this.Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("WorkOrderLineItemId", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("WorkOrderLineItemId", this.Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("WorkOrderLineItemId", this, value); }
 		}
 
 		/// <summary>
@@ -205,8 +205,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 
 		public string WorkPlanTemplateId
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("WorkPlanTemplateId", this.Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("WorkPlanTemplateId", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("WorkPlanTemplateId", this.Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("WorkPlanTemplateId", this, value); }
 		}
 
 		/// <summary>
@@ -227,8 +227,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 
 		public string ParentRecordId
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ParentRecordId", this.Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ParentRecordId", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ParentRecordId", this.Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ParentRecordId", this, value); }
 		}
 
 		/// <summary>
@@ -279,8 +279,8 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
 
 		public string ParentRecordType
 		{
-			get { return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ParentRecordType", this.Any); }
-			set { PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ParentRecordType", this, value); }
+			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ParentRecordType", this.Any); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ParentRecordType", this, value); }
 		}
 
 		#endregion

@@ -1,8 +1,8 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	using System;
 	using System.Linq;
-	using PelroLor.LANRINIX.Common;
+	using PelroLor.G4S.Common;
 
 	/// <summary>
 	/// Represents the status of the work step.

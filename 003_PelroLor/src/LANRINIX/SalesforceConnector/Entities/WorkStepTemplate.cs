@@ -1,8 +1,8 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	using System;
 	using System.Linq;
-	using PelroLor.LANRINIX.Common;
+	using PelroLor.G4S.Common;
 
 	/// <summary>
 	/// The template that specifies the action to take for a Work Step. A Work Step Template is similar

@@ -1,6 +1,6 @@
 using System;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
+namespace PelroLor.G4S.SalesforceConnector.Entities{
     /// <summary>
     /// Typed wrapper over a WorkStepTemplateHistory record, one entry per tracked change to a work
     /// step template. Each property reads and writes the same named field in the record's Any field
@@ -29,11 +29,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
         public Boolean? IsDeleted {
             get
             {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any);
             }
             set 
             {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value);
             }
         }
 
@@ -41,11 +41,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
         public String WorkStepTemplateId {
             get
             {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("WorkStepTemplateId", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("WorkStepTemplateId", Any);
             }
             set 
             {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("WorkStepTemplateId", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("WorkStepTemplateId", this, value);
             }
         }
 
@@ -72,11 +72,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
         public String CreatedById {
             get
             {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("CreatedById", Any);
             }
             set 
             {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedById", this, value);
             }
         }
 
@@ -99,11 +99,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
         public DateTime? CreatedDate {
             get
             {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("CreatedDate", Any);
             }
             set 
             {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("CreatedDate", this, value);
             }
         }
 
@@ -115,11 +115,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
         public String Field {
             get
             {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("Field", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("Field", Any);
             }
             set 
             {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("Field", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("Field", this, value);
             }
         }
 
@@ -133,7 +133,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
                 // Seeded with Unknown, but the value TryParse leaves in result on failure is not
                 // returned; the explicit fallback below is.
                 FieldPicklistValue result = FieldPicklistValue.Unknown;
-                if (PelroLor.LANRINIX.Common.EnumHelper<FieldPicklistValue>.TryParse(Field, out result))
+                if (PelroLor.G4S.Common.EnumHelper<FieldPicklistValue>.TryParse(Field, out result))
                 {
                     return result;
                 }
@@ -195,11 +195,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
         public String DataType {
             get
             {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("DataType", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("DataType", Any);
             }
             set 
             {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("DataType", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("DataType", this, value);
             }
         }
 
@@ -211,7 +211,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
             get
             {
                 DataTypePicklistValue result = DataTypePicklistValue.Unknown;
-                if (PelroLor.LANRINIX.Common.EnumHelper<DataTypePicklistValue>.TryParse(this.DataType, out result))
+                if (PelroLor.G4S.Common.EnumHelper<DataTypePicklistValue>.TryParse(this.DataType, out result))
                 {
                     return result;
                 }
@@ -329,11 +329,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
         public String OldValue {
             get
             {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("OldValue", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("OldValue", Any);
             }
             set 
             {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("OldValue", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("OldValue", this, value);
             }
         }
 
@@ -341,11 +341,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
         public String NewValue {
             get
             {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("NewValue", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("NewValue", Any);
             }
             set 
             {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("NewValue", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("NewValue", this, value);
             }
         }
 

@@ -1,6 +1,6 @@
 using System;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
+namespace PelroLor.G4S.SalesforceConnector.Entities{
     /// <summary>
     /// Typed wrapper over a WorkStepTemplateShare record that grants a user or group access to one
     /// work step template. Fields are read and written by name in the Any field data through
@@ -19,11 +19,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
         public String ParentId {
             get
             {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("ParentId", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("ParentId", Any);
             }
             set 
             {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("ParentId", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("ParentId", this, value);
             }
         }
 
@@ -53,11 +53,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
         public String UserOrGroupId {
             get
             {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("UserOrGroupId", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("UserOrGroupId", Any);
             }
             set 
             {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("UserOrGroupId", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("UserOrGroupId", this, value);
             }
         }
 
@@ -96,11 +96,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
         public String AccessLevel {
             get
             {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("AccessLevel", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("AccessLevel", Any);
             }
             set 
             {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("AccessLevel", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("AccessLevel", this, value);
             }
         }
 
@@ -112,7 +112,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
             get
             {
                 AccessLevelPicklistValue result = AccessLevelPicklistValue.Unknown;
-                if (PelroLor.LANRINIX.Common.EnumHelper<AccessLevelPicklistValue>.TryParse(this.AccessLevel, out result))
+                if (PelroLor.G4S.Common.EnumHelper<AccessLevelPicklistValue>.TryParse(this.AccessLevel, out result))
                 {
                     return result;
                 }
@@ -148,11 +148,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
         public String RowCause {
             get
             {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("RowCause", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("RowCause", Any);
             }
             set 
             {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("RowCause", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("RowCause", this, value);
             }
         }
 
@@ -164,7 +164,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
             get
             {
                 RowCausePicklistValue result = RowCausePicklistValue.Unknown;
-                if (PelroLor.LANRINIX.Common.EnumHelper<RowCausePicklistValue>.TryParse(this.RowCause, out result))
+                if (PelroLor.G4S.Common.EnumHelper<RowCausePicklistValue>.TryParse(this.RowCause, out result))
                 {
                     return result;
                 }
@@ -243,11 +243,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
         public DateTime? LastModifiedDate {
             get
             {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue("LastModifiedDate", Any);
             }
             set 
             {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedDate", this, value);
             }
         }
 
@@ -255,11 +255,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
         public String LastModifiedById {
             get
             {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue("LastModifiedById", Any);
             }
             set 
             {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("LastModifiedById", this, value);
             }
         }
 
@@ -282,11 +282,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities{
         public Boolean? IsDeleted {
             get
             {
-                return PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any);
+                return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetBoolFieldValue("IsDeleted", Any);
             }
             set 
             {
-                PelroLor.LANRINIX.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value);
+                PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue("IsDeleted", this, value);
             }
         }
 

@@ -4,12 +4,12 @@ using System.Linq;
 using System.ServiceModel;
 using System.IO;
 using System.Xml.Serialization;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using Configuration = PelroLor.LANRINIX.SalesforceConnector.Services.Configuration;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using Configuration = PelroLor.G4S.SalesforceConnector.Services.Configuration;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Typed wrapper over a WorkTypeHistory sObject. Every property reads from and writes to the
@@ -38,19 +38,19 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             get { return FieldService.GetFieldValue("WorkTypeId", this.Any); }
             set { FieldService.SetFieldValue("WorkTypeId", this, value); }
         }
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkType WorkType
+        public PelroLor.G4S.SalesforceConnector.Entities.WorkType WorkType
         {
             get 
             { 
                 // Registers WorkType with the factory before the related record is read, so that a
                 // nested WorkType result can be built as the typed class. The false argument is
                 // passed through unchanged.
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkType), "WorkType", false);
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkType), "WorkType", false);
                 // The first argument is the relationship name on this record and the second is the
                 // Salesforce type of the related entity.
-                return base.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkType>("WorkType", "WorkType"); 
+                return base.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkType>("WorkType", "WorkType"); 
             }
-            set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkType>("WorkType", "WorkType", value); }
+            set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkType>("WorkType", "WorkType", value); }
         }
 
         public string CreatedById
@@ -58,15 +58,15 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             get { return FieldService.GetFieldValue("CreatedById", this.Any); }
             set { FieldService.SetFieldValue("CreatedById", this, value); }
         }
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User CreatedBy
+        public PelroLor.G4S.SalesforceConnector.Entities.User CreatedBy
         {
             get 
             { 
                 // Same registration step as for WorkType. CreatedBy resolves to a User entity.
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-                return base.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User"); 
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+                return base.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User"); 
             }
-            set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("CreatedBy", "User", value); }
+            set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("CreatedBy", "User", value); }
         }
 
         public DateTime? CreatedDate

@@ -5,12 +5,12 @@ using System.Linq;
 using System.ServiceModel;
 using System.Text.RegularExpressions;
 using System.Xml.Serialization;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Services;
-using Configuration = PelroLor.LANRINIX.SalesforceConnector.Services.Configuration;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using Configuration = PelroLor.G4S.SalesforceConnector.Services.Configuration;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities
+namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
     /// Typed wrapper over a WorkTypeShare sharing row. Each property reads or writes the underlying
@@ -32,16 +32,16 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             get { return FieldService.GetFieldValue("ParentId", this.Any); }
             set { FieldService.SetFieldValue("ParentId", this, value); }
         }
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.WorkType Parent
+        public PelroLor.G4S.SalesforceConnector.Entities.WorkType Parent
         {
             get 
             { 
                 // Registers WorkType so that the Parent relationship can be built as a typed
                 // entity.
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.WorkType), "WorkType", false);
-                return base.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkType>("Parent", "WorkType"); 
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.WorkType), "WorkType", false);
+                return base.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkType>("Parent", "WorkType"); 
             }
-            set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.WorkType>("Parent", "WorkType", value); }
+            set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.WorkType>("Parent", "WorkType", value); }
         }
 
         public string UserOrGroupId
@@ -53,24 +53,24 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
         /// UserOrGroupId can point at either a Group or a User. Each of the two properties reads
         /// its own relationship key, and a caller reads the one that matches the kind of Id.
         /// </summary>
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.Group UserOrGroup_Group
+        public PelroLor.G4S.SalesforceConnector.Entities.Group UserOrGroup_Group
         {
             get 
             { 
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.Group), "Group", false);
-                return base.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Group>("UserOrGroup_Group", "Group"); 
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.Group), "Group", false);
+                return base.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Group>("UserOrGroup_Group", "Group"); 
             }
-            set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.Group>("UserOrGroup_Group", "Group", value); }
+            set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.Group>("UserOrGroup_Group", "Group", value); }
         }
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User UserOrGroup_User
+        public PelroLor.G4S.SalesforceConnector.Entities.User UserOrGroup_User
         {
             get 
             { 
                 // Registers User for the User side of the UserOrGroup relationship.
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-                return base.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("UserOrGroup_User", "User"); 
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+                return base.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("UserOrGroup_User", "User"); 
             }
-            set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("UserOrGroup_User", "User", value); }
+            set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("UserOrGroup_User", "User", value); }
         }
 
         public string AccessLevel
@@ -144,14 +144,14 @@ namespace PelroLor.LANRINIX.SalesforceConnector.Entities
             get { return FieldService.GetFieldValue("LastModifiedById", this.Any); }
             set { FieldService.SetFieldValue("LastModifiedById", this, value); }
         }
-        public PelroLor.LANRINIX.SalesforceConnector.Entities.User LastModifiedBy
+        public PelroLor.G4S.SalesforceConnector.Entities.User LastModifiedBy
         {
             get 
             { 
-                EntityFactory.RegisterType(typeof(PelroLor.LANRINIX.SalesforceConnector.Entities.User), "User", false);
-                return base.GetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", "User"); 
+                EntityFactory.RegisterType(typeof(PelroLor.G4S.SalesforceConnector.Entities.User), "User", false);
+                return base.GetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", "User"); 
             }
-            set { this.SetInternalEntity<PelroLor.LANRINIX.SalesforceConnector.Entities.User>("LastModifiedBy", "User", value); }
+            set { this.SetInternalEntity<PelroLor.G4S.SalesforceConnector.Entities.User>("LastModifiedBy", "User", value); }
         }
 
         public bool? IsDeleted

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
+namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
 [System.SerializableAttribute()]

@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
+namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
@@ -75,7 +75,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
         
         private string defaultContributionArticleTypeField;
         
-        private PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.KnowledgeCaseEditor editorField;
+        private PelroLor.G4S.SalesforceConnector.SalesforceMetadata.KnowledgeCaseEditor editorField;
 
         private bool editorFieldSpecified;
         
@@ -161,7 +161,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.KnowledgeCaseEditor editor {
+        public PelroLor.G4S.SalesforceConnector.SalesforceMetadata.KnowledgeCaseEditor editor {
             get {
                 return this.editorField;
             }
@@ -270,13 +270,13 @@ namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
         
         private string defaultAssigneeField;
         
-        private PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.KnowledgeLanguageLookupValueType defaultAssigneeTypeField;
+        private PelroLor.G4S.SalesforceConnector.SalesforceMetadata.KnowledgeLanguageLookupValueType defaultAssigneeTypeField;
 
         private bool defaultAssigneeTypeFieldSpecified;
         
         private string defaultReviewerField;
         
-        private PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.KnowledgeLanguageLookupValueType defaultReviewerTypeField;
+        private PelroLor.G4S.SalesforceConnector.SalesforceMetadata.KnowledgeLanguageLookupValueType defaultReviewerTypeField;
 
         private bool defaultReviewerTypeFieldSpecified;
         
@@ -310,7 +310,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.KnowledgeLanguageLookupValueType defaultAssigneeType {
+        public PelroLor.G4S.SalesforceConnector.SalesforceMetadata.KnowledgeLanguageLookupValueType defaultAssigneeType {
             get {
                 return this.defaultAssigneeTypeField;
             }
@@ -338,7 +338,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
             }
         }
         
-        public PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.KnowledgeLanguageLookupValueType defaultReviewerType {
+        public PelroLor.G4S.SalesforceConnector.SalesforceMetadata.KnowledgeLanguageLookupValueType defaultReviewerType {
             get {
                 return this.defaultReviewerTypeField;
             }
@@ -374,18 +374,18 @@ namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public partial class KnowledgeSuggestedArticlesSettings {
         
-        private PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.KnowledgeCaseField[] caseFieldsField;
+        private PelroLor.G4S.SalesforceConnector.SalesforceMetadata.KnowledgeCaseField[] caseFieldsField;
         
         private bool useSuggestedArticlesForCaseField;
         
         private bool useSuggestedArticlesForCaseFieldSpecified;
         
-        private PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.KnowledgeWorkOrderField[] workOrderFieldsField;
+        private PelroLor.G4S.SalesforceConnector.SalesforceMetadata.KnowledgeWorkOrderField[] workOrderFieldsField;
         
-        private PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.KnowledgeWorkOrderLineItemField[] workOrderLineItemFieldsField;
+        private PelroLor.G4S.SalesforceConnector.SalesforceMetadata.KnowledgeWorkOrderLineItemField[] workOrderLineItemFieldsField;
         
         [System.Xml.Serialization.XmlArrayItemAttribute("field", IsNullable=false)]
-        public PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.KnowledgeCaseField[] caseFields {
+        public PelroLor.G4S.SalesforceConnector.SalesforceMetadata.KnowledgeCaseField[] caseFields {
             get {
                 return this.caseFieldsField;
             }
@@ -414,7 +414,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
         }
         
         [System.Xml.Serialization.XmlArrayItemAttribute("field", IsNullable=false)]
-        public PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.KnowledgeWorkOrderField[] workOrderFields {
+        public PelroLor.G4S.SalesforceConnector.SalesforceMetadata.KnowledgeWorkOrderField[] workOrderFields {
             get {
                 return this.workOrderFieldsField;
             }
@@ -424,7 +424,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
         }
         
         [System.Xml.Serialization.XmlArrayItemAttribute("field", IsNullable=false)]
-        public PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.KnowledgeWorkOrderLineItemField[] workOrderLineItemFields {
+        public PelroLor.G4S.SalesforceConnector.SalesforceMetadata.KnowledgeWorkOrderLineItemField[] workOrderLineItemFields {
             get {
                 return this.workOrderLineItemFieldsField;
             }
@@ -496,11 +496,11 @@ namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
-    public partial class KeywordList : PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.Metadata {
+    public partial class KeywordList : PelroLor.G4S.SalesforceConnector.SalesforceMetadata.Metadata {
         
         private string descriptionField;
         
-        private PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.Keyword[] keywordsField;
+        private PelroLor.G4S.SalesforceConnector.SalesforceMetadata.Keyword[] keywordsField;
         
         private string masterLabelField;
         
@@ -515,7 +515,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("keywords", Order=1)]
-        public PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.Keyword[] keywords {
+        public PelroLor.G4S.SalesforceConnector.SalesforceMetadata.Keyword[] keywords {
             get {
                 return this.keywordsField;
             }
@@ -559,7 +559,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
-    public partial class IoTSettings : PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.Metadata {
+    public partial class IoTSettings : PelroLor.G4S.SalesforceConnector.SalesforceMetadata.Metadata {
         
         private bool enableIoTField;
 
@@ -639,7 +639,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
-    public partial class InvocableActionSettings : PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.Metadata {
+    public partial class InvocableActionSettings : PelroLor.G4S.SalesforceConnector.SalesforceMetadata.Metadata {
         
         private bool isPartialSaveAllowedField;
         
@@ -671,7 +671,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
-    public partial class InventorySettings : PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.Metadata {
+    public partial class InventorySettings : PelroLor.G4S.SalesforceConnector.SalesforceMetadata.Metadata {
         
         private bool enableOCIB2CIntegrationField;
 
@@ -727,7 +727,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
-    public partial class InternalOrganization : PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.Metadata {
+    public partial class InternalOrganization : PelroLor.G4S.SalesforceConnector.SalesforceMetadata.Metadata {
         
         private bool isForDataExportField;
         
@@ -771,7 +771,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
-    public partial class InternalDataConnector : PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.Metadata {
+    public partial class InternalDataConnector : PelroLor.G4S.SalesforceConnector.SalesforceMetadata.Metadata {
         
         private DataConnectionStatus dataConnectionStatusField;
         
@@ -851,7 +851,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
-    public partial class IntegrationProviderDef : PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.Metadata {
+    public partial class IntegrationProviderDef : PelroLor.G4S.SalesforceConnector.SalesforceMetadata.Metadata {
         
         private bool activeField;
 
@@ -871,7 +871,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
         
         private string inputDataProcessorField;
         
-        private PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.IntegrationProviderAttr[] integrationProviderAttributesField;
+        private PelroLor.G4S.SalesforceConnector.SalesforceMetadata.IntegrationProviderAttr[] integrationProviderAttributesField;
         
         private string javaClassNameField;
         
@@ -972,7 +972,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("integrationProviderAttributes", Order=8)]
-        public PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.IntegrationProviderAttr[] integrationProviderAttributes {
+        public PelroLor.G4S.SalesforceConnector.SalesforceMetadata.IntegrationProviderAttr[] integrationProviderAttributes {
             get {
                 return this.integrationProviderAttributesField;
             }
@@ -1240,7 +1240,7 @@ namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
-    public partial class InstalledPackage : PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata.Metadata {
+    public partial class InstalledPackage : PelroLor.G4S.SalesforceConnector.SalesforceMetadata.Metadata {
         
         private bool activateRSSField;
         

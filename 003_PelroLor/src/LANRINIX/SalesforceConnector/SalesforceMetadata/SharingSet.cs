@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata
+namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata
 {
   using System.CodeDom.Compiler;
   using System.Diagnostics;

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata
+namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata
 {
     #pragma warning disable
 

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata
+namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata
 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]

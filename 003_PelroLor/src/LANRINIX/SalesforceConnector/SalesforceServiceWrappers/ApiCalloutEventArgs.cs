@@ -1,6 +1,6 @@
 using System;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceServiceWrappers
+namespace PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers
 {
     [System.Diagnostics.DebuggerDisplay("ApiMethod:{ApiMethod} CumulativeApiCalloutCount:{CumulativeApiCalloutCount} Duration:{Duration}")]
     public class ApiCalloutEventArgs : EventArgs

@@ -1,6 +1,6 @@
 using System;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceServiceWrappers
+namespace PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers
 {
     /// <summary>
     /// Notification of Bulk Operation Progress.

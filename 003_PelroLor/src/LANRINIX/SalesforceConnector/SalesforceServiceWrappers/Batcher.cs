@@ -1,8 +1,8 @@
 using System;
 using System.Linq;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.Common;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceServiceWrappers
+namespace PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers
 {
     /// <summary>
     /// Internal class to perform batching.

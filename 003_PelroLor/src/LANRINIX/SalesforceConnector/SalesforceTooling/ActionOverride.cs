@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling {
+namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]

@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling {
+namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]

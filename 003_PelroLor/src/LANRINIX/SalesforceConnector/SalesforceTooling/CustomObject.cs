@@ -1,5 +1,5 @@
 #pragma warning disable 1591
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling {
+namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
 
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling {
+namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     [System.SerializableAttribute()]

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling
+namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.SerializableAttribute()]

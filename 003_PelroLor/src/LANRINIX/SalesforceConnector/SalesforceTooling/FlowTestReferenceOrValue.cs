@@ -3,7 +3,7 @@ using System.Diagnostics;
 using System.Xml.Serialization;
 using System;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling
+namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.SerializableAttribute()]

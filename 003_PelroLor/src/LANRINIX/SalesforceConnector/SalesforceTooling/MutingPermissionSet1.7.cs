@@ -4,7 +4,7 @@ using System.Xml.Schema;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling {
+namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     public partial class MutingPermissionSet1 : sObject {
         /// <summary>
         /// XmlSerializer pairs a bool property named after another member plus "Specified" with

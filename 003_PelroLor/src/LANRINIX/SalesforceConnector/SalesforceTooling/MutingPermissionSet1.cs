@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling {
+namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     public partial class MutingPermissionSet1 : sObject {
         /// <summary>
         /// A null CreatedBy is still written, as an element marked xsi:nil="true", because

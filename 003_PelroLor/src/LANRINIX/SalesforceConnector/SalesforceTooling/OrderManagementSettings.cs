@@ -1,7 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Xml.Serialization;
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling
+namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling
 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]

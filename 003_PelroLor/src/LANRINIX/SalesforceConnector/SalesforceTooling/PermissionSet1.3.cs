@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling {
+namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     public partial class PermissionSet1 : sObject {
         
         /// <summary>

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling
+namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling
 {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -3,9 +3,9 @@ using System.Diagnostics;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling;
+using PelroLor.G4S.SalesforceConnector.SalesforceTooling;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling {
+namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.SerializableAttribute()]

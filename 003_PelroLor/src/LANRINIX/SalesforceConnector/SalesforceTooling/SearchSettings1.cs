@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling {
+namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.SerializableAttribute()]

@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling {
+namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     using System;
     using System.Diagnostics;
     using System.Xml.Serialization;

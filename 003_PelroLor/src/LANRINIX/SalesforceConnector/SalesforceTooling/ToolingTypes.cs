@@ -8,7 +8,7 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling
+namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling
 {
   [XmlType(AnonymousType = true, Namespace = "urn:tooling.soap.sforce.com")]
   [XmlRoot(Namespace = "urn:tooling.soap.sforce.com", IsNullable = false)]

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.Exceptions;
-using PelroLor.LANRINIX.SalesforceConnector.Soql;
+using PelroLor.G4S.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.Exceptions;
+using PelroLor.G4S.SalesforceConnector.Soql;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     /// <summary>
     /// Defines accounts, which are the organizations or people that you do business with, such as customers, competitors, and partners. The Account object also represents Person Accounts, not Contacts. See also Contact.

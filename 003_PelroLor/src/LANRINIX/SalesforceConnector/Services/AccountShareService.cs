@@ -1,8 +1,8 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     /// <summary>
     /// Sharing for an Account. Each sharing row specifies a user or group, one Account, and the level of access that user or group has to the Account.

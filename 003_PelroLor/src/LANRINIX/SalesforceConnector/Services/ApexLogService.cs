@@ -9,11 +9,11 @@ using System.Net;
 using System.Text;
 using System.Threading.Tasks;
 using System.Web;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforceTooling;
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.SalesforceTooling;
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     using LogCategory = ApexLogService.LogMessageAttribute.LogCategory;
     using LogLevel = ApexLogService.LogMessageAttribute.LogLevel;

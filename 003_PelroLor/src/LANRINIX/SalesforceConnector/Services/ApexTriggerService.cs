@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.SalesforceMetadata;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     public class ApexTriggerService : SalesforceServiceBase<ApexTrigger>, IMetadataService
     {

@@ -1,14 +1,14 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.DataSource;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     /// <summary>
     /// Service for Product2History records; it has no key prefix, so only work that does not need a
     /// registered prefix can use it.
     /// </summary>
-    public class Product2HistoryService : SalesforceServiceBase<global::PelroLor.LANRINIX.SalesforceConnector.Entities.Product2History>
+    public class Product2HistoryService : SalesforceServiceBase<global::PelroLor.G4S.SalesforceConnector.Entities.Product2History>
     {
         protected override Type DataSourceType
         {

@@ -1,14 +1,14 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.DataSource;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     /// <summary>
     /// Service for Product2 records, bound to Product2DataSource and registered under the id prefix
     /// "01t".
     /// </summary>
-    public class Product2Service : SalesforceServiceBase<global::PelroLor.LANRINIX.SalesforceConnector.Entities.Product2>
+    public class Product2Service : SalesforceServiceBase<global::PelroLor.G4S.SalesforceConnector.Entities.Product2>
     {
         protected override Type DataSourceType
         {

@@ -1,14 +1,14 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.DataSource;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     /// <summary>
     /// Service for ProductAttribute records, bound to ProductAttributeDataSource and registered
     /// under the id prefix "0iU".
     /// </summary>
-    public class ProductAttributeService : SalesforceServiceBase<PelroLor.LANRINIX.SalesforceConnector.Entities.ProductAttribute>
+    public class ProductAttributeService : SalesforceServiceBase<PelroLor.G4S.SalesforceConnector.Entities.ProductAttribute>
     {
         protected override Type DataSourceType
         {

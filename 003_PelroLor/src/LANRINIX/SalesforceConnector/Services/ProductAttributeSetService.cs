@@ -1,14 +1,14 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.DataSource;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     /// <summary>
     /// Service for ProductAttributeSet records, bound to ProductAttributeSetDataSource and
     /// registered under the id prefix "0iY".
     /// </summary>
-    public class ProductAttributeSetService : SalesforceServiceBase<PelroLor.LANRINIX.SalesforceConnector.Entities.ProductAttributeSet>
+    public class ProductAttributeSetService : SalesforceServiceBase<PelroLor.G4S.SalesforceConnector.Entities.ProductAttributeSet>
     {
         protected override Type DataSourceType
         {

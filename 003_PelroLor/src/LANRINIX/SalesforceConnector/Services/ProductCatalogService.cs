@@ -1,14 +1,14 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.DataSource;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     /// <summary>
     /// Service for ProductCatalog records, bound to ProductCatalogDataSource and registered under
     /// the id prefix "0ZS".
     /// </summary>
-    public class ProductCatalogService : SalesforceServiceBase<PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCatalog>
+    public class ProductCatalogService : SalesforceServiceBase<PelroLor.G4S.SalesforceConnector.Entities.ProductCatalog>
     {
         protected override Type DataSourceType
         {

@@ -1,14 +1,14 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.DataSource;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     /// <summary>
     /// Service for ProductCategoryProduct records, bound to ProductCategoryProductDataSource and
     /// registered under the id prefix "0ZR".
     /// </summary>
-    public class ProductCategoryProductService : SalesforceServiceBase<global::PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCategoryProduct>
+    public class ProductCategoryProductService : SalesforceServiceBase<global::PelroLor.G4S.SalesforceConnector.Entities.ProductCategoryProduct>
     {
         protected override Type DataSourceType
         {

@@ -1,14 +1,14 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.DataSource;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     /// <summary>
     /// Service for ProductCategory records, bound to ProductCategoryDataSource and registered under
     /// the id prefix "0ZG".
     /// </summary>
-    public class ProductCategoryService : SalesforceServiceBase<PelroLor.LANRINIX.SalesforceConnector.Entities.ProductCategory>
+    public class ProductCategoryService : SalesforceServiceBase<PelroLor.G4S.SalesforceConnector.Entities.ProductCategory>
     {
         protected override Type DataSourceType
         {

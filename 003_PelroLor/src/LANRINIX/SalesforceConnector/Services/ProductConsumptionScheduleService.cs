@@ -1,14 +1,14 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.DataSource;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     /// <summary>
     /// Service for ProductConsumptionSchedule records, bound to its data source and registered
     /// under the id prefix "0Mq".
     /// </summary>
-    public class ProductConsumptionScheduleService : SalesforceServiceBase<global::PelroLor.LANRINIX.SalesforceConnector.Entities.ProductConsumptionSchedule>
+    public class ProductConsumptionScheduleService : SalesforceServiceBase<global::PelroLor.G4S.SalesforceConnector.Entities.ProductConsumptionSchedule>
     {
         protected override Type DataSourceType
         {

@@ -1,14 +1,14 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.DataSource;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     /// <summary>
     /// Service for ProductEntitlementTemplate records, bound to its data source and registered
     /// under the id prefix "0E9".
     /// </summary>
-    public class ProductEntitlementTemplateService : SalesforceServiceBase<PelroLor.LANRINIX.SalesforceConnector.Entities.ProductEntitlementTemplate>
+    public class ProductEntitlementTemplateService : SalesforceServiceBase<PelroLor.G4S.SalesforceConnector.Entities.ProductEntitlementTemplate>
     {
         protected override Type DataSourceType
         {

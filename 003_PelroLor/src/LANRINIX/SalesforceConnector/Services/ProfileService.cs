@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforceMetadata;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.SalesforceMetadata;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     /// <summary>
     /// Service for Profile records that also acts as a metadata service, listing profiles by name

@@ -1,14 +1,14 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.DataSource;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     /// <summary>
     /// Service for PromotionMarketSegment records, bound to PromotionMarketSegmentDataSource and
     /// registered under the id prefix "5CF".
     /// </summary>
-    public class PromotionMarketSegmentService : SalesforceServiceBase<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionMarketSegment>
+    public class PromotionMarketSegmentService : SalesforceServiceBase<PelroLor.G4S.SalesforceConnector.Entities.PromotionMarketSegment>
     {
         protected override Type DataSourceType
         {

@@ -1,14 +1,14 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.DataSource;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     /// <summary>
     /// Service for PromotionQualifier records, bound to PromotionQualifierDataSource and registered
     /// under the id prefix "0kU".
     /// </summary>
-    public class PromotionQualifierService : SalesforceServiceBase<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionQualifier>
+    public class PromotionQualifierService : SalesforceServiceBase<PelroLor.G4S.SalesforceConnector.Entities.PromotionQualifier>
     {
         protected override Type DataSourceType
         {

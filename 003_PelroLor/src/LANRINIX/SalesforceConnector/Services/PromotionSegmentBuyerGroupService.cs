@@ -1,14 +1,14 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.DataSource;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     /// <summary>
     /// Service for PromotionSegmentBuyerGroup records, bound to its data source and registered
     /// under the id prefix "0kq".
     /// </summary>
-    public class PromotionSegmentBuyerGroupService : SalesforceServiceBase<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegmentBuyerGroup>
+    public class PromotionSegmentBuyerGroupService : SalesforceServiceBase<PelroLor.G4S.SalesforceConnector.Entities.PromotionSegmentBuyerGroup>
     {
         protected override Type DataSourceType
         {

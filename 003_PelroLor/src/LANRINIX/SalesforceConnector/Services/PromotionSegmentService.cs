@@ -1,14 +1,14 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.DataSource;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     /// <summary>
     /// Service for PromotionSegment records, bound to PromotionSegmentDataSource and registered
     /// under the id prefix "0kw".
     /// </summary>
-    public class PromotionSegmentService : SalesforceServiceBase<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionSegment>
+    public class PromotionSegmentService : SalesforceServiceBase<PelroLor.G4S.SalesforceConnector.Entities.PromotionSegment>
     {
         protected override Type DataSourceType
         {

@@ -1,14 +1,14 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.DataSource;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     /// <summary>
     /// Service for Promotion records, bound to PromotionDataSource and registered under the id
     /// prefix "0c8".
     /// </summary>
-    public class PromotionService : SalesforceServiceBase<PelroLor.LANRINIX.SalesforceConnector.Entities.Promotion>
+    public class PromotionService : SalesforceServiceBase<PelroLor.G4S.SalesforceConnector.Entities.Promotion>
     {
         protected override Type DataSourceType
         {

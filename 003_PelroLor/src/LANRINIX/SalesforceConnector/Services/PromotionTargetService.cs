@@ -1,14 +1,14 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.DataSource;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     /// <summary>
     /// Service for PromotionTarget records, bound to PromotionTargetDataSource and registered under
     /// the id prefix "2Pt".
     /// </summary>
-    public class PromotionTargetService : SalesforceServiceBase<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTarget>
+    public class PromotionTargetService : SalesforceServiceBase<PelroLor.G4S.SalesforceConnector.Entities.PromotionTarget>
     {
         protected override Type DataSourceType
         {

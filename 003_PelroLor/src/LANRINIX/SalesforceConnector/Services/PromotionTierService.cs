@@ -1,14 +1,14 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.DataSource;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     /// <summary>
     /// Service for PromotionTier records, bound to PromotionTierDataSource and registered under the
     /// id prefix "0zG".
     /// </summary>
-    public class PromotionTierService : SalesforceServiceBase<PelroLor.LANRINIX.SalesforceConnector.Entities.PromotionTier>
+    public class PromotionTierService : SalesforceServiceBase<PelroLor.G4S.SalesforceConnector.Entities.PromotionTier>
     {
         protected override Type DataSourceType
         {

@@ -1,14 +1,14 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Entities;
-using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.DataSource;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     /// <summary>
     /// Service for PromptAction records, bound to PromptActionDataSource and registered under the
     /// id prefix "0bu".
     /// </summary>
-    public class PromptActionService : SalesforceServiceBase<PelroLor.LANRINIX.SalesforceConnector.Entities.PromptAction>
+    public class PromptActionService : SalesforceServiceBase<PelroLor.G4S.SalesforceConnector.Entities.PromptAction>
     {
         protected override Type DataSourceType
         {

@@ -1,20 +1,20 @@
 using System.ComponentModel;
 using System.Threading.Tasks;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     using System;
     using System.Collections.Generic;
 
-    using PelroLor.LANRINIX.Common;
-    using PelroLor.LANRINIX.SalesforceConnector.Entities;
-    using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-    using PelroLor.LANRINIX.SalesforceConnector.Soql;
-    using PelroLor.LANRINIX.SalesforceConnector.Exceptions;
-    using PelroLor.LANRINIX.SalesforceConnector.DataSource;
+    using PelroLor.G4S.Common;
+    using PelroLor.G4S.SalesforceConnector.Entities;
+    using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+    using PelroLor.G4S.SalesforceConnector.Soql;
+    using PelroLor.G4S.SalesforceConnector.Exceptions;
+    using PelroLor.G4S.SalesforceConnector.DataSource;
 
-    using RecordTypeInfo = PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner.RecordTypeInfo;
-    using Operator = PelroLor.LANRINIX.SalesforceConnector.Operator;
+    using RecordTypeInfo = PelroLor.G4S.SalesforceConnector.SalesforcePartner.RecordTypeInfo;
+    using Operator = PelroLor.G4S.SalesforceConnector.Operator;
     
     /// <summary>
     /// Base class for all SalesforceServices

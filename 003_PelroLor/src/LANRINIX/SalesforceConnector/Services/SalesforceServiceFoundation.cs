@@ -1,20 +1,20 @@
 using System.Text;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Services
+namespace PelroLor.G4S.SalesforceConnector.Services
 {
     using System;
     using System.Collections.Generic;
     using System.Linq;
 
-    using PelroLor.LANRINIX.Common;
-    using PelroLor.LANRINIX.Common.Exceptions;
-    using PelroLor.LANRINIX.Common.Interfaces;
-    using PelroLor.LANRINIX.Common.IoC;
-    using PelroLor.LANRINIX.SalesforceConnector.DataSource;
-    using PelroLor.LANRINIX.SalesforceConnector.Entities;
-    using PelroLor.LANRINIX.SalesforceConnector.Exceptions;
-    using PelroLor.LANRINIX.SalesforceConnector.Metadata;
-    using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+    using PelroLor.G4S.Common;
+    using PelroLor.G4S.Common.Exceptions;
+    using PelroLor.G4S.Common.Interfaces;
+    using PelroLor.G4S.Common.IoC;
+    using PelroLor.G4S.SalesforceConnector.DataSource;
+    using PelroLor.G4S.SalesforceConnector.Entities;
+    using PelroLor.G4S.SalesforceConnector.Exceptions;
+    using PelroLor.G4S.SalesforceConnector.Metadata;
+    using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
     /// <summary>
     /// Foundation class for all SalesforceServices

@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Exceptions;
-using PelroLor.LANRINIX.SalesforceConnector.Soql.Parsing;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforceServiceWrappers;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Exceptions;
+using PelroLor.G4S.SalesforceConnector.Soql.Parsing;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Soql
+namespace PelroLor.G4S.SalesforceConnector.Soql
 {
     /// <summary>
     /// Holds one query text and its parsed parts. Each edit method re-parses the current Query,

@@ -2,10 +2,10 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Admin.Wsdl.WsdlToApex;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Admin.Wsdl.WsdlToApex;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Admin.ApexRepresentation
+namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation
 {
     /// <summary>
     /// This class represents a collection of<see cref="ApexClass"/>

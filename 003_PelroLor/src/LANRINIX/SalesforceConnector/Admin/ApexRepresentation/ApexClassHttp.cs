@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Admin.ApexRepresentation
+namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation
 {
 
     public class ApexClassHttp

@@ -5,14 +5,14 @@ using System.Linq;
 using System.Text;
 using System.Xml;
 using System.Xml.Schema;
-using PelroLor.LANRINIX.SalesforceConnector.Admin.Sobject.SalesforceMetadataApi;
-using PelroLor.LANRINIX.SalesforceConnector.Admin.Wsdl;
-using PelroLor.LANRINIX.SalesforceConnector.Admin.Wsdl.WsdlRepresentation;
-using PelroLor.LANRINIX.SalesforceConnector.Admin.Wsdl.WsdlToApex;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.SBObject;
+using PelroLor.G4S.SalesforceConnector.Admin.Sobject.SalesforceMetadataApi;
+using PelroLor.G4S.SalesforceConnector.Admin.Wsdl;
+using PelroLor.G4S.SalesforceConnector.Admin.Wsdl.WsdlRepresentation;
+using PelroLor.G4S.SalesforceConnector.Admin.Wsdl.WsdlToApex;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.SBObject;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Admin.ApexRepresentation
+namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation
 {
     public class SoapHeader
     {

@@ -1,7 +1,7 @@
 using System.Linq;
 using System.Text;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Admin.ApexRepresentation
+namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation
 {
     /// <summary>
     /// Generates code for Http method

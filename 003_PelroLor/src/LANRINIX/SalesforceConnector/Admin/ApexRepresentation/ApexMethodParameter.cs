@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-using PelroLor.LANRINIX.SalesforceConnector.Admin.Wsdl;
-using PelroLor.LANRINIX.SalesforceConnector.Admin.Wsdl.WsdlToApex;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.SalesforceConnector.Admin.Wsdl;
+using PelroLor.G4S.SalesforceConnector.Admin.Wsdl.WsdlToApex;
+using PelroLor.G4S.Common;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Admin.ApexRepresentation
+namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation
 {
     /// <summary>
     /// Apex Method Parameter

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.Admin.Wsdl;
-using PelroLor.LANRINIX.SalesforceConnector.Admin.Wsdl.WsdlToApex;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.Admin.Wsdl;
+using PelroLor.G4S.SalesforceConnector.Admin.Wsdl.WsdlToApex;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Admin.ApexRepresentation
+namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation
 {
     /// <summary>
     /// Return Type abstract class that controls what type is return by the method

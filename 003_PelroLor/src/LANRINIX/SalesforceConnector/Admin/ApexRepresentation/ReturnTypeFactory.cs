@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using PelroLor.LANRINIX.SalesforceConnector.Admin.Wsdl;
-using PelroLor.LANRINIX.SalesforceConnector.Admin.Wsdl.WsdlToApex;
+using PelroLor.G4S.SalesforceConnector.Admin.Wsdl;
+using PelroLor.G4S.SalesforceConnector.Admin.Wsdl.WsdlToApex;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Admin.ApexRepresentation
+namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation
 {
     public class ReturnTypeFactory
     {

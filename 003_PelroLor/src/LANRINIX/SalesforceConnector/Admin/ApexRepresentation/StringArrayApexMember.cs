@@ -2,7 +2,7 @@ using System.Text;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Admin.ApexRepresentation
+namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation
 {
     /// <summary>
     /// Represents a string array in an apex class, as opposed to an array of objects

@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Admin.ApexToToolingService
+namespace PelroLor.G4S.SalesforceConnector.Admin.ApexToToolingService
 {
     /// <summary>
     /// Pairs a class record Id with its new source; both are set only by the constructor.

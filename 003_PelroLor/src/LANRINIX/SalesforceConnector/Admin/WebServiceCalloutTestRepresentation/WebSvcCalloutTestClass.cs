@@ -1,9 +1,9 @@
-using PelroLor.LANRINIX.SalesforceConnector.Admin.ApexRepresentation;
+using PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Admin.WebServiceCalloutTestRepresentation
+namespace PelroLor.G4S.SalesforceConnector.Admin.WebServiceCalloutTestRepresentation
 {
     public class WebSvcCalloutTestClass : ApexClass
     {

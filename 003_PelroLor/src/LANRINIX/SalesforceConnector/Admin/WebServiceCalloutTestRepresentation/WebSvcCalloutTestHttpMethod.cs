@@ -1,7 +1,7 @@
-using PelroLor.LANRINIX.SalesforceConnector.Admin.ApexRepresentation;
+using PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation;
 using System.Collections.Generic;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Admin.WebServiceCalloutTestRepresentation
+namespace PelroLor.G4S.SalesforceConnector.Admin.WebServiceCalloutTestRepresentation
 {
     /// <summary>
     /// Holds what is needed to reference the generated HTTP mock: the mock class name, the outer

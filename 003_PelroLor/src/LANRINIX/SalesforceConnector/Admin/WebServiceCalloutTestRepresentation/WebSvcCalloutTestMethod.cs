@@ -1,8 +1,8 @@
-using PelroLor.LANRINIX.SalesforceConnector.Admin.Wsdl;
+using PelroLor.G4S.SalesforceConnector.Admin.Wsdl;
 using System.Collections.Generic;
 using System.Text;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Admin.WebServiceCalloutTestRepresentation
+namespace PelroLor.G4S.SalesforceConnector.Admin.WebServiceCalloutTestRepresentation
 {
     public class WebSvcCalloutTestMethod : IWsdlElement
     {

@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Admin.WsdlToApex
+namespace PelroLor.G4S.SalesforceConnector.Admin.WsdlToApex
 {
     #region Namespaces
 

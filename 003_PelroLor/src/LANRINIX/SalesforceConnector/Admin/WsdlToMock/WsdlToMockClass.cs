@@ -1,8 +1,8 @@
-using PelroLor.LANRINIX.SalesforceConnector.Admin.ApexRepresentation;
-using PelroLor.LANRINIX.SalesforceConnector.Admin.MockRepresentation;
+using PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation;
+using PelroLor.G4S.SalesforceConnector.Admin.MockRepresentation;
 
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Admin.WsdlToMock
+namespace PelroLor.G4S.SalesforceConnector.Admin.WsdlToMock
 {
     /*Input: Headers and everything*/
     /*Output: Mock To Make Http Request*/

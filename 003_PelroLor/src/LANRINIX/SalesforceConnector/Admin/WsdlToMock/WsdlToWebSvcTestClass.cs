@@ -1,10 +1,10 @@
-using PelroLor.LANRINIX.SalesforceConnector.Admin.ApexRepresentation;
-using PelroLor.LANRINIX.SalesforceConnector.Admin.WebServiceCalloutTestRepresentation;
+using PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation;
+using PelroLor.G4S.SalesforceConnector.Admin.WebServiceCalloutTestRepresentation;
 using System.Collections.Generic;
 using System.Linq;
-using Logging = PelroLor.LANRINIX.Common.Logging;
+using Logging = PelroLor.G4S.Common.Logging;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Admin.WsdlToMock
+namespace PelroLor.G4S.SalesforceConnector.Admin.WsdlToMock
 {
     /*Input: Headers and everything*/
     /*Output: Web Service Callout Test To Make Http Request*/

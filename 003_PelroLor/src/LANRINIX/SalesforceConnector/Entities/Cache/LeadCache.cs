@@ -1,8 +1,8 @@
 using System;
-using PelroLor.LANRINIX.Common.Cache;
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.Common.Cache;
+using PelroLor.G4S.Common;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Entities.Cache
+namespace PelroLor.G4S.SalesforceConnector.Entities.Cache
 {
     /// <summary>
     /// Caches Lead objects

@@ -6,7 +6,7 @@ using System.Text;
 
 #endregion
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Soql.Parsing
+namespace PelroLor.G4S.SalesforceConnector.Soql.Parsing
 {
     [Serializable]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("TinyPG", "1.3.0.0")]

@@ -5,7 +5,7 @@ using System.Text.RegularExpressions;
 
 #endregion
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Soql.Parsing
+namespace PelroLor.G4S.SalesforceConnector.Soql.Parsing
 {
     /// <summary>
     ///     Tokenizes the given input and provides a stream of tokens on demand (READONLY)

@@ -1,4 +1,4 @@
-namespace PelroLor.LANRINIX.SalesforceConnector.Admin.ApexRepresentation.CodeGeneration
+namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation.CodeGeneration
 {
     using System;
     using System.Collections.Generic;

@@ -1,10 +1,10 @@
-using PelroLor.LANRINIX.Common;
+using PelroLor.G4S.Common;
 using System;
 using System.Collections.Generic;
 using System.Web.Services.Description;
-using Logging = PelroLor.LANRINIX.Common.Logging;
+using Logging = PelroLor.G4S.Common.Logging;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Admin.Wsdl.WsdlRepresentation
+namespace PelroLor.G4S.SalesforceConnector.Admin.Wsdl.WsdlRepresentation
 {
     public class WebMethodInfo
     {

@@ -1,6 +1,6 @@
 using System.Collections.ObjectModel;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Admin.Wsdl.WsdlRepresentation
+namespace PelroLor.G4S.SalesforceConnector.Admin.Wsdl.WsdlRepresentation
 {
     /// <summary>
     /// Keyed by operation name. Adding two methods with the same name throws ArgumentException,

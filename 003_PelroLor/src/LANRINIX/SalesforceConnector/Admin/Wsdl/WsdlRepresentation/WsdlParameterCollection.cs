@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Admin.Wsdl.WsdlRepresentation
+namespace PelroLor.G4S.SalesforceConnector.Admin.Wsdl.WsdlRepresentation
 {
     /// <summary>
     /// Collection of parameters.

@@ -1,7 +1,7 @@
 using System;
-using PelroLor.LANRINIX.SalesforceConnector.Admin.ApexRepresentation;
+using PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.Admin.Wsdl.WsdlToApex     
+namespace PelroLor.G4S.SalesforceConnector.Admin.Wsdl.WsdlToApex     
 {
     public class XmlSchemaSimpleTypeToApexDataType
     {

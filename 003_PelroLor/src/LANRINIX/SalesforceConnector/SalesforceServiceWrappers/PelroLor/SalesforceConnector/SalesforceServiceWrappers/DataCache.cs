@@ -3,10 +3,10 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using PelroLor.LANRINIX.Common;
-using PelroLor.LANRINIX.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.Common;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
-namespace PelroLor.LANRINIX.SalesforceConnector.SalesforceServiceWrappers.PelroLor.SalesforceConnector.SalesforceServiceWrappers
+namespace PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers.PelroLor.SalesforceConnector.SalesforceServiceWrappers
 {
     public class DataCache
     {
