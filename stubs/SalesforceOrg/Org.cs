@@ -1,0 +1,158 @@
+// Stand-in for the Salesforce org: the org kept in memory, loaded from plain JSON files
+// (organization.json, objects.json, records.json) and a folder of data export files (exports/).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Web.Script.Serialization;
+
+namespace SalesforceOrg
+{
+    public class FieldDef
+    {
+        public string Name, Label, Type, ReferenceTo, RelationshipName, ChildRelationshipName;
+        public int Length;
+        public bool Nillable = true, Createable = true, Updateable = true, Custom, External, Unique, NameField;
+        public List<string> PicklistValues = new List<string>();
+    }
+
+    public class SObjectDef
+    {
+        public string Name, Label, LabelPlural, KeyPrefix;
+        public bool Custom;
+        public List<FieldDef> Fields = new List<FieldDef>();
+
+        public FieldDef Field(string name)
+        {
+            return Fields.FirstOrDefault(f => string.Equals(f.Name, name, StringComparison.OrdinalIgnoreCase));
+        }
+    }
+
+    public class Org
+    {
+        public string OrganizationId, OrganizationName;
+        public List<SObjectDef> Objects = new List<SObjectDef>();
+        public Dictionary<string, List<Dictionary<string, object>>> Records = new Dictionary<string, List<Dictionary<string, object>>>(StringComparer.OrdinalIgnoreCase);
+        public string ExportFolder;
+        /// <summary>Fields of a user record that the org never hands out.</summary>
+        public static readonly string[] SecretFields = { "Password", "SecurityToken" };
+        private int _idCounter;
+        private readonly object _lock = new object();
+
+        public static Org Load(string folder)
+        {
+            var json = new JavaScriptSerializer { MaxJsonLength = int.MaxValue };
+            var org = new Org();
+            var info = (Dictionary<string, object>)json.DeserializeObject(File.ReadAllText(Path.Combine(folder, "organization.json")));
+            org.OrganizationId = (string)info["Id"];
+            org.OrganizationName = (string)info["Name"];
+            foreach (Dictionary<string, object> o in (object[])json.DeserializeObject(File.ReadAllText(Path.Combine(folder, "objects.json"))))
+            {
+                var def = new SObjectDef
+                {
+                    Name = (string)o["name"],
+                    Label = Text(o, "label") ?? (string)o["name"],
+                    LabelPlural = Text(o, "labelPlural") ?? (string)o["name"] + "s",
+                    KeyPrefix = Text(o, "keyPrefix"),
+                    Custom = ((string)o["name"]).EndsWith("__c")
+                };
+                foreach (Dictionary<string, object> f in (object[])o["fields"])
+                {
+                    var field = new FieldDef
+                    {
+                        Name = (string)f["name"],
+                        Label = Text(f, "label") ?? (string)f["name"],
+                        Type = Text(f, "type") ?? "string",
+                        ReferenceTo = Text(f, "referenceTo"),
+                        RelationshipName = Text(f, "relationshipName"),
+                        ChildRelationshipName = Text(f, "childRelationshipName"),
+                        Length = f.ContainsKey("length") ? Convert.ToInt32(f["length"]) : 0,
+                        Custom = ((string)f["name"]).EndsWith("__c"),
+                        External = f.ContainsKey("externalId") && (bool)f["externalId"],
+                        Unique = f.ContainsKey("unique") && (bool)f["unique"],
+                        NameField = f.ContainsKey("nameField") && (bool)f["nameField"]
+                    };
+                    if (f.ContainsKey("nillable")) field.Nillable = (bool)f["nillable"];
+                    if (field.Type == "id" || (f.ContainsKey("readOnly") && (bool)f["readOnly"]))
+                    {
+                        field.Createable = field.Updateable = false;
+                    }
+                    if (f.ContainsKey("picklistValues"))
+                    {
+                        field.PicklistValues.AddRange(((object[])f["picklistValues"]).Cast<string>());
+                    }
+                    def.Fields.Add(field);
+                }
+                org.Objects.Add(def);
+                org.Records[def.Name] = new List<Dictionary<string, object>>();
+            }
+            var records = (Dictionary<string, object>)json.DeserializeObject(File.ReadAllText(Path.Combine(folder, "records.json")));
+            foreach (var entry in records)
+            {
+                foreach (Dictionary<string, object> r in (object[])entry.Value)
+                {
+                    org.Records[entry.Key].Add(new Dictionary<string, object>(r, StringComparer.OrdinalIgnoreCase));
+                }
+            }
+            org.ExportFolder = Path.Combine(folder, "exports");
+            return org;
+        }
+
+        private static string Text(Dictionary<string, object> d, string key)
+        {
+            object v;
+            return d.TryGetValue(key, out v) ? v as string : null;
+        }
+
+        public SObjectDef Object(string name)
+        {
+            return Objects.FirstOrDefault(o => string.Equals(o.Name, name, StringComparison.OrdinalIgnoreCase));
+        }
+
+        public SObjectDef ObjectOfId(string id)
+        {
+            return id == null || id.Length < 3 ? null : Objects.FirstOrDefault(o => o.KeyPrefix == id.Substring(0, 3));
+        }
+
+        public Dictionary<string, object> Find(string id)
+        {
+            var def = ObjectOfId(id);
+            if (def == null) return null;
+            var id15 = id.Substring(0, Math.Min(15, id.Length));
+            return Records[def.Name].FirstOrDefault(r => ((string)r["Id"]).StartsWith(id15, StringComparison.Ordinal));
+        }
+
+        public Dictionary<string, object> FindUser(string userName)
+        {
+            return Records["User"].FirstOrDefault(r => string.Equals(r["Username"] as string, userName, StringComparison.OrdinalIgnoreCase));
+        }
+
+        /// <summary>A new 18-character id under the object's key prefix.</summary>
+        public string NewId(SObjectDef def)
+        {
+            lock (_lock)
+            {
+                _idCounter++;
+                return ToId18(def.KeyPrefix + "5S" + _idCounter.ToString("D10"));
+            }
+        }
+
+        /// <summary>Adds the three-character case suffix to a 15-character id.</summary>
+        public static string ToId18(string id15)
+        {
+            const string chars = "ABCDEFGHIJKLMNOPQRSTUVWXYZ012345";
+            var suffix = "";
+            for (int block = 0; block < 3; block++)
+            {
+                int flags = 0;
+                for (int i = 0; i < 5; i++)
+                {
+                    var c = id15[block * 5 + i];
+                    if (c >= 'A' && c <= 'Z') flags |= 1 << i;
+                }
+                suffix += chars[flags];
+            }
+            return id15 + suffix;
+        }
+    }
+}

@@ -1,0 +1,298 @@
+// Stand-in for the Salesforce org: a plain SOQL reader over the records in memory.
+// SELECT fields FROM object [WHERE ...] [ORDER BY ...] [LIMIT n] [OFFSET n]; fields may name a parent
+// through its relationship (Owner.Name); conditions take = != <> < > <= >= LIKE IN NOT IN, AND, OR, NOT.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Text;
+
+namespace SalesforceOrg
+{
+    public class OrgFault : Exception
+    {
+        public string Code { get; private set; }
+        public OrgFault(string code, string message) : base(message) { Code = code; }
+    }
+
+    public class SoqlQuery
+    {
+        public List<string> Fields = new List<string>();
+        public bool IsCount;
+        public SObjectDef From;
+        public Func<Dictionary<string, object>, bool> Where = r => true;
+        public List<Tuple<string, bool>> OrderBy = new List<Tuple<string, bool>>();
+        public int? Limit, Offset;
+
+        private readonly List<string> _tokens;
+        private int _pos;
+        private readonly Org _org;
+
+        private SoqlQuery(Org org, string text)
+        {
+            _org = org;
+            _tokens = Tokenize(text);
+        }
+
+        public static SoqlQuery Parse(Org org, string text)
+        {
+            var q = new SoqlQuery(org, text);
+            q.ParseSelect();
+            return q;
+        }
+
+        /// <summary>Runs the query: the matching records of the object, ordered and cut as asked.</summary>
+        public List<Dictionary<string, object>> Run(bool includeDeleted)
+        {
+            IEnumerable<Dictionary<string, object>> rows = _org.Records[From.Name].Where(Where);
+            foreach (var order in Enumerable.Reverse(OrderBy))
+            {
+                var field = order.Item1;
+                rows = order.Item2
+                    ? rows.OrderByDescending(r => Value(r, field), Comparer<object>.Create(Compare))
+                    : rows.OrderBy(r => Value(r, field), Comparer<object>.Create(Compare));
+            }
+            if (Offset.HasValue) rows = rows.Skip(Offset.Value);
+            if (Limit.HasValue) rows = rows.Take(Limit.Value);
+            return rows.ToList();
+        }
+
+        /// <summary>A field's value, following a parent relationship for names such as Owner.Name.</summary>
+        public object Value(Dictionary<string, object> record, string path)
+        {
+            var parts = path.Split('.');
+            var current = record;
+            var def = From;
+            for (int i = 0; i < parts.Length - 1 && current != null; i++)
+            {
+                var rel = def.Fields.FirstOrDefault(f => string.Equals(f.RelationshipName, parts[i], StringComparison.OrdinalIgnoreCase));
+                object parentId;
+                current.TryGetValue(rel.Name, out parentId);
+                current = parentId == null ? null : _org.Find((string)parentId);
+                def = current == null ? null : _org.ObjectOfId((string)parentId);
+            }
+            object value = null;
+            if (current != null) current.TryGetValue(parts[parts.Length - 1], out value);
+            return value;
+        }
+
+        private void ParseSelect()
+        {
+            Expect("SELECT");
+            var fieldTokens = new List<string>();
+            do
+            {
+                var name = Next();
+                if (name.Equals("COUNT", StringComparison.OrdinalIgnoreCase) && Peek() == "(")
+                {
+                    Next(); Expect(")");
+                    IsCount = true;
+                    continue;
+                }
+                if (name == "(") throw new OrgFault("MALFORMED_QUERY", "Sub-queries are not supported by this org");
+                fieldTokens.Add(name);
+            } while (Accept(","));
+            Expect("FROM");
+            var objectName = Next();
+            From = _org.Object(objectName);
+            if (From == null)
+            {
+                throw new OrgFault("INVALID_TYPE", string.Format("sObject type '{0}' is not supported.", objectName));
+            }
+            foreach (var f in fieldTokens)
+            {
+                CheckField(f);
+                Fields.Add(f);
+            }
+            if (Accept("WHERE")) Where = ParseOr();
+            if (Accept("ORDER"))
+            {
+                Expect("BY");
+                do
+                {
+                    var f = Next();
+                    CheckField(f);
+                    var desc = Accept("DESC");
+                    if (!desc) Accept("ASC");
+                    if (Accept("NULLS")) Next();
+                    OrderBy.Add(Tuple.Create(f, desc));
+                } while (Accept(","));
+            }
+            if (Accept("LIMIT")) Limit = int.Parse(Next(), CultureInfo.InvariantCulture);
+            if (Accept("OFFSET")) Offset = int.Parse(Next(), CultureInfo.InvariantCulture);
+            if (_pos < _tokens.Count)
+            {
+                throw new OrgFault("MALFORMED_QUERY", "unexpected token: '" + _tokens[_pos] + "'");
+            }
+        }
+
+        private void CheckField(string path)
+        {
+            var parts = path.Split('.');
+            var def = From;
+            for (int i = 0; i < parts.Length - 1; i++)
+            {
+                var rel = def.Fields.FirstOrDefault(f => string.Equals(f.RelationshipName, parts[i], StringComparison.OrdinalIgnoreCase));
+                def = rel == null ? null : _org.Object(rel.ReferenceTo);
+                if (def == null) break;
+            }
+            if (def == null || def.Field(parts[parts.Length - 1]) == null || Org.SecretFields.Contains(parts[parts.Length - 1], StringComparer.OrdinalIgnoreCase))
+            {
+                throw new OrgFault("INVALID_FIELD", string.Format("No such column '{0}' on entity '{1}'.", path, From.Name));
+            }
+        }
+
+        private Func<Dictionary<string, object>, bool> ParseOr()
+        {
+            var left = ParseAnd();
+            while (Accept("OR"))
+            {
+                var l = left; var r = ParseAnd();
+                left = x => l(x) || r(x);
+            }
+            return left;
+        }
+
+        private Func<Dictionary<string, object>, bool> ParseAnd()
+        {
+            var left = ParseNot();
+            while (Accept("AND"))
+            {
+                var l = left; var r = ParseNot();
+                left = x => l(x) && r(x);
+            }
+            return left;
+        }
+
+        private Func<Dictionary<string, object>, bool> ParseNot()
+        {
+            if (Accept("NOT"))
+            {
+                var inner = ParseNot();
+                return x => !inner(x);
+            }
+            if (Accept("("))
+            {
+                var inner = ParseOr();
+                Expect(")");
+                return inner;
+            }
+            var field = Next();
+            CheckField(field);
+            var op = Next().ToUpperInvariant();
+            if (op == "NOT") { Expect("IN"); op = "NOT IN"; }
+            if (op == "IN" || op == "NOT IN")
+            {
+                Expect("(");
+                var values = new List<object>();
+                do { values.Add(Literal(Next())); } while (Accept(","));
+                Expect(")");
+                var negate = op == "NOT IN";
+                return x => values.Any(v => Compare(Value(x, field), v) == 0) != negate;
+            }
+            var literal = Literal(Next());
+            switch (op)
+            {
+                case "=": return x => Compare(Value(x, field), literal) == 0;
+                case "!=":
+                case "<>": return x => Compare(Value(x, field), literal) != 0;
+                case "<": return x => Value(x, field) != null && Compare(Value(x, field), literal) < 0;
+                case ">": return x => Value(x, field) != null && Compare(Value(x, field), literal) > 0;
+                case "<=": return x => Value(x, field) != null && Compare(Value(x, field), literal) <= 0;
+                case ">=": return x => Value(x, field) != null && Compare(Value(x, field), literal) >= 0;
+                case "LIKE":
+                    var pattern = "^" + System.Text.RegularExpressions.Regex.Escape((string)literal).Replace("%", ".*").Replace("_", ".") + "$";
+                    return x => Value(x, field) != null && System.Text.RegularExpressions.Regex.IsMatch(Convert.ToString(Value(x, field), CultureInfo.InvariantCulture), pattern, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                default:
+                    throw new OrgFault("MALFORMED_QUERY", "unexpected token: '" + op + "'");
+            }
+        }
+
+        private static object Literal(string token)
+        {
+            if (token.StartsWith("'")) return token.Substring(1, token.Length - 2);
+            if (token.Equals("null", StringComparison.OrdinalIgnoreCase)) return null;
+            if (token.Equals("true", StringComparison.OrdinalIgnoreCase)) return true;
+            if (token.Equals("false", StringComparison.OrdinalIgnoreCase)) return false;
+            double d;
+            if (double.TryParse(token, NumberStyles.Float, CultureInfo.InvariantCulture, out d)) return d;
+            return token;
+        }
+
+        /// <summary>Compares two values as SOQL does: numbers as numbers, text without regard to case.</summary>
+        public static int Compare(object a, object b)
+        {
+            if (a == null || b == null) return a == null && b == null ? 0 : (a == null ? -1 : 1);
+            if (a is bool || b is bool) return Convert.ToBoolean(a).CompareTo(Convert.ToBoolean(b));
+            double da, db;
+            if (!(a is string && b is string)
+                && double.TryParse(Convert.ToString(a, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out da)
+                && double.TryParse(Convert.ToString(b, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out db))
+            {
+                return da.CompareTo(db);
+            }
+            var sa = Convert.ToString(a, CultureInfo.InvariantCulture);
+            var sb = Convert.ToString(b, CultureInfo.InvariantCulture);
+            // Ids match in their 15 and 18 character forms alike.
+            if ((sa.Length == 15 && sb.Length == 18 && sb.StartsWith(sa)) || (sb.Length == 15 && sa.Length == 18 && sa.StartsWith(sb))) return 0;
+            return string.Compare(sa, sb, StringComparison.OrdinalIgnoreCase);
+        }
+
+        private string Peek() { return _pos < _tokens.Count ? _tokens[_pos] : null; }
+
+        private string Next()
+        {
+            if (_pos >= _tokens.Count) throw new OrgFault("MALFORMED_QUERY", "unexpected end of query");
+            return _tokens[_pos++];
+        }
+
+        private bool Accept(string word)
+        {
+            if (_pos < _tokens.Count && string.Equals(_tokens[_pos], word, StringComparison.OrdinalIgnoreCase)) { _pos++; return true; }
+            return false;
+        }
+
+        private void Expect(string word)
+        {
+            if (!Accept(word))
+            {
+                throw new OrgFault("MALFORMED_QUERY", string.Format("expecting '{0}', found '{1}'", word, Peek() ?? "end of query"));
+            }
+        }
+
+        private static List<string> Tokenize(string text)
+        {
+            var tokens = new List<string>();
+            int i = 0;
+            while (i < text.Length)
+            {
+                var c = text[i];
+                if (char.IsWhiteSpace(c)) { i++; continue; }
+                if (c == '\'')
+                {
+                    var sb = new StringBuilder("'");
+                    i++;
+                    while (i < text.Length && text[i] != '\'')
+                    {
+                        if (text[i] == '\\' && i + 1 < text.Length) i++;
+                        sb.Append(text[i++]);
+                    }
+                    if (i >= text.Length) throw new OrgFault("MALFORMED_QUERY", "unterminated string");
+                    i++;
+                    tokens.Add(sb.Append('\'').ToString());
+                    continue;
+                }
+                if ("(),".IndexOf(c) >= 0) { tokens.Add(c.ToString()); i++; continue; }
+                if ("=<>!".IndexOf(c) >= 0)
+                {
+                    var op = (i + 1 < text.Length && (text[i + 1] == '=' || (c == '<' && text[i + 1] == '>'))) ? text.Substring(i, 2) : c.ToString();
+                    tokens.Add(op); i += op.Length; continue;
+                }
+                int start = i;
+                while (i < text.Length && !char.IsWhiteSpace(text[i]) && "(),=<>!'".IndexOf(text[i]) < 0) i++;
+                tokens.Add(text.Substring(start, i - start));
+            }
+            return tokens;
+        }
+    }
+}
