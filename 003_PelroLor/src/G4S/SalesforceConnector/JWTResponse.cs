@@ -1,4 +1,3 @@
-using PelroLor.G4S.SalesforceConnector.Enterprise;
 using System;
 
 namespace PelroLor.G4S.SalesforceConnector

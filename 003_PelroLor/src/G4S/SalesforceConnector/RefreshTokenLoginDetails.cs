@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Net;
 using System.IO;
 using System.Web;
+using PelroLor.G4S.SalesforceConnector.Data;
 
 namespace PelroLor.G4S.SalesforceConnector
 {

@@ -1,7 +1,7 @@
 namespace PelroLor.G4S.SalesforceConnector.BulkEntityService
 {
     using System.Collections.Generic;
-    using BulkServiceWrappers.SalesforceBulkApi;
+    using static BulkServiceWrappers.BulkServiceWrapper;
 
     /// <summary>
     /// Same name as the XML results root class; imports make unqualified uses ambiguous here.

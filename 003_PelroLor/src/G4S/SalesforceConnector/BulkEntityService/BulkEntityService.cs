@@ -14,6 +14,7 @@ using PelroLor.G4S.SalesforceConnector.Entities;
 using PelroLor.G4S.SalesforceConnector.Services;
 using static PelroLor.G4S.SalesforceConnector.BulkServiceWrappers.BulkServiceWrapper;
 using System.Threading;
+using SalesforceBulkApi = PelroLor.G4S.SalesforceConnector.BulkServiceWrappers.SalesforceBulkApi;
 
 namespace PelroLor.G4S.SalesforceConnector.BulkEntityService
 {
@@ -47,7 +48,7 @@ namespace PelroLor.G4S.SalesforceConnector.BulkEntityService
             // Task.Run moves the blocking HTTP calls and Thread.Sleep off the caller's thread.
             // Passing the token only stops the work from starting. Once it is running,
             // cancellation is noticed only at the explicit checks.
-            return await Task.Run(() =>
+            return await System.Threading.Tasks.Task.Run(() =>
             {
                 return RunBulkOperation(BulkApiOperation.Insert, entities, batchSize, cancellationToken);
             }, cancellationToken);
@@ -55,7 +56,7 @@ namespace PelroLor.G4S.SalesforceConnector.BulkEntityService
 
         public async Task<List<BatchInfo>> UpdateEntitiesAsync(List<T> entities, int batchSize, CancellationToken cancellationToken = default)
         {
-            return await Task.Run(() =>
+            return await System.Threading.Tasks.Task.Run(() =>
             {
                 return RunBulkOperation(BulkApiOperation.Update, entities, batchSize, cancellationToken);
             }, cancellationToken);
@@ -63,14 +64,14 @@ namespace PelroLor.G4S.SalesforceConnector.BulkEntityService
         public async Task<List<BatchInfo>> UpsertEntitiesAsync(List<T> entities, int batchSize, String externalIdFieldName,
             SalesforceBulkApi.ConcurrencyModeEnum jobConcurrencyMode = SalesforceBulkApi.ConcurrencyModeEnum.Parallel, CancellationToken cancellationToken = default, IProgress<string> progress = null)
         {
-            return await Task.Run(() =>
+            return await System.Threading.Tasks.Task.Run(() =>
             {
                 return RunBulkOperation(BulkApiOperation.Upsert, entities, batchSize, cancellationToken, externalIdFieldName, jobConcurrencyMode, progress);
             }, cancellationToken);
         }
         public async Task<List<BatchInfo>> DeleteEntitiesAsync(List<T> entities, int batchSize, CancellationToken cancellationToken = default)
         {
-            return await Task.Run(() =>
+            return await System.Threading.Tasks.Task.Run(() =>
             {
                 return RunBulkOperation(BulkApiOperation.Delete, entities, batchSize, cancellationToken);
             }, cancellationToken);
@@ -78,7 +79,7 @@ namespace PelroLor.G4S.SalesforceConnector.BulkEntityService
 
         public async Task<BulkEntityUpdateResult> GetBulkUpdateResultAsync(List<BatchInfo> batchInfoList, CancellationToken cancellationToken = default, IProgress<string> progress = null)
         {
-            return await Task.Run(() =>
+            return await System.Threading.Tasks.Task.Run(() =>
             {
                 return GetBatchResults(batchInfoList, cancellationToken, progress);
             }, cancellationToken);

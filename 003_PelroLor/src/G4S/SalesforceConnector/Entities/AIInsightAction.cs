@@ -335,17 +335,17 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
         /// <summary>
         /// Creates an empty record of this type, for example one built up for insert.
         /// </summary>
-        public AIInsightAction() : base(Metadata.SFType) { }
+        public AIInsightAction() : base(AIInsightAction.SFType) { }
         /// <summary>
         /// Wraps a record returned by the Partner API. Field values are then read from that
         /// record's data.
         /// </summary>
-        public AIInsightAction(sObject result) : base(Metadata.SFType, result) { }
+        public AIInsightAction(sObject result) : base(AIInsightAction.SFType, result) { }
         /// <summary>
         /// Creates a record bound to an existing Id without loading its fields, for example for an
         /// update that sets only some fields.
         /// </summary>
-        public AIInsightAction(Id id) : base(Metadata.SFType, id) { }
+        public AIInsightAction(Id id) : base(AIInsightAction.SFType, id) { }
     
         // Picklist for Type
         public enum TypePicklistValue

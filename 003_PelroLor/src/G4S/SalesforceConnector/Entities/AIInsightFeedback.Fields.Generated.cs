@@ -1,12 +1,9 @@
 using System;
 using System.Xml.Serialization;
-using PelroLor.G4S.SalesforceConnector.BulkAPI;
 using PelroLor.G4S.SalesforceConnector.Entities;
-using PelroLor.G4S.SalesforceConnector.EventMonitoring;
 using PelroLor.G4S.SalesforceConnector.Metadata;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.SObjects;
 using PelroLor.G4S.Common;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

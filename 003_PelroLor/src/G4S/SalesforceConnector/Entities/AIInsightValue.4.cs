@@ -1,4 +1,3 @@
-using PelroLor.G4S.SalesforceConnector.Enums;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector;
 namespace PelroLor.G4S.SalesforceConnector.Entities

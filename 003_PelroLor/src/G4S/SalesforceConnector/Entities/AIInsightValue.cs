@@ -4,7 +4,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     using PelroLor.G4S.Common.Exceptions;
     using PelroLor.G4S.SalesforceConnector.Services;
-    using PelroLor.G4S.SalesforceConnector.SalesforceAsyncPartner;
     using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
     using System;
     using System.Linq.Expressions;

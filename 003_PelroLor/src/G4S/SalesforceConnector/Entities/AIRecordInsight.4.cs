@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using PelroLor.SalesforceConnector.Attributes;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities {
     /// <summary>

@@ -1,7 +1,6 @@
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.TypeConverters;
 using System;
 using System.Collections.Generic;
 using System.Linq;

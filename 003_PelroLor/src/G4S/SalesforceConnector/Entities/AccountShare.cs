@@ -535,47 +535,47 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         public enum AccountShareField {
             
             /// <remarks/>
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("Id", typeof(string), "id", true, true, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id,
             
             /// <remarks/>
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("AccountId", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("AccountId", typeof(string), "reference", false, false, false)]
             AccountId,
             
             /// <remarks/>
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("UserOrGroupId", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("UserOrGroupId", typeof(string), "reference", false, false, false)]
             UserOrGroupId,
             
             /// <remarks/>
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("AccountAccessLevel", typeof(string), "picklist", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("AccountAccessLevel", typeof(string), "picklist", false, false, false)]
             AccountAccessLevel,
             
             /// <remarks/>
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("OpportunityAccessLevel", typeof(string), "picklist", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("OpportunityAccessLevel", typeof(string), "picklist", false, false, false)]
             OpportunityAccessLevel,
             
             /// <remarks/>
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("CaseAccessLevel", typeof(string), "picklist", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("CaseAccessLevel", typeof(string), "picklist", false, false, false)]
             CaseAccessLevel,
             
             /// <remarks/>
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("ContactAccessLevel", typeof(string), "picklist", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("ContactAccessLevel", typeof(string), "picklist", false, false, true)]
             ContactAccessLevel,
             
             /// <remarks/>
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("RowCause", typeof(string), "picklist", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("RowCause", typeof(string), "picklist", false, false, true)]
             RowCause,
             
             /// <remarks/>
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             LastModifiedDate,
             
             /// <remarks/>
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
             LastModifiedById,
             
             /// <remarks/>
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDeleted,
         }
         

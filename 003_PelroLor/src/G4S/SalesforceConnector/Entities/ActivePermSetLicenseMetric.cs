@@ -1,7 +1,6 @@
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     using System;
-    using PelroLor.G4S.Common.Contracts;
     using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
     using PelroLor.G4S.SalesforceConnector.Services;
 
@@ -115,9 +114,9 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             "Id",
             typeof(string),
             "id",
-            isCreateable: true,
-            isUpdateable: true,
-            isNillable: false);
+            true,
+            true,
+            false);
 
          /// <summary>
          /// Marked non-nillable, yet the property is DateTime? because the value is absent whenever
@@ -127,17 +126,17 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             "MetricsDate",
             typeof(DateTime?),
             "date",
-            isCreateable: false,
-            isUpdateable: false,
-            isNillable: false);
+            false,
+            false,
+            false);
 
          public static readonly SObjectField PermissionSetLicenseId = new SObjectField(
             "PermissionSetLicenseId",
             typeof(string),
             "reference",
-            isCreateable: false,
-            isUpdateable: false,
-            isNillable: false);
+            false,
+            false,
+            false);
 
          /// <summary>
          /// Builds a relationship path for queries, so fields of the related licence can be
@@ -152,49 +151,49 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             "SystemModstamp",
             typeof(DateTime?),
             "datetime",
-            isCreateable: false,
-            isUpdateable: false,
-            isNillable: false);
+            false,
+            false,
+            false);
 
          public static readonly SObjectField AssignedUserCount = new SObjectField(
             "AssignedUserCount",
             typeof(int?),
             "int",
-            isCreateable: false,
-            isUpdateable: false,
-            isNillable: true);
+            false,
+            false,
+            true);
 
          public static readonly SObjectField ActiveUserCount = new SObjectField(
             "ActiveUserCount",
             typeof(int?),
             "int",
-            isCreateable: false,
-            isUpdateable: false,
-            isNillable: true);
+            false,
+            false,
+            true);
 
          public static readonly SObjectField DeveloperName = new SObjectField(
             "DeveloperName",
             typeof(string),
             "string",
-            isCreateable: false,
-            isUpdateable: false,
-            isNillable: true);
+            false,
+            false,
+            true);
 
          public static readonly SObjectField MasterLabel = new SObjectField(
             "MasterLabel",
             typeof(string),
             "string",
-            isCreateable: false,
-            isUpdateable: false,
-            isNillable: true);
+            false,
+            false,
+            true);
 
          public static readonly SObjectField TotalLicenses = new SObjectField(
             "TotalLicenses",
             typeof(int?),
             "int",
-            isCreateable: false,
-            isUpdateable: false,
-            isNillable: true);
+            false,
+            false,
+            true);
       }
 
       /// <summary>

@@ -1,7 +1,6 @@
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     using System;
-    using PelroLor.G4S.Common.Contracts;
     using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
     using PelroLor.G4S.SalesforceConnector.Services;
 
@@ -109,25 +108,25 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             "Id",
             typeof(string),
             "id",
-            isCreateable: true,
-            isUpdateable: true,
-            isNillable: false);
+            true,
+            true,
+            false);
 
          public static readonly SObjectField MetricsDate = new SObjectField(
             "MetricsDate",
             typeof(DateTime?),
             "date",
-            isCreateable: false,
-            isUpdateable: false,
-            isNillable: false);
+            false,
+            false,
+            false);
 
          public static readonly SObjectField UserLicenseId = new SObjectField(
             "UserLicenseId",
             typeof(string),
             "reference",
-            isCreateable: false,
-            isUpdateable: false,
-            isNillable: false);
+            false,
+            false,
+            false);
 
          /// <summary>
          /// Relationship path for selecting user-licence fields in the same query as the metric.
@@ -141,9 +140,9 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             "ProfileId",
             typeof(string),
             "reference",
-            isCreateable: false,
-            isUpdateable: false,
-            isNillable: true);
+            false,
+            false,
+            true);
 
          /// <summary>
          /// Relationship path for selecting profile fields; the related element may be missing
@@ -158,25 +157,25 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             "SystemModstamp",
             typeof(DateTime?),
             "datetime",
-            isCreateable: false,
-            isUpdateable: false,
-            isNillable: false);
+            false,
+            false,
+            false);
 
          public static readonly SObjectField AssignedUserCount = new SObjectField(
             "AssignedUserCount",
             typeof(int?),
             "int",
-            isCreateable: false,
-            isUpdateable: false,
-            isNillable: true);
+            false,
+            false,
+            true);
 
          public static readonly SObjectField ActiveUserCount = new SObjectField(
             "ActiveUserCount",
             typeof(int?),
             "int",
-            isCreateable: false,
-            isUpdateable: false,
-            isNillable: true);
+            false,
+            false,
+            true);
       }
 
       /// <summary>

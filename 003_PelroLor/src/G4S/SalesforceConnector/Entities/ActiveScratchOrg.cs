@@ -1,10 +1,6 @@
 using System;
 using System.Web.Services.Protocols;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Extensions;
-using PelroLor.G4S.SalesforceConnector.Linq;
-using PelroLor.G4S.SalesforceConnector.Paths;
-using PelroLor.G4S.SalesforceConnector.Results;
 using PelroLor.G4S.SalesforceConnector.Services;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

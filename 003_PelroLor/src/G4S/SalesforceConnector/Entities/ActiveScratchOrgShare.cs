@@ -7,7 +7,6 @@ using System.ComponentModel;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.Services;
 using SalesforcePartner = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using EnterprisePartner = PelroLor.G4S.SalesforceConnector.EnterprisePartner;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

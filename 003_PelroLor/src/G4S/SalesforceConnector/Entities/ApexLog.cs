@@ -1,8 +1,6 @@
 using System;
 using PelroLor.G4S.SalesforceConnector;
 using PelroLor.G4S.SalesforceConnector.Entities;
-using PelroLor.G4S.SalesforceConnector.G4SProjects;
-using PelroLor.G4S.SalesforceConnector.SalesforceMetadataProperties;
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
@@ -124,25 +122,25 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// Field descriptors used to build queries. Their arguments mirror the ApexLogField
             /// attributes member for member.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Id = new PelroLor.G4S.SalesforceConnector.SObjectField(@"Id", typeof(System.String), @"id", true, true, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"Id", typeof(System.String), @"id", true, true, false);
             /// <summary>
             /// Plain Id column. Use Fields.LogUser(...) to select columns of the related user.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField LogUserId = new PelroLor.G4S.SalesforceConnector.SObjectField(@"LogUserId", typeof(System.String), @"reference", false, false, true);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField LogLength = new PelroLor.G4S.SalesforceConnector.SObjectField(@"LogLength", typeof(System.Nullable<System.Int32>), @"int", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.SObjectField(@"LastModifiedDate", typeof(System.Nullable<System.DateTime>), @"datetime", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Request = new PelroLor.G4S.SalesforceConnector.SObjectField(@"Request", typeof(System.String), @"string", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Operation = new PelroLor.G4S.SalesforceConnector.SObjectField(@"Operation", typeof(System.String), @"string", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Application = new PelroLor.G4S.SalesforceConnector.SObjectField(@"Application", typeof(System.String), @"string", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Status = new PelroLor.G4S.SalesforceConnector.SObjectField(@"Status", typeof(System.String), @"string", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField DurationMilliseconds = new PelroLor.G4S.SalesforceConnector.SObjectField(@"DurationMilliseconds", typeof(System.Nullable<System.Int32>), @"int", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.SObjectField(@"SystemModstamp", typeof(System.Nullable<System.DateTime>), @"datetime", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField StartTime = new PelroLor.G4S.SalesforceConnector.SObjectField(@"StartTime", typeof(System.Nullable<System.DateTime>), @"datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LogUserId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"LogUserId", typeof(System.String), @"reference", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LogLength = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"LogLength", typeof(System.Nullable<System.Int32>), @"int", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"LastModifiedDate", typeof(System.Nullable<System.DateTime>), @"datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Request = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"Request", typeof(System.String), @"string", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Operation = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"Operation", typeof(System.String), @"string", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Application = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"Application", typeof(System.String), @"string", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Status = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"Status", typeof(System.String), @"string", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField DurationMilliseconds = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"DurationMilliseconds", typeof(System.Nullable<System.Int32>), @"int", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"SystemModstamp", typeof(System.Nullable<System.DateTime>), @"datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField StartTime = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"StartTime", typeof(System.Nullable<System.DateTime>), @"datetime", false, false, false);
             /// <summary>
             /// Picklist field, described as a string like the other text fields.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Location = new PelroLor.G4S.SalesforceConnector.SObjectField(@"Location", typeof(System.String), @"picklist", false, false, true);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField RequestIdentifier = new PelroLor.G4S.SalesforceConnector.SObjectField(@"RequestIdentifier", typeof(System.String), @"string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Location = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"Location", typeof(System.String), @"picklist", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField RequestIdentifier = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"RequestIdentifier", typeof(System.String), @"string", false, false, true);
         }
 
         /// <summary>

@@ -1,8 +1,6 @@
 using System;
 using PelroLor.G4S.SalesforceConnector;
 using PelroLor.G4S.SalesforceConnector.Entities;
-using PelroLor.G4S.SalesforceConnector.G4SProjects;
-using PelroLor.G4S.SalesforceConnector.SalesforceMetadataProperties;
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
@@ -158,28 +156,28 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <summary>
             /// Query descriptors that mirror the ApexPageField attributes one for one.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Id = new PelroLor.G4S.SalesforceConnector.SObjectField(@"Id", typeof(System.String), @"id", true, true, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField NamespacePrefix = new PelroLor.G4S.SalesforceConnector.SObjectField(@"NamespacePrefix", typeof(System.String), @"string", false, false, true);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Name = new PelroLor.G4S.SalesforceConnector.SObjectField(@"Name", typeof(System.String), @"string", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField ApiVersion = new PelroLor.G4S.SalesforceConnector.SObjectField(@"ApiVersion", typeof(System.Nullable<System.Double>), @"double", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField MasterLabel = new PelroLor.G4S.SalesforceConnector.SObjectField(@"MasterLabel", typeof(System.String), @"string", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Description = new PelroLor.G4S.SalesforceConnector.SObjectField(@"Description", typeof(System.String), @"textarea", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"Id", typeof(System.String), @"id", true, true, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField NamespacePrefix = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"NamespacePrefix", typeof(System.String), @"string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Name = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"Name", typeof(System.String), @"string", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ApiVersion = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"ApiVersion", typeof(System.Nullable<System.Double>), @"double", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField MasterLabel = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"MasterLabel", typeof(System.String), @"string", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Description = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"Description", typeof(System.String), @"textarea", false, false, true);
             /// <summary>
             /// ControllerType is described as a string picklist, not as the enum.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField ControllerType = new PelroLor.G4S.SalesforceConnector.SObjectField(@"ControllerType", typeof(System.String), @"picklist", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField ControllerKey = new PelroLor.G4S.SalesforceConnector.SObjectField(@"ControllerKey", typeof(System.String), @"string", false, false, true);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField IsAvailableInTouch = new PelroLor.G4S.SalesforceConnector.SObjectField(@"IsAvailableInTouch", typeof(System.Nullable<System.Boolean>), @"boolean", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField IsConfirmationTokenRequired = new PelroLor.G4S.SalesforceConnector.SObjectField(@"IsConfirmationTokenRequired", typeof(System.Nullable<System.Boolean>), @"boolean", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ControllerType = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"ControllerType", typeof(System.String), @"picklist", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ControllerKey = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"ControllerKey", typeof(System.String), @"string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsAvailableInTouch = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"IsAvailableInTouch", typeof(System.Nullable<System.Boolean>), @"boolean", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsConfirmationTokenRequired = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"IsConfirmationTokenRequired", typeof(System.Nullable<System.Boolean>), @"boolean", false, false, false);
             /// <summary>
             /// Selecting Markup in a query is what gives BodyCrc a value to hash.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Markup = new PelroLor.G4S.SalesforceConnector.SObjectField(@"Markup", typeof(System.String), @"textarea", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField CreatedDate = new PelroLor.G4S.SalesforceConnector.SObjectField(@"CreatedDate", typeof(System.Nullable<System.DateTime>), @"datetime", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField CreatedById = new PelroLor.G4S.SalesforceConnector.SObjectField(@"CreatedById", typeof(System.String), @"reference", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.SObjectField(@"LastModifiedDate", typeof(System.Nullable<System.DateTime>), @"datetime", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedById = new PelroLor.G4S.SalesforceConnector.SObjectField(@"LastModifiedById", typeof(System.String), @"reference", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.SObjectField(@"SystemModstamp", typeof(System.Nullable<System.DateTime>), @"datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Markup = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"Markup", typeof(System.String), @"textarea", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"CreatedDate", typeof(System.Nullable<System.DateTime>), @"datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedById = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"CreatedById", typeof(System.String), @"reference", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"LastModifiedDate", typeof(System.Nullable<System.DateTime>), @"datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedById = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"LastModifiedById", typeof(System.String), @"reference", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"SystemModstamp", typeof(System.Nullable<System.DateTime>), @"datetime", false, false, false);
         }
 
 

@@ -1,8 +1,6 @@
 using System;
 using PelroLor.G4S.SalesforceConnector;
 using PelroLor.G4S.SalesforceConnector.Entities;
-using PelroLor.G4S.SalesforceConnector.G4SProjects;
-using PelroLor.G4S.SalesforceConnector.SalesforceMetadataProperties;
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>
@@ -110,26 +108,26 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// Query descriptors. This class defines no relationship methods, unlike ApexLog and
             /// ApexPage.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Id = new PelroLor.G4S.SalesforceConnector.SObjectField(@"Id", typeof(System.String), @"id", true, true, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField DurableId = new PelroLor.G4S.SalesforceConnector.SObjectField(@"DurableId", typeof(System.String), @"string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"Id", typeof(System.String), @"id", true, true, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField DurableId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"DurableId", typeof(System.String), @"string", false, false, true);
             /// <summary>
             /// ApexPageId as a string column, matching its enum attribute.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField ApexPageId = new PelroLor.G4S.SalesforceConnector.SObjectField(@"ApexPageId", typeof(System.String), @"string", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Name = new PelroLor.G4S.SalesforceConnector.SObjectField(@"Name", typeof(System.String), @"string", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ApexPageId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"ApexPageId", typeof(System.String), @"string", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Name = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"Name", typeof(System.String), @"string", false, false, false);
             /// <summary>
             /// The literal must stay "NameSpacePrefix" to match the enum attribute and the property
             /// accessors.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField NameSpacePrefix = new PelroLor.G4S.SalesforceConnector.SObjectField(@"NameSpacePrefix", typeof(System.String), @"string", false, false, true);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField ApiVersion = new PelroLor.G4S.SalesforceConnector.SObjectField(@"ApiVersion", typeof(System.Nullable<System.Double>), @"double", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Description = new PelroLor.G4S.SalesforceConnector.SObjectField(@"Description", typeof(System.String), @"textarea", false, false, true);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField IsAvailableInTouch = new PelroLor.G4S.SalesforceConnector.SObjectField(@"IsAvailableInTouch", typeof(System.Nullable<System.Boolean>), @"boolean", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField MasterLabel = new PelroLor.G4S.SalesforceConnector.SObjectField(@"MasterLabel", typeof(System.String), @"string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField NameSpacePrefix = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"NameSpacePrefix", typeof(System.String), @"string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ApiVersion = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"ApiVersion", typeof(System.Nullable<System.Double>), @"double", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Description = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"Description", typeof(System.String), @"textarea", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsAvailableInTouch = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"IsAvailableInTouch", typeof(System.Nullable<System.Boolean>), @"boolean", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField MasterLabel = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"MasterLabel", typeof(System.String), @"string", false, false, true);
             /// <summary>
             /// String descriptor, so queries treat IsShowHeader as text.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField IsShowHeader = new PelroLor.G4S.SalesforceConnector.SObjectField(@"IsShowHeader", typeof(System.String), @"string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsShowHeader = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(@"IsShowHeader", typeof(System.String), @"string", false, false, true);
         }
 
         /// <summary>

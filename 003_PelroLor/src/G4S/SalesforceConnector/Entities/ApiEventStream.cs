@@ -3,9 +3,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	using System;
 	using System.Linq;
-	using Extensions;
-	using Builders;
-	using PelroLor.G4S.SalesforceConnector.GenerateObjects.generated;
 
 
 	/// <summary>
@@ -38,102 +35,102 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// FieldEnum attribute in ApiEventStreamField. Changing one without the other leaves
 			/// query building and enum-based field access out of step.
 			/// </summary>
-			public static readonly SalesforcePartner.SObjectField ReplayId = new SalesforcePartner.SObjectField("ReplayId", typeof(string), "string", false, false, true);
+			public static readonly Entities.SObjectField ReplayId = new Entities.SObjectField("ReplayId", typeof(string), "string", false, false, true);
             /// <summary>
             /// CreatedDate is the only descriptor whose last flag is false; every other field here
             /// passes true. The same difference appears on its FieldEnum attribute and must be kept
             /// in both places.
             /// </summary>
-            public static readonly SalesforcePartner.SObjectField CreatedDate = new SalesforcePartner.SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-            public static readonly SalesforcePartner.SObjectField EventUuid = new SalesforcePartner.SObjectField("EventUuid", typeof(string), "string", false, false, true);
-            public static readonly SalesforcePartner.SObjectField EventIdentifier = new SalesforcePartner.SObjectField("EventIdentifier", typeof(string), "string", false, false, true);
+            public static readonly Entities.SObjectField CreatedDate = new Entities.SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly Entities.SObjectField EventUuid = new Entities.SObjectField("EventUuid", typeof(string), "string", false, false, true);
+            public static readonly Entities.SObjectField EventIdentifier = new Entities.SObjectField("EventIdentifier", typeof(string), "string", false, false, true);
             /// <summary>
             /// UserId holds the raw reference string. The User method below builds the relationship
             /// descriptor used to select fields of the related record.
             /// </summary>
-            public static readonly SalesforcePartner.SObjectField UserId = new SalesforcePartner.SObjectField("UserId", typeof(string), "reference", false, false, true);
+            public static readonly Entities.SObjectField UserId = new Entities.SObjectField("UserId", typeof(string), "reference", false, false, true);
 			/// <summary>
 			/// This is a method rather than a field because each call wraps the given child field
 			/// descriptors under the "User" relationship. Calling it with no arguments passes an
 			/// empty array.
 			/// </summary>
-			public static SalesforcePartner.ReferenceSObjectField User(params SalesforcePartner.SObjectField[] fields) { return new SalesforcePartner.ReferenceSObjectField("User", fields); }
-            public static readonly SalesforcePartner.SObjectField Username = new SalesforcePartner.SObjectField("Username", typeof(string), "string", false, false, true);
-            public static readonly SalesforcePartner.SObjectField EventDate = new SalesforcePartner.SObjectField("EventDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
-            public static readonly SalesforcePartner.SObjectField RelatedEventIdentifier = new SalesforcePartner.SObjectField("RelatedEventIdentifier", typeof(string), "string", false, false, true);
+			public static Entities.ReferenceSObjectField User(params Entities.SObjectField[] fields) { return new Entities.ReferenceSObjectField("User", fields); }
+            public static readonly Entities.SObjectField Username = new Entities.SObjectField("Username", typeof(string), "string", false, false, true);
+            public static readonly Entities.SObjectField EventDate = new Entities.SObjectField("EventDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
+            public static readonly Entities.SObjectField RelatedEventIdentifier = new Entities.SObjectField("RelatedEventIdentifier", typeof(string), "string", false, false, true);
             /// <summary>
             /// LoginHistoryId is the reference string. The LoginHistory method below is the
             /// relationship form.
             /// </summary>
-            public static readonly SalesforcePartner.SObjectField LoginHistoryId = new SalesforcePartner.SObjectField("LoginHistoryId", typeof(string), "reference", false, false, true);
+            public static readonly Entities.SObjectField LoginHistoryId = new Entities.SObjectField("LoginHistoryId", typeof(string), "reference", false, false, true);
 			/// <summary>
 			/// This builds a relationship descriptor named "LoginHistory" around whatever child
 			/// fields are passed; the name must match the property's relationship string.
 			/// </summary>
-			public static SalesforcePartner.ReferenceSObjectField LoginHistory(params SalesforcePartner.SObjectField[] fields) { return new SalesforcePartner.ReferenceSObjectField("LoginHistory", fields); }
+			public static Entities.ReferenceSObjectField LoginHistory(params Entities.SObjectField[] fields) { return new Entities.ReferenceSObjectField("LoginHistory", fields); }
             /// <summary>
             /// Row counts are typed as nullable double to match the platform type "double", so
             /// whole counts come back as doubles, such as 25.0 rather than 25.
             /// </summary>
-            public static readonly SalesforcePartner.SObjectField RowsProcessed = new SalesforcePartner.SObjectField("RowsProcessed", typeof(System.Nullable<double>), "double", false, false, true);
-            public static readonly SalesforcePartner.SObjectField RowsReturned = new SalesforcePartner.SObjectField("RowsReturned", typeof(System.Nullable<double>), "double", false, false, true);
+            public static readonly Entities.SObjectField RowsProcessed = new Entities.SObjectField("RowsProcessed", typeof(System.Nullable<double>), "double", false, false, true);
+            public static readonly Entities.SObjectField RowsReturned = new Entities.SObjectField("RowsReturned", typeof(System.Nullable<double>), "double", false, false, true);
             /// <summary>
             /// Operation is declared as string with platform type "picklist". Typed access goes
             /// through OperationPicklist, which maps the string onto OperationPicklistValue.
             /// </summary>
-            public static readonly SalesforcePartner.SObjectField Operation = new SalesforcePartner.SObjectField("Operation", typeof(string), "picklist", false, false, true);
-            public static readonly SalesforcePartner.SObjectField QueriedEntities = new SalesforcePartner.SObjectField("QueriedEntities", typeof(string), "string", false, false, true);
+            public static readonly Entities.SObjectField Operation = new Entities.SObjectField("Operation", typeof(string), "picklist", false, false, true);
+            public static readonly Entities.SObjectField QueriedEntities = new Entities.SObjectField("QueriedEntities", typeof(string), "string", false, false, true);
             /// <summary>
             /// PolicyId is the reference string. The Policy method below uses the relationship name
             /// "Policy", not the object type name.
             /// </summary>
-            public static readonly SalesforcePartner.SObjectField PolicyId = new SalesforcePartner.SObjectField("PolicyId", typeof(string), "reference", false, false, true);
+            public static readonly Entities.SObjectField PolicyId = new Entities.SObjectField("PolicyId", typeof(string), "reference", false, false, true);
 			/// <summary>
 			/// The relationship name here is "Policy", matching the first argument used by the
 			/// Policy property.
 			/// </summary>
-			public static SalesforcePartner.ReferenceSObjectField Policy(params SalesforcePartner.SObjectField[] fields) { return new SalesforcePartner.ReferenceSObjectField("Policy", fields); }
+			public static Entities.ReferenceSObjectField Policy(params Entities.SObjectField[] fields) { return new Entities.ReferenceSObjectField("Policy", fields); }
             /// <summary>
             /// PolicyOutcome is a picklist stored as a string. Its enum mapping is
             /// PolicyOutcomePicklist.
             /// </summary>
-            public static readonly SalesforcePartner.SObjectField PolicyOutcome = new SalesforcePartner.SObjectField("PolicyOutcome", typeof(string), "picklist", false, false, true);
-            public static readonly SalesforcePartner.SObjectField EvaluationTime = new SalesforcePartner.SObjectField("EvaluationTime", typeof(System.Nullable<double>), "double", false, false, true);
-            public static readonly SalesforcePartner.SObjectField SessionKey = new SalesforcePartner.SObjectField("SessionKey", typeof(string), "string", false, false, true);
-            public static readonly SalesforcePartner.SObjectField LoginKey = new SalesforcePartner.SObjectField("LoginKey", typeof(string), "string", false, false, true);
+            public static readonly Entities.SObjectField PolicyOutcome = new Entities.SObjectField("PolicyOutcome", typeof(string), "picklist", false, false, true);
+            public static readonly Entities.SObjectField EvaluationTime = new Entities.SObjectField("EvaluationTime", typeof(System.Nullable<double>), "double", false, false, true);
+            public static readonly Entities.SObjectField SessionKey = new Entities.SObjectField("SessionKey", typeof(string), "string", false, false, true);
+            public static readonly Entities.SObjectField LoginKey = new Entities.SObjectField("LoginKey", typeof(string), "string", false, false, true);
             /// <summary>
             /// SessionLevel is a picklist stored as a string. Its enum mapping is
             /// SessionLevelPicklist.
             /// </summary>
-            public static readonly SalesforcePartner.SObjectField SessionLevel = new SalesforcePartner.SObjectField("SessionLevel", typeof(string), "picklist", false, false, true);
-            public static readonly SalesforcePartner.SObjectField SourceIp = new SalesforcePartner.SObjectField("SourceIp", typeof(string), "string", false, false, true);
-            public static readonly SalesforcePartner.SObjectField AdditionalInfo = new SalesforcePartner.SObjectField("AdditionalInfo", typeof(string), "string", false, false, true);
-            public static readonly SalesforcePartner.SObjectField ApiType = new SalesforcePartner.SObjectField("ApiType", typeof(string), "string", false, false, true);
+            public static readonly Entities.SObjectField SessionLevel = new Entities.SObjectField("SessionLevel", typeof(string), "picklist", false, false, true);
+            public static readonly Entities.SObjectField SourceIp = new Entities.SObjectField("SourceIp", typeof(string), "string", false, false, true);
+            public static readonly Entities.SObjectField AdditionalInfo = new Entities.SObjectField("AdditionalInfo", typeof(string), "string", false, false, true);
+            public static readonly Entities.SObjectField ApiType = new Entities.SObjectField("ApiType", typeof(string), "string", false, false, true);
             /// <summary>
             /// ApiVersion is a nullable double, so a version is handled as a number, for example
             /// 42.0, not as text.
             /// </summary>
-            public static readonly SalesforcePartner.SObjectField ApiVersion = new SalesforcePartner.SObjectField("ApiVersion", typeof(System.Nullable<double>), "double", false, false, true);
-            public static readonly SalesforcePartner.SObjectField Application = new SalesforcePartner.SObjectField("Application", typeof(string), "string", false, false, true);
-            public static readonly SalesforcePartner.SObjectField Client = new SalesforcePartner.SObjectField("Client", typeof(string), "string", false, false, true);
-            public static readonly SalesforcePartner.SObjectField ConnectedAppId = new SalesforcePartner.SObjectField("ConnectedAppId", typeof(string), "string", false, false, true);
+            public static readonly Entities.SObjectField ApiVersion = new Entities.SObjectField("ApiVersion", typeof(System.Nullable<double>), "double", false, false, true);
+            public static readonly Entities.SObjectField Application = new Entities.SObjectField("Application", typeof(string), "string", false, false, true);
+            public static readonly Entities.SObjectField Client = new Entities.SObjectField("Client", typeof(string), "string", false, false, true);
+            public static readonly Entities.SObjectField ConnectedAppId = new Entities.SObjectField("ConnectedAppId", typeof(string), "string", false, false, true);
             /// <summary>
             /// ElapsedTime is the only integer field. Its property reads through GetIntFieldValue,
             /// and the CLR type here must stay nullable int to match.
             /// </summary>
-            public static readonly SalesforcePartner.SObjectField ElapsedTime = new SalesforcePartner.SObjectField("ElapsedTime", typeof(System.Nullable<int>), "int", false, false, true);
-            public static readonly SalesforcePartner.SObjectField Platform = new SalesforcePartner.SObjectField("Platform", typeof(string), "string", false, false, true);
+            public static readonly Entities.SObjectField ElapsedTime = new Entities.SObjectField("ElapsedTime", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly Entities.SObjectField Platform = new Entities.SObjectField("Platform", typeof(string), "string", false, false, true);
             /// <summary>
             /// Query is typed "textarea" but still maps to string. Only the platform type differs
             /// from the plain string fields.
             /// </summary>
-            public static readonly SalesforcePartner.SObjectField Query = new SalesforcePartner.SObjectField("Query", typeof(string), "textarea", false, false, true);
+            public static readonly Entities.SObjectField Query = new Entities.SObjectField("Query", typeof(string), "textarea", false, false, true);
             /// <summary>
             /// Records has platform type "json" yet is exposed as a plain string. Parsing the
             /// content is left to the caller.
             /// </summary>
-            public static readonly SalesforcePartner.SObjectField Records = new SalesforcePartner.SObjectField("Records", typeof(string), "json", false, false, true);
-            public static readonly SalesforcePartner.SObjectField UserAgent = new SalesforcePartner.SObjectField("UserAgent", typeof(string), "string", false, false, true);
+            public static readonly Entities.SObjectField Records = new Entities.SObjectField("Records", typeof(string), "json", false, false, true);
+            public static readonly Entities.SObjectField UserAgent = new Entities.SObjectField("UserAgent", typeof(string), "string", false, false, true);
  
 		}
 
@@ -444,7 +441,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"ReplayId", this.Any); }
 			// The setter passes the whole entity so FieldService can add or replace the named
 			// element on this record. The same literal as in the getter must be used.
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"ReplayId", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"ReplayId", this,@value); }
 		}
 		///<summary>
 		/// Created Date <br />
@@ -456,7 +453,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			// Datetime fields use GetDateFieldValue so the stored text becomes a nullable
 			// DateTime. Reading through the generic string getter would bypass that conversion.
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"CreatedDate", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"CreatedDate", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"CreatedDate", this,@value); }
 		}
 		///<summary>
 		/// Event UUID <br />
@@ -466,7 +463,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		///</summary>
 		public string EventUuid {
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"EventUuid", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"EventUuid", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"EventUuid", this,@value); }
 		}
 		///<summary>
 		/// Event Identifier <br />
@@ -476,7 +473,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		///</summary>
 		public string EventIdentifier {
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"EventIdentifier", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"EventIdentifier", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"EventIdentifier", this,@value); }
 		}
 		///<summary>
 		/// The ID of the User who performed the actions in the event. <br />
@@ -486,7 +483,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		///</summary>
 		public string UserId {
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"UserId", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"UserId", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"UserId", this,@value); }
 		}
 
 		/// <summary>
@@ -509,7 +506,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		///</summary>
 		public string Username {
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"Username", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"Username", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"Username", this,@value); }
 		}
 		///<summary>
 		/// The time when the API event occurred. <br />
@@ -521,7 +518,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			// EventDate uses the same date conversion as CreatedDate and returns a nullable
 			// DateTime.
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDateFieldValue(@"EventDate", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"EventDate", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"EventDate", this,@value); }
 		}
 		///<summary>
 		/// Identifier of a related event. <br />
@@ -531,7 +528,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		///</summary>
 		public string RelatedEventIdentifier {
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"RelatedEventIdentifier", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"RelatedEventIdentifier", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"RelatedEventIdentifier", this,@value); }
 		}
 		///<summary>
 		/// Links to LoginHistory row to show Login info (for LoginEvent only). <br />
@@ -541,7 +538,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		///</summary>
 		public string LoginHistoryId {
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"LoginHistoryId", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"LoginHistoryId", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"LoginHistoryId", this,@value); }
 		}
 
 		/// <summary>
@@ -563,7 +560,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			// Double fields read through GetDoubleFieldValue so the property type stays nullable
 			// double. The getter choice has to follow the CLR type declared in Fields.
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDoubleFieldValue(@"RowsProcessed", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"RowsProcessed", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"RowsProcessed", this,@value); }
 		}
 		///<summary>
 		/// The number of rows returned by a Query or QueryMore operation <br />
@@ -574,7 +571,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		public System.Nullable<double> RowsReturned {
 			// Same double conversion as RowsProcessed.
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDoubleFieldValue(@"RowsReturned", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"RowsReturned", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"RowsReturned", this,@value); }
 		}
 		///<summary>
 		/// The type of operation including Query , QueryMore, and QueryAll. <br />
@@ -587,7 +584,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			// Operation returns the raw picklist string, including values OperationPicklist does
 			// not recognise. Use this property when the exact text matters.
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"Operation", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"Operation", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"Operation", this,@value); }
 		}
 		///<summary>
 		/// The type of operation including Query , QueryMore, and QueryAll. <br/>
@@ -665,7 +662,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		///</summary>
 		public string QueriedEntities {
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"QueriedEntities", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"QueriedEntities", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"QueriedEntities", this,@value); }
 		}
 		///<summary>
 		/// Links to the TransactionSecurityPolicy that triggered the event. <br />
@@ -675,7 +672,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		///</summary>
 		public string PolicyId {
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"PolicyId", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"PolicyId", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"PolicyId", this,@value); }
 		}
 
 		/// <summary>
@@ -702,7 +699,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			// PolicyOutcome returns the raw string. PolicyOutcomePicklist reduces anything
 			// unlisted to Unknown, so this property is the only lossless view.
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"PolicyOutcome", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"PolicyOutcome", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"PolicyOutcome", this,@value); }
 		}
 		///<summary>
 		/// The result of the policy evaluation. <br/>
@@ -913,7 +910,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			// EvaluationTime is declared double, so it reads through the double conversion like
 			// the row counts.
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDoubleFieldValue(@"EvaluationTime", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"EvaluationTime", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"EvaluationTime", this,@value); }
 		}
 		///<summary>
 		/// Identifier of the security session that&#39;s associated with the event. <br />
@@ -923,7 +920,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		///</summary>
 		public string SessionKey {
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"SessionKey", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"SessionKey", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"SessionKey", this,@value); }
 		}
 		///<summary>
 		/// Reference key to the Salesforce login session. This field is available in the Query event type only. <br />
@@ -933,7 +930,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		///</summary>
 		public string LoginKey {
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"LoginKey", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"LoginKey", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"LoginKey", this,@value); }
 		}
 		///<summary>
 		/// The class name that sets the access level for the operation. <br />
@@ -946,7 +943,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			// SessionLevel returns the raw string. SessionLevelPicklist maps it to the enum and
 			// falls back to Unknown.
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"SessionLevel", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"SessionLevel", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"SessionLevel", this,@value); }
 		}
 		///<summary>
 		/// The class name that sets the access level for the operation. <br/>
@@ -1024,7 +1021,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		///</summary>
 		public string SourceIp {
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"SourceIp", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"SourceIp", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"SourceIp", this,@value); }
 		}
 		///<summary>
 		/// This field contains reserved values and is not used at this time. <br />
@@ -1034,7 +1031,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		///</summary>
 		public string AdditionalInfo {
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"AdditionalInfo", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"AdditionalInfo", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"AdditionalInfo", this,@value); }
 		}
 		///<summary>
 		/// The type of API call used to make the request. For a list of possible API types, see API Request Types and Headers in the Force.com REST API Developer Guide. <br />
@@ -1044,7 +1041,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		///</summary>
 		public string ApiType {
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"ApiType", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"ApiType", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"ApiType", this,@value); }
 		}
 		///<summary>
 		/// The version of the API used to make the request. <br />
@@ -1056,7 +1053,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			// ApiVersion reads through the double conversion to match its nullable double
 			// descriptor.
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetDoubleFieldValue(@"ApiVersion", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"ApiVersion", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"ApiVersion", this,@value); }
 		}
 		///<summary>
 		/// The name of the application that triggered the event, if one could be determined. <br />
@@ -1066,7 +1063,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		///</summary>
 		public string Application {
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"Application", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"Application", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"Application", this,@value); }
 		}
 		///<summary>
 		/// The name of the client device that sent the request to Salesforce if specified in the request header. <br />
@@ -1076,7 +1073,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		///</summary>
 		public string Client {
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"Client", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"Client", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"Client", this,@value); }
 		}
 		///<summary>
 		/// The ID of the app in a connected app. <br />
@@ -1086,7 +1083,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		///</summary>
 		public string ConnectedAppId {
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"ConnectedAppId", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"ConnectedAppId", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"ConnectedAppId", this,@value); }
 		}
 		///<summary>
 		/// The total time in milliseconds to perform the operation. <br />
@@ -1099,7 +1096,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			// Switching it to the double getter would not compile against the declared property
 			// type.
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetIntFieldValue(@"ElapsedTime", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"ElapsedTime", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"ElapsedTime", this,@value); }
 		}
 		///<summary>
 		/// The type of operating system or platform that the user logged in with. <br />
@@ -1109,7 +1106,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		///</summary>
 		public string Platform {
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"Platform", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"Platform", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"Platform", this,@value); }
 		}
 		///<summary>
 		/// The WHERE clause in the SOQL query. <br />
@@ -1119,7 +1116,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		///</summary>
 		public string Query {
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"Query", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"Query", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"Query", this,@value); }
 		}
 		///<summary>
 		/// Records that are accessed with the SOQL SELECT statement. <br />
@@ -1129,7 +1126,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		///</summary>
 		public string Records {
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"Records", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"Records", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"Records", this,@value); }
 		}
 		///<summary>
 		/// The user agent of the request. For example, the user agent of a browser makes an API request using a web application. <br />
@@ -1139,7 +1136,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		///</summary>
 		public string UserAgent {
 			get { return PelroLor.G4S.SalesforceConnector.Services.FieldService.GetFieldValue<System.String>(@"UserAgent", this.Any); }
-			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue<PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject>(@"UserAgent", this,@value); }
+			set { PelroLor.G4S.SalesforceConnector.Services.FieldService.SetFieldValue(@"UserAgent", this,@value); }
 		}
 
 

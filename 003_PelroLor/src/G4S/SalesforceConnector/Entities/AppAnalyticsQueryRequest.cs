@@ -3,7 +3,6 @@
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	using System;
-	using Enums = PelroLor.G4S.SalesforceConnector.Enums;
 	
 	///<summary>
 	/// App Analytics Query Request

@@ -4,9 +4,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 
     using System;
     using System.ComponentModel;
-    using Enterprise;
     using PelroLor.G4S.Common;
-    using Salesforce.Common;
     using Services;
     using SalesforcePartner;
 

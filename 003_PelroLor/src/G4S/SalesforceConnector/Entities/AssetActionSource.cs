@@ -3,7 +3,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 	using System;
 	using PelroLor.G4S.SalesforceConnector.Services;
 	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-	using Enums = PelroLor.G4S.SalesforceConnector.Enums;
 
 	public class AssetActionSource : EntityBase
 	{
@@ -257,54 +256,54 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		[Serializable]
 		public enum AssetActionSourceField
 		{
-			[Enums.FieldEnum("Id", typeof(System.String), "id", true, true, false)]
+			[SalesforceConnector.FieldEnum("Id", typeof(System.String), "id", true, true, false)]
 			Id,
-			[Enums.FieldEnum("IsDeleted", typeof(System.Nullable<Boolean>), "boolean", false, false, false)]
+			[SalesforceConnector.FieldEnum("IsDeleted", typeof(System.Nullable<Boolean>), "boolean", false, false, false)]
 			IsDeleted,
-			[Enums.FieldEnum("AssetActionSourceNumber", typeof(System.String), "string", false, false, false)]
+			[SalesforceConnector.FieldEnum("AssetActionSourceNumber", typeof(System.String), "string", false, false, false)]
 			AssetActionSourceNumber,
-			[Enums.FieldEnum("CreatedDate", typeof(System.Nullable<DateTime>), "datetime", false, false, false)]
+			[SalesforceConnector.FieldEnum("CreatedDate", typeof(System.Nullable<DateTime>), "datetime", false, false, false)]
 			CreatedDate,
-			[Enums.FieldEnum("CreatedById", typeof(System.String), "reference", false, false, false)]
+			[SalesforceConnector.FieldEnum("CreatedById", typeof(System.String), "reference", false, false, false)]
 			CreatedById,
-			[Enums.FieldEnum("LastModifiedDate", typeof(System.Nullable<DateTime>), "datetime", false, false, false)]
+			[SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<DateTime>), "datetime", false, false, false)]
 			LastModifiedDate,
-			[Enums.FieldEnum("LastModifiedById", typeof(System.String), "reference", false, false, false)]
+			[SalesforceConnector.FieldEnum("LastModifiedById", typeof(System.String), "reference", false, false, false)]
 			LastModifiedById,
-			[Enums.FieldEnum("SystemModstamp", typeof(System.Nullable<DateTime>), "datetime", false, false, false)]
+			[SalesforceConnector.FieldEnum("SystemModstamp", typeof(System.Nullable<DateTime>), "datetime", false, false, false)]
 			SystemModstamp,
-			[Enums.FieldEnum("AssetActionId", typeof(System.String), "reference", false, false, false)]
+			[SalesforceConnector.FieldEnum("AssetActionId", typeof(System.String), "reference", false, false, false)]
 			AssetActionId,
 			/// <summary>
 			/// From here to the end of the enum the last flag is true, and the earlier entries
 			/// carry false. Fields uses the same split, so keep new entries consistent with it.
 			/// </summary>
-			[Enums.FieldEnum("ReferenceEntityItemId", typeof(System.String), "reference", false, false, true)]
+			[SalesforceConnector.FieldEnum("ReferenceEntityItemId", typeof(System.String), "reference", false, false, true)]
 			ReferenceEntityItemId,
 			/// <summary>
 			/// Currency entries are declared as System.String to match the string properties above.
 			/// </summary>
-			[Enums.FieldEnum("ProductAmount", typeof(System.String), "currency", false, false, true)]
+			[SalesforceConnector.FieldEnum("ProductAmount", typeof(System.String), "currency", false, false, true)]
 			ProductAmount,
-			[Enums.FieldEnum("AdjustmentAmount", typeof(System.String), "currency", false, false, true)]
+			[SalesforceConnector.FieldEnum("AdjustmentAmount", typeof(System.String), "currency", false, false, true)]
 			AdjustmentAmount,
-			[Enums.FieldEnum("EstimatedTax", typeof(System.String), "currency", false, false, true)]
+			[SalesforceConnector.FieldEnum("EstimatedTax", typeof(System.String), "currency", false, false, true)]
 			EstimatedTax,
-			[Enums.FieldEnum("ActualTax", typeof(System.String), "currency", false, false, true)]
+			[SalesforceConnector.FieldEnum("ActualTax", typeof(System.String), "currency", false, false, true)]
 			ActualTax,
-			[Enums.FieldEnum("Subtotal", typeof(System.String), "currency", false, false, true)]
+			[SalesforceConnector.FieldEnum("Subtotal", typeof(System.String), "currency", false, false, true)]
 			Subtotal,
-			[Enums.FieldEnum("StartDate", typeof(System.Nullable<DateTime>), "datetime", false, false, true)]
+			[SalesforceConnector.FieldEnum("StartDate", typeof(System.Nullable<DateTime>), "datetime", false, false, true)]
 			StartDate,
-			[Enums.FieldEnum("EndDate", typeof(System.Nullable<DateTime>), "datetime", false, false, true)]
+			[SalesforceConnector.FieldEnum("EndDate", typeof(System.Nullable<DateTime>), "datetime", false, false, true)]
 			EndDate,
-			[Enums.FieldEnum("Quantity", typeof(System.Nullable<Double>), "double", false, false, true)]
+			[SalesforceConnector.FieldEnum("Quantity", typeof(System.Nullable<Double>), "double", false, false, true)]
 			Quantity,
-			[Enums.FieldEnum("TransactionDate", typeof(System.Nullable<DateTime>), "datetime", false, false, true)]
+			[SalesforceConnector.FieldEnum("TransactionDate", typeof(System.Nullable<DateTime>), "datetime", false, false, true)]
 			TransactionDate,
-			[Enums.FieldEnum("ExternalReference", typeof(System.String), "string", false, false, true)]
+			[SalesforceConnector.FieldEnum("ExternalReference", typeof(System.String), "string", false, false, true)]
 			ExternalReference,
-			[Enums.FieldEnum("ExternalReferenceDataSource", typeof(System.String), "string", false, false, true)]
+			[SalesforceConnector.FieldEnum("ExternalReferenceDataSource", typeof(System.String), "string", false, false, true)]
 			ExternalReferenceDataSource
 		}
 		

@@ -14,7 +14,6 @@ using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.Entities;
-using PelroLor.G4S.SalesforceConnector.Extensions;
 using SalesforcePartner = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
       
 #endregion

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Interfaces;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
@@ -1986,112 +1985,112 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			///Id (ID)
 			///<para>SObject Field API Name: Id</para>
 			///</summary>
-			[PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("Id", typeof(string), "id", true, true, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
 			Id,
 			
 			///<summary>
 			///Deleted (Boolean)
 			///<para>SObject Field API Name: IsDeleted</para>
 			///</summary>
-			[PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("IsDeleted", typeof(Nullable<bool>), "boolean", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("IsDeleted", typeof(Nullable<bool>), "boolean", false, false, false)]
 			IsDeleted,
 			
 			///<summary>
 			///Linked Entity ID (Reference)
 			///<para>SObject Field API Name: LinkedEntityId</para>
 			///</summary>
-			[PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("LinkedEntityId", typeof(string), "reference", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("LinkedEntityId", typeof(string), "reference", false, false, false)]
 			LinkedEntityId,
 			
 			///<summary>
 			///Content Document ID (Reference)
 			///<para>SObject Field API Name: ContentDocumentId</para>
 			///</summary>
-			[PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("ContentDocumentId", typeof(string), "reference", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("ContentDocumentId", typeof(string), "reference", false, false, true)]
 			ContentDocumentId,
 			
 			///<summary>
 			///Title (String)
 			///<para>SObject Field API Name: Title</para>
 			///</summary>
-			[PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("Title", typeof(string), "string", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("Title", typeof(string), "string", false, false, false)]
 			Title,
 			
 			///<summary>
 			///Created By ID (Reference)
 			///<para>SObject Field API Name: CreatedById</para>
 			///</summary>
-			[PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
 			CreatedById,
 			
 			///<summary>
 			///Created Date (Date/Time)
 			///<para>SObject Field API Name: CreatedDate</para>
 			///</summary>
-			[PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("CreatedDate", typeof(Nullable<System.DateTime>), "datetime", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedDate", typeof(Nullable<System.DateTime>), "datetime", false, false, false)]
 			CreatedDate,
 			
 			///<summary>
 			///Last Modified By ID (Reference)
 			///<para>SObject Field API Name: LastModifiedById</para>
 			///</summary>
-			[PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
 			LastModifiedById,
 			
 			///<summary>
 			///Last Modified Date (Date/Time)
 			///<para>SObject Field API Name: LastModifiedDate</para>
 			///</summary>
-			[PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("LastModifiedDate", typeof(Nullable<System.DateTime>), "datetime", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(Nullable<System.DateTime>), "datetime", false, false, false)]
 			LastModifiedDate,
 			
 			///<summary>
 			///File Type (String)
 			///<para>SObject Field API Name: FileType</para>
 			///</summary>
-			[PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("FileType", typeof(string), "string", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("FileType", typeof(string), "string", false, false, true)]
 			FileType,
 			
 			///<summary>
 			///Data Size (Number)
 			///<para>SObject Field API Name: ContentSize</para>
 			///</summary>
-			[PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("ContentSize", typeof(Nullable<int>), "int", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("ContentSize", typeof(Nullable<int>), "int", false, false, true)]
 			ContentSize,
 			
 			///<summary>
 			///File Extension (String)
 			///<para>SObject Field API Name: FileExtension</para>
 			///</summary>
-			[PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("FileExtension", typeof(string), "string", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("FileExtension", typeof(string), "string", false, false, true)]
 			FileExtension,
 			
 			///<summary>
 			///Content URL (URL)
 			///<para>SObject Field API Name: ContentUrl</para>
 			///</summary>
-			[PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("ContentUrl", typeof(string), "url", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("ContentUrl", typeof(string), "url", false, false, true)]
 			ContentUrl,
 			
 			///<summary>
 			///External Data Source Name (String)
 			///<para>SObject Field API Name: ExternalDataSourceName</para>
 			///</summary>
-			[PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("ExternalDataSourceName", typeof(string), "string", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("ExternalDataSourceName", typeof(string), "string", false, false, true)]
 			ExternalDataSourceName,
 			
 			///<summary>
 			///External Data Source Type (Picklist)
 			///<para>SObject Field API Name: ExternalDataSourceType</para>
 			///</summary>
-			[PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("ExternalDataSourceType", typeof(string), "picklist", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("ExternalDataSourceType", typeof(string), "picklist", false, false, true)]
 			ExternalDataSourceType,
 			
 			///<summary>
 			///Sharing Option (Picklist)
 			///<para>SObject Field API Name: SharingOption</para>
 			///</summary>
-			[PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("SharingOption", typeof(string), "picklist", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("SharingOption", typeof(string), "picklist", false, false, true)]
 			SharingOption,
         }
         #endregion

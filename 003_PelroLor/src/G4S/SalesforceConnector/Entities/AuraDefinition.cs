@@ -1,7 +1,6 @@
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System;
 using System.ComponentModel;
-using PelroLor.G4S.SalesforceConnector.EventHandlers;
 using System.Reflection;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.Services;

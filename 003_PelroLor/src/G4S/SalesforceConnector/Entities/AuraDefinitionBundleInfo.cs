@@ -1,6 +1,5 @@
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System;
-using PelroLor.G4S.SalesforceConnector.EventHandlers;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.Services;
 

@@ -318,76 +318,76 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
 			/// Id is the only field flagged as an id lookup and as calculated.
 			/// </summary>
 			public static readonly SObjectField Id = new SObjectField(
-					name: "Id",
-					type: typeof(string),
-					typeName: "id",
-					isIdLookup: true,
-					isCalculated: true, 
-					isSystemField: false);
+					"Id",
+					typeof(string),
+					"id",
+					true,
+					true, 
+					false);
 	            
 			public static readonly SObjectField OwnerId = new SObjectField(
-					name: "OwnerId",
-					type: typeof(string),
-					typeName: "reference",
-					isIdLookup: false,
-					isCalculated: false, 
-					isSystemField: false);
+					"OwnerId",
+					typeof(string),
+					"reference",
+					false,
+					false, 
+					false);
 	            
 			public static readonly SObjectField IsDeleted = new SObjectField(
-					name: "IsDeleted",
-					type: typeof(Nullable<bool>),
-					typeName: "boolean",
-					isIdLookup: false,
-					isCalculated: false, 
-					isSystemField: false);
+					"IsDeleted",
+					typeof(Nullable<bool>),
+					"boolean",
+					false,
+					false, 
+					false);
 	            
 			public static readonly SObjectField Name = new SObjectField(
-					name: "Name",
-					type: typeof(string),
-					typeName: "string",
-					isIdLookup: false,
-					isCalculated: false, 
-					isSystemField: false);
+					"Name",
+					typeof(string),
+					"string",
+					false,
+					false, 
+					false);
 	            
 			public static readonly SObjectField CreatedDate = new SObjectField(
-					name: "CreatedDate",
-					type: typeof(Nullable<DateTime>),
-					typeName: "datetime",
-					isIdLookup: false,
-					isCalculated: false, 
-					isSystemField: false);
+					"CreatedDate",
+					typeof(Nullable<DateTime>),
+					"datetime",
+					false,
+					false, 
+					false);
 	            
 			public static readonly SObjectField CreatedById = new SObjectField(
-					name: "CreatedById",
-					type: typeof(string),
-					typeName: "reference",
-					isIdLookup: false,
-					isCalculated: false, 
-					isSystemField: false);
+					"CreatedById",
+					typeof(string),
+					"reference",
+					false,
+					false, 
+					false);
 	            
 			public static readonly SObjectField LastModifiedDate = new SObjectField(
-					name: "LastModifiedDate",
-					type: typeof(Nullable<DateTime>),
-					typeName: "datetime",
-					isIdLookup: false,
-					isCalculated: false, 
-					isSystemField: false);
+					"LastModifiedDate",
+					typeof(Nullable<DateTime>),
+					"datetime",
+					false,
+					false, 
+					false);
 	            
 			public static readonly SObjectField LastModifiedById = new SObjectField(
-					name: "LastModifiedById",
-					type: typeof(string),
-					typeName: "reference",
-					isIdLookup: false,
-					isCalculated: false, 
-					isSystemField: false);
+					"LastModifiedById",
+					typeof(string),
+					"reference",
+					false,
+					false, 
+					false);
 	            
 			public static readonly SObjectField SystemModstamp = new SObjectField(
-					name: "SystemModstamp",
-					type: typeof(Nullable<DateTime>),
-					typeName: "datetime",
-					isIdLookup: false,
-					isCalculated: false, 
-					isSystemField: false);
+					"SystemModstamp",
+					typeof(Nullable<DateTime>),
+					"datetime",
+					false,
+					false, 
+					false);
 	            
 			/// <summary>
 			/// This and every later field except ConsentGiverId are flagged as system fields, while
@@ -395,84 +395,84 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
 			/// FieldEnum attributes.
 			/// </summary>
 			public static readonly SObjectField LastViewedDate = new SObjectField(
-					name: "LastViewedDate",
-					type: typeof(Nullable<DateTime>),
-					typeName: "datetime",
-					isIdLookup: false,
-					isCalculated: false, 
-					isSystemField: true);
+					"LastViewedDate",
+					typeof(Nullable<DateTime>),
+					"datetime",
+					false,
+					false, 
+					true);
 
 			public static readonly SObjectField LastReferencedDate = new SObjectField(
-					name: "LastReferencedDate",
-					type: typeof(Nullable<DateTime>),
-					typeName: "datetime",
-					isIdLookup: false,
-					isCalculated: false, 
-					isSystemField: true);
+					"LastReferencedDate",
+					typeof(Nullable<DateTime>),
+					"datetime",
+					false,
+					false, 
+					true);
 	            
 			public static readonly SObjectField ConsentGiverId = new SObjectField(
-					name: "ConsentGiverId",
-					type: typeof(string),
-					typeName: "reference",
-					isIdLookup: false,
-					isCalculated: false, 
-					isSystemField: false);
+					"ConsentGiverId",
+					typeof(string),
+					"reference",
+					false,
+					false, 
+					false);
 	            
 			public static readonly SObjectField AuthorizationFormTextId = new SObjectField(
-					name: "AuthorizationFormTextId",
-					type: typeof(string),
-					typeName: "reference",
-					isIdLookup: false,
-					isCalculated: false, 
-					isSystemField: true);
+					"AuthorizationFormTextId",
+					typeof(string),
+					"reference",
+					false,
+					false, 
+					true);
 	            
 			public static readonly SObjectField ConsentCapturedSource = new SObjectField(
-					name: "ConsentCapturedSource",
-					type: typeof(string),
-					typeName: "string",
-					isIdLookup: false,
-					isCalculated: false, 
-					isSystemField: true);
+					"ConsentCapturedSource",
+					typeof(string),
+					"string",
+					false,
+					false, 
+					true);
 	            
 			public static readonly SObjectField ConsentCapturedSourceType = new SObjectField(
-					name: "ConsentCapturedSourceType",
-					type: typeof(string),
-					typeName: "picklist",
-					isIdLookup: false,
-					isCalculated: false, 
-					isSystemField: true);
+					"ConsentCapturedSourceType",
+					typeof(string),
+					"picklist",
+					false,
+					false, 
+					true);
 	            
 			public static readonly SObjectField ConsentCapturedDateTime = new SObjectField(
-					name: "ConsentCapturedDateTime",
-					type: typeof(Nullable<DateTime>),
-					typeName: "datetime",
-					isIdLookup: false,
-					isCalculated: false, 
-					isSystemField: true);
+					"ConsentCapturedDateTime",
+					typeof(Nullable<DateTime>),
+					"datetime",
+					false,
+					false, 
+					true);
 	            
 			public static readonly SObjectField Status = new SObjectField(
-					name: "Status",
-					type: typeof(string),
-					typeName: "picklist",
-					isIdLookup: false,
-					isCalculated: false, 
-					isSystemField: true);
+					"Status",
+					typeof(string),
+					"picklist",
+					false,
+					false, 
+					true);
 	            
 			public static readonly SObjectField DocumentVersionId = new SObjectField(
-					name: "DocumentVersionId",
-					type: typeof(string),
-					typeName: "reference",
-					isIdLookup: false,
-					isCalculated: false, 
-					isSystemField: true);
+					"DocumentVersionId",
+					typeof(string),
+					"reference",
+					false,
+					false, 
+					true);
 	            
 			public static readonly SObjectField RelatedRecordId = new SObjectField(
-					name: "RelatedRecordId",
-					type: typeof(string),
-					typeName: "reference",
-					isIdLookup: false,
-					isCalculated: false, 
-					isSystemField: true);
+					"RelatedRecordId",
+					typeof(string),
+					"reference",
+					false,
+					false, 
+					true);
 
 			/// <summary>
 			/// Builds a relationship path for selecting fields through the owner. The string must
@@ -531,65 +531,65 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
 		[Serializable]
 		public enum AuthorizationFormConsentField {
 
-			[FieldEnum("Id", typeof(string), "id", isIdLookup: true, isCalculated: true, isSystemField: false)]
+			[FieldEnum("Id", typeof(string), "id", true, true, false)]
 			Id,
 
-			[FieldEnum("OwnerId", typeof(string), "reference", isIdLookup: false, isCalculated: false, isSystemField: false)]
+			[FieldEnum("OwnerId", typeof(string), "reference", false, false, false)]
 			OwnerId,
 
-			[FieldEnum("IsDeleted", typeof(Nullable<bool>), "boolean", isIdLookup: false, isCalculated: false, isSystemField: false)]
+			[FieldEnum("IsDeleted", typeof(Nullable<bool>), "boolean", false, false, false)]
 			IsDeleted,
 
-			[FieldEnum("Name", typeof(string), "string", isIdLookup: false, isCalculated: false, isSystemField: false)]
+			[FieldEnum("Name", typeof(string), "string", false, false, false)]
 			Name,
 
-			[FieldEnum("CreatedDate", typeof(Nullable<DateTime>), "datetime", isIdLookup: false, isCalculated: false, isSystemField: false)]
+			[FieldEnum("CreatedDate", typeof(Nullable<DateTime>), "datetime", false, false, false)]
 			CreatedDate,
 
-			[FieldEnum("CreatedById", typeof(string), "reference", isIdLookup: false, isCalculated: false, isSystemField: false)]
+			[FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
 			CreatedById,
 
-			[FieldEnum("LastModifiedDate", typeof(Nullable<DateTime>), "datetime", isIdLookup: false, isCalculated: false, isSystemField: false)]
+			[FieldEnum("LastModifiedDate", typeof(Nullable<DateTime>), "datetime", false, false, false)]
 			LastModifiedDate,
 
-			[FieldEnum("LastModifiedById", typeof(string), "reference", isIdLookup: false, isCalculated: false, isSystemField: false)]
+			[FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
 			LastModifiedById,
 
-			[FieldEnum("SystemModstamp", typeof(Nullable<DateTime>), "datetime", isIdLookup: false, isCalculated: false, isSystemField: false)]
+			[FieldEnum("SystemModstamp", typeof(Nullable<DateTime>), "datetime", false, false, false)]
 			SystemModstamp,
 
-			[FieldEnum("LastViewedDate", typeof(Nullable<DateTime>), "datetime", isIdLookup: false, isCalculated: false, isSystemField: true)]
+			[FieldEnum("LastViewedDate", typeof(Nullable<DateTime>), "datetime", false, false, true)]
 			LastViewedDate,
 
-			[FieldEnum("LastReferencedDate", typeof(Nullable<DateTime>), "datetime", isIdLookup: false, isCalculated: false, isSystemField: true)]
+			[FieldEnum("LastReferencedDate", typeof(Nullable<DateTime>), "datetime", false, false, true)]
 			LastReferencedDate,
 
 			/// <summary>
 			/// Unlike the other consent-specific fields, ConsentGiverId is not flagged as a system
 			/// field, which matches Fields.ConsentGiverId.
 			/// </summary>
-			[FieldEnum("ConsentGiverId", typeof(string), "reference", isIdLookup: false, isCalculated: false, isSystemField: false)]
+			[FieldEnum("ConsentGiverId", typeof(string), "reference", false, false, false)]
 			ConsentGiverId,
 
-			[FieldEnum("AuthorizationFormTextId", typeof(string), "reference", isIdLookup: false, isCalculated: false, isSystemField: true)]
+			[FieldEnum("AuthorizationFormTextId", typeof(string), "reference", false, false, true)]
 			AuthorizationFormTextId,
 
-			[FieldEnum("ConsentCapturedSource", typeof(string), "string", isIdLookup: false, isCalculated: false, isSystemField: true)]
+			[FieldEnum("ConsentCapturedSource", typeof(string), "string", false, false, true)]
 			ConsentCapturedSource,
 
-			[FieldEnum("ConsentCapturedSourceType", typeof(string), "picklist", isIdLookup: false, isCalculated: false, isSystemField: true)]
+			[FieldEnum("ConsentCapturedSourceType", typeof(string), "picklist", false, false, true)]
 			ConsentCapturedSourceType,
 
-			[FieldEnum("ConsentCapturedDateTime", typeof(Nullable<DateTime>), "datetime", isIdLookup: false, isCalculated: false, isSystemField: true)]
+			[FieldEnum("ConsentCapturedDateTime", typeof(Nullable<DateTime>), "datetime", false, false, true)]
 			ConsentCapturedDateTime,
 
-			[FieldEnum("Status", typeof(string), "picklist", isIdLookup: false, isCalculated: false, isSystemField: true)]
+			[FieldEnum("Status", typeof(string), "picklist", false, false, true)]
 			Status,
 
-			[FieldEnum("DocumentVersionId", typeof(string), "reference", isIdLookup: false, isCalculated: false, isSystemField: true)]
+			[FieldEnum("DocumentVersionId", typeof(string), "reference", false, false, true)]
 			DocumentVersionId,
 
-			[FieldEnum("RelatedRecordId", typeof(string), "reference", isIdLookup: false, isCalculated: false, isSystemField: true)]
+			[FieldEnum("RelatedRecordId", typeof(string), "reference", false, false, true)]
 			RelatedRecordId,
 		}
 

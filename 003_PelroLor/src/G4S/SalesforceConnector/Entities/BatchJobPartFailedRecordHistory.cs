@@ -11,8 +11,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 	using PelroLor.G4S.SalesforceConnector.Services;
 	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 	using PelroLor.G4S.Common;
-	using PelroLor.G4S.Common.Logging;
-	using ServiceContext = PelroLor.G4S.SalesforceConnector.ServiceContext;
 
 	/// <summary>
 	/// Batch Job Part Failed Record History

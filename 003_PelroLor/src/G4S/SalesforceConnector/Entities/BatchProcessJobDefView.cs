@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.Xml.XPath;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Helpers;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

@@ -190,7 +190,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             // nothing else has registered User yet; the check of the Salesforce type is skipped at
             // this point.
             get {
-                EntityFactory.RegisterType(typeof(User), User.SFType, checkSalesforceTypeIsValid: false);
+                EntityFactory.RegisterType(typeof(User), User.SFType, false);
                 // The key "CreatedBy" is the relationship name, not the Id field; it must match
                 // the name used by Fields.CreatedBy so that a queried nested record is found here.
                 return GetInternalEntity<User>("CreatedBy", User.SFType);
@@ -241,7 +241,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             get {
                 // Registration comes before the lookup for the same reason as CreatedBy:
                 // GetInternalEntity needs User known to the factory.
-                EntityFactory.RegisterType(typeof(User), User.SFType, checkSalesforceTypeIsValid: false);
+                EntityFactory.RegisterType(typeof(User), User.SFType, false);
                 return GetInternalEntity<User>("LastModifiedBy", User.SFType);
             }
             set {
@@ -338,62 +338,62 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// <summary>
         /// This type exposes the Salesforce Id field (use when querying)
         /// </summary>
-        public static readonly SObjectField Id = new SObjectField("Id", typeof(string), "id", isIdField: true, isReadOnly: true, isCustomField: false);
+        public static readonly SObjectField Id = new SObjectField("Id", typeof(string), "id", true, true, false);
                 
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField Name = new SObjectField("Name", typeof(string), "string", isIdField: false, isReadOnly: false, isCustomField: false);
+        public static readonly SObjectField Name = new SObjectField("Name", typeof(string), "string", false, false, false);
         
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField DeveloperName = new SObjectField("DeveloperName", typeof(string), "string", isIdField: false, isReadOnly: false, isCustomField: false);
+        public static readonly SObjectField DeveloperName = new SObjectField("DeveloperName", typeof(string), "string", false, false, false);
         
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField IsActive = new SObjectField("IsActive", typeof(System.Nullable<bool>), "boolean", isIdField: false, isReadOnly: false, isCustomField: false);
+        public static readonly SObjectField IsActive = new SObjectField("IsActive", typeof(System.Nullable<bool>), "boolean", false, false, false);
         
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField Description = new SObjectField("Description", typeof(string), "string", isIdField: false, isReadOnly: false, isCustomField: true);
+        public static readonly SObjectField Description = new SObjectField("Description", typeof(string), "string", false, false, true);
         
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField Value = new SObjectField("Value", typeof(string), "textarea", isIdField: false, isReadOnly: false, isCustomField: false);
+        public static readonly SObjectField Value = new SObjectField("Value", typeof(string), "textarea", false, false, false);
         
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField NamespacePrefix = new SObjectField("NamespacePrefix", typeof(string), "string", isIdField: false, isReadOnly: false, isCustomField: true);
+        public static readonly SObjectField NamespacePrefix = new SObjectField("NamespacePrefix", typeof(string), "string", false, false, true);
         
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField CreatedDate = new SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", isIdField: false, isReadOnly: false, isCustomField: false);
+        public static readonly SObjectField CreatedDate = new SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
         
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField CreatedById = new SObjectField("CreatedById", typeof(string), "reference", isIdField: false, isReadOnly: false, isCustomField: false);
+        public static readonly SObjectField CreatedById = new SObjectField("CreatedById", typeof(string), "reference", false, false, false);
                 
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField LastModifiedDate = new SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", isIdField: false, isReadOnly: false, isCustomField: false);
+        public static readonly SObjectField LastModifiedDate = new SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
         
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField LastModifiedById = new SObjectField("LastModifiedById", typeof(string), "reference", isIdField: false, isReadOnly: false, isCustomField: false);
+        public static readonly SObjectField LastModifiedById = new SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
         
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField SystemModstamp = new SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", isIdField: false, isReadOnly: false, isCustomField: false);
+        public static readonly SObjectField SystemModstamp = new SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
         
         #endregion // Fields
         #endregion // static
@@ -408,62 +408,62 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <summary>
             /// Field: Id, Type: id, Custom: False
             /// </summary>
-            [FieldEnum("Id", typeof(string), "id", isIdField: true, isReadOnly: true, isCustomField: false)]
+            [FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id, 
             /// <summary>
             /// Field: Name, Type: string, Custom: False
             /// </summary>
-            [FieldEnum("Name", typeof(string), "string", isIdField: false, isReadOnly: false, isCustomField: false)]
+            [FieldEnum("Name", typeof(string), "string", false, false, false)]
             Name, 
             /// <summary>
             /// Field: DeveloperName, Type: string, Custom: False
             /// </summary>
-            [FieldEnum("DeveloperName", typeof(string), "string", isIdField: false, isReadOnly: false, isCustomField: false)]
+            [FieldEnum("DeveloperName", typeof(string), "string", false, false, false)]
             DeveloperName, 
             /// <summary>
             /// Field: IsActive, Type: boolean, Custom: False
             /// </summary>
-            [FieldEnum("IsActive", typeof(System.Nullable<bool>), "boolean", isIdField: false, isReadOnly: false, isCustomField: false)]
+            [FieldEnum("IsActive", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsActive, 
             /// <summary>
             /// Field: Description, Type: string, Custom: True
             /// </summary>
-            [FieldEnum("Description", typeof(string), "string", isIdField: false, isReadOnly: false, isCustomField: true)]
+            [FieldEnum("Description", typeof(string), "string", false, false, true)]
             Description, 
             /// <summary>
             /// Field: Value, Type: textarea, Custom: False
             /// </summary>
-            [FieldEnum("Value", typeof(string), "textarea", isIdField: false, isReadOnly: false, isCustomField: false)]
+            [FieldEnum("Value", typeof(string), "textarea", false, false, false)]
             Value, 
             /// <summary>
             /// Field: NamespacePrefix, Type: string, Custom: True
             /// </summary>
-            [FieldEnum("NamespacePrefix", typeof(string), "string", isIdField: false, isReadOnly: false, isCustomField: true)]
+            [FieldEnum("NamespacePrefix", typeof(string), "string", false, false, true)]
             NamespacePrefix, 
             /// <summary>
             /// Field: CreatedDate, Type: datetime, Custom: False
             /// </summary>
-            [FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", isIdField: false, isReadOnly: false, isCustomField: false)]
+            [FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             CreatedDate, 
             /// <summary>
             /// Field: CreatedById, Type: reference, Custom: False
             /// </summary>
-            [FieldEnum("CreatedById", typeof(string), "reference", isIdField: false, isReadOnly: false, isCustomField: false)]
+            [FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
             CreatedById, 
             /// <summary>
             /// Field: LastModifiedDate, Type: datetime, Custom: False
             /// </summary>
-            [FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", isIdField: false, isReadOnly: false, isCustomField: false)]
+            [FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             LastModifiedDate, 
             /// <summary>
             /// Field: LastModifiedById, Type: reference, Custom: False
             /// </summary>
-            [FieldEnum("LastModifiedById", typeof(string), "reference", isIdField: false, isReadOnly: false, isCustomField: false)]
+            [FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
             LastModifiedById, 
             /// <summary>
             /// Field: SystemModstamp, Type: datetime, Custom: False
             /// </summary>
-            [FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", isIdField: false, isReadOnly: false, isCustomField: false)]
+            [FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             SystemModstamp
         }
     }

@@ -103,7 +103,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             // User is registered with the factory before the lookup on every read, so a typed User
             // can be built from the nested record; the type-validity check is turned off here.
             get {
-                EntityFactory.RegisterType(typeof(User), User.SFType, checkSalesforceTypeIsValid: false);
+                EntityFactory.RegisterType(typeof(User), User.SFType, false);
                 // "CreatedBy" is the relationship key and must equal the name passed in
                 // Fields.CreatedBy.
                 return GetInternalEntity<User>("CreatedBy", User.SFType);
@@ -150,7 +150,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         public User LastModifiedBy
         {        
             get {
-                EntityFactory.RegisterType(typeof(User), User.SFType, checkSalesforceTypeIsValid: false);
+                EntityFactory.RegisterType(typeof(User), User.SFType, false);
                 return GetInternalEntity<User>("LastModifiedBy", User.SFType);
             }
             set {
@@ -206,7 +206,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         {        
             // Group is registered before the lookup so GetInternalEntity can build a typed Group.
             get {
-                EntityFactory.RegisterType(typeof(Group), Group.SFType, checkSalesforceTypeIsValid: false);
+                EntityFactory.RegisterType(typeof(Group), Group.SFType, false);
                 // The key "UserOrGroup_Group" is not a Salesforce relationship name; it is the
                 // local name shared with Fields.UserOrGroup_Group, and the two must change
                 // together.
@@ -234,7 +234,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             // User is registered before the lookup so a typed User can be built for this side of
             // the polymorphic field.
             get {
-                EntityFactory.RegisterType(typeof(User), User.SFType, checkSalesforceTypeIsValid: false);
+                EntityFactory.RegisterType(typeof(User), User.SFType, false);
                 // Key "UserOrGroup_User" pairs with Fields.UserOrGroup_User; rename both or
                 // neither.
                 return GetInternalEntity<User>("UserOrGroup_User", User.SFType);
@@ -272,7 +272,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             // BriefcaseDefinition is registered with the factory before the lookup on each read,
             // so the nested record can be turned into a typed BriefcaseDefinition.
             get {
-                EntityFactory.RegisterType(typeof(BriefcaseDefinition), BriefcaseDefinition.SFType, checkSalesforceTypeIsValid: false);
+                EntityFactory.RegisterType(typeof(BriefcaseDefinition), BriefcaseDefinition.SFType, false);
                 // "Briefcase" is the relationship key, paired with Fields.Briefcase; the Id itself
                 // stays in BriefcaseId.
                 return GetInternalEntity<BriefcaseDefinition>("Briefcase", BriefcaseDefinition.SFType);
@@ -377,47 +377,47 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// <summary>
         /// This type exposes the Salesforce Id field (use when querying)
         /// </summary>
-        public static readonly SObjectField Id = new SObjectField("Id", typeof(string), "id", isIdField: true, isReadOnly: true, isCustomField: false);
+        public static readonly SObjectField Id = new SObjectField("Id", typeof(string), "id", true, true, false);
                 
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField IsDeleted = new SObjectField("IsDeleted", typeof(System.Nullable<bool>), "boolean", isIdField: false, isReadOnly: false, isCustomField: false);
+        public static readonly SObjectField IsDeleted = new SObjectField("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false);
         
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField CreatedDate = new SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", isIdField: false, isReadOnly: false, isCustomField: false);
+        public static readonly SObjectField CreatedDate = new SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
         
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField CreatedById = new SObjectField("CreatedById", typeof(string), "reference", isIdField: false, isReadOnly: false, isCustomField: false);
+        public static readonly SObjectField CreatedById = new SObjectField("CreatedById", typeof(string), "reference", false, false, false);
                 
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField LastModifiedDate = new SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", isIdField: false, isReadOnly: false, isCustomField: false);
+        public static readonly SObjectField LastModifiedDate = new SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
         
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField LastModifiedById = new SObjectField("LastModifiedById", typeof(string), "reference", isIdField: false, isReadOnly: false, isCustomField: false);
+        public static readonly SObjectField LastModifiedById = new SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
         
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField SystemModstamp = new SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", isIdField: false, isReadOnly: false, isCustomField: false);
+        public static readonly SObjectField SystemModstamp = new SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
         
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField UserOrGroupId = new SObjectField("UserOrGroupId", typeof(string), "reference", isIdField: false, isReadOnly: false, isCustomField: false);
+        public static readonly SObjectField UserOrGroupId = new SObjectField("UserOrGroupId", typeof(string), "reference", false, false, false);
         
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField BriefcaseId = new SObjectField("BriefcaseId", typeof(string), "reference", isIdField: false, isReadOnly: false, isCustomField: false);
+        public static readonly SObjectField BriefcaseId = new SObjectField("BriefcaseId", typeof(string), "reference", false, false, false);
         
         #endregion // Fields
         #endregion // static
@@ -432,47 +432,47 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <summary>
             /// Field: Id, Type: id, Custom: False
             /// </summary>
-            [FieldEnum("Id", typeof(string), "id", isIdField: true, isReadOnly: true, isCustomField: false)]
+            [FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id, 
             /// <summary>
             /// Field: IsDeleted, Type: boolean, Custom: False
             /// </summary>
-            [FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", isIdField: false, isReadOnly: false, isCustomField: false)]
+            [FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDeleted, 
             /// <summary>
             /// Field: CreatedDate, Type: datetime, Custom: False
             /// </summary>
-            [FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", isIdField: false, isReadOnly: false, isCustomField: false)]
+            [FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             CreatedDate, 
             /// <summary>
             /// Field: CreatedById, Type: reference, Custom: False
             /// </summary>
-            [FieldEnum("CreatedById", typeof(string), "reference", isIdField: false, isReadOnly: false, isCustomField: false)]
+            [FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
             CreatedById, 
             /// <summary>
             /// Field: LastModifiedDate, Type: datetime, Custom: False
             /// </summary>
-            [FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", isIdField: false, isReadOnly: false, isCustomField: false)]
+            [FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             LastModifiedDate, 
             /// <summary>
             /// Field: LastModifiedById, Type: reference, Custom: False
             /// </summary>
-            [FieldEnum("LastModifiedById", typeof(string), "reference", isIdField: false, isReadOnly: false, isCustomField: false)]
+            [FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
             LastModifiedById, 
             /// <summary>
             /// Field: SystemModstamp, Type: datetime, Custom: False
             /// </summary>
-            [FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", isIdField: false, isReadOnly: false, isCustomField: false)]
+            [FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             SystemModstamp, 
             /// <summary>
             /// Field: UserOrGroupId, Type: reference, Custom: False
             /// </summary>
-            [FieldEnum("UserOrGroupId", typeof(string), "reference", isIdField: false, isReadOnly: false, isCustomField: false)]
+            [FieldEnum("UserOrGroupId", typeof(string), "reference", false, false, false)]
             UserOrGroupId, 
             /// <summary>
             /// Field: BriefcaseId, Type: reference, Custom: False
             /// </summary>
-            [FieldEnum("BriefcaseId", typeof(string), "reference", isIdField: false, isReadOnly: false, isCustomField: false)]
+            [FieldEnum("BriefcaseId", typeof(string), "reference", false, false, false)]
             BriefcaseId
         }
     }

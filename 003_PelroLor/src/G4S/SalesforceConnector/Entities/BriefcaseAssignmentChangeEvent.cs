@@ -117,7 +117,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             // User is registered before the lookup so the nested record can be built as a typed
             // User.
             get {
-                EntityFactory.RegisterType(typeof(User), User.SFType, checkSalesforceTypeIsValid: false);
+                EntityFactory.RegisterType(typeof(User), User.SFType, false);
                 // Here the relationship key is "CreatedByIdReference", not "CreatedBy" as on the
                 // plain entity; it must match Fields.CreatedByIdReference, and code shared with
                 // BriefcaseAssignment cannot reuse its key names.
@@ -167,7 +167,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         public User LastModifiedByIdReference
         {        
             get {
-                EntityFactory.RegisterType(typeof(User), User.SFType, checkSalesforceTypeIsValid: false);
+                EntityFactory.RegisterType(typeof(User), User.SFType, false);
                 // Key "LastModifiedByIdReference" pairs with Fields.LastModifiedByIdReference and
                 // differs from the LastModifiedBy key used on other entities.
                 return GetInternalEntity<User>("LastModifiedByIdReference", User.SFType);
@@ -211,7 +211,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         {        
             get {
                 // Group is registered before the lookup so a typed Group can be built.
-                EntityFactory.RegisterType(typeof(Group), Group.SFType, checkSalesforceTypeIsValid: false);
+                EntityFactory.RegisterType(typeof(Group), Group.SFType, false);
                 // Key "UserOrGroupIdReference_Group" is the local name shared with
                 // Fields.UserOrGroupIdReference_Group; the two must change together.
                 return GetInternalEntity<Group>("UserOrGroupIdReference_Group", Group.SFType);
@@ -235,7 +235,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         public User UserOrGroupIdReference_User
         {        
             get {
-                EntityFactory.RegisterType(typeof(User), User.SFType, checkSalesforceTypeIsValid: false);
+                EntityFactory.RegisterType(typeof(User), User.SFType, false);
                 // Key "UserOrGroupIdReference_User" pairs with Fields.UserOrGroupIdReference_User.
                 return GetInternalEntity<User>("UserOrGroupIdReference_User", User.SFType);
             }
@@ -272,7 +272,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             get {
                 // BriefcaseDefinition is registered before the lookup so the nested record can be
                 // built as that type.
-                EntityFactory.RegisterType(typeof(BriefcaseDefinition), BriefcaseDefinition.SFType, checkSalesforceTypeIsValid: false);
+                EntityFactory.RegisterType(typeof(BriefcaseDefinition), BriefcaseDefinition.SFType, false);
                 // Key "BriefcaseIdReference" must match Fields.BriefcaseIdReference; it differs
                 // from "Briefcase" on BriefcaseAssignment.
                 return GetInternalEntity<BriefcaseDefinition>("BriefcaseIdReference", BriefcaseDefinition.SFType);
@@ -377,47 +377,47 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// <summary>
         /// This type exposes the Salesforce Id field (use when querying)
         /// </summary>
-        public static readonly SObjectField Id = new SObjectField("Id", typeof(string), "id", isIdField: true, isReadOnly: true, isCustomField: true);
+        public static readonly SObjectField Id = new SObjectField("Id", typeof(string), "id", true, true, true);
                 
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField ReplayId = new SObjectField("ReplayId", typeof(string), "string", isIdField: false, isReadOnly: false, isCustomField: true);
+        public static readonly SObjectField ReplayId = new SObjectField("ReplayId", typeof(string), "string", false, false, true);
         
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField ChangeEventHeader = new SObjectField("ChangeEventHeader", typeof(string), "complexvalue", isIdField: false, isReadOnly: false, isCustomField: false);
+        public static readonly SObjectField ChangeEventHeader = new SObjectField("ChangeEventHeader", typeof(string), "complexvalue", false, false, false);
         
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField CreatedDate = new SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", isIdField: false, isReadOnly: false, isCustomField: true);
+        public static readonly SObjectField CreatedDate = new SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
         
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField CreatedById = new SObjectField("CreatedById", typeof(string), "reference", isIdField: false, isReadOnly: false, isCustomField: true);
+        public static readonly SObjectField CreatedById = new SObjectField("CreatedById", typeof(string), "reference", false, false, true);
                 
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField LastModifiedDate = new SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", isIdField: false, isReadOnly: false, isCustomField: true);
+        public static readonly SObjectField LastModifiedDate = new SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
         
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField LastModifiedById = new SObjectField("LastModifiedById", typeof(string), "reference", isIdField: false, isReadOnly: false, isCustomField: true);
+        public static readonly SObjectField LastModifiedById = new SObjectField("LastModifiedById", typeof(string), "reference", false, false, true);
         
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField UserOrGroupId = new SObjectField("UserOrGroupId", typeof(string), "reference", isIdField: false, isReadOnly: false, isCustomField: true);
+        public static readonly SObjectField UserOrGroupId = new SObjectField("UserOrGroupId", typeof(string), "reference", false, false, true);
         
         /// <summary>
         /// This type exposes the Salesforce field name (use when querying)
         /// </summary>
-        public static readonly SObjectField BriefcaseId = new SObjectField("BriefcaseId", typeof(string), "reference", isIdField: false, isReadOnly: false, isCustomField: true);
+        public static readonly SObjectField BriefcaseId = new SObjectField("BriefcaseId", typeof(string), "reference", false, false, true);
         
         #endregion // Fields
         #endregion // static
@@ -432,47 +432,47 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <summary>
             /// Field: Id, Type: id, Custom: True
             /// </summary>
-            [FieldEnum("Id", typeof(string), "id", isIdField: true, isReadOnly: true, isCustomField: true)]
+            [FieldEnum("Id", typeof(string), "id", true, true, true)]
             Id, 
             /// <summary>
             /// Field: ReplayId, Type: string, Custom: True
             /// </summary>
-            [FieldEnum("ReplayId", typeof(string), "string", isIdField: false, isReadOnly: false, isCustomField: true)]
+            [FieldEnum("ReplayId", typeof(string), "string", false, false, true)]
             ReplayId, 
             /// <summary>
             /// Field: ChangeEventHeader, Type: complexvalue, Custom: False
             /// </summary>
-            [FieldEnum("ChangeEventHeader", typeof(string), "complexvalue", isIdField: false, isReadOnly: false, isCustomField: false)]
+            [FieldEnum("ChangeEventHeader", typeof(string), "complexvalue", false, false, false)]
             ChangeEventHeader, 
             /// <summary>
             /// Field: CreatedDate, Type: datetime, Custom: True
             /// </summary>
-            [FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", isIdField: false, isReadOnly: false, isCustomField: true)]
+            [FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             CreatedDate, 
             /// <summary>
             /// Field: CreatedById, Type: reference, Custom: True
             /// </summary>
-            [FieldEnum("CreatedById", typeof(string), "reference", isIdField: false, isReadOnly: false, isCustomField: true)]
+            [FieldEnum("CreatedById", typeof(string), "reference", false, false, true)]
             CreatedById, 
             /// <summary>
             /// Field: LastModifiedDate, Type: datetime, Custom: True
             /// </summary>
-            [FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", isIdField: false, isReadOnly: false, isCustomField: true)]
+            [FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             LastModifiedDate, 
             /// <summary>
             /// Field: LastModifiedById, Type: reference, Custom: True
             /// </summary>
-            [FieldEnum("LastModifiedById", typeof(string), "reference", isIdField: false, isReadOnly: false, isCustomField: true)]
+            [FieldEnum("LastModifiedById", typeof(string), "reference", false, false, true)]
             LastModifiedById, 
             /// <summary>
             /// Field: UserOrGroupId, Type: reference, Custom: True
             /// </summary>
-            [FieldEnum("UserOrGroupId", typeof(string), "reference", isIdField: false, isReadOnly: false, isCustomField: true)]
+            [FieldEnum("UserOrGroupId", typeof(string), "reference", false, false, true)]
             UserOrGroupId, 
             /// <summary>
             /// Field: BriefcaseId, Type: reference, Custom: True
             /// </summary>
-            [FieldEnum("BriefcaseId", typeof(string), "reference", isIdField: false, isReadOnly: false, isCustomField: true)]
+            [FieldEnum("BriefcaseId", typeof(string), "reference", false, false, true)]
             BriefcaseId
         }
     }

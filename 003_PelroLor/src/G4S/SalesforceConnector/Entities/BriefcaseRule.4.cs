@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using PelroLor.G4S.SalesforceConnector.Description;
-using PelroLor.G4S.SalesforceConnector.Entities.Attributes;
 using System.Xml.Serialization;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

@@ -6,12 +6,7 @@ using System.Xml.Serialization;
 
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using PelroLor.G4S.SalesforceConnector.SalesforcePartner.Metadata;
 
-using Field = PelroLor.G4S.SalesforceConnector.SalesforcePartner.Metadata.Field;
-using FieldType = PelroLor.G4S.SalesforceConnector.SalesforcePartner.Metadata.FieldType;
-using LookupField = PelroLor.G4S.SalesforceConnector.SalesforcePartner.Metadata.LookupField;
-using PicklistField = PelroLor.G4S.SalesforceConnector.SalesforcePartner.Metadata.PicklistField;
 
 using PelroLor.G4S.Common;
 

@@ -1,4 +1,5 @@
 using System;
+using PelroLor.G4S.Common;
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>

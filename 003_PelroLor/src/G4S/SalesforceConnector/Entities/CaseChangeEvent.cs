@@ -172,7 +172,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 // build a Contact even if nothing else has registered it yet. Passing
                 // throwWhenExists: false makes repeated reads, and the other properties that
                 // register the same type, harmless.
-                EntityFactory.RegisterType(typeof(Contact), Contact.SFType, throwWhenExists: false);
+                EntityFactory.RegisterType(typeof(Contact), Contact.SFType, false);
                 return GetInternalEntity<Contact>("ContactIdReference", Contact.SFType);
 			}
 			// The setter does not register the type and does not touch ContactId. The plain id
@@ -191,7 +191,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		{
 			get
             {
-                EntityFactory.RegisterType(typeof(Account), Account.SFType, throwWhenExists: false);
+                EntityFactory.RegisterType(typeof(Account), Account.SFType, false);
                 return GetInternalEntity<Account>("AccountIdReference", Account.SFType);
 			}
 			set { SetInternalEntity("AccountIdReference", Account.SFType, value); }
@@ -208,7 +208,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		{
 			get
             {
-                EntityFactory.RegisterType(typeof(Asset), Asset.SFType, throwWhenExists: false);
+                EntityFactory.RegisterType(typeof(Asset), Asset.SFType, false);
                 return GetInternalEntity<Asset>("AssetIdReference", Asset.SFType);
 			}
 			set { SetInternalEntity("AssetIdReference", Asset.SFType, value); }
@@ -229,7 +229,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		{
 			get
 			{
-                EntityFactory.RegisterType(typeof(EmailMessage), EmailMessage.SFType, throwWhenExists: false);
+                EntityFactory.RegisterType(typeof(EmailMessage), EmailMessage.SFType, false);
                 return GetInternalEntity<EmailMessage>("SourceIdReference_EmailMessage", EmailMessage.SFType);
 			}
 			set { SetInternalEntity("SourceIdReference_EmailMessage", EmailMessage.SFType, value); }
@@ -239,7 +239,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		{
 			get
 			{
-                EntityFactory.RegisterType(typeof(MessagingSession), MessagingSession.SFType, throwWhenExists: false);
+                EntityFactory.RegisterType(typeof(MessagingSession), MessagingSession.SFType, false);
                 return GetInternalEntity<MessagingSession>("SourceIdReference_MessagingSession", MessagingSession.SFType);
 			}
 			set { SetInternalEntity("SourceIdReference_MessagingSession", MessagingSession.SFType, value); }
@@ -256,7 +256,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		{
 			get
             {
-                EntityFactory.RegisterType(typeof(Case), Case.SFType, throwWhenExists: false);
+                EntityFactory.RegisterType(typeof(Case), Case.SFType, false);
                 return GetInternalEntity<Case>("ParentIdReference", Case.SFType);
 			}
 			set { SetInternalEntity("ParentIdReference", Case.SFType, value); }
@@ -569,7 +569,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 // User is registered here and again by the CreatedBy and LastModifiedBy
                 // properties. The non-throwing registration keeps this from failing whichever of
                 // them is read first.
-                EntityFactory.RegisterType(typeof(User), User.SFType, throwWhenExists: false);
+                EntityFactory.RegisterType(typeof(User), User.SFType, false);
                 return GetInternalEntity<User>("OwnerIdReference", User.SFType);
 			}
 			set { SetInternalEntity("OwnerIdReference", User.SFType, value); }
@@ -593,7 +593,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		{
 			get
             {
-                EntityFactory.RegisterType(typeof(User), User.SFType, throwWhenExists: false);
+                EntityFactory.RegisterType(typeof(User), User.SFType, false);
                 return GetInternalEntity<User>("CreatedByIdReference", User.SFType);
 			}
 			set { SetInternalEntity("CreatedByIdReference", User.SFType, value); }
@@ -617,7 +617,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		{
 			get
             {
-                EntityFactory.RegisterType(typeof(User), User.SFType, throwWhenExists: false);
+                EntityFactory.RegisterType(typeof(User), User.SFType, false);
                 return GetInternalEntity<User>("LastModifiedByIdReference", User.SFType);
 			}
 			set { SetInternalEntity("LastModifiedByIdReference", User.SFType, value); }

@@ -4,7 +4,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
     using global::PelroLor.G4S.Common;
     using global::PelroLor.G4S.SalesforceConnector.SalesforcePartner;
     using global::PelroLor.G4S.SalesforceConnector.Services;
-    using global::PelroLor.G4S.SalesforceConnector.SalesforceBulk;
 
     /// <summary>
     /// Typed wrapper over the change event record for ChangeRequestRelatedItem, with the same

@@ -1,7 +1,4 @@
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Utilities;
-using PelroLor.G4S.SalesforceConnector.Enumerations;
-using PelroLor.G4S.SalesforceConnector.CustomEnumerations;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

@@ -291,104 +291,104 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// Builds a query path through the CreatedBy relationship, selecting the given User
             /// fields; with no fields the params array is empty.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("CreatedBy", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("CreatedBy", fields);
             }
             
             /// <summary>
             /// Same as CreatedBy, through the LastModifiedBy relationship.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("LastModifiedBy", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("LastModifiedBy", fields);
             }
             
             /// <summary>
             /// Query path through the ChatterExtension relationship to fields of the parent
             /// extension.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField ChatterExtension(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField ChatterExtension(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("ChatterExtension", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("ChatterExtension", fields);
             }
             
             /// <summary>
             /// Name: Id, Type: id
             /// IsIdLookup: True
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Id = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "Id", typeof(string), "id", true, true, false);
             
             /// <summary>
             /// Name: IsDeleted, Type: boolean
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField IsDeleted = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsDeleted = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false);
             
             /// <summary>
             /// Name: CreatedDate, Type: datetime
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField CreatedDate = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedDate = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
             
             /// <summary>
             /// Name: CreatedById, Type: reference
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField CreatedById = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedById = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "CreatedById", typeof(string), "reference", false, false, false);
             
             /// <summary>
             /// Name: LastModifiedDate, Type: datetime
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedDate = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedDate = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
             
             /// <summary>
             /// Name: LastModifiedById, Type: reference
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedById = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedById = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "LastModifiedById", typeof(string), "reference", false, false, false);
             
             /// <summary>
             /// Name: SystemModstamp, Type: datetime
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField SystemModstamp = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField SystemModstamp = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
             
             /// <summary>
             /// Name: ChatterExtensionId, Type: reference
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField ChatterExtensionId = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ChatterExtensionId = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "ChatterExtensionId", typeof(string), "reference", false, false, true);
             
             /// <summary>
             /// Name: CanCreate, Type: boolean
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField CanCreate = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CanCreate = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "CanCreate", typeof(System.Nullable<bool>), "boolean", false, false, false);
             
             /// <summary>
             /// Name: CanRead, Type: boolean
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField CanRead = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CanRead = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "CanRead", typeof(System.Nullable<bool>), "boolean", false, false, false);
             
             /// <summary>
             /// Name: Position, Type: int
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Position = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Position = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "Position", typeof(System.Nullable<int>), "int", false, false, true);
         }
         

@@ -295,96 +295,96 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <summary>
             /// Query path through the Parent relationship to fields of the ChatterExtension.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent", fields);
             }
             
             /// <summary>
             /// Query path through CreatedBy to the given User fields.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("CreatedBy", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("CreatedBy", fields);
             }
             
             /// <summary>
             /// Query path through LastModifiedBy to the given User fields.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("LastModifiedBy", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("LastModifiedBy", fields);
             }
             
             /// <summary>
             /// Name: Id, Type: id
             /// IsIdLookup: True
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Id = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "Id", typeof(string), "id", true, true, false);
             
             /// <summary>
             /// Name: ParentId, Type: reference
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField ParentId = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ParentId = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "ParentId", typeof(string), "reference", false, false, false);
             
             /// <summary>
             /// Name: Language, Type: picklist
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Language = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Language = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "Language", typeof(string), "picklist", false, false, false);
             
             /// <summary>
             /// Name: Value, Type: textarea
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Value = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Value = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "Value", typeof(string), "textarea", false, false, false);
             
             /// <summary>
             /// Name: NamespacePrefix, Type: string
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField NamespacePrefix = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField NamespacePrefix = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "NamespacePrefix", typeof(string), "string", false, false, true);
             
             /// <summary>
             /// Name: CreatedDate, Type: datetime
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField CreatedDate = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedDate = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
             
             /// <summary>
             /// Name: CreatedById, Type: reference
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField CreatedById = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedById = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "CreatedById", typeof(string), "reference", false, false, false);
             
             /// <summary>
             /// Name: LastModifiedDate, Type: datetime
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedDate = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedDate = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
             
             /// <summary>
             /// Name: LastModifiedById, Type: reference
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedById = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedById = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "LastModifiedById", typeof(string), "reference", false, false, false);
             
             /// <summary>
             /// Name: SystemModstamp, Type: datetime
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField SystemModstamp = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField SystemModstamp = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
         }
         

@@ -161,52 +161,52 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <summary>
             /// Query path through the Users relationship to the given User fields.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Users(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Users(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Users", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Users", fields);
             }
             
             /// <summary>
             /// Name: Id, Type: id
             /// IsIdLookup: True
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Id = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "Id", typeof(string), "id", true, true, false);
             
             /// <summary>
             /// Name: UsersId, Type: reference
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField UsersId = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField UsersId = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "UsersId", typeof(string), "reference", false, false, false);
             
             /// <summary>
             /// Name: FullUserAgent, Type: string
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField FullUserAgent = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField FullUserAgent = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "FullUserAgent", typeof(string), "string", false, false, true);
             
             /// <summary>
             /// Name: ProxyInfo, Type: string
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField ProxyInfo = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ProxyInfo = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "ProxyInfo", typeof(string), "string", false, false, true);
             
             /// <summary>
             /// Name: LastUpdate, Type: datetime
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField LastUpdate = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastUpdate = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "LastUpdate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
             
             /// <summary>
             /// Name: CreatedDate, Type: datetime
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField CreatedDate = 
-                new PelroLor.G4S.SalesforceConnector.SObjectField(
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedDate = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
                 "CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
         }
         

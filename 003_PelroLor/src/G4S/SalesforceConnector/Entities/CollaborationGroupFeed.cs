@@ -1,7 +1,6 @@
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System;
-using PelroLor.G4S.SalesforceConnector.SalesforcePartner.Serializer;
 using System.Xml.Serialization;
 using PelroLor.G4S.Common;
 using System.ComponentModel;

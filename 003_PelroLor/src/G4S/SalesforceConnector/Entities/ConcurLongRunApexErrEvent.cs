@@ -4,7 +4,6 @@ using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System.ComponentModel;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector;
-using PelroLor.G4S.SalesforceConnector.Interfaces;
 using PelroLor.G4S.SalesforceConnector.Services;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

@@ -5,7 +5,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
     using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
     using PelroLor.G4S.Common;
     using PelroLor.G4S.SalesforceConnector;
-    using PelroLor.G4S.SalesforceConnector.Interfaces;
     using PelroLor.G4S.SalesforceConnector.Services;
 
     /// <summary>

@@ -30,7 +30,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// Create a new entity from the ID
         /// </summary>
         /// <param name="id"></param>
-        public ConsumptionRateHistory(PelroLor.G4S.Common.Contracts.Id id) : base(SFType, id) { }
+        public ConsumptionRateHistory(PelroLor.G4S.SalesforceConnector.Id id) : base(SFType, id) { }
 
 
         /// <summary>

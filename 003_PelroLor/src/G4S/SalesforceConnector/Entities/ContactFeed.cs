@@ -40,29 +40,29 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         public class Fields{
 
 			
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField Parent(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
-			    return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("Parent", fields);
+			    return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent", fields);
 			}
             
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
-			    return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("CreatedBy", fields);
+			    return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("CreatedBy", fields);
 			}
             
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField RelatedRecordIdReference(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField RelatedRecordIdReference(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
-			    return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("RelatedRecordIdReference", fields);
+			    return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("RelatedRecordIdReference", fields);
 			}
             
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField InsertedBy(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField InsertedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
-			    return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("InsertedBy", fields);
+			    return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("InsertedBy", fields);
 			}
             
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField BestComment(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField BestComment(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
-			    return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("BestComment", fields);
+			    return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("BestComment", fields);
 			}
         
 			/// <summary>

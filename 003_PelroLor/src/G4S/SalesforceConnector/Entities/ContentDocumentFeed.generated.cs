@@ -6,7 +6,7 @@ using System.Diagnostics;
 using System.Xml.Serialization;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using SObjectField = PelroLor.G4S.SalesforceConnector.Services.SObjectField;
+using SObjectField = PelroLor.G4S.SalesforceConnector.Entities.SObjectField;
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
@@ -570,11 +570,11 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// Builds a relationship selection for queries. The params array may be empty, and the
 			/// listed sub-fields are the ones read from the related record.
 			/// </summary>
-			public static ReferenceSObjectField Parent(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+			public static ReferenceSObjectField Parent(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
 				return new ReferenceSObjectField("Parent", fields);
 			}
-			public static ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+			public static ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
 				return new ReferenceSObjectField("CreatedBy", fields);
 			}
@@ -582,18 +582,18 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// This uses the same relationship name as the RelatedRecordIdReference property, so a
 			/// query built with it fills that property.
 			/// </summary>
-			public static ReferenceSObjectField RelatedRecordIdReference(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+			public static ReferenceSObjectField RelatedRecordIdReference(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
 				return new ReferenceSObjectField("RelatedRecordIdReference", fields);
 			}
-			public static ReferenceSObjectField InsertedBy(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+			public static ReferenceSObjectField InsertedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
 				return new ReferenceSObjectField("InsertedBy", fields);
 			}
             /// <summary>
 		    /// Comment marked as the best, for question posts only. Only one comment may be marked as best per post.
 		    /// </summary>
-			public static ReferenceSObjectField BestComment(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+			public static ReferenceSObjectField BestComment(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
 				// The relationship name matches the BestComment property, so records queried
 				// through this selector resolve there.

@@ -5,7 +5,7 @@ using System.ComponentModel.Design;
 using System.Xml.Serialization;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using SObjectField = PelroLor.G4S.SalesforceConnector.Services.SObjectField;
+using SObjectField = PelroLor.G4S.SalesforceConnector.Entities.SObjectField;
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>
@@ -580,7 +580,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <summary>
 		    /// Foreign key to the ContentDocument object.
 		    /// </summary>
-			public static ReferenceSObjectField ContentDocument(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+			public static ReferenceSObjectField ContentDocument(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
 				// Builds the "ContentDocument" relationship selection for queries. The params
 				// array may be empty.
@@ -589,7 +589,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <summary>
 		    /// ID of the User who created the ContentDocument object.
 		    /// </summary>
-			public static ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+			public static ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
 				// Builds the "CreatedBy" relationship selection, which matches the CreatedBy
 				// property's lookup name.

@@ -5,7 +5,6 @@ using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Tooling;
 
 #pragma warning disable 1591
 

@@ -6,7 +6,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 	using System.ComponentModel;
 	using System.Linq;
 	using System.Xml.Serialization;
-	using Utilities;
 
 	/// <summary>
 	/// Typed wrapper for a contract contact role record. Each property reads from and writes to the

@@ -6,7 +6,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 	using System.ComponentModel;
 	using System.Linq;
 	using System.Xml.Serialization;
-	using Utilities;
 
 	/// <summary>
 	/// Typed wrapper for a feed post on a contract. It follows the same field-by-name pattern as

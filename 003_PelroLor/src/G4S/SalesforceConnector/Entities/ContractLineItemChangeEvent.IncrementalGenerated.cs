@@ -539,64 +539,64 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         public enum ContractLineItemChangeEventField
         {
             
-            [global::PelroLor.G4S.SalesforceConnector.Services.FieldEnum("Id", typeof(string), "id", true, true, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, true)]
             Id,
             
-            [global::PelroLor.G4S.SalesforceConnector.Services.FieldEnum("ReplayId", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("ReplayId", typeof(string), "string", false, false, true)]
             ReplayId,
             
-            [global::PelroLor.G4S.SalesforceConnector.Services.FieldEnum("ChangeEventHeader", typeof(string), "complexvalue", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("ChangeEventHeader", typeof(string), "complexvalue", false, false, false)]
             ChangeEventHeader,
             
-            [global::PelroLor.G4S.SalesforceConnector.Services.FieldEnum("LineItemNumber", typeof(string), "string", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LineItemNumber", typeof(string), "string", false, false, false)]
             LineItemNumber,
             
-            [global::PelroLor.G4S.SalesforceConnector.Services.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             CreatedDate,
             
-            [global::PelroLor.G4S.SalesforceConnector.Services.FieldEnum("CreatedById", typeof(string), "reference", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, true)]
             CreatedById,
             
-            [global::PelroLor.G4S.SalesforceConnector.Services.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             LastModifiedDate,
             
-            [global::PelroLor.G4S.SalesforceConnector.Services.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, true)]
             LastModifiedById,
             
-            [global::PelroLor.G4S.SalesforceConnector.Services.FieldEnum("ServiceContractId", typeof(string), "reference", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("ServiceContractId", typeof(string), "reference", false, false, true)]
             ServiceContractId,
             
-            [global::PelroLor.G4S.SalesforceConnector.Services.FieldEnum("AssetId", typeof(string), "reference", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("AssetId", typeof(string), "reference", false, false, true)]
             AssetId,
             
-            [global::PelroLor.G4S.SalesforceConnector.Services.FieldEnum("StartDate", typeof(System.Nullable<System.DateTime>), "date", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("StartDate", typeof(System.Nullable<System.DateTime>), "date", false, false, true)]
             StartDate,
             
-            [global::PelroLor.G4S.SalesforceConnector.Services.FieldEnum("EndDate", typeof(System.Nullable<System.DateTime>), "date", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("EndDate", typeof(System.Nullable<System.DateTime>), "date", false, false, true)]
             EndDate,
             
-            [global::PelroLor.G4S.SalesforceConnector.Services.FieldEnum("Description", typeof(string), "textarea", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Description", typeof(string), "textarea", false, false, true)]
             Description,
             
-            [global::PelroLor.G4S.SalesforceConnector.Services.FieldEnum("PricebookEntryId", typeof(string), "reference", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("PricebookEntryId", typeof(string), "reference", false, false, true)]
             PricebookEntryId,
             
-            [global::PelroLor.G4S.SalesforceConnector.Services.FieldEnum("Quantity", typeof(System.Nullable<double>), "double", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Quantity", typeof(System.Nullable<double>), "double", false, false, true)]
             Quantity,
             
-            [global::PelroLor.G4S.SalesforceConnector.Services.FieldEnum("UnitPrice", typeof(string), "currency", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("UnitPrice", typeof(string), "currency", false, false, true)]
             UnitPrice,
             
-            [global::PelroLor.G4S.SalesforceConnector.Services.FieldEnum("Discount", typeof(string), "percent", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Discount", typeof(string), "percent", false, false, true)]
             Discount,
             
-            [global::PelroLor.G4S.SalesforceConnector.Services.FieldEnum("ParentContractLineItemId", typeof(string), "reference", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("ParentContractLineItemId", typeof(string), "reference", false, false, true)]
             ParentContractLineItemId,
             
-            [global::PelroLor.G4S.SalesforceConnector.Services.FieldEnum("RootContractLineItemId", typeof(string), "reference", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("RootContractLineItemId", typeof(string), "reference", false, false, true)]
             RootContractLineItemId,
             
-            [global::PelroLor.G4S.SalesforceConnector.Services.FieldEnum("LocationId", typeof(string), "reference", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LocationId", typeof(string), "reference", false, false, true)]
             LocationId,
         }
     }

@@ -468,7 +468,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// Creates a record bound to an existing Id, for updates or deletes without first querying
         /// it.
         /// </summary>
-        public ContractLineItemFeed(PelroLor.G4S.SalesforceConnector.Entities.Id id) : base("ContractLineItemFeed", id)
+        public ContractLineItemFeed(PelroLor.G4S.SalesforceConnector.Id id) : base("ContractLineItemFeed", id)
         {
         }
         

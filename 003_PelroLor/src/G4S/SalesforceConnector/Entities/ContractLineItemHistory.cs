@@ -349,7 +349,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// <summary>
         /// Binds a history record to an existing Id without querying it.
         /// </summary>
-        public ContractLineItemHistory(PelroLor.G4S.SalesforceConnector.Entities.Id id) : base("ContractLineItemHistory", id)
+        public ContractLineItemHistory(PelroLor.G4S.SalesforceConnector.Id id) : base("ContractLineItemHistory", id)
         {
         }
         

@@ -759,91 +759,91 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// Id is the only descriptor whose two middle flags are true. Every other field passes
             /// false for both.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField Id = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("Id", typeof(string), "id", true, true, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField IsDeleted = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField CreatedDate = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField CreatedById = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField LastModifiedById = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Id", typeof(string), "id", true, true, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsDeleted = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedById = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedById = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
             /// <summary>
             /// The last flag is true here but false for ConversationId, even though both are
             /// references. Keep the flags as they are unless the whole set is changed together.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField ConversationEntityId = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("ConversationEntityId", typeof(string), "reference", false, false, true);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField ConversationId = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("ConversationId", typeof(string), "reference", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField Seq = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("Seq", typeof(System.Nullable<int>), "int", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField EntryTime = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("EntryTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField EntryTimeMilliSecs = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("EntryTimeMilliSecs", typeof(System.Nullable<int>), "int", false, false, true);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField EntryType = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("EntryType", typeof(string), "picklist", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField ActorType = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("ActorType", typeof(string), "picklist", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField ActorId = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("ActorId", typeof(string), "reference", false, false, true);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField ActorName = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("ActorName", typeof(string), "string", false, false, true);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField Message = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("Message", typeof(string), "textarea", false, false, true);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField MessageStatus = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("MessageStatus", typeof(string), "picklist", false, false, true);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField MessageStatusCode = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("MessageStatusCode", typeof(string), "string", false, false, true);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField MessageSendTime = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("MessageSendTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField MessageDeliverTime = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("MessageDeliverTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField MessageReadTime = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("MessageReadTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField MessageIdentifier = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("MessageIdentifier", typeof(string), "string", false, false, true);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField HasAttachments = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("HasAttachments", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField EntryEndTime = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("EntryEndTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField ClientTimestamp = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("ClientTimestamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField ClientDuration = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("ClientDuration", typeof(System.Nullable<int>), "int", false, false, true);
-            public static readonly PelroLor.G4S.SalesforceConnector.Query.SObjectField ServerReceivedTimestamp = new PelroLor.G4S.SalesforceConnector.Query.SObjectField("ServerReceivedTimestamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ConversationEntityId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ConversationEntityId", typeof(string), "reference", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ConversationId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ConversationId", typeof(string), "reference", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Seq = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Seq", typeof(System.Nullable<int>), "int", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField EntryTime = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("EntryTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField EntryTimeMilliSecs = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("EntryTimeMilliSecs", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField EntryType = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("EntryType", typeof(string), "picklist", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ActorType = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ActorType", typeof(string), "picklist", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ActorId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ActorId", typeof(string), "reference", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ActorName = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ActorName", typeof(string), "string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Message = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Message", typeof(string), "textarea", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField MessageStatus = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("MessageStatus", typeof(string), "picklist", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField MessageStatusCode = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("MessageStatusCode", typeof(string), "string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField MessageSendTime = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("MessageSendTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField MessageDeliverTime = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("MessageDeliverTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField MessageReadTime = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("MessageReadTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField MessageIdentifier = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("MessageIdentifier", typeof(string), "string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField HasAttachments = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("HasAttachments", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField EntryEndTime = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("EntryEndTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ClientTimestamp = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ClientTimestamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ClientDuration = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ClientDuration", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ServerReceivedTimestamp = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ServerReceivedTimestamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
 
             /// <summary>
             /// The relationship helpers take the related object's fields to select through the
             /// reference. Their names must match the keys used by the related-entity properties
             /// above.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.Query.ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.Query.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.Query.ReferenceSObjectField("CreatedBy", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("CreatedBy", fields);
             }
 
-            public static PelroLor.G4S.SalesforceConnector.Query.ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.Query.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.Query.ReferenceSObjectField("LastModifiedBy", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("LastModifiedBy", fields);
             }
 
             /// <summary>
             /// The name "ConversationEntityIdReference" matches the key the property uses, not the
             /// ConversationEntityId field name.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.Query.ReferenceSObjectField ConversationEntityIdReference(params PelroLor.G4S.SalesforceConnector.Query.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField ConversationEntityIdReference(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.Query.ReferenceSObjectField("ConversationEntityIdReference", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("ConversationEntityIdReference", fields);
             }
 
-            public static PelroLor.G4S.SalesforceConnector.Query.ReferenceSObjectField Conversation_Conversation(params PelroLor.G4S.SalesforceConnector.Query.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Conversation_Conversation(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.Query.ReferenceSObjectField("Conversation_Conversation", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Conversation_Conversation", fields);
             }
 
-            public static PelroLor.G4S.SalesforceConnector.Query.ReferenceSObjectField Conversation_MessagingSession(params PelroLor.G4S.SalesforceConnector.Query.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Conversation_MessagingSession(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.Query.ReferenceSObjectField("Conversation_MessagingSession", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Conversation_MessagingSession", fields);
             }
 
-            public static PelroLor.G4S.SalesforceConnector.Query.ReferenceSObjectField Conversation_VoiceCall(params PelroLor.G4S.SalesforceConnector.Query.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Conversation_VoiceCall(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.Query.ReferenceSObjectField("Conversation_VoiceCall", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Conversation_VoiceCall", fields);
             }
 
-            public static PelroLor.G4S.SalesforceConnector.Query.ReferenceSObjectField Actor_ConversationParticipant(params PelroLor.G4S.SalesforceConnector.Query.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Actor_ConversationParticipant(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.Query.ReferenceSObjectField("Actor_ConversationParticipant", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Actor_ConversationParticipant", fields);
             }
 
-            public static PelroLor.G4S.SalesforceConnector.Query.ReferenceSObjectField Actor_MessagingEndUser(params PelroLor.G4S.SalesforceConnector.Query.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Actor_MessagingEndUser(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.Query.ReferenceSObjectField("Actor_MessagingEndUser", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Actor_MessagingEndUser", fields);
             }
 
-            public static PelroLor.G4S.SalesforceConnector.Query.ReferenceSObjectField Actor_User(params PelroLor.G4S.SalesforceConnector.Query.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Actor_User(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.Query.ReferenceSObjectField("Actor_User", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Actor_User", fields);
             }
             
         }
@@ -860,88 +860,88 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// The attribute arguments mirror Fields.Id. The two lists must keep the same name,
             /// type, kind and flags.
             /// </summary>
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("Id", typeof(string), "id", true, true, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDeleted,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             SystemModstamp,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             CreatedDate,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
             CreatedById,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             LastModifiedDate,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
             LastModifiedById,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("ConversationEntityId", typeof(string), "reference", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("ConversationEntityId", typeof(string), "reference", false, false, true)]
             ConversationEntityId,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("ConversationId", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("ConversationId", typeof(string), "reference", false, false, false)]
             ConversationId,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("Seq", typeof(System.Nullable<int>), "int", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("Seq", typeof(System.Nullable<int>), "int", false, false, false)]
             Seq,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("EntryTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("EntryTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             EntryTime,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("EntryTimeMilliSecs", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("EntryTimeMilliSecs", typeof(System.Nullable<int>), "int", false, false, true)]
             EntryTimeMilliSecs,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("EntryType", typeof(string), "picklist", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("EntryType", typeof(string), "picklist", false, false, false)]
             EntryType,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("ActorType", typeof(string), "picklist", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("ActorType", typeof(string), "picklist", false, false, false)]
             ActorType,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("ActorId", typeof(string), "reference", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("ActorId", typeof(string), "reference", false, false, true)]
             ActorId,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("ActorName", typeof(string), "string", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("ActorName", typeof(string), "string", false, false, true)]
             ActorName,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("Message", typeof(string), "textarea", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("Message", typeof(string), "textarea", false, false, true)]
             Message,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("MessageStatus", typeof(string), "picklist", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("MessageStatus", typeof(string), "picklist", false, false, true)]
             MessageStatus,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("MessageStatusCode", typeof(string), "string", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("MessageStatusCode", typeof(string), "string", false, false, true)]
             MessageStatusCode,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("MessageSendTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("MessageSendTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             MessageSendTime,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("MessageDeliverTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("MessageDeliverTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             MessageDeliverTime,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("MessageReadTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("MessageReadTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             MessageReadTime,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("MessageIdentifier", typeof(string), "string", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("MessageIdentifier", typeof(string), "string", false, false, true)]
             MessageIdentifier,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("HasAttachments", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("HasAttachments", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             HasAttachments,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("EntryEndTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("EntryEndTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             EntryEndTime,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("ClientTimestamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("ClientTimestamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             ClientTimestamp,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("ClientDuration", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("ClientDuration", typeof(System.Nullable<int>), "int", false, false, true)]
             ClientDuration,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("ServerReceivedTimestamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("ServerReceivedTimestamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             ServerReceivedTimestamp,
         }
 

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using Id = PelroLor.G4S.SalesforceConnector.SalesforcePartner.Id;
+using Id = PelroLor.G4S.SalesforceConnector.Id;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

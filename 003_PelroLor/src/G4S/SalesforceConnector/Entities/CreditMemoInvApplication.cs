@@ -104,7 +104,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 // The User type is registered with the factory before the lookup is read, so a
                 // nested CreatedBy result can be built as a User. The registration runs on every
                 // get, so it must stay cheap and tolerate repeats.
-                EntityFactory.RegisterType(typeof(User), User.SFType, isReference: false);
+                EntityFactory.RegisterType(typeof(User), User.SFType, false);
                 return GetInternalEntity<Entities.User>("CreatedBy", Entities.User.SFType);
             }
             set { SetInternalEntity<Entities.User>("CreatedBy", Entities.User.SFType, value);}
@@ -138,7 +138,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 // Registering before the read is required here for the same reason as CreatedBy.
                 // Moving it after GetInternalEntity would leave the first read without its type
                 // mapping.
-                EntityFactory.RegisterType(typeof(User), User.SFType, isReference: false);
+                EntityFactory.RegisterType(typeof(User), User.SFType, false);
                 return GetInternalEntity<Entities.User>("LastModifiedBy", Entities.User.SFType);
             }
             set { SetInternalEntity<Entities.User>("LastModifiedBy", Entities.User.SFType, value);}
@@ -171,7 +171,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             {
                 // Invoice is registered before the nested Invoice record is read, so the factory
                 // can build it with that type.
-                EntityFactory.RegisterType(typeof(Invoice), Invoice.SFType, isReference: false);
+                EntityFactory.RegisterType(typeof(Invoice), Invoice.SFType, false);
                 return GetInternalEntity<Entities.Invoice>("Invoice", Entities.Invoice.SFType);
             }
             set { SetInternalEntity<Entities.Invoice>("Invoice", Entities.Invoice.SFType, value);}
@@ -195,7 +195,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             {
                 // CreditMemo is registered before the nested record is read, so the factory can
                 // build it with that type.
-                EntityFactory.RegisterType(typeof(CreditMemo), CreditMemo.SFType, isReference: false);
+                EntityFactory.RegisterType(typeof(CreditMemo), CreditMemo.SFType, false);
                 return GetInternalEntity<Entities.CreditMemo>("CreditMemo", Entities.CreditMemo.SFType);
             }
             set { SetInternalEntity<Entities.CreditMemo>("CreditMemo", Entities.CreditMemo.SFType, value);}
@@ -333,7 +333,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 // AssociatedLine points at another record of this same type. Each access returns a
                 // separate wrapper from GetInternalEntity, so reading through a chain of lines
                 // does not recurse on its own.
-                EntityFactory.RegisterType(typeof(CreditMemoInvApplication), CreditMemoInvApplication.SFType, isReference: false);
+                EntityFactory.RegisterType(typeof(CreditMemoInvApplication), CreditMemoInvApplication.SFType, false);
                 return GetInternalEntity<Entities.CreditMemoInvApplication>("AssociatedLine", Entities.CreditMemoInvApplication.SFType);
             }
             set { SetInternalEntity<Entities.CreditMemoInvApplication>("AssociatedLine", Entities.CreditMemoInvApplication.SFType, value);}

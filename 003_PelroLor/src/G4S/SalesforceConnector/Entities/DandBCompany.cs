@@ -33,8 +33,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<bool> IsDeleted
         {
-            get { return FieldService.GetBoolFieldValue("IsDeleted", _sObject); }
-            set { FieldService.SetFieldValue("IsDeleted", this._sObject, value); }
+            get { return FieldService.GetBoolFieldValue("IsDeleted", Any); }
+            set { FieldService.SetFieldValue("IsDeleted", this, value); }
         }
 
         /// <summary>
@@ -42,8 +42,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string Name
         {
-            get { return FieldService.GetFieldValue("Name", _sObject); }
-            set { FieldService.SetFieldValue("Name", this._sObject, value); }
+            get { return FieldService.GetFieldValue("Name", Any); }
+            set { FieldService.SetFieldValue("Name", this, value); }
         }
 
         /// <summary>
@@ -51,8 +51,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<DateTime> CreatedDate
         {
-            get { return FieldService.GetDateFieldValue("CreatedDate", _sObject); }
-            set { FieldService.SetFieldValue("CreatedDate", this._sObject, value); }
+            get { return FieldService.GetDateFieldValue("CreatedDate", Any); }
+            set { FieldService.SetFieldValue("CreatedDate", this, value); }
         }
 
         /// <summary>
@@ -60,8 +60,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string CreatedById
         {
-            get { return FieldService.GetFieldValue("CreatedById", _sObject); }
-            set { FieldService.SetFieldValue("CreatedById", this._sObject, value); }
+            get { return FieldService.GetFieldValue("CreatedById", Any); }
+            set { FieldService.SetFieldValue("CreatedById", this, value); }
         }
         /// <summary>
         /// Indicates object to which this object has a reference field (to object type: User)
@@ -85,8 +85,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<DateTime> LastModifiedDate
         {
-            get { return FieldService.GetDateFieldValue("LastModifiedDate", _sObject); }
-            set { FieldService.SetFieldValue("LastModifiedDate", this._sObject, value); }
+            get { return FieldService.GetDateFieldValue("LastModifiedDate", Any); }
+            set { FieldService.SetFieldValue("LastModifiedDate", this, value); }
         }
 
         /// <summary>
@@ -94,8 +94,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string LastModifiedById
         {
-            get { return FieldService.GetFieldValue("LastModifiedById", _sObject); }
-            set { FieldService.SetFieldValue("LastModifiedById", this._sObject, value); }
+            get { return FieldService.GetFieldValue("LastModifiedById", Any); }
+            set { FieldService.SetFieldValue("LastModifiedById", this, value); }
         }
         /// <summary>
         /// Indicates object to which this object has a reference field (to object type: User)
@@ -119,8 +119,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<DateTime> SystemModstamp
         {
-            get { return FieldService.GetDateFieldValue("SystemModstamp", _sObject); }
-            set { FieldService.SetFieldValue("SystemModstamp", this._sObject, value); }
+            get { return FieldService.GetDateFieldValue("SystemModstamp", Any); }
+            set { FieldService.SetFieldValue("SystemModstamp", this, value); }
         }
 
         /// <summary>
@@ -128,8 +128,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<DateTime> LastViewedDate
         {
-            get { return FieldService.GetDateFieldValue("LastViewedDate", _sObject); }
-            set { FieldService.SetFieldValue("LastViewedDate", this._sObject, value); }
+            get { return FieldService.GetDateFieldValue("LastViewedDate", Any); }
+            set { FieldService.SetFieldValue("LastViewedDate", this, value); }
         }
 
         /// <summary>
@@ -137,8 +137,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<DateTime> LastReferencedDate
         {
-            get { return FieldService.GetDateFieldValue("LastReferencedDate", _sObject); }
-            set { FieldService.SetFieldValue("LastReferencedDate", this._sObject, value); }
+            get { return FieldService.GetDateFieldValue("LastReferencedDate", Any); }
+            set { FieldService.SetFieldValue("LastReferencedDate", this, value); }
         }
 
         /// <summary>
@@ -146,8 +146,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string DunsNumber
         {
-            get { return FieldService.GetFieldValue("DunsNumber", _sObject); }
-            set { FieldService.SetFieldValue("DunsNumber", this._sObject, value); }
+            get { return FieldService.GetFieldValue("DunsNumber", Any); }
+            set { FieldService.SetFieldValue("DunsNumber", this, value); }
         }
 
         /// <summary>
@@ -155,8 +155,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string Street
         {
-            get { return FieldService.GetFieldValue("Street", _sObject); }
-            set { FieldService.SetFieldValue("Street", this._sObject, value); }
+            get { return FieldService.GetFieldValue("Street", Any); }
+            set { FieldService.SetFieldValue("Street", this, value); }
         }
 
         /// <summary>
@@ -164,8 +164,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string City
         {
-            get { return FieldService.GetFieldValue("City", _sObject); }
-            set { FieldService.SetFieldValue("City", this._sObject, value); }
+            get { return FieldService.GetFieldValue("City", Any); }
+            set { FieldService.SetFieldValue("City", this, value); }
         }
 
         /// <summary>
@@ -173,8 +173,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string State
         {
-            get { return FieldService.GetFieldValue("State", _sObject); }
-            set { FieldService.SetFieldValue("State", this._sObject, value); }
+            get { return FieldService.GetFieldValue("State", Any); }
+            set { FieldService.SetFieldValue("State", this, value); }
         }
 
         /// <summary>
@@ -182,8 +182,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string PostalCode
         {
-            get { return FieldService.GetFieldValue("PostalCode", _sObject); }
-            set { FieldService.SetFieldValue("PostalCode", this._sObject, value); }
+            get { return FieldService.GetFieldValue("PostalCode", Any); }
+            set { FieldService.SetFieldValue("PostalCode", this, value); }
         }
 
         /// <summary>
@@ -191,8 +191,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string Country
         {
-            get { return FieldService.GetFieldValue("Country", _sObject); }
-            set { FieldService.SetFieldValue("Country", this._sObject, value); }
+            get { return FieldService.GetFieldValue("Country", Any); }
+            set { FieldService.SetFieldValue("Country", this, value); }
         }
 
         /// <summary>
@@ -200,8 +200,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string GeocodeAccuracyStandard
         {
-            get { return FieldService.GetFieldValue("GeocodeAccuracyStandard", _sObject); }
-            set { FieldService.SetFieldValue("GeocodeAccuracyStandard", this._sObject, value); }
+            get { return FieldService.GetFieldValue("GeocodeAccuracyStandard", Any); }
+            set { FieldService.SetFieldValue("GeocodeAccuracyStandard", this, value); }
         }
         /// <summary>
         /// Field type: picklist
@@ -235,8 +235,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string Address
         {
-            get { return FieldService.GetFieldValue("Address", _sObject); }
-            set { FieldService.SetFieldValue("Address", this._sObject, value); }
+            get { return FieldService.GetFieldValue("Address", Any); }
+            set { FieldService.SetFieldValue("Address", this, value); }
         }
 
         /// <summary>
@@ -244,8 +244,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string Phone
         {
-            get { return FieldService.GetFieldValue("Phone", _sObject); }
-            set { FieldService.SetFieldValue("Phone", this._sObject, value); }
+            get { return FieldService.GetFieldValue("Phone", Any); }
+            set { FieldService.SetFieldValue("Phone", this, value); }
         }
 
         /// <summary>
@@ -253,8 +253,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string Fax
         {
-            get { return FieldService.GetFieldValue("Fax", _sObject); }
-            set { FieldService.SetFieldValue("Fax", this._sObject, value); }
+            get { return FieldService.GetFieldValue("Fax", Any); }
+            set { FieldService.SetFieldValue("Fax", this, value); }
         }
 
         /// <summary>
@@ -262,8 +262,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string CountryAccessCode
         {
-            get { return FieldService.GetFieldValue("CountryAccessCode", _sObject); }
-            set { FieldService.SetFieldValue("CountryAccessCode", this._sObject, value); }
+            get { return FieldService.GetFieldValue("CountryAccessCode", Any); }
+            set { FieldService.SetFieldValue("CountryAccessCode", this, value); }
         }
 
         /// <summary>
@@ -271,8 +271,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string PublicIndicator
         {
-            get { return FieldService.GetFieldValue("PublicIndicator", _sObject); }
-            set { FieldService.SetFieldValue("PublicIndicator", this._sObject, value); }
+            get { return FieldService.GetFieldValue("PublicIndicator", Any); }
+            set { FieldService.SetFieldValue("PublicIndicator", this, value); }
         }
         /// <summary>
         /// Field type: picklist
@@ -305,8 +305,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string StockSymbol
         {
-            get { return FieldService.GetFieldValue("StockSymbol", _sObject); }
-            set { FieldService.SetFieldValue("StockSymbol", this._sObject, value); }
+            get { return FieldService.GetFieldValue("StockSymbol", Any); }
+            set { FieldService.SetFieldValue("StockSymbol", this, value); }
         }
 
         /// <summary>
@@ -314,8 +314,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string StockExchange
         {
-            get { return FieldService.GetFieldValue("StockExchange", _sObject); }
-            set { FieldService.SetFieldValue("StockExchange", this._sObject, value); }
+            get { return FieldService.GetFieldValue("StockExchange", Any); }
+            set { FieldService.SetFieldValue("StockExchange", this, value); }
         }
 
         /// <summary>
@@ -324,8 +324,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         public System.Nullable<double> SalesVolume
         {
             // A double and nullable: a missing value reads as null, not as 0.
-            get { return FieldService.GetDoubleFieldValue("SalesVolume", _sObject); }
-            set { FieldService.SetFieldValue("SalesVolume", this._sObject, value); }
+            get { return FieldService.GetDoubleFieldValue("SalesVolume", Any); }
+            set { FieldService.SetFieldValue("SalesVolume", this, value); }
         }
 
         /// <summary>
@@ -333,8 +333,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string URL
         {
-            get { return FieldService.GetFieldValue("URL", _sObject); }
-            set { FieldService.SetFieldValue("URL", this._sObject, value); }
+            get { return FieldService.GetFieldValue("URL", Any); }
+            set { FieldService.SetFieldValue("URL", this, value); }
         }
 
         /// <summary>
@@ -342,8 +342,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string OutOfBusiness
         {
-            get { return FieldService.GetFieldValue("OutOfBusiness", _sObject); }
-            set { FieldService.SetFieldValue("OutOfBusiness", this._sObject, value); }
+            get { return FieldService.GetFieldValue("OutOfBusiness", Any); }
+            set { FieldService.SetFieldValue("OutOfBusiness", this, value); }
         }
         /// <summary>
         /// Field type: picklist
@@ -377,8 +377,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         {
             // This is held as a double even though it is a count of employees, and the same holds
             // for EmployeesHere and GlobalUltimateTotalEmployees.
-            get { return FieldService.GetDoubleFieldValue("EmployeesTotal", _sObject); }
-            set { FieldService.SetFieldValue("EmployeesTotal", this._sObject, value); }
+            get { return FieldService.GetDoubleFieldValue("EmployeesTotal", Any); }
+            set { FieldService.SetFieldValue("EmployeesTotal", this, value); }
         }
 
         /// <summary>
@@ -386,8 +386,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string FipsMsaCode
         {
-            get { return FieldService.GetFieldValue("FipsMsaCode", _sObject); }
-            set { FieldService.SetFieldValue("FipsMsaCode", this._sObject, value); }
+            get { return FieldService.GetFieldValue("FipsMsaCode", Any); }
+            set { FieldService.SetFieldValue("FipsMsaCode", this, value); }
         }
 
         /// <summary>
@@ -395,8 +395,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string FipsMsaDesc
         {
-            get { return FieldService.GetFieldValue("FipsMsaDesc", _sObject); }
-            set { FieldService.SetFieldValue("FipsMsaDesc", this._sObject, value); }
+            get { return FieldService.GetFieldValue("FipsMsaDesc", Any); }
+            set { FieldService.SetFieldValue("FipsMsaDesc", this, value); }
         }
 
         /// <summary>
@@ -404,8 +404,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string TradeStyle1
         {
-            get { return FieldService.GetFieldValue("TradeStyle1", _sObject); }
-            set { FieldService.SetFieldValue("TradeStyle1", this._sObject, value); }
+            get { return FieldService.GetFieldValue("TradeStyle1", Any); }
+            set { FieldService.SetFieldValue("TradeStyle1", this, value); }
         }
 
         /// <summary>
@@ -415,8 +415,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         {
             // This is kept as a string, not a number, so there is no numeric parsing on read or
             // write.
-            get { return FieldService.GetFieldValue("YearStarted", _sObject); }
-            set { FieldService.SetFieldValue("YearStarted", this._sObject, value); }
+            get { return FieldService.GetFieldValue("YearStarted", Any); }
+            set { FieldService.SetFieldValue("YearStarted", this, value); }
         }
 
         /// <summary>
@@ -424,8 +424,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string MailingStreet
         {
-            get { return FieldService.GetFieldValue("MailingStreet", _sObject); }
-            set { FieldService.SetFieldValue("MailingStreet", this._sObject, value); }
+            get { return FieldService.GetFieldValue("MailingStreet", Any); }
+            set { FieldService.SetFieldValue("MailingStreet", this, value); }
         }
 
         /// <summary>
@@ -433,8 +433,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string MailingCity
         {
-            get { return FieldService.GetFieldValue("MailingCity", _sObject); }
-            set { FieldService.SetFieldValue("MailingCity", this._sObject, value); }
+            get { return FieldService.GetFieldValue("MailingCity", Any); }
+            set { FieldService.SetFieldValue("MailingCity", this, value); }
         }
 
         /// <summary>
@@ -442,8 +442,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string MailingState
         {
-            get { return FieldService.GetFieldValue("MailingState", _sObject); }
-            set { FieldService.SetFieldValue("MailingState", this._sObject, value); }
+            get { return FieldService.GetFieldValue("MailingState", Any); }
+            set { FieldService.SetFieldValue("MailingState", this, value); }
         }
 
         /// <summary>
@@ -451,8 +451,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string MailingPostalCode
         {
-            get { return FieldService.GetFieldValue("MailingPostalCode", _sObject); }
-            set { FieldService.SetFieldValue("MailingPostalCode", this._sObject, value); }
+            get { return FieldService.GetFieldValue("MailingPostalCode", Any); }
+            set { FieldService.SetFieldValue("MailingPostalCode", this, value); }
         }
 
         /// <summary>
@@ -460,8 +460,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string MailingCountry
         {
-            get { return FieldService.GetFieldValue("MailingCountry", _sObject); }
-            set { FieldService.SetFieldValue("MailingCountry", this._sObject, value); }
+            get { return FieldService.GetFieldValue("MailingCountry", Any); }
+            set { FieldService.SetFieldValue("MailingCountry", this, value); }
         }
 
         /// <summary>
@@ -469,8 +469,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string MailingGeocodeAccuracy
         {
-            get { return FieldService.GetFieldValue("MailingGeocodeAccuracy", _sObject); }
-            set { FieldService.SetFieldValue("MailingGeocodeAccuracy", this._sObject, value); }
+            get { return FieldService.GetFieldValue("MailingGeocodeAccuracy", Any); }
+            set { FieldService.SetFieldValue("MailingGeocodeAccuracy", this, value); }
         }
         /// <summary>
         /// Field type: picklist
@@ -502,8 +502,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string MailingAddress
         {
-            get { return FieldService.GetFieldValue("MailingAddress", _sObject); }
-            set { FieldService.SetFieldValue("MailingAddress", this._sObject, value); }
+            get { return FieldService.GetFieldValue("MailingAddress", Any); }
+            set { FieldService.SetFieldValue("MailingAddress", this, value); }
         }
 
         /// <summary>
@@ -513,8 +513,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         {
             // Latitude and Longitude are plain strings. Any numeric use needs the caller to parse
             // them.
-            get { return FieldService.GetFieldValue("Latitude", _sObject); }
-            set { FieldService.SetFieldValue("Latitude", this._sObject, value); }
+            get { return FieldService.GetFieldValue("Latitude", Any); }
+            set { FieldService.SetFieldValue("Latitude", this, value); }
         }
 
         /// <summary>
@@ -522,8 +522,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string Longitude
         {
-            get { return FieldService.GetFieldValue("Longitude", _sObject); }
-            set { FieldService.SetFieldValue("Longitude", this._sObject, value); }
+            get { return FieldService.GetFieldValue("Longitude", Any); }
+            set { FieldService.SetFieldValue("Longitude", this, value); }
         }
 
         /// <summary>
@@ -531,8 +531,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string PrimarySic
         {
-            get { return FieldService.GetFieldValue("PrimarySic", _sObject); }
-            set { FieldService.SetFieldValue("PrimarySic", this._sObject, value); }
+            get { return FieldService.GetFieldValue("PrimarySic", Any); }
+            set { FieldService.SetFieldValue("PrimarySic", this, value); }
         }
 
         /// <summary>
@@ -540,8 +540,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string PrimarySicDesc
         {
-            get { return FieldService.GetFieldValue("PrimarySicDesc", _sObject); }
-            set { FieldService.SetFieldValue("PrimarySicDesc", this._sObject, value); }
+            get { return FieldService.GetFieldValue("PrimarySicDesc", Any); }
+            set { FieldService.SetFieldValue("PrimarySicDesc", this, value); }
         }
 
         /// <summary>
@@ -549,8 +549,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string SecondSic
         {
-            get { return FieldService.GetFieldValue("SecondSic", _sObject); }
-            set { FieldService.SetFieldValue("SecondSic", this._sObject, value); }
+            get { return FieldService.GetFieldValue("SecondSic", Any); }
+            set { FieldService.SetFieldValue("SecondSic", this, value); }
         }
 
         /// <summary>
@@ -558,8 +558,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string SecondSicDesc
         {
-            get { return FieldService.GetFieldValue("SecondSicDesc", _sObject); }
-            set { FieldService.SetFieldValue("SecondSicDesc", this._sObject, value); }
+            get { return FieldService.GetFieldValue("SecondSicDesc", Any); }
+            set { FieldService.SetFieldValue("SecondSicDesc", this, value); }
         }
 
         /// <summary>
@@ -567,8 +567,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string ThirdSic
         {
-            get { return FieldService.GetFieldValue("ThirdSic", _sObject); }
-            set { FieldService.SetFieldValue("ThirdSic", this._sObject, value); }
+            get { return FieldService.GetFieldValue("ThirdSic", Any); }
+            set { FieldService.SetFieldValue("ThirdSic", this, value); }
         }
 
         /// <summary>
@@ -576,8 +576,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string ThirdSicDesc
         {
-            get { return FieldService.GetFieldValue("ThirdSicDesc", _sObject); }
-            set { FieldService.SetFieldValue("ThirdSicDesc", this._sObject, value); }
+            get { return FieldService.GetFieldValue("ThirdSicDesc", Any); }
+            set { FieldService.SetFieldValue("ThirdSicDesc", this, value); }
         }
 
         /// <summary>
@@ -585,8 +585,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string FourthSic
         {
-            get { return FieldService.GetFieldValue("FourthSic", _sObject); }
-            set { FieldService.SetFieldValue("FourthSic", this._sObject, value); }
+            get { return FieldService.GetFieldValue("FourthSic", Any); }
+            set { FieldService.SetFieldValue("FourthSic", this, value); }
         }
 
         /// <summary>
@@ -594,8 +594,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string FourthSicDesc
         {
-            get { return FieldService.GetFieldValue("FourthSicDesc", _sObject); }
-            set { FieldService.SetFieldValue("FourthSicDesc", this._sObject, value); }
+            get { return FieldService.GetFieldValue("FourthSicDesc", Any); }
+            set { FieldService.SetFieldValue("FourthSicDesc", this, value); }
         }
 
         /// <summary>
@@ -603,8 +603,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string FifthSic
         {
-            get { return FieldService.GetFieldValue("FifthSic", _sObject); }
-            set { FieldService.SetFieldValue("FifthSic", this._sObject, value); }
+            get { return FieldService.GetFieldValue("FifthSic", Any); }
+            set { FieldService.SetFieldValue("FifthSic", this, value); }
         }
 
         /// <summary>
@@ -612,8 +612,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string FifthSicDesc
         {
-            get { return FieldService.GetFieldValue("FifthSicDesc", _sObject); }
-            set { FieldService.SetFieldValue("FifthSicDesc", this._sObject, value); }
+            get { return FieldService.GetFieldValue("FifthSicDesc", Any); }
+            set { FieldService.SetFieldValue("FifthSicDesc", this, value); }
         }
 
         /// <summary>
@@ -621,8 +621,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string SixthSic
         {
-            get { return FieldService.GetFieldValue("SixthSic", _sObject); }
-            set { FieldService.SetFieldValue("SixthSic", this._sObject, value); }
+            get { return FieldService.GetFieldValue("SixthSic", Any); }
+            set { FieldService.SetFieldValue("SixthSic", this, value); }
         }
 
         /// <summary>
@@ -630,8 +630,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string SixthSicDesc
         {
-            get { return FieldService.GetFieldValue("SixthSicDesc", _sObject); }
-            set { FieldService.SetFieldValue("SixthSicDesc", this._sObject, value); }
+            get { return FieldService.GetFieldValue("SixthSicDesc", Any); }
+            set { FieldService.SetFieldValue("SixthSicDesc", this, value); }
         }
 
         /// <summary>
@@ -639,8 +639,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string PrimaryNaics
         {
-            get { return FieldService.GetFieldValue("PrimaryNaics", _sObject); }
-            set { FieldService.SetFieldValue("PrimaryNaics", this._sObject, value); }
+            get { return FieldService.GetFieldValue("PrimaryNaics", Any); }
+            set { FieldService.SetFieldValue("PrimaryNaics", this, value); }
         }
 
         /// <summary>
@@ -648,8 +648,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string PrimaryNaicsDesc
         {
-            get { return FieldService.GetFieldValue("PrimaryNaicsDesc", _sObject); }
-            set { FieldService.SetFieldValue("PrimaryNaicsDesc", this._sObject, value); }
+            get { return FieldService.GetFieldValue("PrimaryNaicsDesc", Any); }
+            set { FieldService.SetFieldValue("PrimaryNaicsDesc", this, value); }
         }
 
         /// <summary>
@@ -657,8 +657,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string SecondNaics
         {
-            get { return FieldService.GetFieldValue("SecondNaics", _sObject); }
-            set { FieldService.SetFieldValue("SecondNaics", this._sObject, value); }
+            get { return FieldService.GetFieldValue("SecondNaics", Any); }
+            set { FieldService.SetFieldValue("SecondNaics", this, value); }
         }
 
         /// <summary>
@@ -666,8 +666,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string SecondNaicsDesc
         {
-            get { return FieldService.GetFieldValue("SecondNaicsDesc", _sObject); }
-            set { FieldService.SetFieldValue("SecondNaicsDesc", this._sObject, value); }
+            get { return FieldService.GetFieldValue("SecondNaicsDesc", Any); }
+            set { FieldService.SetFieldValue("SecondNaicsDesc", this, value); }
         }
 
         /// <summary>
@@ -675,8 +675,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string ThirdNaics
         {
-            get { return FieldService.GetFieldValue("ThirdNaics", _sObject); }
-            set { FieldService.SetFieldValue("ThirdNaics", this._sObject, value); }
+            get { return FieldService.GetFieldValue("ThirdNaics", Any); }
+            set { FieldService.SetFieldValue("ThirdNaics", this, value); }
         }
 
         /// <summary>
@@ -684,8 +684,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string ThirdNaicsDesc
         {
-            get { return FieldService.GetFieldValue("ThirdNaicsDesc", _sObject); }
-            set { FieldService.SetFieldValue("ThirdNaicsDesc", this._sObject, value); }
+            get { return FieldService.GetFieldValue("ThirdNaicsDesc", Any); }
+            set { FieldService.SetFieldValue("ThirdNaicsDesc", this, value); }
         }
 
         /// <summary>
@@ -693,8 +693,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string FourthNaics
         {
-            get { return FieldService.GetFieldValue("FourthNaics", _sObject); }
-            set { FieldService.SetFieldValue("FourthNaics", this._sObject, value); }
+            get { return FieldService.GetFieldValue("FourthNaics", Any); }
+            set { FieldService.SetFieldValue("FourthNaics", this, value); }
         }
 
         /// <summary>
@@ -702,8 +702,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string FourthNaicsDesc
         {
-            get { return FieldService.GetFieldValue("FourthNaicsDesc", _sObject); }
-            set { FieldService.SetFieldValue("FourthNaicsDesc", this._sObject, value); }
+            get { return FieldService.GetFieldValue("FourthNaicsDesc", Any); }
+            set { FieldService.SetFieldValue("FourthNaicsDesc", this, value); }
         }
 
         /// <summary>
@@ -711,8 +711,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string FifthNaics
         {
-            get { return FieldService.GetFieldValue("FifthNaics", _sObject); }
-            set { FieldService.SetFieldValue("FifthNaics", this._sObject, value); }
+            get { return FieldService.GetFieldValue("FifthNaics", Any); }
+            set { FieldService.SetFieldValue("FifthNaics", this, value); }
         }
 
         /// <summary>
@@ -720,8 +720,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string FifthNaicsDesc
         {
-            get { return FieldService.GetFieldValue("FifthNaicsDesc", _sObject); }
-            set { FieldService.SetFieldValue("FifthNaicsDesc", this._sObject, value); }
+            get { return FieldService.GetFieldValue("FifthNaicsDesc", Any); }
+            set { FieldService.SetFieldValue("FifthNaicsDesc", this, value); }
         }
 
         /// <summary>
@@ -729,8 +729,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string SixthNaics
         {
-            get { return FieldService.GetFieldValue("SixthNaics", _sObject); }
-            set { FieldService.SetFieldValue("SixthNaics", this._sObject, value); }
+            get { return FieldService.GetFieldValue("SixthNaics", Any); }
+            set { FieldService.SetFieldValue("SixthNaics", this, value); }
         }
 
         /// <summary>
@@ -738,8 +738,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string SixthNaicsDesc
         {
-            get { return FieldService.GetFieldValue("SixthNaicsDesc", _sObject); }
-            set { FieldService.SetFieldValue("SixthNaicsDesc", this._sObject, value); }
+            get { return FieldService.GetFieldValue("SixthNaicsDesc", Any); }
+            set { FieldService.SetFieldValue("SixthNaicsDesc", this, value); }
         }
 
         /// <summary>
@@ -747,8 +747,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string OwnOrRent
         {
-            get { return FieldService.GetFieldValue("OwnOrRent", _sObject); }
-            set { FieldService.SetFieldValue("OwnOrRent", this._sObject, value); }
+            get { return FieldService.GetFieldValue("OwnOrRent", Any); }
+            set { FieldService.SetFieldValue("OwnOrRent", this, value); }
         }
         /// <summary>
         /// Field type: picklist
@@ -780,8 +780,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<double> EmployeesHere
         {
-            get { return FieldService.GetDoubleFieldValue("EmployeesHere", _sObject); }
-            set { FieldService.SetFieldValue("EmployeesHere", this._sObject, value); }
+            get { return FieldService.GetDoubleFieldValue("EmployeesHere", Any); }
+            set { FieldService.SetFieldValue("EmployeesHere", this, value); }
         }
 
         /// <summary>
@@ -789,8 +789,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string EmployeesHereReliability
         {
-            get { return FieldService.GetFieldValue("EmployeesHereReliability", _sObject); }
-            set { FieldService.SetFieldValue("EmployeesHereReliability", this._sObject, value); }
+            get { return FieldService.GetFieldValue("EmployeesHereReliability", Any); }
+            set { FieldService.SetFieldValue("EmployeesHereReliability", this, value); }
         }
         /// <summary>
         /// Field type: picklist
@@ -822,8 +822,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string SalesVolumeReliability
         {
-            get { return FieldService.GetFieldValue("SalesVolumeReliability", _sObject); }
-            set { FieldService.SetFieldValue("SalesVolumeReliability", this._sObject, value); }
+            get { return FieldService.GetFieldValue("SalesVolumeReliability", Any); }
+            set { FieldService.SetFieldValue("SalesVolumeReliability", this, value); }
         }
         /// <summary>
         /// Field type: picklist
@@ -854,8 +854,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string CurrencyCode
         {
-            get { return FieldService.GetFieldValue("CurrencyCode", _sObject); }
-            set { FieldService.SetFieldValue("CurrencyCode", this._sObject, value); }
+            get { return FieldService.GetFieldValue("CurrencyCode", Any); }
+            set { FieldService.SetFieldValue("CurrencyCode", this, value); }
         }
         /// <summary>
         /// Field type: picklist
@@ -888,8 +888,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string LegalStatus
         {
-            get { return FieldService.GetFieldValue("LegalStatus", _sObject); }
-            set { FieldService.SetFieldValue("LegalStatus", this._sObject, value); }
+            get { return FieldService.GetFieldValue("LegalStatus", Any); }
+            set { FieldService.SetFieldValue("LegalStatus", this, value); }
         }
         /// <summary>
         /// Field type: picklist
@@ -920,8 +920,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<double> GlobalUltimateTotalEmployees
         {
-            get { return FieldService.GetDoubleFieldValue("GlobalUltimateTotalEmployees", _sObject); }
-            set { FieldService.SetFieldValue("GlobalUltimateTotalEmployees", this._sObject, value); }
+            get { return FieldService.GetDoubleFieldValue("GlobalUltimateTotalEmployees", Any); }
+            set { FieldService.SetFieldValue("GlobalUltimateTotalEmployees", this, value); }
         }
 
         /// <summary>
@@ -929,8 +929,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string EmployeesTotalReliability
         {
-            get { return FieldService.GetFieldValue("EmployeesTotalReliability", _sObject); }
-            set { FieldService.SetFieldValue("EmployeesTotalReliability", this._sObject, value); }
+            get { return FieldService.GetFieldValue("EmployeesTotalReliability", Any); }
+            set { FieldService.SetFieldValue("EmployeesTotalReliability", this, value); }
         }
         /// <summary>
         /// Field type: picklist
@@ -961,8 +961,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string MinorityOwned
         {
-            get { return FieldService.GetFieldValue("MinorityOwned", _sObject); }
-            set { FieldService.SetFieldValue("MinorityOwned", this._sObject, value); }
+            get { return FieldService.GetFieldValue("MinorityOwned", Any); }
+            set { FieldService.SetFieldValue("MinorityOwned", this, value); }
         }
         /// <summary>
         /// Field type: picklist
@@ -993,8 +993,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string WomenOwned
         {
-            get { return FieldService.GetFieldValue("WomenOwned", _sObject); }
-            set { FieldService.SetFieldValue("WomenOwned", this._sObject, value); }
+            get { return FieldService.GetFieldValue("WomenOwned", Any); }
+            set { FieldService.SetFieldValue("WomenOwned", this, value); }
         }
         /// <summary>
         /// Field type: picklist
@@ -1025,8 +1025,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string SmallBusiness
         {
-            get { return FieldService.GetFieldValue("SmallBusiness", _sObject); }
-            set { FieldService.SetFieldValue("SmallBusiness", this._sObject, value); }
+            get { return FieldService.GetFieldValue("SmallBusiness", Any); }
+            set { FieldService.SetFieldValue("SmallBusiness", this, value); }
         }
         /// <summary>
         /// Field type: picklist
@@ -1057,8 +1057,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string MarketingSegmentationCluster
         {
-            get { return FieldService.GetFieldValue("MarketingSegmentationCluster", _sObject); }
-            set { FieldService.SetFieldValue("MarketingSegmentationCluster", this._sObject, value); }
+            get { return FieldService.GetFieldValue("MarketingSegmentationCluster", Any); }
+            set { FieldService.SetFieldValue("MarketingSegmentationCluster", this, value); }
         }
         /// <summary>
         /// Field type: picklist
@@ -1091,8 +1091,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string ImportExportAgent
         {
-            get { return FieldService.GetFieldValue("ImportExportAgent", _sObject); }
-            set { FieldService.SetFieldValue("ImportExportAgent", this._sObject, value); }
+            get { return FieldService.GetFieldValue("ImportExportAgent", Any); }
+            set { FieldService.SetFieldValue("ImportExportAgent", this, value); }
         }
         /// <summary>
         /// Field type: picklist
@@ -1123,8 +1123,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string Subsidiary
         {
-            get { return FieldService.GetFieldValue("Subsidiary", _sObject); }
-            set { FieldService.SetFieldValue("Subsidiary", this._sObject, value); }
+            get { return FieldService.GetFieldValue("Subsidiary", Any); }
+            set { FieldService.SetFieldValue("Subsidiary", this, value); }
         }
         /// <summary>
         /// Field type: picklist
@@ -1155,8 +1155,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string TradeStyle2
         {
-            get { return FieldService.GetFieldValue("TradeStyle2", _sObject); }
-            set { FieldService.SetFieldValue("TradeStyle2", this._sObject, value); }
+            get { return FieldService.GetFieldValue("TradeStyle2", Any); }
+            set { FieldService.SetFieldValue("TradeStyle2", this, value); }
         }
 
         /// <summary>
@@ -1164,8 +1164,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string TradeStyle3
         {
-            get { return FieldService.GetFieldValue("TradeStyle3", _sObject); }
-            set { FieldService.SetFieldValue("TradeStyle3", this._sObject, value); }
+            get { return FieldService.GetFieldValue("TradeStyle3", Any); }
+            set { FieldService.SetFieldValue("TradeStyle3", this, value); }
         }
 
         /// <summary>
@@ -1173,8 +1173,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string TradeStyle4
         {
-            get { return FieldService.GetFieldValue("TradeStyle4", _sObject); }
-            set { FieldService.SetFieldValue("TradeStyle4", this._sObject, value); }
+            get { return FieldService.GetFieldValue("TradeStyle4", Any); }
+            set { FieldService.SetFieldValue("TradeStyle4", this, value); }
         }
 
         /// <summary>
@@ -1182,8 +1182,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string TradeStyle5
         {
-            get { return FieldService.GetFieldValue("TradeStyle5", _sObject); }
-            set { FieldService.SetFieldValue("TradeStyle5", this._sObject, value); }
+            get { return FieldService.GetFieldValue("TradeStyle5", Any); }
+            set { FieldService.SetFieldValue("TradeStyle5", this, value); }
         }
 
         /// <summary>
@@ -1191,8 +1191,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string NationalId
         {
-            get { return FieldService.GetFieldValue("NationalId", _sObject); }
-            set { FieldService.SetFieldValue("NationalId", this._sObject, value); }
+            get { return FieldService.GetFieldValue("NationalId", Any); }
+            set { FieldService.SetFieldValue("NationalId", this, value); }
         }
 
         /// <summary>
@@ -1200,8 +1200,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string NationalIdType
         {
-            get { return FieldService.GetFieldValue("NationalIdType", _sObject); }
-            set { FieldService.SetFieldValue("NationalIdType", this._sObject, value); }
+            get { return FieldService.GetFieldValue("NationalIdType", Any); }
+            set { FieldService.SetFieldValue("NationalIdType", this, value); }
         }
         /// <summary>
         /// Field type: picklist
@@ -1233,8 +1233,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string UsTaxId
         {
-            get { return FieldService.GetFieldValue("UsTaxId", _sObject); }
-            set { FieldService.SetFieldValue("UsTaxId", this._sObject, value); }
+            get { return FieldService.GetFieldValue("UsTaxId", Any); }
+            set { FieldService.SetFieldValue("UsTaxId", this, value); }
         }
 
         /// <summary>
@@ -1242,8 +1242,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string GeoCodeAccuracy
         {
-            get { return FieldService.GetFieldValue("GeoCodeAccuracy", _sObject); }
-            set { FieldService.SetFieldValue("GeoCodeAccuracy", this._sObject, value); }
+            get { return FieldService.GetFieldValue("GeoCodeAccuracy", Any); }
+            set { FieldService.SetFieldValue("GeoCodeAccuracy", this, value); }
         }
         /// <summary>
         /// Field type: picklist
@@ -1277,8 +1277,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         public System.Nullable<int> FamilyMembers
         {
             // An int field, nullable, so a missing value reads as null.
-            get { return FieldService.GetIntFieldValue("FamilyMembers", _sObject); }
-            set { FieldService.SetFieldValue("FamilyMembers", this._sObject, value); }
+            get { return FieldService.GetIntFieldValue("FamilyMembers", Any); }
+            set { FieldService.SetFieldValue("FamilyMembers", this, value); }
         }
 
         /// <summary>
@@ -1286,8 +1286,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string MarketingPreScreen
         {
-            get { return FieldService.GetFieldValue("MarketingPreScreen", _sObject); }
-            set { FieldService.SetFieldValue("MarketingPreScreen", this._sObject, value); }
+            get { return FieldService.GetFieldValue("MarketingPreScreen", Any); }
+            set { FieldService.SetFieldValue("MarketingPreScreen", this, value); }
         }
         /// <summary>
         /// Field type: picklist
@@ -1318,8 +1318,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string GlobalUltimateDunsNumber
         {
-            get { return FieldService.GetFieldValue("GlobalUltimateDunsNumber", _sObject); }
-            set { FieldService.SetFieldValue("GlobalUltimateDunsNumber", this._sObject, value); }
+            get { return FieldService.GetFieldValue("GlobalUltimateDunsNumber", Any); }
+            set { FieldService.SetFieldValue("GlobalUltimateDunsNumber", this, value); }
         }
 
         /// <summary>
@@ -1327,8 +1327,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string GlobalUltimateBusinessName
         {
-            get { return FieldService.GetFieldValue("GlobalUltimateBusinessName", _sObject); }
-            set { FieldService.SetFieldValue("GlobalUltimateBusinessName", this._sObject, value); }
+            get { return FieldService.GetFieldValue("GlobalUltimateBusinessName", Any); }
+            set { FieldService.SetFieldValue("GlobalUltimateBusinessName", this, value); }
         }
 
         /// <summary>
@@ -1336,8 +1336,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string ParentOrHqDunsNumber
         {
-            get { return FieldService.GetFieldValue("ParentOrHqDunsNumber", _sObject); }
-            set { FieldService.SetFieldValue("ParentOrHqDunsNumber", this._sObject, value); }
+            get { return FieldService.GetFieldValue("ParentOrHqDunsNumber", Any); }
+            set { FieldService.SetFieldValue("ParentOrHqDunsNumber", this, value); }
         }
 
         /// <summary>
@@ -1345,8 +1345,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string ParentOrHqBusinessName
         {
-            get { return FieldService.GetFieldValue("ParentOrHqBusinessName", _sObject); }
-            set { FieldService.SetFieldValue("ParentOrHqBusinessName", this._sObject, value); }
+            get { return FieldService.GetFieldValue("ParentOrHqBusinessName", Any); }
+            set { FieldService.SetFieldValue("ParentOrHqBusinessName", this, value); }
         }
 
         /// <summary>
@@ -1354,8 +1354,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string DomesticUltimateDunsNumber
         {
-            get { return FieldService.GetFieldValue("DomesticUltimateDunsNumber", _sObject); }
-            set { FieldService.SetFieldValue("DomesticUltimateDunsNumber", this._sObject, value); }
+            get { return FieldService.GetFieldValue("DomesticUltimateDunsNumber", Any); }
+            set { FieldService.SetFieldValue("DomesticUltimateDunsNumber", this, value); }
         }
 
         /// <summary>
@@ -1363,8 +1363,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string DomesticUltimateBusinessName
         {
-            get { return FieldService.GetFieldValue("DomesticUltimateBusinessName", _sObject); }
-            set { FieldService.SetFieldValue("DomesticUltimateBusinessName", this._sObject, value); }
+            get { return FieldService.GetFieldValue("DomesticUltimateBusinessName", Any); }
+            set { FieldService.SetFieldValue("DomesticUltimateBusinessName", this, value); }
         }
 
         /// <summary>
@@ -1372,8 +1372,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string LocationStatus
         {
-            get { return FieldService.GetFieldValue("LocationStatus", _sObject); }
-            set { FieldService.SetFieldValue("LocationStatus", this._sObject, value); }
+            get { return FieldService.GetFieldValue("LocationStatus", Any); }
+            set { FieldService.SetFieldValue("LocationStatus", this, value); }
         }
         /// <summary>
         /// Field type: picklist
@@ -1405,8 +1405,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string CompanyCurrencyIsoCode
         {
-            get { return FieldService.GetFieldValue("CompanyCurrencyIsoCode", _sObject); }
-            set { FieldService.SetFieldValue("CompanyCurrencyIsoCode", this._sObject, value); }
+            get { return FieldService.GetFieldValue("CompanyCurrencyIsoCode", Any); }
+            set { FieldService.SetFieldValue("CompanyCurrencyIsoCode", this, value); }
         }
         /// <summary>
         /// Field type: picklist
@@ -1438,8 +1438,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string Description
         {
-            get { return FieldService.GetFieldValue("Description", _sObject); }
-            set { FieldService.SetFieldValue("Description", this._sObject, value); }
+            get { return FieldService.GetFieldValue("Description", Any); }
+            set { FieldService.SetFieldValue("Description", this, value); }
         }
 
         /// <summary>
@@ -1447,8 +1447,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<int> FortuneRank
         {
-            get { return FieldService.GetIntFieldValue("FortuneRank", _sObject); }
-            set { FieldService.SetFieldValue("FortuneRank", this._sObject, value); }
+            get { return FieldService.GetIntFieldValue("FortuneRank", Any); }
+            set { FieldService.SetFieldValue("FortuneRank", this, value); }
         }
 
         /// <summary>
@@ -1457,8 +1457,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         public string IncludedInSnP500
         {
             // This is a string field, not a boolean, despite the yes/no sense of its name.
-            get { return FieldService.GetFieldValue("IncludedInSnP500", _sObject); }
-            set { FieldService.SetFieldValue("IncludedInSnP500", this._sObject, value); }
+            get { return FieldService.GetFieldValue("IncludedInSnP500", Any); }
+            set { FieldService.SetFieldValue("IncludedInSnP500", this, value); }
         }
 
         /// <summary>
@@ -1466,8 +1466,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<int> PremisesMeasure
         {
-            get { return FieldService.GetIntFieldValue("PremisesMeasure", _sObject); }
-            set { FieldService.SetFieldValue("PremisesMeasure", this._sObject, value); }
+            get { return FieldService.GetIntFieldValue("PremisesMeasure", Any); }
+            set { FieldService.SetFieldValue("PremisesMeasure", this, value); }
         }
 
         /// <summary>
@@ -1475,8 +1475,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string PremisesMeasureReliability
         {
-            get { return FieldService.GetFieldValue("PremisesMeasureReliability", _sObject); }
-            set { FieldService.SetFieldValue("PremisesMeasureReliability", this._sObject, value); }
+            get { return FieldService.GetFieldValue("PremisesMeasureReliability", Any); }
+            set { FieldService.SetFieldValue("PremisesMeasureReliability", this, value); }
         }
 
         /// <summary>
@@ -1484,8 +1484,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string PremisesMeasureUnit
         {
-            get { return FieldService.GetFieldValue("PremisesMeasureUnit", _sObject); }
-            set { FieldService.SetFieldValue("PremisesMeasureUnit", this._sObject, value); }
+            get { return FieldService.GetFieldValue("PremisesMeasureUnit", Any); }
+            set { FieldService.SetFieldValue("PremisesMeasureUnit", this, value); }
         }
 
         /// <summary>
@@ -1493,8 +1493,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<double> EmployeeQuantityGrowthRate
         {
-            get { return FieldService.GetDoubleFieldValue("EmployeeQuantityGrowthRate", _sObject); }
-            set { FieldService.SetFieldValue("EmployeeQuantityGrowthRate", this._sObject, value); }
+            get { return FieldService.GetDoubleFieldValue("EmployeeQuantityGrowthRate", Any); }
+            set { FieldService.SetFieldValue("EmployeeQuantityGrowthRate", this, value); }
         }
 
         /// <summary>
@@ -1502,8 +1502,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<double> SalesTurnoverGrowthRate
         {
-            get { return FieldService.GetDoubleFieldValue("SalesTurnoverGrowthRate", _sObject); }
-            set { FieldService.SetFieldValue("SalesTurnoverGrowthRate", this._sObject, value); }
+            get { return FieldService.GetDoubleFieldValue("SalesTurnoverGrowthRate", Any); }
+            set { FieldService.SetFieldValue("SalesTurnoverGrowthRate", this, value); }
         }
 
         /// <summary>
@@ -1511,8 +1511,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string PrimarySic8
         {
-            get { return FieldService.GetFieldValue("PrimarySic8", _sObject); }
-            set { FieldService.SetFieldValue("PrimarySic8", this._sObject, value); }
+            get { return FieldService.GetFieldValue("PrimarySic8", Any); }
+            set { FieldService.SetFieldValue("PrimarySic8", this, value); }
         }
 
         /// <summary>
@@ -1520,8 +1520,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string PrimarySic8Desc
         {
-            get { return FieldService.GetFieldValue("PrimarySic8Desc", _sObject); }
-            set { FieldService.SetFieldValue("PrimarySic8Desc", this._sObject, value); }
+            get { return FieldService.GetFieldValue("PrimarySic8Desc", Any); }
+            set { FieldService.SetFieldValue("PrimarySic8Desc", this, value); }
         }
 
         /// <summary>
@@ -1529,8 +1529,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string SecondSic8
         {
-            get { return FieldService.GetFieldValue("SecondSic8", _sObject); }
-            set { FieldService.SetFieldValue("SecondSic8", this._sObject, value); }
+            get { return FieldService.GetFieldValue("SecondSic8", Any); }
+            set { FieldService.SetFieldValue("SecondSic8", this, value); }
         }
 
         /// <summary>
@@ -1538,8 +1538,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string SecondSic8Desc
         {
-            get { return FieldService.GetFieldValue("SecondSic8Desc", _sObject); }
-            set { FieldService.SetFieldValue("SecondSic8Desc", this._sObject, value); }
+            get { return FieldService.GetFieldValue("SecondSic8Desc", Any); }
+            set { FieldService.SetFieldValue("SecondSic8Desc", this, value); }
         }
 
         /// <summary>
@@ -1547,8 +1547,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string ThirdSic8
         {
-            get { return FieldService.GetFieldValue("ThirdSic8", _sObject); }
-            set { FieldService.SetFieldValue("ThirdSic8", this._sObject, value); }
+            get { return FieldService.GetFieldValue("ThirdSic8", Any); }
+            set { FieldService.SetFieldValue("ThirdSic8", this, value); }
         }
 
         /// <summary>
@@ -1556,8 +1556,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string ThirdSic8Desc
         {
-            get { return FieldService.GetFieldValue("ThirdSic8Desc", _sObject); }
-            set { FieldService.SetFieldValue("ThirdSic8Desc", this._sObject, value); }
+            get { return FieldService.GetFieldValue("ThirdSic8Desc", Any); }
+            set { FieldService.SetFieldValue("ThirdSic8Desc", this, value); }
         }
 
         /// <summary>
@@ -1565,8 +1565,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string FourthSic8
         {
-            get { return FieldService.GetFieldValue("FourthSic8", _sObject); }
-            set { FieldService.SetFieldValue("FourthSic8", this._sObject, value); }
+            get { return FieldService.GetFieldValue("FourthSic8", Any); }
+            set { FieldService.SetFieldValue("FourthSic8", this, value); }
         }
 
         /// <summary>
@@ -1574,8 +1574,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string FourthSic8Desc
         {
-            get { return FieldService.GetFieldValue("FourthSic8Desc", _sObject); }
-            set { FieldService.SetFieldValue("FourthSic8Desc", this._sObject, value); }
+            get { return FieldService.GetFieldValue("FourthSic8Desc", Any); }
+            set { FieldService.SetFieldValue("FourthSic8Desc", this, value); }
         }
 
         /// <summary>
@@ -1583,8 +1583,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string FifthSic8
         {
-            get { return FieldService.GetFieldValue("FifthSic8", _sObject); }
-            set { FieldService.SetFieldValue("FifthSic8", this._sObject, value); }
+            get { return FieldService.GetFieldValue("FifthSic8", Any); }
+            set { FieldService.SetFieldValue("FifthSic8", this, value); }
         }
 
         /// <summary>
@@ -1592,8 +1592,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string FifthSic8Desc
         {
-            get { return FieldService.GetFieldValue("FifthSic8Desc", _sObject); }
-            set { FieldService.SetFieldValue("FifthSic8Desc", this._sObject, value); }
+            get { return FieldService.GetFieldValue("FifthSic8Desc", Any); }
+            set { FieldService.SetFieldValue("FifthSic8Desc", this, value); }
         }
 
         /// <summary>
@@ -1601,8 +1601,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string SixthSic8
         {
-            get { return FieldService.GetFieldValue("SixthSic8", _sObject); }
-            set { FieldService.SetFieldValue("SixthSic8", this._sObject, value); }
+            get { return FieldService.GetFieldValue("SixthSic8", Any); }
+            set { FieldService.SetFieldValue("SixthSic8", this, value); }
         }
 
         /// <summary>
@@ -1610,8 +1610,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public string SixthSic8Desc
         {
-            get { return FieldService.GetFieldValue("SixthSic8Desc", _sObject); }
-            set { FieldService.SetFieldValue("SixthSic8Desc", this._sObject, value); }
+            get { return FieldService.GetFieldValue("SixthSic8Desc", Any); }
+            set { FieldService.SetFieldValue("SixthSic8Desc", this, value); }
         }
 
         /// <summary>
@@ -1620,8 +1620,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         public System.Nullable<int> PriorYearEmployees
         {
             // This is an int, while PriorYearRevenue next to it is a double.
-            get { return FieldService.GetIntFieldValue("PriorYearEmployees", _sObject); }
-            set { FieldService.SetFieldValue("PriorYearEmployees", this._sObject, value); }
+            get { return FieldService.GetIntFieldValue("PriorYearEmployees", Any); }
+            set { FieldService.SetFieldValue("PriorYearEmployees", this, value); }
         }
 
         /// <summary>
@@ -1629,8 +1629,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public System.Nullable<double> PriorYearRevenue
         {
-            get { return FieldService.GetDoubleFieldValue("PriorYearRevenue", _sObject); }
-            set { FieldService.SetFieldValue("PriorYearRevenue", this._sObject, value); }
+            get { return FieldService.GetDoubleFieldValue("PriorYearRevenue", Any); }
+            set { FieldService.SetFieldValue("PriorYearRevenue", this, value); }
         }
 
         

@@ -8,7 +8,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
     using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
     using PelroLor.G4S.Common;
     using PelroLor.G4S.SalesforceConnector.Services;
-    using Id = System.String;
+    using Id = PelroLor.G4S.SalesforceConnector.Id;
 
 
     public class Dashboard : EntityBase

@@ -2,7 +2,6 @@ using System;
 using PelroLor.G4S.SalesforceConnector;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using SForceIDCollection = System.Collections.Generic.List<Id>;
 using SForceDateTime = System.DateTime;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

@@ -90,12 +90,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         #endregion
 
         #region TypePicklist
-        public enum TypePicklistValue
-        {
-            [System.ComponentModel.Description("Represents an unknown value")]
-            Unknown
-        }
-
         public TypePicklistValue TypePicklist
         {
             get

@@ -311,25 +311,25 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
              "Id",
              typeof(string),
              "id",
-             isIdLookup : true,
-             isNillable : true,
-             isCustom : false
+             true,
+             true,
+             false
           );
           public static readonly SObjectField IsDeleted = new SObjectField(
              "IsDeleted",
              typeof(bool?),
              "boolean",
-             isIdLookup : false,
-             isNillable : false,
-             isCustom : false
+             false,
+             false,
+             false
           );
           public static readonly SObjectField DataUsePurposeId = new SObjectField(
              "DataUsePurposeId",
              typeof(string),
              "reference",
-             isIdLookup : false,
-             isNillable : false,
-             isCustom : false
+             false,
+             false,
+             false
           );
           /// <summary>
           /// Builds a path through the DataUsePurpose relationship. The fields passed in are the
@@ -343,9 +343,9 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
              "CreatedById",
              typeof(string),
              "reference",
-             isIdLookup : false,
-             isNillable : false,
-             isCustom : false
+             false,
+             false,
+             false
           );
           public static ReferenceSObjectField CreatedBy (params SObjectField[] fields)
           {
@@ -355,41 +355,41 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
              "CreatedDate",
              typeof(DateTime?),
              "datetime",
-             isIdLookup : false,
-             isNillable : false,
-             isCustom : false
+             false,
+             false,
+             false
           );
           public static readonly SObjectField Field = new SObjectField(
              "Field",
              typeof(string),
              "picklist",
-             isIdLookup : false,
-             isNillable : false,
-             isCustom : false
+             false,
+             false,
+             false
           );
           public static readonly SObjectField DataType = new SObjectField(
              "DataType",
              typeof(string),
              "picklist",
-             isIdLookup : false,
-             isNillable : false,
-             isCustom : true
+             false,
+             false,
+             true
           );
           public static readonly SObjectField OldValue = new SObjectField(
              "OldValue",
              typeof(string),
              "anyType",
-             isIdLookup : false,
-             isNillable : false,
-             isCustom : true
+             false,
+             false,
+             true
           );
           public static readonly SObjectField NewValue = new SObjectField(
              "NewValue",
              typeof(string),
              "anyType",
-             isIdLookup : false,
-             isNillable : false,
-             isCustom : true
+             false,
+             false,
+             true
           );
        }
 
@@ -401,23 +401,23 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
    [Serializable] 
    public enum DataUsePurposeHistoryField
    {
-      [FieldEnum("Id", typeof(string), "id", isIdLookup : true, isNillable : true, isCustom : false)]
+      [FieldEnum("Id", typeof(string), "id", true, true, false)]
       Id,
-      [FieldEnum("IsDeleted", typeof(bool?), "boolean", isIdLookup : false, isNillable : false, isCustom : false)]
+      [FieldEnum("IsDeleted", typeof(bool?), "boolean", false, false, false)]
       IsDeleted,
-      [FieldEnum("DataUsePurposeId", typeof(string), "reference", isIdLookup : false, isNillable : false, isCustom : false)]
+      [FieldEnum("DataUsePurposeId", typeof(string), "reference", false, false, false)]
       DataUsePurposeId,
-      [FieldEnum("CreatedById", typeof(string), "reference", isIdLookup : false, isNillable : false, isCustom : false)]
+      [FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
       CreatedById,
-      [FieldEnum("CreatedDate", typeof(DateTime?), "datetime", isIdLookup : false, isNillable : false, isCustom : false)]
+      [FieldEnum("CreatedDate", typeof(DateTime?), "datetime", false, false, false)]
       CreatedDate,
-      [FieldEnum("Field", typeof(string), "picklist", isIdLookup : false, isNillable : false, isCustom : false)]
+      [FieldEnum("Field", typeof(string), "picklist", false, false, false)]
       Field,
-      [FieldEnum("DataType", typeof(string), "picklist", isIdLookup : false, isNillable : false, isCustom : true)]
+      [FieldEnum("DataType", typeof(string), "picklist", false, false, true)]
       DataType,
-      [FieldEnum("OldValue", typeof(string), "anyType", isIdLookup : false, isNillable : false, isCustom : true)]
+      [FieldEnum("OldValue", typeof(string), "anyType", false, false, true)]
       OldValue,
-      [FieldEnum("NewValue", typeof(string), "anyType", isIdLookup : false, isNillable : false, isCustom : true)]
+      [FieldEnum("NewValue", typeof(string), "anyType", false, false, true)]
       NewValue,
    }
 

@@ -261,17 +261,17 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
              "Id",
              typeof(string),
              "id",
-             isIdLookup : true,
-             isNillable : true,
-             isCustom : false
+             true,
+             true,
+             false
           );
           public static readonly SObjectField ParentId = new SObjectField(
              "ParentId",
              typeof(string),
              "reference",
-             isIdLookup : false,
-             isNillable : false,
-             isCustom : false
+             false,
+             false,
+             false
           );
           public static ReferenceSObjectField Parent (params SObjectField[] fields)
           {
@@ -281,9 +281,9 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
              "UserOrGroupId",
              typeof(string),
              "reference",
-             isIdLookup : false,
-             isNillable : false,
-             isCustom : false
+             false,
+             false,
+             false
           );
           /// <summary>
           /// There are two helpers for the same polymorphic reference. Pick the one that matches
@@ -302,33 +302,33 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
              "AccessLevel",
              typeof(string),
              "picklist",
-             isIdLookup : false,
-             isNillable : false,
-             isCustom : false
+             false,
+             false,
+             false
           );
           public static readonly SObjectField RowCause = new SObjectField(
              "RowCause",
              typeof(string),
              "picklist",
-             isIdLookup : false,
-             isNillable : false,
-             isCustom : true
+             false,
+             false,
+             true
           );
           public static readonly SObjectField LastModifiedDate = new SObjectField(
              "LastModifiedDate",
              typeof(DateTime?),
              "datetime",
-             isIdLookup : false,
-             isNillable : false,
-             isCustom : false
+             false,
+             false,
+             false
           );
           public static readonly SObjectField LastModifiedById = new SObjectField(
              "LastModifiedById",
              typeof(string),
              "reference",
-             isIdLookup : false,
-             isNillable : false,
-             isCustom : false
+             false,
+             false,
+             false
           );
           public static ReferenceSObjectField LastModifiedBy (params SObjectField[] fields)
           {
@@ -338,9 +338,9 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
              "IsDeleted",
              typeof(bool?),
              "boolean",
-             isIdLookup : false,
-             isNillable : false,
-             isCustom : false
+             false,
+             false,
+             false
           );
        }
 
@@ -352,21 +352,21 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
    [Serializable] 
    public enum DataUsePurposeShareField
    {
-      [FieldEnum("Id", typeof(string), "id", isIdLookup : true, isNillable : true, isCustom : false)]
+      [FieldEnum("Id", typeof(string), "id", true, true, false)]
       Id,
-      [FieldEnum("ParentId", typeof(string), "reference", isIdLookup : false, isNillable : false, isCustom : false)]
+      [FieldEnum("ParentId", typeof(string), "reference", false, false, false)]
       ParentId,
-      [FieldEnum("UserOrGroupId", typeof(string), "reference", isIdLookup : false, isNillable : false, isCustom : false)]
+      [FieldEnum("UserOrGroupId", typeof(string), "reference", false, false, false)]
       UserOrGroupId,
-      [FieldEnum("AccessLevel", typeof(string), "picklist", isIdLookup : false, isNillable : false, isCustom : false)]
+      [FieldEnum("AccessLevel", typeof(string), "picklist", false, false, false)]
       AccessLevel,
-      [FieldEnum("RowCause", typeof(string), "picklist", isIdLookup : false, isNillable : false, isCustom : true)]
+      [FieldEnum("RowCause", typeof(string), "picklist", false, false, true)]
       RowCause,
-      [FieldEnum("LastModifiedDate", typeof(DateTime?), "datetime", isIdLookup : false, isNillable : false, isCustom : false)]
+      [FieldEnum("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false)]
       LastModifiedDate,
-      [FieldEnum("LastModifiedById", typeof(string), "reference", isIdLookup : false, isNillable : false, isCustom : false)]
+      [FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
       LastModifiedById,
-      [FieldEnum("IsDeleted", typeof(bool?), "boolean", isIdLookup : false, isNillable : false, isCustom : false)]
+      [FieldEnum("IsDeleted", typeof(bool?), "boolean", false, false, false)]
       IsDeleted,
    }
 

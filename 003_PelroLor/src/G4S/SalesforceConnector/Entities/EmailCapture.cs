@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Validation;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

@@ -1,6 +1,5 @@
 using System;
 using PelroLor.G4S.SalesforceConnector;
-using PelroLor.G4S.SalesforceConnector.Helpers;
 using System.ComponentModel;
 using PelroLor.G4S.SalesforceConnector.Services;
 

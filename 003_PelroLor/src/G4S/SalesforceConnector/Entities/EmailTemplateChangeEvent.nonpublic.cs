@@ -1,4 +1,3 @@
-using PelroLor.G4S.SalesforceConnector.Attributes;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System;
 using System.ComponentModel;

@@ -4,7 +4,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
     using Common;
     using Services;
     using SalesforcePartner;
-    using Executor;
     using System.ComponentModel;
 
     /// <summary>

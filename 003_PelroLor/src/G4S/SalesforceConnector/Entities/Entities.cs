@@ -234,20 +234,20 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// </summary>
 			public static readonly SObjectField Id = new SObjectField
 			(
-				Name: "Id",
-				Type: typeof(string),
-				Reference: "id", isPrimaryKey:true, 
-				hasReference :true, 
-				isPersistableKey:false
+				"Id",
+				typeof(string),
+				"id", true, 
+				true, 
+				false
 			);
 
 			public static readonly SObjectField ParentId = new SObjectField
 			(
-				Name: "ParentId",
-				Type: typeof(string),
-				Reference: "reference", isPrimaryKey:false, 
-				hasReference :false, 
-				isPersistableKey:false
+				"ParentId",
+				typeof(string),
+				"reference", false, 
+				false, 
+				false
 			);
 
 			/// <summary>
@@ -259,11 +259,11 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 
 			public static readonly SObjectField UserOrGroupId = new SObjectField
 			(
-				Name: "UserOrGroupId",
-				Type: typeof(string),
-				Reference: "reference", isPrimaryKey:false, 
-				hasReference :false, 
-				isPersistableKey:false
+				"UserOrGroupId",
+				typeof(string),
+				"reference", false, 
+				false, 
+				false
 			);
 
 			/// <summary>
@@ -276,11 +276,11 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 
 			public static readonly SObjectField AccessLevel = new SObjectField
 			(
-				Name: "AccessLevel",
-				Type: typeof(string),
-				Reference: "picklist", isPrimaryKey:false, 
-				hasReference :false, 
-				isPersistableKey:false
+				"AccessLevel",
+				typeof(string),
+				"picklist", false, 
+				false, 
+				false
 			);
 
 			/// <summary>
@@ -289,40 +289,40 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// </summary>
 			public static readonly SObjectField RowCause = new SObjectField
 			(
-				Name: "RowCause",
-				Type: typeof(string),
-				Reference: "picklist", isPrimaryKey:false, 
-				hasReference :false, 
-				isPersistableKey:true
+				"RowCause",
+				typeof(string),
+				"picklist", false, 
+				false, 
+				true
 			);
 
 			public static readonly SObjectField LastModifiedDate = new SObjectField
 			(
-				Name: "LastModifiedDate",
-				Type: typeof(DateTime?),
-				Reference: "datetime", isPrimaryKey:false, 
-				hasReference :false, 
-				isPersistableKey:false
+				"LastModifiedDate",
+				typeof(DateTime?),
+				"datetime", false, 
+				false, 
+				false
 			);
 
 			public static readonly SObjectField LastModifiedById = new SObjectField
 			(
-				Name: "LastModifiedById",
-				Type: typeof(string),
-				Reference: "reference", isPrimaryKey:false, 
-				hasReference :false, 
-				isPersistableKey:false
+				"LastModifiedById",
+				typeof(string),
+				"reference", false, 
+				false, 
+				false
 			);
 
 			public static ReferenceSObjectField LastModifiedBy (params SObjectField[] fields) { return new ReferenceSObjectField("LastModifiedBy", fields); }
 
 			public static readonly SObjectField IsDeleted = new SObjectField
 			(
-				Name: "IsDeleted",
-				Type: typeof(bool?),
-				Reference: "boolean", isPrimaryKey:false, 
-				hasReference :false, 
-				isPersistableKey:false
+				"IsDeleted",
+				typeof(bool?),
+				"boolean", false, 
+				false, 
+				false
 			);
         }
 				
@@ -835,11 +835,11 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         {
 			public static readonly SObjectField Id = new SObjectField
 			(
-				Name: "Id",
-				Type: typeof(string),
-				Reference: "id", isPrimaryKey: true, 
-				hasReference :true, 
-				isPersistableKey:false
+				"Id",
+				typeof(string),
+				"id", true, 
+				true, 
+				false
 			);
 
 			/// <summary>
@@ -848,11 +848,11 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// </summary>
 			public static readonly SObjectField PeriodId = new SObjectField
 			(
-				Name: "PeriodId",
-				Type: typeof(string),
-				Reference: "reference", isPrimaryKey: false, 
-				hasReference :false, 
-				isPersistableKey:true
+				"PeriodId",
+				typeof(string),
+				"reference", false, 
+				false, 
+				true
 			);
 
 			public static ReferenceSObjectField PeriodIdReference (params SObjectField[] fields) { return new ReferenceSObjectField("PeriodIdReference", fields); }
@@ -863,110 +863,110 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// </summary>
 			public static readonly SObjectField StartDate = new SObjectField
 			(
-				Name: "StartDate",
-				Type: typeof(DateTime?),
-				Reference: "date", isPrimaryKey:false, 
-				hasReference :false, 
-				isPersistableKey:true
+				"StartDate",
+				typeof(DateTime?),
+				"date", false, 
+				false, 
+				true
 			);
 
 			public static readonly SObjectField EndDate = new SObjectField
 			(
-				Name: "EndDate",
-				Type: typeof(DateTime?),
-				Reference: "date", isPrimaryKey:false, 
-				hasReference :false, 
-				isPersistableKey:true
+				"EndDate",
+				typeof(DateTime?),
+				"date", false, 
+				false, 
+				true
 			);
 
 			public static readonly SObjectField Name = new SObjectField
 			(
-				Name: "Name",
-				Type: typeof(string),
-				Reference: "string", isPrimaryKey: false, 
-				hasReference :false, 
-				isPersistableKey:false
+				"Name",
+				typeof(string),
+				"string", false, 
+				false, 
+				false
 			);
 
 			public static readonly SObjectField IsStandardYear = new SObjectField
 			(
-				Name: "IsStandardYear",
-				Type: typeof(bool?),
-				Reference: "boolean", isPrimaryKey:false, 
-				hasReference :false, 
-				isPersistableKey:false
+				"IsStandardYear",
+				typeof(bool?),
+				"boolean", false, 
+				false, 
+				false
 			);
 
 			public static readonly SObjectField YearType = new SObjectField
 			(
-				Name: "YearType",
-				Type: typeof(string),
-				Reference: "picklist", isPrimaryKey:false, 
-				hasReference :false, 
-				isPersistableKey:true
+				"YearType",
+				typeof(string),
+				"picklist", false, 
+				false, 
+				true
 			);
 
 			public static readonly SObjectField QuarterLabelScheme = new SObjectField
 			(
-				Name: "QuarterLabelScheme",
-				Type: typeof(string),
-				Reference: "picklist", isPrimaryKey:false, 
-				hasReference :false, 
-				isPersistableKey:true
+				"QuarterLabelScheme",
+				typeof(string),
+				"picklist", false, 
+				false, 
+				true
 			);
 
 			public static readonly SObjectField PeriodLabelScheme = new SObjectField
 			(
-				Name: "PeriodLabelScheme",
-				Type: typeof(string),
-				Reference: "picklist", isPrimaryKey:false, 
-				hasReference :false, 
-				isPersistableKey:true
+				"PeriodLabelScheme",
+				typeof(string),
+				"picklist", false, 
+				false, 
+				true
 			);
 
 			public static readonly SObjectField WeekLabelScheme = new SObjectField
 			(
-				Name: "WeekLabelScheme",
-				Type: typeof(string),
-				Reference: "picklist", isPrimaryKey:false, 
-				hasReference :false, 
-				isPersistableKey:true
+				"WeekLabelScheme",
+				typeof(string),
+				"picklist", false, 
+				false, 
+				true
 			);
 
 			public static readonly SObjectField QuarterPrefix = new SObjectField
 			(
-				Name: "QuarterPrefix",
-				Type: typeof(string),
-				Reference: "picklist", isPrimaryKey:false, 
-				hasReference :false, 
-				isPersistableKey:true
+				"QuarterPrefix",
+				typeof(string),
+				"picklist", false, 
+				false, 
+				true
 			);
 
 			public static readonly SObjectField PeriodPrefix = new SObjectField
 			(
-				Name: "PeriodPrefix",
-				Type: typeof(string),
-				Reference: "picklist", isPrimaryKey:false, 
-				hasReference :false, 
-				isPersistableKey:true
+				"PeriodPrefix",
+				typeof(string),
+				"picklist", false, 
+				false, 
+				true
 			);
 
 			public static readonly SObjectField WeekStartDay = new SObjectField
 			(
-				Name: "WeekStartDay",
-				Type: typeof(int?),
-				Reference: "int", isPrimaryKey:false, 
-				hasReference :false, 
-				isPersistableKey:true
+				"WeekStartDay",
+				typeof(int?),
+				"int", false, 
+				false, 
+				true
 			);
 
 			public static readonly SObjectField Description = new SObjectField
 			(
-				Name: "Description",
-				Type: typeof(string),
-				Reference: "string", isPrimaryKey: false, 
-				hasReference :false, 
-				isPersistableKey:true
+				"Description",
+				typeof(string),
+				"string", false, 
+				false, 
+				true
 			);
 
 			/// <summary>
@@ -975,11 +975,11 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// </summary>
 			public static readonly SObjectField SystemModstamp = new SObjectField
 			(
-				Name: "SystemModstamp",
-				Type: typeof(DateTime?),
-				Reference: "datetime", isPrimaryKey:false, 
-				hasReference :false, 
-				isPersistableKey:false
+				"SystemModstamp",
+				typeof(DateTime?),
+				"datetime", false, 
+				false, 
+				false
 			);
         }
 		/// <summary>

@@ -215,6 +215,43 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             return false;
         }
 
+        /// <summary>
+        /// The field's text from this record's Any elements. A nillable field without a value gives
+        /// null; a field that may not be null throws when the record holds no value for it.
+        /// </summary>
+        protected object GetFieldValue(string fieldName, bool nillable)
+        {
+            return CheckNillable(fieldName, nillable, FieldService.GetFieldValue(fieldName, Any));
+        }
+
+        protected bool? GetBoolFieldValue(string fieldName, bool nillable)
+        {
+            return (bool?)CheckNillable(fieldName, nillable, FieldService.GetBoolFieldValue(fieldName, Any));
+        }
+
+        protected DateTime? GetDateFieldValue(string fieldName, bool nillable)
+        {
+            return (DateTime?)CheckNillable(fieldName, nillable, FieldService.GetDateFieldValue(fieldName, Any));
+        }
+
+        /// <summary>
+        /// Writes the field on this record, as FieldService.SetFieldValue does.
+        /// </summary>
+        protected void SetFieldValue<T>(string fieldName, T value)
+        {
+            FieldService.SetFieldValue(fieldName, this, value);
+        }
+
+        private object CheckNillable(string fieldName, bool nillable, object value)
+        {
+            if (value == null && !nillable)
+            {
+                throw new InvalidOperationException(string.Format("{0}.{1} has no value, and the field may not be null.", type, fieldName));
+            }
+
+            return value;
+        }
+
         internal sObject InsertionObject()
         {
             var entityCopy = new sObject();

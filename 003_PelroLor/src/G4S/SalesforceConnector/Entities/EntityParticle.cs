@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using PelroLor.G4S.SalesforceConnector.Pagination;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Creation;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

@@ -133,33 +133,33 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
           /// Id is the only field here with the first two flags set, which marks it apart from the
           /// data fields.
           /// </summary>
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("Id", typeof(string), "id", true, true, false)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
           Id,
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("EventId", typeof(string), "reference", false, false, false)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("EventId", typeof(string), "reference", false, false, false)]
           EventId,
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("AttendeeId", typeof(string), "reference", false, false, false)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("AttendeeId", typeof(string), "reference", false, false, false)]
           AttendeeId,
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("Status", typeof(string), "picklist", false, false, false)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Status", typeof(string), "picklist", false, false, false)]
           Status,
           /// <summary>
           /// RespondedDate and Response are the only fields here with the third flag true. Every
           /// other field, including the references, carries false.
           /// </summary>
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("RespondedDate", typeof(DateTime?), "datetime", false, false, true)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("RespondedDate", typeof(DateTime?), "datetime", false, false, true)]
           RespondedDate,
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("Response", typeof(string), "string", false, false, true)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Response", typeof(string), "string", false, false, true)]
           Response,
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("CreatedDate", typeof(DateTime?), "datetime", false, false, false)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedDate", typeof(DateTime?), "datetime", false, false, false)]
           CreatedDate,
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
           CreatedById,
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false)]
           LastModifiedDate,
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
           LastModifiedById,
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("SystemModstamp", typeof(DateTime?), "datetime", false, false, false)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("SystemModstamp", typeof(DateTime?), "datetime", false, false, false)]
           SystemModstamp,
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("IsDeleted", typeof(bool?), "boolean", false, false, false)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDeleted", typeof(bool?), "boolean", false, false, false)]
           IsDeleted}
 
         /// <summary>

@@ -138,25 +138,25 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [Serializable]        
         public enum EventBusSubscriberField
         {
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("Id", typeof(string), "id", true, true, false)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
           Id,
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("ExternalId", typeof(string), "string", false, false, true)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("ExternalId", typeof(string), "string", false, false, true)]
           ExternalId,
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("Name", typeof(string), "string", false, false, true)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Name", typeof(string), "string", false, false, true)]
           Name,
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("Type", typeof(string), "string", false, false, true)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Type", typeof(string), "string", false, false, true)]
           Type,
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("Topic", typeof(string), "string", false, false, true)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Topic", typeof(string), "string", false, false, true)]
           Topic,
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("Position", typeof(int?), "int", false, false, true)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Position", typeof(int?), "int", false, false, true)]
           Position,
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("Tip", typeof(int?), "int", false, false, true)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Tip", typeof(int?), "int", false, false, true)]
           Tip,
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("Retries", typeof(int?), "int", false, false, true)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Retries", typeof(int?), "int", false, false, true)]
           Retries,
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("LastError", typeof(string), "string", false, false, true)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LastError", typeof(string), "string", false, false, true)]
           LastError,
-          [global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("Status", typeof(string), "picklist", false, false, true)]
+          [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Status", typeof(string), "picklist", false, false, true)]
           Status}
 
         /// <summary>

@@ -4,7 +4,6 @@ using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System;
 using System.ComponentModel;
 using System.Linq;
-using PelroLor.G4S.SalesforceConnector.Reflection;
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
-using Action = PelroLor.G4S.SalesforceConnector.Actions.Action;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

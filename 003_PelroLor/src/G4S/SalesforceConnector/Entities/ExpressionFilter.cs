@@ -1,7 +1,6 @@
 using System;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
-using Action = PelroLor.G4S.SalesforceConnector.Actions.Action;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

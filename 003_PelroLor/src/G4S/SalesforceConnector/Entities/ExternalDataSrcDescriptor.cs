@@ -387,12 +387,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField IsDeleted = new SObjectField(
-                    name: "IsDeleted",
-                    type: typeof(bool?),
-                    soapType: "boolean",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: false
+                    "IsDeleted",
+                    typeof(bool?),
+                    "boolean",
+                    false,
+                    false,
+                    false
                 );
 
             /// <summary>
@@ -402,12 +402,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField ExternalDataSourceId = new SObjectField(
-                    name: "ExternalDataSourceId",
-                    type: typeof(string),
-                    soapType: "reference",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: false
+                    "ExternalDataSourceId",
+                    typeof(string),
+                    "reference",
+                    false,
+                    false,
+                    false
                 );
 
             /// <summary>
@@ -430,12 +430,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField DeveloperName = new SObjectField(
-                    name: "DeveloperName",
-                    type: typeof(string),
-                    soapType: "string",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: false
+                    "DeveloperName",
+                    typeof(string),
+                    "string",
+                    false,
+                    false,
+                    false
                 );
 
             /// <summary>
@@ -445,12 +445,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField Language = new SObjectField(
-                    name: "Language",
-                    type: typeof(string),
-                    soapType: "picklist",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: false
+                    "Language",
+                    typeof(string),
+                    "picklist",
+                    false,
+                    false,
+                    false
                 );
 
             /// <summary>
@@ -460,12 +460,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField MasterLabel = new SObjectField(
-                    name: "MasterLabel",
-                    type: typeof(string),
-                    soapType: "string",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: false
+                    "MasterLabel",
+                    typeof(string),
+                    "string",
+                    false,
+                    false,
+                    false
                 );
 
             /// <summary>
@@ -475,12 +475,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField NamespacePrefix = new SObjectField(
-                    name: "NamespacePrefix",
-                    type: typeof(string),
-                    soapType: "string",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: true
+                    "NamespacePrefix",
+                    typeof(string),
+                    "string",
+                    false,
+                    false,
+                    true
                 );
 
             /// <summary>
@@ -490,12 +490,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField CreatedDate = new SObjectField(
-                    name: "CreatedDate",
-                    type: typeof(DateTime?),
-                    soapType: "datetime",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: false
+                    "CreatedDate",
+                    typeof(DateTime?),
+                    "datetime",
+                    false,
+                    false,
+                    false
                 );
 
             /// <summary>
@@ -505,12 +505,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField CreatedById = new SObjectField(
-                    name: "CreatedById",
-                    type: typeof(string),
-                    soapType: "reference",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: false
+                    "CreatedById",
+                    typeof(string),
+                    "reference",
+                    false,
+                    false,
+                    false
                 );
 
             /// <summary>
@@ -532,12 +532,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField LastModifiedDate = new SObjectField(
-                    name: "LastModifiedDate",
-                    type: typeof(DateTime?),
-                    soapType: "datetime",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: false
+                    "LastModifiedDate",
+                    typeof(DateTime?),
+                    "datetime",
+                    false,
+                    false,
+                    false
                 );
 
             /// <summary>
@@ -547,12 +547,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField LastModifiedById = new SObjectField(
-                    name: "LastModifiedById",
-                    type: typeof(string),
-                    soapType: "reference",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: false
+                    "LastModifiedById",
+                    typeof(string),
+                    "reference",
+                    false,
+                    false,
+                    false
                 );
 
             /// <summary>
@@ -574,12 +574,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField SystemModstamp = new SObjectField(
-                    name: "SystemModstamp",
-                    type: typeof(DateTime?),
-                    soapType: "datetime",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: false
+                    "SystemModstamp",
+                    typeof(DateTime?),
+                    "datetime",
+                    false,
+                    false,
+                    false
                 );
 
             /// <summary>
@@ -589,12 +589,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField Type = new SObjectField(
-                    name: "Type",
-                    type: typeof(string),
-                    soapType: "picklist",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: false
+                    "Type",
+                    typeof(string),
+                    "picklist",
+                    false,
+                    false,
+                    false
                 );
 
             /// <summary>
@@ -604,12 +604,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField SystemVersion = new SObjectField(
-                    name: "SystemVersion",
-                    type: typeof(int?),
-                    soapType: "int",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: false
+                    "SystemVersion",
+                    typeof(int?),
+                    "int",
+                    false,
+                    false,
+                    false
                 );
 
             /// <summary>
@@ -619,12 +619,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField DescriptorVersion = new SObjectField(
-                    name: "DescriptorVersion",
-                    type: typeof(string),
-                    soapType: "string",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: true
+                    "DescriptorVersion",
+                    typeof(string),
+                    "string",
+                    false,
+                    false,
+                    true
                 );
 
             /// <summary>
@@ -634,12 +634,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField Subtype = new SObjectField(
-                    name: "Subtype",
-                    type: typeof(string),
-                    soapType: "picklist",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: false
+                    "Subtype",
+                    typeof(string),
+                    "picklist",
+                    false,
+                    false,
+                    false
                 );
 
             /// <summary>
@@ -649,12 +649,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField Id = new SObjectField(
-                name: "Id",
-                type: typeof(string),
-                soapType: "id",
-                isIdLookup: true,
-                isNameField: true,
-                isExternalId: false
+                "Id",
+                typeof(string),
+                "id",
+                true,
+                true,
+                false
             );
 
         }

@@ -362,12 +362,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField IsDeleted = new SObjectField(
-                    name: "IsDeleted",
-                    type: typeof(bool?),
-                    soapType: "boolean",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: false
+                    "IsDeleted",
+                    typeof(bool?),
+                    "boolean",
+                    false,
+                    false,
+                    false
                 );
 
             /// <summary>
@@ -377,12 +377,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField CreatedDate = new SObjectField(
-                    name: "CreatedDate",
-                    type: typeof(DateTime?),
-                    soapType: "datetime",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: false
+                    "CreatedDate",
+                    typeof(DateTime?),
+                    "datetime",
+                    false,
+                    false,
+                    false
                 );
 
             /// <summary>
@@ -392,12 +392,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField CreatedById = new SObjectField(
-                    name: "CreatedById",
-                    type: typeof(string),
-                    soapType: "reference",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: false
+                    "CreatedById",
+                    typeof(string),
+                    "reference",
+                    false,
+                    false,
+                    false
                 );
 
             /// <summary>
@@ -419,12 +419,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField LastModifiedDate = new SObjectField(
-                    name: "LastModifiedDate",
-                    type: typeof(DateTime?),
-                    soapType: "datetime",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: false
+                    "LastModifiedDate",
+                    typeof(DateTime?),
+                    "datetime",
+                    false,
+                    false,
+                    false
                 );
 
             /// <summary>
@@ -434,12 +434,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField LastModifiedById = new SObjectField(
-                    name: "LastModifiedById",
-                    type: typeof(string),
-                    soapType: "reference",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: false
+                    "LastModifiedById",
+                    typeof(string),
+                    "reference",
+                    false,
+                    false,
+                    false
                 );
 
             /// <summary>
@@ -461,12 +461,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField SystemModstamp = new SObjectField(
-                    name: "SystemModstamp",
-                    type: typeof(DateTime?),
-                    soapType: "datetime",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: false
+                    "SystemModstamp",
+                    typeof(DateTime?),
+                    "datetime",
+                    false,
+                    false,
+                    false
                 );
 
             /// <summary>
@@ -476,12 +476,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField ExternalDataSourceId = new SObjectField(
-                    name: "ExternalDataSourceId",
-                    type: typeof(string),
-                    soapType: "reference",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: false
+                    "ExternalDataSourceId",
+                    typeof(string),
+                    "reference",
+                    false,
+                    false,
+                    false
                 );
 
             /// <summary>
@@ -515,12 +515,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: True</para>
             /// </summary>
             public static readonly SObjectField UserId = new SObjectField(
-                    name: "UserId",
-                    type: typeof(string),
-                    soapType: "reference",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: true
+                    "UserId",
+                    typeof(string),
+                    "reference",
+                    false,
+                    false,
+                    true
                 );
 
             /// <summary>
@@ -541,12 +541,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: True</para>
             /// </summary>
             public static readonly SObjectField Protocol = new SObjectField(
-                    name: "Protocol",
-                    type: typeof(string),
-                    soapType: "picklist",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: true
+                    "Protocol",
+                    typeof(string),
+                    "picklist",
+                    false,
+                    false,
+                    true
                 );
 
             /// <summary>
@@ -556,12 +556,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: True</para>
             /// </summary>
             public static readonly SObjectField Username = new SObjectField(
-                    name: "Username",
-                    type: typeof(string),
-                    soapType: "string",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: true
+                    "Username",
+                    typeof(string),
+                    "string",
+                    false,
+                    false,
+                    true
                 );
 
             /// <summary>
@@ -571,12 +571,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: True</para>
             /// </summary>
             public static readonly SObjectField Password = new SObjectField(
-                    name: "Password",
-                    type: typeof(string),
-                    soapType: "textarea",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: true
+                    "Password",
+                    typeof(string),
+                    "textarea",
+                    false,
+                    false,
+                    true
                 );
 
             /// <summary>
@@ -586,12 +586,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: True</para>
             /// </summary>
             public static readonly SObjectField AuthProviderId = new SObjectField(
-                    name: "AuthProviderId",
-                    type: typeof(string),
-                    soapType: "reference",
-                    isIdLookup: false,
-                    isNameField: false,
-                    isExternalId: true
+                    "AuthProviderId",
+                    typeof(string),
+                    "reference",
+                    false,
+                    false,
+                    true
                 );
 
             /// <summary>
@@ -612,12 +612,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Nillable: False</para>
             /// </summary>
             public static readonly SObjectField Id = new SObjectField(
-                name: "Id",
-                type: typeof(string),
-                soapType: "id",
-                isIdLookup: true,
-                isNameField: true,
-                isExternalId: false
+                "Id",
+                typeof(string),
+                "id",
+                true,
+                true,
+                false
             );
 
         }

@@ -1,7 +1,5 @@
 using System;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Enumeration;
-using PelroLor.G4S.SalesforceConnector.Attributes;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Attributes;
-using PelroLor.G4S.SalesforceConnector.Enumeration;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
 

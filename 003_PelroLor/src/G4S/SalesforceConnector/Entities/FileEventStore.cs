@@ -4,7 +4,6 @@ using System.Web.Services.Protocols;
 using System.Xml.Schema;
 using System.ComponentModel;
 using System.Security.Cryptography;
-using Ionic.Zip;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.Services;
 

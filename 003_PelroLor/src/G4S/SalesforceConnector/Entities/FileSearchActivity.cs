@@ -515,112 +515,112 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>SF Type: id</para>
             /// <para>(Required: True, Createable: True, External: False)</para>
             /// </summary>
-            [Entities.FieldEnum("Id", typeof(string), "id", true, true, false)]
+            [SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id,
             /// <summary>
             /// Deleted
             /// <para>SF Type: boolean</para>
             /// <para>(Required: False, Createable: False, External: False)</para>
             /// </summary>
-            [Entities.FieldEnum("IsDeleted", typeof(Boolean?), "boolean", false, false, false)]
+            [SalesforceConnector.FieldEnum("IsDeleted", typeof(Boolean?), "boolean", false, false, false)]
             IsDeleted,
             /// <summary>
             /// Search Term
             /// <para>SF Type: string</para>
             /// <para>(Required: False, Createable: False, External: False)</para>
             /// </summary>
-            [Entities.FieldEnum("Name", typeof(string), "string", false, false, false)]
+            [SalesforceConnector.FieldEnum("Name", typeof(string), "string", false, false, false)]
             Name,
             /// <summary>
             /// Created Date
             /// <para>SF Type: datetime</para>
             /// <para>(Required: False, Createable: False, External: False)</para>
             /// </summary>
-            [Entities.FieldEnum("CreatedDate", typeof(DateTime?), "datetime", false, false, false)]
+            [SalesforceConnector.FieldEnum("CreatedDate", typeof(DateTime?), "datetime", false, false, false)]
             CreatedDate,
             /// <summary>
             /// Created By ID
             /// <para>SF Type: reference</para>
             /// <para>(Required: False, Createable: False, External: False)</para>
             /// </summary>
-            [Entities.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
+            [SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
             CreatedById,
             /// <summary>
             /// Last Modified Date
             /// <para>SF Type: datetime</para>
             /// <para>(Required: False, Createable: False, External: False)</para>
             /// </summary>
-            [Entities.FieldEnum("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false)]
+            [SalesforceConnector.FieldEnum("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false)]
             LastModifiedDate,
             /// <summary>
             /// Last Modified By ID
             /// <para>SF Type: reference</para>
             /// <para>(Required: False, Createable: False, External: False)</para>
             /// </summary>
-            [Entities.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
+            [SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
             LastModifiedById,
             /// <summary>
             /// System Modstamp
             /// <para>SF Type: datetime</para>
             /// <para>(Required: False, Createable: False, External: False)</para>
             /// </summary>
-            [Entities.FieldEnum("SystemModstamp", typeof(DateTime?), "datetime", false, false, false)]
+            [SalesforceConnector.FieldEnum("SystemModstamp", typeof(DateTime?), "datetime", false, false, false)]
             SystemModstamp,
             /// <summary>
             /// Search Term
             /// <para>SF Type: string</para>
             /// <para>(Required: False, Createable: False, External: False)</para>
             /// </summary>
-            [Entities.FieldEnum("SearchTerm", typeof(string), "string", false, false, false)]
+            [SalesforceConnector.FieldEnum("SearchTerm", typeof(string), "string", false, false, false)]
             SearchTerm,
             /// <summary>
             /// Date
             /// <para>SF Type: date</para>
             /// <para>(Required: False, Createable: False, External: False)</para>
             /// </summary>
-            [Entities.FieldEnum("QueryDate", typeof(DateTime?), "date", false, false, false)]
+            [SalesforceConnector.FieldEnum("QueryDate", typeof(DateTime?), "date", false, false, false)]
             QueryDate,
             /// <summary>
             /// No Of Times Search Performed
             /// <para>SF Type: int</para>
             /// <para>(Required: False, Createable: False, External: False)</para>
             /// </summary>
-            [Entities.FieldEnum("CountQueries", typeof(int?), "int", false, false, false)]
+            [SalesforceConnector.FieldEnum("CountQueries", typeof(int?), "int", false, false, false)]
             CountQueries,
             /// <summary>
             /// No Of Users Who Searched This Term
             /// <para>SF Type: int</para>
             /// <para>(Required: False, Createable: False, External: False)</para>
             /// </summary>
-            [Entities.FieldEnum("CountUsers", typeof(int?), "int", false, false, false)]
+            [SalesforceConnector.FieldEnum("CountUsers", typeof(int?), "int", false, false, false)]
             CountUsers,
             /// <summary>
             /// Average No Of Results
             /// <para>SF Type: double</para>
             /// <para>(Required: False, Createable: False, External: False)</para>
             /// </summary>
-            [Entities.FieldEnum("AvgNumResults", typeof(double?), "double", false, false, false)]
+            [SalesforceConnector.FieldEnum("AvgNumResults", typeof(double?), "double", false, false, false)]
             AvgNumResults,
             /// <summary>
             /// Period
             /// <para>SF Type: picklist</para>
             /// <para>(Required: False, Createable: False, External: False)</para>
             /// </summary>
-            [Entities.FieldEnum("Period", typeof(string), "picklist", false, false, false)]
+            [SalesforceConnector.FieldEnum("Period", typeof(string), "picklist", false, false, false)]
             Period,
             /// <summary>
             /// Target Search Language
             /// <para>SF Type: picklist</para>
             /// <para>(Required: False, Createable: False, External: False)</para>
             /// </summary>
-            [Entities.FieldEnum("QueryLanguage", typeof(string), "picklist", false, false, false)]
+            [SalesforceConnector.FieldEnum("QueryLanguage", typeof(string), "picklist", false, false, false)]
             QueryLanguage,
             /// <summary>
             /// Average Click Rank
             /// <para>SF Type: double</para>
             /// <para>(Required: False, Createable: False, External: False)</para>
             /// </summary>
-            [Entities.FieldEnum("ClickRank", typeof(double?), "double", false, false, true)]
+            [SalesforceConnector.FieldEnum("ClickRank", typeof(double?), "double", false, false, true)]
             ClickRank,
         }
 

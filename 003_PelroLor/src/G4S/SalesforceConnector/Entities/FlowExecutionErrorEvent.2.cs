@@ -1,9 +1,4 @@
 using System;
-using PelroLor.Generic.Core;
-using PelroLor.G4S.SalesforceConnector.Logic;
-using PelroLor.G4S.SalesforceConnector.Base;
-using PelroLor.G4S.SalesforceConnector.EntityHelpers;
-using PelroLor.G4S.SalesforceConnector.Helpers;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
 

@@ -1,6 +1,4 @@
 using System;
-using PelroLor.G4S.SalesforceConnector.Client;
-using Query = PelroLor.G4S.SalesforceConnector.Client.Query;
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     public partial class FlowExecutionErrorEvent : EntityBase 

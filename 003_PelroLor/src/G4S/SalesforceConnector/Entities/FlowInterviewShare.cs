@@ -263,40 +263,40 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Label is Record ID</para>
             /// <para>Type is id</para>
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField Id = new SalesforceConnector.SObjectField("Id", typeof(string), "id", true, true, false);
+            public static readonly Entities.SObjectField Id = new Entities.SObjectField("Id", typeof(string), "id", true, true, false);
             /// <summary>
             /// Label is Record ID
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField ParentId = new SalesforceConnector.SObjectField("ParentId", typeof(string), "reference", false, false, false);
+            public static readonly Entities.SObjectField ParentId = new Entities.SObjectField("ParentId", typeof(string), "reference", false, false, false);
             /// <summary>
             /// Label is User or Group ID
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField UserOrGroupId = new SalesforceConnector.SObjectField("UserOrGroupId", typeof(string), "reference", false, false, false);
+            public static readonly Entities.SObjectField UserOrGroupId = new Entities.SObjectField("UserOrGroupId", typeof(string), "reference", false, false, false);
             /// <summary>
             /// Label is Access Level
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField AccessLevel = new SalesforceConnector.SObjectField("AccessLevel", typeof(string), "picklist", false, false, false);
+            public static readonly Entities.SObjectField AccessLevel = new Entities.SObjectField("AccessLevel", typeof(string), "picklist", false, false, false);
             /// <summary>
             /// Label is Row Cause
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField RowCause = new SalesforceConnector.SObjectField("RowCause", typeof(string), "picklist", false, false, true);
+            public static readonly Entities.SObjectField RowCause = new Entities.SObjectField("RowCause", typeof(string), "picklist", false, false, true);
             /// <summary>
             /// Label is Last Modified Date
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField LastModifiedDate = new SalesforceConnector.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false);
+            public static readonly Entities.SObjectField LastModifiedDate = new Entities.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false);
             /// <summary>
             /// Label is Last Modified By ID
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField LastModifiedById = new SalesforceConnector.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
+            public static readonly Entities.SObjectField LastModifiedById = new Entities.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
             /// <summary>
             /// Label is Deleted
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField IsDeleted = new SalesforceConnector.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false);
+            public static readonly Entities.SObjectField IsDeleted = new Entities.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false);
             /// <summary>
             /// Label is Flow Interview
             /// <para>Relationship Name, when queried: Parent</para>
             /// </summary>
-            public static ReferenceSObjectField Parent(params SalesforceConnector.SObjectField[] fields)
+            public static ReferenceSObjectField Parent(params Entities.SObjectField[] fields)
             {
                 // Relationship path for selecting fields of the parent FlowInterview. With no
                 // arguments the reference carries an empty field list.
@@ -307,7 +307,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// Label is User or Group ID (Group)
             /// <para>Relationship Name, when queried: UserOrGroup_Group</para>
             /// </summary>
-            public static ReferenceSObjectField UserOrGroup_Group(params SalesforceConnector.SObjectField[] fields)
+            public static ReferenceSObjectField UserOrGroup_Group(params Entities.SObjectField[] fields)
             {
                 // Relationship path for the Group view of UserOrGroupId. The name must stay
                 // identical to the key the UserOrGroup_Group property reads.
@@ -318,7 +318,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// Label is User or Group ID (User)
             /// <para>Relationship Name, when queried: UserOrGroup_User</para>
             /// </summary>
-            public static ReferenceSObjectField UserOrGroup_User(params SalesforceConnector.SObjectField[] fields)
+            public static ReferenceSObjectField UserOrGroup_User(params Entities.SObjectField[] fields)
             {
                 // Relationship path for the User view of UserOrGroupId, matching the
                 // UserOrGroup_User property key.
@@ -329,7 +329,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// Label is Last Modified By (User)
             /// <para>Relationship Name, when queried: LastModifiedBy</para>
             /// </summary>
-            public static ReferenceSObjectField LastModifiedBy(params SalesforceConnector.SObjectField[] fields)
+            public static ReferenceSObjectField LastModifiedBy(params Entities.SObjectField[] fields)
             {
                 // Relationship path for the user who last modified the share, matching the
                 // LastModifiedBy property key.

@@ -167,40 +167,40 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <summary>
             /// Label is Replay ID
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField ReplayId = new SalesforceConnector.SObjectField("ReplayId", typeof(string), "string", false, false, true);
+            public static readonly Entities.SObjectField ReplayId = new Entities.SObjectField("ReplayId", typeof(string), "string", false, false, true);
             /// <summary>
             /// Label is Created Date
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField CreatedDate = new SalesforceConnector.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false);
+            public static readonly Entities.SObjectField CreatedDate = new Entities.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false);
             /// <summary>
             /// Label is Created By ID
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField CreatedById = new SalesforceConnector.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
+            public static readonly Entities.SObjectField CreatedById = new Entities.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
             /// <summary>
             /// Label is Event Uuid
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField EventUuid = new SalesforceConnector.SObjectField("EventUuid", typeof(string), "string", false, false, true);
+            public static readonly Entities.SObjectField EventUuid = new Entities.SObjectField("EventUuid", typeof(string), "string", false, false, true);
             /// <summary>
             /// Label is Flow Orchestration Instance
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField OrchestrationInstanceId = new SalesforceConnector.SObjectField("OrchestrationInstanceId", typeof(string), "string", false, false, false);
+            public static readonly Entities.SObjectField OrchestrationInstanceId = new Entities.SObjectField("OrchestrationInstanceId", typeof(string), "string", false, false, false);
             /// <summary>
             /// Label is Flow Orchestration Step
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField StepInstanceId = new SalesforceConnector.SObjectField("StepInstanceId", typeof(string), "string", false, false, true);
+            public static readonly Entities.SObjectField StepInstanceId = new Entities.SObjectField("StepInstanceId", typeof(string), "string", false, false, true);
             /// <summary>
             /// Label is Step Status
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField StepStatus = new SalesforceConnector.SObjectField("StepStatus", typeof(string), "picklist", false, false, true);
+            public static readonly Entities.SObjectField StepStatus = new Entities.SObjectField("StepStatus", typeof(string), "picklist", false, false, true);
             /// <summary>
             /// Label is Event Payload
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField EventPayload = new SalesforceConnector.SObjectField("EventPayload", typeof(string), "textarea", false, false, true);
+            public static readonly Entities.SObjectField EventPayload = new Entities.SObjectField("EventPayload", typeof(string), "textarea", false, false, true);
             /// <summary>
             /// Label is Created By (User)
             /// <para>Relationship Name, when queried: CreatedBy</para>
             /// </summary>
-            public static ReferenceSObjectField CreatedBy(params SalesforceConnector.SObjectField[] fields)
+            public static ReferenceSObjectField CreatedBy(params Entities.SObjectField[] fields)
             {
                 // Relationship path for the creating User. With no arguments it carries an empty
                 // field list.

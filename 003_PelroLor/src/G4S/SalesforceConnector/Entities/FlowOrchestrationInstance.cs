@@ -280,64 +280,64 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Label is Orchestration Instance ID</para>
             /// <para>Type is id</para>
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField Id = new SalesforceConnector.SObjectField("Id", typeof(string), "id", true, true, false);
+            public static readonly Entities.SObjectField Id = new Entities.SObjectField("Id", typeof(string), "id", true, true, false);
             /// <summary>
             /// Label is Owner ID
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField OwnerId = new SalesforceConnector.SObjectField("OwnerId", typeof(string), "reference", false, false, false);
+            public static readonly Entities.SObjectField OwnerId = new Entities.SObjectField("OwnerId", typeof(string), "reference", false, false, false);
             /// <summary>
             /// Label is Deleted
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField IsDeleted = new SalesforceConnector.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false);
+            public static readonly Entities.SObjectField IsDeleted = new Entities.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false);
             /// <summary>
             /// Label is Orchestration Instance Name
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField Name = new SalesforceConnector.SObjectField("Name", typeof(string), "string", false, false, false);
+            public static readonly Entities.SObjectField Name = new Entities.SObjectField("Name", typeof(string), "string", false, false, false);
             /// <summary>
             /// Label is Created Date
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField CreatedDate = new SalesforceConnector.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false);
+            public static readonly Entities.SObjectField CreatedDate = new Entities.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false);
             /// <summary>
             /// Label is Created By ID
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField CreatedById = new SalesforceConnector.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
+            public static readonly Entities.SObjectField CreatedById = new Entities.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
             /// <summary>
             /// Label is Last Modified Date
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField LastModifiedDate = new SalesforceConnector.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false);
+            public static readonly Entities.SObjectField LastModifiedDate = new Entities.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false);
             /// <summary>
             /// Label is Last Modified By ID
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField LastModifiedById = new SalesforceConnector.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
+            public static readonly Entities.SObjectField LastModifiedById = new Entities.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
             /// <summary>
             /// Label is System Modstamp
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField SystemModstamp = new SalesforceConnector.SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false);
+            public static readonly Entities.SObjectField SystemModstamp = new Entities.SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false);
             /// <summary>
             /// Label is Last Viewed Date
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField LastViewedDate = new SalesforceConnector.SObjectField("LastViewedDate", typeof(DateTime?), "datetime", false, false, true);
+            public static readonly Entities.SObjectField LastViewedDate = new Entities.SObjectField("LastViewedDate", typeof(DateTime?), "datetime", false, false, true);
             /// <summary>
             /// Label is Last Referenced Date
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField LastReferencedDate = new SalesforceConnector.SObjectField("LastReferencedDate", typeof(DateTime?), "datetime", false, false, true);
+            public static readonly Entities.SObjectField LastReferencedDate = new Entities.SObjectField("LastReferencedDate", typeof(DateTime?), "datetime", false, false, true);
             /// <summary>
             /// Label is Status
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField Status = new SalesforceConnector.SObjectField("Status", typeof(string), "picklist", false, false, false);
+            public static readonly Entities.SObjectField Status = new Entities.SObjectField("Status", typeof(string), "picklist", false, false, false);
             /// <summary>
             /// Label is Flow Interview
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField InterviewId = new SalesforceConnector.SObjectField("InterviewId", typeof(string), "reference", false, false, true);
+            public static readonly Entities.SObjectField InterviewId = new Entities.SObjectField("InterviewId", typeof(string), "reference", false, false, true);
             /// <summary>
             /// Label is Orchestration Flow Version Name
             /// </summary>
-            public static readonly SalesforceConnector.SObjectField OrchestrationDeveloperName = new SalesforceConnector.SObjectField("OrchestrationDeveloperName", typeof(string), "string", false, false, true);
+            public static readonly Entities.SObjectField OrchestrationDeveloperName = new Entities.SObjectField("OrchestrationDeveloperName", typeof(string), "string", false, false, true);
             /// <summary>
             /// Label is Owner ID (Group)
             /// <para>Relationship Name, when queried: Owner_Group</para>
             /// </summary>
-            public static ReferenceSObjectField Owner_Group(params SalesforceConnector.SObjectField[] fields)
+            public static ReferenceSObjectField Owner_Group(params Entities.SObjectField[] fields)
             {
                 // Relationship path for the Group view of OwnerId.
                 ReferenceSObjectField field = new ReferenceSObjectField("Owner_Group", fields);
@@ -347,7 +347,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// Label is Owner ID (User)
             /// <para>Relationship Name, when queried: Owner_User</para>
             /// </summary>
-            public static ReferenceSObjectField Owner_User(params SalesforceConnector.SObjectField[] fields)
+            public static ReferenceSObjectField Owner_User(params Entities.SObjectField[] fields)
             {
                 // Relationship path for the User view of OwnerId.
                 ReferenceSObjectField field = new ReferenceSObjectField("Owner_User", fields);
@@ -357,7 +357,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// Label is Created By (User)
             /// <para>Relationship Name, when queried: CreatedBy</para>
             /// </summary>
-            public static ReferenceSObjectField CreatedBy(params SalesforceConnector.SObjectField[] fields)
+            public static ReferenceSObjectField CreatedBy(params Entities.SObjectField[] fields)
             {
                 ReferenceSObjectField field = new ReferenceSObjectField("CreatedBy", fields);
                 return field;
@@ -366,7 +366,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// Label is Last Modified By (User)
             /// <para>Relationship Name, when queried: LastModifiedBy</para>
             /// </summary>
-            public static ReferenceSObjectField LastModifiedBy(params SalesforceConnector.SObjectField[] fields)
+            public static ReferenceSObjectField LastModifiedBy(params Entities.SObjectField[] fields)
             {
                 ReferenceSObjectField field = new ReferenceSObjectField("LastModifiedBy", fields);
                 return field;
@@ -375,7 +375,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// Label is Flow Interview
             /// <para>Relationship Name, when queried: Interview</para>
             /// </summary>
-            public static ReferenceSObjectField Interview(params SalesforceConnector.SObjectField[] fields)
+            public static ReferenceSObjectField Interview(params Entities.SObjectField[] fields)
             {
                 // Relationship path into the linked FlowInterview, matching the Interview property
                 // key.

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 
 using PelroLor.G4S.Common;
-using PelroLor.G4S.Common.Extensions;
-using PelroLor.G4S.Common.Utilities;
 using PelroLor.G4S.SalesforceConnector;
 using PelroLor.G4S.SalesforceConnector.Entities;
 using PelroLor.G4S.SalesforceConnector.Services;

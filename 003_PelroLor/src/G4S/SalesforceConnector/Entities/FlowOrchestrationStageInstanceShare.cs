@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using PelroLor.G4S.SalesforceConnector.Attributes;
-using PelroLor.G4S.SalesforceConnector.Enums;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Partner;
 using PelroLor.G4S.Common;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

@@ -1,9 +1,6 @@
 using System;
-using PelroLor.G4S.SalesforceConnector.Attributes;
-using PelroLor.G4S.SalesforceConnector.Enums;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Partner;
 using PelroLor.G4S.Common;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

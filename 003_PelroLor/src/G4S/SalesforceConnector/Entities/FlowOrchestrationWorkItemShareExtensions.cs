@@ -11,7 +11,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 	/// <summary>
 	/// Represents the FlowOrchestrationWorkItemShare SObject.
 	/// </summary>
-	public partial class FlowOrchestrationWorkItemShare : PelroLor.G4S.SalesforceConnector.EntityBase
+	public partial class FlowOrchestrationWorkItemShare : PelroLor.G4S.SalesforceConnector.Entities.EntityBase
 	{
         /// <summary>
         /// Fields that will be used when generating query.
@@ -22,43 +22,43 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <summary>
 			/// Use this matches the Id property of the SObject while also avoiding name conflicts
 			/// </summary>
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField Id = new Services.SObjectField("Id",typeof(System.String),"id", true, true, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = new Entities.SObjectField("Id",typeof(System.String),"id", true, true, false);
 			
 			///<summary>
 			/// Type reference (string), Not Nillable
 			/// Created By, Default: masterRecordId
 			///</summary>
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField ParentId = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("ParentId",typeof(System.String), "reference",  false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ParentId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ParentId",typeof(System.String), "reference",  false, false, false);
 
 			///<summary>
 			/// Relationship lookup for Parent field.
 			/// Type reference (string), Not Nillable
 			/// Created By, Default: masterRecordId
 			///</summary>
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField Parent(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
 				// Each call builds a new descriptor for the Parent relationship that contains only
 				// the fields passed in; with no fields, the subquery selects none of the related
 				// fields.
-				return new Services.ReferenceSObjectField("Parent", fields);
+				return new Entities.ReferenceSObjectField("Parent", fields);
 			}
 
 			///<summary>
 			/// Type reference (string), Not Nillable
 			/// Created By, Default: masterRecordId
 			///</summary>
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField UserOrGroupId = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("UserOrGroupId",typeof(System.String), "reference",  false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField UserOrGroupId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("UserOrGroupId",typeof(System.String), "reference",  false, false, false);
 
 			///<summary>
 			/// Relationship lookup for UserOrGroup field.
 			/// Type reference (Group), Not Nillable
 			/// Created By, Default: masterRecordId
 			///</summary>
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField UserOrGroup_Group(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField UserOrGroup_Group(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
 				// The relationship name is UserOrGroup_Group, the same name the Group property
 				// reads, so a query built with this descriptor fills that property.
-				return new Services.ReferenceSObjectField("UserOrGroup_Group", fields);
+				return new Entities.ReferenceSObjectField("UserOrGroup_Group", fields);
 			}
 
 			///<summary>
@@ -66,54 +66,54 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// Type reference (User), Not Nillable
 			/// Created By, Default: masterRecordId
 			///</summary>
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField UserOrGroup_User(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField UserOrGroup_User(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
 				// This descriptor and UserOrGroup_Group cover the same lookup. Which one returns
 				// data depends on whether the referenced Id is a User or a Group.
-				return new Services.ReferenceSObjectField("UserOrGroup_User", fields);
+				return new Entities.ReferenceSObjectField("UserOrGroup_User", fields);
 			}
 
 			///<summary>
 			/// Type string (string), Not Nillable
 			/// Created By, Default: masterRecordId
 			///</summary>
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField AccessLevel = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("AccessLevel",typeof(System.String), "picklist",  false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField AccessLevel = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("AccessLevel",typeof(System.String), "picklist",  false, false, false);
 
 			///<summary>
 			/// Type string (string), Not Createable, Not Updateable, Nillable
 			/// Created By, Default: masterRecordId
 			///</summary>
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField RowCause = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("RowCause",typeof(System.String), "picklist",  false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField RowCause = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("RowCause",typeof(System.String), "picklist",  false, false, true);
 
 			///<summary>
 			/// Type dateTime (System.Nullable<DateTime>), Read-Only, Not Createable, Not Updateable, Not Nillable
 			/// Last Modified Date
 			///</summary>
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("LastModifiedDate",typeof(System.Nullable<System.DateTime>), "datetime",  false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedDate",typeof(System.Nullable<System.DateTime>), "datetime",  false, false, false);
 
 			///<summary>
 			/// Type reference (string), Not Nillable
 			/// Last Modified By ID, Default: masterRecordId
 			///</summary>
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField LastModifiedById = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("LastModifiedById",typeof(System.String), "reference",  false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedById = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedById",typeof(System.String), "reference",  false, false, false);
 
 			///<summary>
 			/// Relationship lookup for LastModifiedBy field.
 			/// Type reference (User), Not Nillable
 			/// Last Modified By ID, Default: masterRecordId
 			///</summary>
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
 				// The name must match the LastModifiedBy property's internal entity key so that
 				// the selected related fields map back onto the User returned by that property.
-				return new Services.ReferenceSObjectField("LastModifiedBy", fields);
+				return new Entities.ReferenceSObjectField("LastModifiedBy", fields);
 			}
 
 			///<summary>
 			/// Type boolean (System.Nullable<bool>), Read-Only, Not Createable, Not Updateable, Not Nillable
 			/// Deleted, Default: false
 			///</summary>
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsDeleted = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsDeleted",typeof(System.Nullable<System.Boolean>), "boolean",  false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsDeleted = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsDeleted",typeof(System.Nullable<System.Boolean>), "boolean",  false, false, false);
 		}
 		
         /// <summary>

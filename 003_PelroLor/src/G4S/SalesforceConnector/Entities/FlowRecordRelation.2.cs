@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
-using PelroLor.G4S.SalesforceConnector.ServiceAgent;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

@@ -364,7 +364,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
         /// Create PromotionTargetFeed Entity from an existing Id
         /// </summary>
         /// <param name="id">An object with a valid Id field that will be used to initialize the Entity.</param>
-        public PromotionTargetFeed(global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.Id id) : 
+        public PromotionTargetFeed(global::PelroLor.G4S.SalesforceConnector.Id id) : 
                 base("PromotionTargetFeed", id) {
         }
         
@@ -913,7 +913,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
         /// Create PromotionTargetHistory Entity from an existing Id
         /// </summary>
         /// <param name="id">An object with a valid Id field that will be used to initialize the Entity.</param>
-        public PromotionTargetHistory(global::PelroLor.G4S.SalesforceConnector.SalesforcePartner.Id id) : 
+        public PromotionTargetHistory(global::PelroLor.G4S.SalesforceConnector.Id id) : 
                 base("PromotionTargetHistory", id) {
         }
         

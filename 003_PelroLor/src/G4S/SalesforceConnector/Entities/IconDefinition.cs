@@ -4,7 +4,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
     using PelroLor.G4S.Common;
     using PelroLor.G4S.SalesforceConnector.Services;
     using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-    using PelroLor.G4S.SalesforceConnector.Utilities;
     /// <summary>
     /// Represents the IconDefinition entity in Salesforce
     /// </summary>

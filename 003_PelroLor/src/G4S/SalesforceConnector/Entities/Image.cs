@@ -8,7 +8,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 	using System.Security.Cryptography.X509Certificates;
 
 	using Common;
-	using SalesforceExtensions;
 
     public class Image : EntityBase
     {

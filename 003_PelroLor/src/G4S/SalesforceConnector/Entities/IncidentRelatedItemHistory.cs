@@ -5,7 +5,6 @@ using PelroLor.G4S.Common;
 using System.IO;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
-using Query = PelroLor.G4S.SalesforceConnector.Queries;
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>

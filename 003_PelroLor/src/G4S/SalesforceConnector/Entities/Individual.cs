@@ -6,7 +6,6 @@ using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Entities;
 using PelroLor.G4S.SalesforceConnector.Services;
 using SPSdSObject = PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject;
-using SPSdEntity = PelroLor.G4S.SalesforceConnector.SalesforcePartner.Entity;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

@@ -2,14 +2,9 @@ using System;
 using System.ServiceModel;
 using System.ComponentModel;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.Common.Logger;
 using PelroLor.G4S.SalesforceConnector.Entities;
-using PelroLor.G4S.SalesforceConnector.Extensions;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Query;
-using PelroLor.G4S.SalesforceConnector.Converters;
-using PelroLor.G4S.SalesforceConnector.Authentication;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

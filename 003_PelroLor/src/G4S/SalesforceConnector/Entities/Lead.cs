@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using EntityFactory=PelroLor.G4S.SalesforceConnector.Services.EntityFactory;
+using EntityFactory=PelroLor.G4S.SalesforceConnector.Entities.EntityFactory;
 
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

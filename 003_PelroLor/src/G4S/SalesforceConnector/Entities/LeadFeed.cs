@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.Common.Annotations;
-using PelroLor.G4S.SalesforceConnector.Call;
 using PelroLor.G4S.SalesforceConnector.Entities;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.Common.Annotations;
-using PelroLor.G4S.SalesforceConnector.Call;
 using PelroLor.G4S.SalesforceConnector.Entities;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;

@@ -33,54 +33,54 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// one is changed here, change the other too, or the two descriptions of the field will
             /// disagree.
             /// </summary>
-            public static readonly SForce.SObjectField Id = new SForce.SObjectField(                  "Id", typeof(String), @"id", true, true, false);
-            public static readonly SForce.SObjectField ParentId = new SForce.SObjectField(            "ParentId", typeof(String), @"reference", false, false, false);
-            public static readonly SForce.SObjectField Type = new SForce.SObjectField(                "Type", typeof(String), @"picklist", false, false, true);
-            public static readonly SForce.SObjectField CreatedById = new SForce.SObjectField(         "CreatedById", typeof(String), @"reference", false, false, false);
-            public static readonly SForce.SObjectField CreatedDate = new SForce.SObjectField(         "CreatedDate", typeof(Nullable<DateTime>), @"datetime", false, false, false);
-            public static readonly SForce.SObjectField IsDeleted = new SForce.SObjectField(           "IsDeleted", typeof(Nullable<Boolean>), @"boolean", false, false, false);
-            public static readonly SForce.SObjectField LastModifiedDate = new SForce.SObjectField(    "LastModifiedDate", typeof(Nullable<DateTime>), @"datetime", false, false, false);
-            public static readonly SForce.SObjectField SystemModstamp = new SForce.SObjectField(      "SystemModstamp", typeof(Nullable<DateTime>), @"datetime", false, false, false);
-            public static readonly SForce.SObjectField CommentCount = new SForce.SObjectField(        "CommentCount", typeof(Nullable<Int32>), @"int", false, false, false);
-            public static readonly SForce.SObjectField LikeCount = new SForce.SObjectField(           "LikeCount", typeof(Nullable<Int32>), @"int", false, false, false);
-            public static readonly SForce.SObjectField Title = new SForce.SObjectField(               "Title", typeof(String), @"string", false, false, true);
-            public static readonly SForce.SObjectField Body = new SForce.SObjectField(                "Body", typeof(String), @"textarea", false, false, true);
-            public static readonly SForce.SObjectField LinkUrl = new SForce.SObjectField(             "LinkUrl", typeof(String), @"url", false, false, true);
-            public static readonly SForce.SObjectField IsRichText = new SForce.SObjectField(          "IsRichText", typeof(Nullable<Boolean>), @"boolean", false, false, false);
-            public static readonly SForce.SObjectField RelatedRecordId = new SForce.SObjectField(     "RelatedRecordId", typeof(String), @"reference", false, false, true);
-            public static readonly SForce.SObjectField InsertedById = new SForce.SObjectField(        "InsertedById", typeof(String), @"reference", false, false, true);
-            public static readonly SForce.SObjectField BestCommentId = new SForce.SObjectField(       "BestCommentId", typeof(String), @"reference", false, false, true);
+            public static readonly Entities.SObjectField Id = new Entities.SObjectField(                  "Id", typeof(String), @"id", true, true, false);
+            public static readonly Entities.SObjectField ParentId = new Entities.SObjectField(            "ParentId", typeof(String), @"reference", false, false, false);
+            public static readonly Entities.SObjectField Type = new Entities.SObjectField(                "Type", typeof(String), @"picklist", false, false, true);
+            public static readonly Entities.SObjectField CreatedById = new Entities.SObjectField(         "CreatedById", typeof(String), @"reference", false, false, false);
+            public static readonly Entities.SObjectField CreatedDate = new Entities.SObjectField(         "CreatedDate", typeof(Nullable<DateTime>), @"datetime", false, false, false);
+            public static readonly Entities.SObjectField IsDeleted = new Entities.SObjectField(           "IsDeleted", typeof(Nullable<Boolean>), @"boolean", false, false, false);
+            public static readonly Entities.SObjectField LastModifiedDate = new Entities.SObjectField(    "LastModifiedDate", typeof(Nullable<DateTime>), @"datetime", false, false, false);
+            public static readonly Entities.SObjectField SystemModstamp = new Entities.SObjectField(      "SystemModstamp", typeof(Nullable<DateTime>), @"datetime", false, false, false);
+            public static readonly Entities.SObjectField CommentCount = new Entities.SObjectField(        "CommentCount", typeof(Nullable<Int32>), @"int", false, false, false);
+            public static readonly Entities.SObjectField LikeCount = new Entities.SObjectField(           "LikeCount", typeof(Nullable<Int32>), @"int", false, false, false);
+            public static readonly Entities.SObjectField Title = new Entities.SObjectField(               "Title", typeof(String), @"string", false, false, true);
+            public static readonly Entities.SObjectField Body = new Entities.SObjectField(                "Body", typeof(String), @"textarea", false, false, true);
+            public static readonly Entities.SObjectField LinkUrl = new Entities.SObjectField(             "LinkUrl", typeof(String), @"url", false, false, true);
+            public static readonly Entities.SObjectField IsRichText = new Entities.SObjectField(          "IsRichText", typeof(Nullable<Boolean>), @"boolean", false, false, false);
+            public static readonly Entities.SObjectField RelatedRecordId = new Entities.SObjectField(     "RelatedRecordId", typeof(String), @"reference", false, false, true);
+            public static readonly Entities.SObjectField InsertedById = new Entities.SObjectField(        "InsertedById", typeof(String), @"reference", false, false, true);
+            public static readonly Entities.SObjectField BestCommentId = new Entities.SObjectField(       "BestCommentId", typeof(String), @"reference", false, false, true);
             /// <summary>
             /// Builds a relationship path through the parent record. The relationship name "Parent"
             /// is paired with the ParentId reference field.
             /// </summary>
-            public static SForce.ReferenceSObjectField Parent(params SForce.SObjectField[] fields)
+            public static Entities.ReferenceSObjectField Parent(params Entities.SObjectField[] fields)
             {
-                return new SForce.ReferenceSObjectField("Parent", fields);
+                return new Entities.ReferenceSObjectField("Parent", fields);
             }
 
-            public static SForce.ReferenceSObjectField CreatedBy(params SForce.SObjectField[] fields)
+            public static Entities.ReferenceSObjectField CreatedBy(params Entities.SObjectField[] fields)
             {
-                return new SForce.ReferenceSObjectField("CreatedBy", fields);
+                return new Entities.ReferenceSObjectField("CreatedBy", fields);
             }
 
             /// <summary>
             /// The relationship name matches the RelatedRecordIdReference property, which reads the
             /// linked record as a ContentVersion.
             /// </summary>
-            public static SForce.ReferenceSObjectField RelatedRecordIdReference(params SForce.SObjectField[] fields)
+            public static Entities.ReferenceSObjectField RelatedRecordIdReference(params Entities.SObjectField[] fields)
             {
-                return new SForce.ReferenceSObjectField("RelatedRecordIdReference", fields);
+                return new Entities.ReferenceSObjectField("RelatedRecordIdReference", fields);
             }
 
-            public static SForce.ReferenceSObjectField InsertedBy(params SForce.SObjectField[] fields)
+            public static Entities.ReferenceSObjectField InsertedBy(params Entities.SObjectField[] fields)
             {
-                return new SForce.ReferenceSObjectField("InsertedBy", fields);
+                return new Entities.ReferenceSObjectField("InsertedBy", fields);
             }
 
-            public static SForce.ReferenceSObjectField BestComment(params SForce.SObjectField[] fields)
+            public static Entities.ReferenceSObjectField BestComment(params Entities.SObjectField[] fields)
             {
-                return new SForce.ReferenceSObjectField("BestComment", fields);
+                return new Entities.ReferenceSObjectField("BestComment", fields);
             }
         }
 

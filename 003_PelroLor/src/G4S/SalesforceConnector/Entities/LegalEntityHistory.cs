@@ -26,32 +26,32 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public class Fields
         {
-            public static readonly SForce.SObjectField Id = new SForce.SObjectField(                  "Id", typeof(String), @"id", true, true, false);
-            public static readonly SForce.SObjectField IsDeleted = new SForce.SObjectField(           "IsDeleted", typeof(Nullable<Boolean>), @"boolean", false, false, false);
-            public static readonly SForce.SObjectField LegalEntityId = new SForce.SObjectField(       "LegalEntityId", typeof(String), @"reference", false, false, false);
-            public static readonly SForce.SObjectField CreatedById = new SForce.SObjectField(         "CreatedById", typeof(String), @"reference", false, false, false);
-            public static readonly SForce.SObjectField CreatedDate = new SForce.SObjectField(         "CreatedDate", typeof(Nullable<DateTime>), @"datetime", false, false, false);
-            public static readonly SForce.SObjectField Field = new SForce.SObjectField(               "Field", typeof(String), @"picklist", false, false, false);
-            public static readonly SForce.SObjectField DataType = new SForce.SObjectField(            "DataType", typeof(String), @"picklist", false, false, true);
+            public static readonly Entities.SObjectField Id = new Entities.SObjectField(                  "Id", typeof(String), @"id", true, true, false);
+            public static readonly Entities.SObjectField IsDeleted = new Entities.SObjectField(           "IsDeleted", typeof(Nullable<Boolean>), @"boolean", false, false, false);
+            public static readonly Entities.SObjectField LegalEntityId = new Entities.SObjectField(       "LegalEntityId", typeof(String), @"reference", false, false, false);
+            public static readonly Entities.SObjectField CreatedById = new Entities.SObjectField(         "CreatedById", typeof(String), @"reference", false, false, false);
+            public static readonly Entities.SObjectField CreatedDate = new Entities.SObjectField(         "CreatedDate", typeof(Nullable<DateTime>), @"datetime", false, false, false);
+            public static readonly Entities.SObjectField Field = new Entities.SObjectField(               "Field", typeof(String), @"picklist", false, false, false);
+            public static readonly Entities.SObjectField DataType = new Entities.SObjectField(            "DataType", typeof(String), @"picklist", false, false, true);
             /// <summary>
             /// OldValue and NewValue are described with the anyType data type but are mapped to
             /// String, so callers receive the raw text whatever the tracked field's type. DataType
             /// tells how to interpret that text.
             /// </summary>
-            public static readonly SForce.SObjectField OldValue = new SForce.SObjectField(            "OldValue", typeof(String), @"anyType", false, false, true);
-            public static readonly SForce.SObjectField NewValue = new SForce.SObjectField(            "NewValue", typeof(String), @"anyType", false, false, true);
+            public static readonly Entities.SObjectField OldValue = new Entities.SObjectField(            "OldValue", typeof(String), @"anyType", false, false, true);
+            public static readonly Entities.SObjectField NewValue = new Entities.SObjectField(            "NewValue", typeof(String), @"anyType", false, false, true);
             /// <summary>
             /// Builds a relationship path through the tracked legal entity, paired with
             /// LegalEntityId.
             /// </summary>
-            public static SForce.ReferenceSObjectField LegalEntity(params SForce.SObjectField[] fields)
+            public static Entities.ReferenceSObjectField LegalEntity(params Entities.SObjectField[] fields)
             {
-                return new SForce.ReferenceSObjectField("LegalEntity", fields);
+                return new Entities.ReferenceSObjectField("LegalEntity", fields);
             }
 
-            public static SForce.ReferenceSObjectField CreatedBy(params SForce.SObjectField[] fields)
+            public static Entities.ReferenceSObjectField CreatedBy(params Entities.SObjectField[] fields)
             {
-                return new SForce.ReferenceSObjectField("CreatedBy", fields);
+                return new Entities.ReferenceSObjectField("CreatedBy", fields);
             }
         }
 

@@ -2,7 +2,6 @@ using System;
 
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Utilities;
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using PelroLor.G4S.SalesforceConnector.Utils;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

@@ -42,7 +42,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		/// Builds a record that only carries an Id, for example to point a reference at an existing
 		/// row.
 		/// </summary>
-		public LocationShare(SalesforcePartner.Id id) :
+		public LocationShare(SalesforceConnector.Id id) :
 			base(@"LocationShare", id)
 		{
 		}
@@ -378,7 +378,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 				// The Location type is registered on every read, before the internal record is
 				// built, so the factory can map the related type name to its class even if nothing
 				// else registered it.
-				Factories.EntityFactory.RegisterType(typeof(Entities.Location), Entities.Location.SFType, false);
+				Entities.EntityFactory.RegisterType(typeof(Entities.Location), Entities.Location.SFType, false);
 				return GetInternalEntity<Entities.Location>("Parent", Entities.Location.SFType);
 			}
 			set
@@ -401,7 +401,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		{
 			get
 			{
-				Factories.EntityFactory.RegisterType(typeof(Entities.Group), Entities.Group.SFType, false);
+				Entities.EntityFactory.RegisterType(typeof(Entities.Group), Entities.Group.SFType, false);
 				return GetInternalEntity<Entities.Group>("UserOrGroup_Group", Entities.Group.SFType);
 			}
 			set
@@ -414,7 +414,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		{
 			get
 			{
-				Factories.EntityFactory.RegisterType(typeof(Entities.User), Entities.User.SFType, false);
+				Entities.EntityFactory.RegisterType(typeof(Entities.User), Entities.User.SFType, false);
 				return GetInternalEntity<Entities.User>("UserOrGroup_User", Entities.User.SFType);
 			}
 			set
@@ -506,7 +506,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		{
 			get
 			{
-				Factories.EntityFactory.RegisterType(typeof(Entities.User), Entities.User.SFType, false);
+				Entities.EntityFactory.RegisterType(typeof(Entities.User), Entities.User.SFType, false);
 				return GetInternalEntity<Entities.User>("LastModifiedBy", Entities.User.SFType);
 			}
 			set

@@ -39,7 +39,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		/// <summary>
 		/// Builds a record that only carries an Id.
 		/// </summary>
-		public LoginAsEvent(SalesforcePartner.Id id) :
+		public LoginAsEvent(SalesforceConnector.Id id) :
 			base(@"LoginAsEvent", id)
 		{
 		}
@@ -649,7 +649,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			{
 				// The User type is registered on every read, before the record is built, so the
 				// factory can map the type name even when this is the first User seen.
-				Factories.EntityFactory.RegisterType(typeof(Entities.User), Entities.User.SFType, false);
+				Entities.EntityFactory.RegisterType(typeof(Entities.User), Entities.User.SFType, false);
 				return GetInternalEntity<Entities.User>("User", Entities.User.SFType);
 			}
 			set

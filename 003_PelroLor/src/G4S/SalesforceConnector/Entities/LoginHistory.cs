@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Xml.Serialization;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Query;
 using PelroLor.G4S.SalesforceConnector.Services;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

@@ -2,11 +2,6 @@ using System;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Services.QueryService;
-using PelroLor.G4S.SalesforceConnector.Services.QueryService.ShorthandQuery;
-using PelroLor.G4S.SalesforceConnector.Services.QueryService.VirtualQuery;
-using PelroLor.G4S.SalesforceConnector.Utilities;
-using PelroLor.G4S.SalesforceConnector.Utilities.Model;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities {
     /// <summary>

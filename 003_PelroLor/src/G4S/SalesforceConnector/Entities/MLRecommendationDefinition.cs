@@ -4,7 +4,6 @@ using System;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector;
 using PelroLor.G4S.SalesforceConnector.Entities;
-using PelroLor.G4S.SalesforceConnector.Queries;
 using PelroLor.G4S.SalesforceConnector.Services;
 
 

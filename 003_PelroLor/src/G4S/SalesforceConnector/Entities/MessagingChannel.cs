@@ -7,6 +7,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 	using PelroLor.G4S.SalesforceConnector.Services;
 	using PelroLor.G4S.Common;
+	using SalesforceFieldTypes = PelroLor.G4S.SalesforceConnector.SalesforcePartner.fieldType;
 	
 	/// <summary>
 	/// MessagingChannel

@@ -3,10 +3,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 	using System;
 	using System.Linq.Expressions;
 	using PelroLor.G4S.Common;
-	using PelroLor.G4S.SalesforceConnector.Application;
-	using PelroLor.G4S.SalesforceConnector.Configuration;
-	using PelroLor.G4S.SalesforceConnector.Constants;
-	using PelroLor.G4S.SalesforceConnector.Dynamics;
 	using PelroLor.G4S.SalesforceConnector.Data;
 	using PelroLor.G4S.SalesforceConnector.Services;
 	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;

@@ -164,16 +164,16 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             ///</summary>
             public static readonly SObjectField LastModifiedById = new SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent", fields); }
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent", fields); }
             ///<summary>
             ///Deleted
             ///Type: boolean
             ///Properties: filterable, group
             ///</summary>
             public static readonly SObjectField IsDeleted = new SObjectField("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false);
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField UserOrGroup_Group(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("UserOrGroup_Group", fields); }
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField UserOrGroup_User(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("UserOrGroup_User", fields); }
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField LastModifiedBy(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("LastModifiedBy", fields); }
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField UserOrGroup_Group(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("UserOrGroup_Group", fields); }
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField UserOrGroup_User(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("UserOrGroup_User", fields); }
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField LastModifiedBy(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("LastModifiedBy", fields); }
         }
 
         ///<summary>

@@ -175,8 +175,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             ///</summary>
             public static readonly SObjectField Language = new SObjectField("Language", typeof(string), "picklist", false, false, true);
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField CreatedBy(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("CreatedBy", fields); }
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField LastModifiedBy(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("LastModifiedBy", fields); }
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField CreatedBy(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("CreatedBy", fields); }
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField LastModifiedBy(params SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("LastModifiedBy", fields); }
             ///<summary>
             ///Template Title
             ///Type: string

@@ -1,6 +1,5 @@
 using System;
 using System.ServiceModel;
-using PelroLor.G4S.Common.Extensions;
 using System.Xml.Serialization;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

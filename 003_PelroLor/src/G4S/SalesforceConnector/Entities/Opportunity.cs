@@ -19,28 +19,28 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// Id is the only field marked as a primary key, and the only one marked as calculated.
             /// </summary>
             public static readonly SObjectField Id = new SObjectField(
-                Name : "Id",
-                Type : typeof (string),
-                SFType : "id",
-                IsPrimaryKey : true,
-                IsCalculated : true,
-                IsNillable : false);
+                "Id",
+                typeof (string),
+                "id",
+                true,
+                true,
+                false);
 
             public static readonly SObjectField IsDeleted = new SObjectField(
-                Name : "IsDeleted",
-                Type : typeof (bool?),
-                SFType : "boolean",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : false);
+                "IsDeleted",
+                typeof (bool?),
+                "boolean",
+                false,
+                false,
+                false);
 
             public static readonly SObjectField AccountId = new SObjectField(
-                Name : "AccountId",
-                Type : typeof (string),
-                SFType : "reference",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "AccountId",
+                typeof (string),
+                "reference",
+                false,
+                false,
+                true);
 				
 			/// <summary>
 			/// Builds a reference named "Account" that selects the given fields of the linked
@@ -52,148 +52,148 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			}
 
             public static readonly SObjectField IsPrivate = new SObjectField(
-                Name : "IsPrivate",
-                Type : typeof (bool?),
-                SFType : "boolean",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : false);
+                "IsPrivate",
+                typeof (bool?),
+                "boolean",
+                false,
+                false,
+                false);
 
             public static readonly SObjectField Name = new SObjectField(
-                Name : "Name",
-                Type : typeof (string),
-                SFType : "string",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : false);
+                "Name",
+                typeof (string),
+                "string",
+                false,
+                false,
+                false);
 
             public static readonly SObjectField Description = new SObjectField(
-                Name : "Description",
-                Type : typeof (string),
-                SFType : "textarea",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "Description",
+                typeof (string),
+                "textarea",
+                false,
+                false,
+                true);
 
             public static readonly SObjectField StageName = new SObjectField(
-                Name : "StageName",
-                Type : typeof (string),
-                SFType : "picklist",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : false);
+                "StageName",
+                typeof (string),
+                "picklist",
+                false,
+                false,
+                false);
 
             /// <summary>
             /// Amount is carried as a string even though its Salesforce type is currency. Its
             /// property reads and writes a string with no numeric conversion.
             /// </summary>
             public static readonly SObjectField Amount = new SObjectField(
-                Name : "Amount",
-                Type : typeof (string),
-                SFType : "currency",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "Amount",
+                typeof (string),
+                "currency",
+                false,
+                false,
+                true);
 
             /// <summary>
             /// Probability is a percent in Salesforce but is typed as string here, as are Amount
             /// and ExpectedRevenue.
             /// </summary>
             public static readonly SObjectField Probability = new SObjectField(
-                Name : "Probability",
-                Type : typeof (string),
-                SFType : "percent",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "Probability",
+                typeof (string),
+                "percent",
+                false,
+                false,
+                true);
 
             public static readonly SObjectField ExpectedRevenue = new SObjectField(
-                Name : "ExpectedRevenue",
-                Type : typeof (string),
-                SFType : "currency",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "ExpectedRevenue",
+                typeof (string),
+                "currency",
+                false,
+                false,
+                true);
 
             public static readonly SObjectField TotalOpportunityQuantity = new SObjectField(
-                Name : "TotalOpportunityQuantity",
-                Type : typeof (double?),
-                SFType : "double",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "TotalOpportunityQuantity",
+                typeof (double?),
+                "double",
+                false,
+                false,
+                true);
 
             public static readonly SObjectField CloseDate = new SObjectField(
-                Name : "CloseDate",
-                Type : typeof (DateTime?),
-                SFType : "date",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : false);
+                "CloseDate",
+                typeof (DateTime?),
+                "date",
+                false,
+                false,
+                false);
 
             public static readonly SObjectField Type = new SObjectField(
-                Name : "Type",
-                Type : typeof (string),
-                SFType : "picklist",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "Type",
+                typeof (string),
+                "picklist",
+                false,
+                false,
+                true);
 
             public static readonly SObjectField NextStep = new SObjectField(
-                Name : "NextStep",
-                Type : typeof (string),
-                SFType : "string",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "NextStep",
+                typeof (string),
+                "string",
+                false,
+                false,
+                true);
 
             public static readonly SObjectField LeadSource = new SObjectField(
-                Name : "LeadSource",
-                Type : typeof (string),
-                SFType : "picklist",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "LeadSource",
+                typeof (string),
+                "picklist",
+                false,
+                false,
+                true);
 
             public static readonly SObjectField IsClosed = new SObjectField(
-                Name : "IsClosed",
-                Type : typeof (bool?),
-                SFType : "boolean",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : false);
+                "IsClosed",
+                typeof (bool?),
+                "boolean",
+                false,
+                false,
+                false);
 
             public static readonly SObjectField IsWon = new SObjectField(
-                Name : "IsWon",
-                Type : typeof (bool?),
-                SFType : "boolean",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : false);
+                "IsWon",
+                typeof (bool?),
+                "boolean",
+                false,
+                false,
+                false);
 
             public static readonly SObjectField ForecastCategory = new SObjectField(
-                Name : "ForecastCategory",
-                Type : typeof (string),
-                SFType : "picklist",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : false);
+                "ForecastCategory",
+                typeof (string),
+                "picklist",
+                false,
+                false,
+                false);
 
             public static readonly SObjectField ForecastCategoryName = new SObjectField(
-                Name : "ForecastCategoryName",
-                Type : typeof (string),
-                SFType : "picklist",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "ForecastCategoryName",
+                typeof (string),
+                "picklist",
+                false,
+                false,
+                true);
 
             public static readonly SObjectField CampaignId = new SObjectField(
-                Name : "CampaignId",
-                Type : typeof (string),
-                SFType : "reference",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "CampaignId",
+                typeof (string),
+                "reference",
+                false,
+                false,
+                true);
 				
 			public static ReferenceSObjectField Campaign(params SObjectField[] fields)
 			{
@@ -201,20 +201,20 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			}
 
             public static readonly SObjectField HasOpportunityLineItem = new SObjectField(
-                Name : "HasOpportunityLineItem",
-                Type : typeof (bool?),
-                SFType : "boolean",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : false);
+                "HasOpportunityLineItem",
+                typeof (bool?),
+                "boolean",
+                false,
+                false,
+                false);
 
             public static readonly SObjectField Pricebook2Id = new SObjectField(
-                Name : "Pricebook2Id",
-                Type : typeof (string),
-                SFType : "reference",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "Pricebook2Id",
+                typeof (string),
+                "reference",
+                false,
+                false,
+                true);
 				
 			public static ReferenceSObjectField Pricebook2(params SObjectField[] fields)
 			{
@@ -226,12 +226,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// relationship name "Owner".
             /// </summary>
             public static readonly SObjectField OwnerId = new SObjectField(
-                Name : "OwnerId",
-                Type : typeof (string),
-                SFType : "reference",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : false);
+                "OwnerId",
+                typeof (string),
+                "reference",
+                false,
+                false,
+                false);
 				
 			public static ReferenceSObjectField Owner(params SObjectField[] fields)
 			{
@@ -239,20 +239,20 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			}
 
             public static readonly SObjectField CreatedDate = new SObjectField(
-                Name : "CreatedDate",
-                Type : typeof (DateTime?),
-                SFType : "datetime",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : false);
+                "CreatedDate",
+                typeof (DateTime?),
+                "datetime",
+                false,
+                false,
+                false);
 
             public static readonly SObjectField CreatedById = new SObjectField(
-                Name : "CreatedById",
-                Type : typeof (string),
-                SFType : "reference",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : false);
+                "CreatedById",
+                typeof (string),
+                "reference",
+                false,
+                false,
+                false);
 				
 			public static ReferenceSObjectField CreatedBy(params SObjectField[] fields)
 			{
@@ -260,20 +260,20 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			}
 
             public static readonly SObjectField LastModifiedDate = new SObjectField(
-                Name : "LastModifiedDate",
-                Type : typeof (DateTime?),
-                SFType : "datetime",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : false);
+                "LastModifiedDate",
+                typeof (DateTime?),
+                "datetime",
+                false,
+                false,
+                false);
 
             public static readonly SObjectField LastModifiedById = new SObjectField(
-                Name : "LastModifiedById",
-                Type : typeof (string),
-                SFType : "reference",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : false);
+                "LastModifiedById",
+                typeof (string),
+                "reference",
+                false,
+                false,
+                false);
 				
 			public static ReferenceSObjectField LastModifiedBy(params SObjectField[] fields)
 			{
@@ -281,68 +281,68 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			}
 
             public static readonly SObjectField SystemModstamp = new SObjectField(
-                Name : "SystemModstamp",
-                Type : typeof (DateTime?),
-                SFType : "datetime",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : false);
+                "SystemModstamp",
+                typeof (DateTime?),
+                "datetime",
+                false,
+                false,
+                false);
 
             public static readonly SObjectField LastActivityDate = new SObjectField(
-                Name : "LastActivityDate",
-                Type : typeof (DateTime?),
-                SFType : "date",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "LastActivityDate",
+                typeof (DateTime?),
+                "date",
+                false,
+                false,
+                true);
 
             public static readonly SObjectField PushCount = new SObjectField(
-                Name : "PushCount",
-                Type : typeof (int?),
-                SFType : "int",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "PushCount",
+                typeof (int?),
+                "int",
+                false,
+                false,
+                true);
 
             public static readonly SObjectField LastStageChangeDate = new SObjectField(
-                Name : "LastStageChangeDate",
-                Type : typeof (DateTime?),
-                SFType : "datetime",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "LastStageChangeDate",
+                typeof (DateTime?),
+                "datetime",
+                false,
+                false,
+                true);
 
             public static readonly SObjectField FiscalQuarter = new SObjectField(
-                Name : "FiscalQuarter",
-                Type : typeof (int?),
-                SFType : "int",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "FiscalQuarter",
+                typeof (int?),
+                "int",
+                false,
+                false,
+                true);
 
             public static readonly SObjectField FiscalYear = new SObjectField(
-                Name : "FiscalYear",
-                Type : typeof (int?),
-                SFType : "int",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "FiscalYear",
+                typeof (int?),
+                "int",
+                false,
+                false,
+                true);
 
             public static readonly SObjectField Fiscal = new SObjectField(
-                Name : "Fiscal",
-                Type : typeof (string),
-                SFType : "string",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "Fiscal",
+                typeof (string),
+                "string",
+                false,
+                false,
+                true);
 
             public static readonly SObjectField ContactId = new SObjectField(
-                Name : "ContactId",
-                Type : typeof (string),
-                SFType : "reference",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "ContactId",
+                typeof (string),
+                "reference",
+                false,
+                false,
+                true);
 				
 			/// <summary>
 			/// The name passed here is "ContactIdReference", matching the ContactIdReference
@@ -354,44 +354,44 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			}
 
             public static readonly SObjectField LastViewedDate = new SObjectField(
-                Name : "LastViewedDate",
-                Type : typeof (DateTime?),
-                SFType : "datetime",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "LastViewedDate",
+                typeof (DateTime?),
+                "datetime",
+                false,
+                false,
+                true);
 
             public static readonly SObjectField LastReferencedDate = new SObjectField(
-                Name : "LastReferencedDate",
-                Type : typeof (DateTime?),
-                SFType : "datetime",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "LastReferencedDate",
+                typeof (DateTime?),
+                "datetime",
+                false,
+                false,
+                true);
 
             public static readonly SObjectField HasOpenActivity = new SObjectField(
-                Name : "HasOpenActivity",
-                Type : typeof (bool?),
-                SFType : "boolean",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : false);
+                "HasOpenActivity",
+                typeof (bool?),
+                "boolean",
+                false,
+                false,
+                false);
 
             public static readonly SObjectField HasOverdueTask = new SObjectField(
-                Name : "HasOverdueTask",
-                Type : typeof (bool?),
-                SFType : "boolean",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : false);
+                "HasOverdueTask",
+                typeof (bool?),
+                "boolean",
+                false,
+                false,
+                false);
 
             public static readonly SObjectField LastAmountChangedHistoryId = new SObjectField(
-                Name : "LastAmountChangedHistoryId",
-                Type : typeof (string),
-                SFType : "reference",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "LastAmountChangedHistoryId",
+                typeof (string),
+                "reference",
+                false,
+                false,
+                true);
 				
 			public static ReferenceSObjectField LastAmountChangedHistory(params SObjectField[] fields)
 			{
@@ -399,12 +399,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			}
 
             public static readonly SObjectField LastCloseDateChangedHistoryId = new SObjectField(
-                Name : "LastCloseDateChangedHistoryId",
-                Type : typeof (string),
-                SFType : "reference",
-                IsPrimaryKey : false,
-                IsCalculated : false,
-                IsNillable : true);
+                "LastCloseDateChangedHistoryId",
+                typeof (string),
+                "reference",
+                false,
+                false,
+                true);
 				
 			public static ReferenceSObjectField LastCloseDateChangedHistory(params SObjectField[] fields)
 			{

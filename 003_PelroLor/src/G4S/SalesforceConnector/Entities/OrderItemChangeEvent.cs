@@ -1,5 +1,4 @@
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using PelroLor.G4S.SalesforceConnector.SalesforcePartner.utility;
 using PelroLor.G4S.SalesforceConnector.Services;
 using System;
 using System.ComponentModel;

@@ -1,6 +1,5 @@
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using PelroLor.G4S.SalesforceConnector.SalesforcePartner.utility;
 using PelroLor.G4S.SalesforceConnector.Services;
 using System;
 using System.ComponentModel;

@@ -1,6 +1,5 @@
 using System;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.Common.GeneratedEntities;
 using PelroLor.G4S.SalesforceConnector.Services;
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

@@ -7,8 +7,6 @@ using System.ComponentModel;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Attributes;
-using PelroLor.G4S.SalesforceConnector.Baseline;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

@@ -22,7 +22,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
         /// <summary>
         /// Creates an instance bound to an existing record id, for use when only the id is known.
         /// </summary>
-        public PartyConsentChangeEvent(PelroLor.G4S.SalesforceConnector.SalesforcePartner.Id id) : base(SFType, id) { }
+        public PartyConsentChangeEvent(PelroLor.G4S.SalesforceConnector.Id id) : base(SFType, id) { }
         #region Fields
         /// <summary>
         /// Query metadata for each field: API name, CLR type, field type, and three flags. Id is

@@ -30,7 +30,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// Builds a record that knows only its Id. Other fields stay unset until they are assigned
         /// or loaded.
         /// </summary>
-        public PaymentAuthAdjustment(PelroLor.G4S.SalesforceConnector.SalesforcePartner.Id id) : 
+        public PaymentAuthAdjustment(PelroLor.G4S.SalesforceConnector.Id id) : 
                 base(PelroLor.G4S.SalesforceConnector.Entities.PaymentAuthAdjustment.SFType, id)
         {
         }
@@ -46,103 +46,103 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// User record. The name "CreatedBy" matches the relationship key used by the CreatedBy
             /// property.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.SalesforcePartner.ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.SalesforcePartner.ReferenceSObjectField("CreatedBy", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("CreatedBy", fields);
             }
             
             /// <summary>
             /// Relationship path for the last editor. Its name matches the key used by the
             /// LastModifiedBy property.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.SalesforcePartner.ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.SalesforcePartner.ReferenceSObjectField("LastModifiedBy", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("LastModifiedBy", fields);
             }
             
             /// <summary>
             /// Relationship path for the parent authorization. Its name matches the key used by the
             /// PaymentAuthorization property.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.SalesforcePartner.ReferenceSObjectField PaymentAuthorization(params PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField PaymentAuthorization(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.SalesforcePartner.ReferenceSObjectField("PaymentAuthorization", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("PaymentAuthorization", fields);
             }
             
             /// <summary>
             /// Relationship path for the account. Its name matches the key used by the Account
             /// property.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.SalesforcePartner.ReferenceSObjectField Account(params PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Account(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.SalesforcePartner.ReferenceSObjectField("Account", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Account", fields);
             }
             
             /// <summary>
             /// Id is the only field whose first two flags are true. Keep its arguments identical to
             /// the matching PaymentAuthAdjustmentField attribute.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField Id = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("Id", typeof(System.String), "id", true, true, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Id", typeof(System.String), "id", true, true, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField IsDeleted = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsDeleted = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField PaymentAuthAdjustmentNumber = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("PaymentAuthAdjustmentNumber", typeof(System.String), "string", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField PaymentAuthAdjustmentNumber = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("PaymentAuthAdjustmentNumber", typeof(System.String), "string", false, false, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField CreatedDate = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField CreatedById = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("CreatedById", typeof(System.String), "reference", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedById = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CreatedById", typeof(System.String), "reference", false, false, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField LastModifiedById = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("LastModifiedById", typeof(System.String), "reference", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedById = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedById", typeof(System.String), "reference", false, false, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField LastViewedDate = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("LastViewedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastViewedDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastViewedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField LastReferencedDate = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("LastReferencedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastReferencedDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastReferencedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField PaymentAuthorizationId = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("PaymentAuthorizationId", typeof(System.String), "reference", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField PaymentAuthorizationId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("PaymentAuthorizationId", typeof(System.String), "reference", false, false, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField ProcessingMode = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("ProcessingMode", typeof(System.String), "picklist", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ProcessingMode = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ProcessingMode", typeof(System.String), "picklist", false, false, false);
             
             /// <summary>
             /// Amount is declared with CLR type String, not a numeric type, even though the CRM
             /// type is "currency". Callers parse and format the value themselves.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField Amount = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("Amount", typeof(System.String), "currency", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Amount = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Amount", typeof(System.String), "currency", false, false, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField Status = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("Status", typeof(System.String), "picklist", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Status = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Status", typeof(System.String), "picklist", false, false, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField Type = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("Type", typeof(System.String), "picklist", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Type = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Type", typeof(System.String), "picklist", false, false, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField Date = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("Date", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Date = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Date", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField GatewayDate = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("GatewayDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField GatewayDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("GatewayDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField EffectiveDate = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("EffectiveDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField EffectiveDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("EffectiveDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField Comments = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("Comments", typeof(System.String), "textarea", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Comments = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Comments", typeof(System.String), "textarea", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField GatewayRefNumber = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("GatewayRefNumber", typeof(System.String), "string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField GatewayRefNumber = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("GatewayRefNumber", typeof(System.String), "string", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField GatewayResultCode = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("GatewayResultCode", typeof(System.String), "string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField GatewayResultCode = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("GatewayResultCode", typeof(System.String), "string", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField SfResultCode = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("SfResultCode", typeof(System.String), "picklist", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField SfResultCode = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("SfResultCode", typeof(System.String), "picklist", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField AccountId = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("AccountId", typeof(System.String), "reference", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField AccountId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("AccountId", typeof(System.String), "reference", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField GatewayRefDetails = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("GatewayRefDetails", typeof(System.String), "textarea", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField GatewayRefDetails = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("GatewayRefDetails", typeof(System.String), "textarea", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField GatewayResultCodeDescription = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("GatewayResultCodeDescription", typeof(System.String), "string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField GatewayResultCodeDescription = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("GatewayResultCodeDescription", typeof(System.String), "string", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField IpAddress = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("IpAddress", typeof(System.String), "string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IpAddress = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IpAddress", typeof(System.String), "string", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField MacAddress = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("MacAddress", typeof(System.String), "string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField MacAddress = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("MacAddress", typeof(System.String), "string", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField Phone = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("Phone", typeof(System.String), "phone", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Phone = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Phone", typeof(System.String), "phone", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField Email = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("Email", typeof(System.String), "email", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Email = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Email", typeof(System.String), "email", false, false, true);
         }
         
         /// <summary>
@@ -153,94 +153,94 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         public enum PaymentAuthAdjustmentField
         {
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("Id", typeof(System.String), "id", true, true, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("Id", typeof(System.String), "id", true, true, false)]
             Id,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDeleted,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("PaymentAuthAdjustmentNumber", typeof(System.String), "string", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("PaymentAuthAdjustmentNumber", typeof(System.String), "string", false, false, false)]
             PaymentAuthAdjustmentNumber,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             CreatedDate,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("CreatedById", typeof(System.String), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("CreatedById", typeof(System.String), "reference", false, false, false)]
             CreatedById,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             LastModifiedDate,
 
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("LastModifiedById", typeof(System.String), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("LastModifiedById", typeof(System.String), "reference", false, false, false)]
             LastModifiedById,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             SystemModstamp,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("LastViewedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("LastViewedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             LastViewedDate,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("LastReferencedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("LastReferencedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             LastReferencedDate,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("PaymentAuthorizationId", typeof(System.String), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("PaymentAuthorizationId", typeof(System.String), "reference", false, false, false)]
             PaymentAuthorizationId,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("ProcessingMode", typeof(System.String), "picklist", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("ProcessingMode", typeof(System.String), "picklist", false, false, false)]
             ProcessingMode,
             
             /// <summary>
             /// Amount is declared as String here too, matching Fields.Amount.
             /// </summary>
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("Amount", typeof(System.String), "currency", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("Amount", typeof(System.String), "currency", false, false, false)]
             Amount,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("Status", typeof(System.String), "picklist", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("Status", typeof(System.String), "picklist", false, false, false)]
             Status,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("Type", typeof(System.String), "picklist", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("Type", typeof(System.String), "picklist", false, false, false)]
             Type,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("Date", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("Date", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             Date,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("GatewayDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("GatewayDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             GatewayDate,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("EffectiveDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("EffectiveDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             EffectiveDate,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("Comments", typeof(System.String), "textarea", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("Comments", typeof(System.String), "textarea", false, false, true)]
             Comments,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("GatewayRefNumber", typeof(System.String), "string", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("GatewayRefNumber", typeof(System.String), "string", false, false, true)]
             GatewayRefNumber,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("GatewayResultCode", typeof(System.String), "string", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("GatewayResultCode", typeof(System.String), "string", false, false, true)]
             GatewayResultCode,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("SfResultCode", typeof(System.String), "picklist", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("SfResultCode", typeof(System.String), "picklist", false, false, true)]
             SfResultCode,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("AccountId", typeof(System.String), "reference", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("AccountId", typeof(System.String), "reference", false, false, true)]
             AccountId,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("GatewayRefDetails", typeof(System.String), "textarea", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("GatewayRefDetails", typeof(System.String), "textarea", false, false, true)]
             GatewayRefDetails,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("GatewayResultCodeDescription", typeof(System.String), "string", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("GatewayResultCodeDescription", typeof(System.String), "string", false, false, true)]
             GatewayResultCodeDescription,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("IpAddress", typeof(System.String), "string", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("IpAddress", typeof(System.String), "string", false, false, true)]
             IpAddress,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("MacAddress", typeof(System.String), "string", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("MacAddress", typeof(System.String), "string", false, false, true)]
             MacAddress,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("Phone", typeof(System.String), "phone", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("Phone", typeof(System.String), "phone", false, false, true)]
             Phone,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnumAttribute("Email", typeof(System.String), "email", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("Email", typeof(System.String), "email", false, false, true)]
             Email,
         }
 

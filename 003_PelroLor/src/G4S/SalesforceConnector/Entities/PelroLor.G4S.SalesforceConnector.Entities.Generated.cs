@@ -16,21 +16,21 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
         /// </summary>
         public class Fields {
             public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id
-                = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Id", typeof(string), "id", isNillable: true, isCreatable: true, isCustom: false);
+                = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Id", typeof(string), "id", true, true, false);
             public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ParentId
-                = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ParentId", typeof(string), "reference", isNillable: false, isCreatable: false, isCustom: false);
+                = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ParentId", typeof(string), "reference", false, false, false);
             public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField UserOrGroupId
-                = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("UserOrGroupId", typeof(string), "reference", isNillable: false, isCreatable: false, isCustom: false);
+                = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("UserOrGroupId", typeof(string), "reference", false, false, false);
             public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField AccessLevel
-                = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("AccessLevel", typeof(string), "picklist", isNillable: false, isCreatable: false, isCustom: false);
+                = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("AccessLevel", typeof(string), "picklist", false, false, false);
             public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField RowCause
-                = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("RowCause", typeof(string), "picklist", isNillable: false, isCreatable: false, isCustom: true);
+                = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("RowCause", typeof(string), "picklist", false, false, true);
             public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedDate
-                = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", isNillable: false, isCreatable: false, isCustom: false);
+                = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
             public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedById
-                = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedById", typeof(string), "reference", isNillable: false, isCreatable: false, isCustom: false);
+                = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
             public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsDeleted
-                = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsDeleted", typeof(System.Nullable<bool>), "boolean", isNillable: false, isCreatable: false, isCustom: false);
+                = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false);
             /// <summary>
             /// This builds a descriptor for the related Parent record. The given fields are
             /// selected through that relationship.
@@ -72,21 +72,21 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
         /// </summary>
         [System.Serializable]
         public enum FinanceBalanceSnapshotShareField {
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("Id", typeof(string), "id", isNillable: true, isCreatable: true, isCustom: false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("ParentId", typeof(string), "reference", isNillable: false, isCreatable: false, isCustom: false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("ParentId", typeof(string), "reference", false, false, false)]
             ParentId,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("UserOrGroupId", typeof(string), "reference", isNillable: false, isCreatable: false, isCustom: false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("UserOrGroupId", typeof(string), "reference", false, false, false)]
             UserOrGroupId,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("AccessLevel", typeof(string), "picklist", isNillable: false, isCreatable: false, isCustom: false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("AccessLevel", typeof(string), "picklist", false, false, false)]
             AccessLevel,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("RowCause", typeof(string), "picklist", isNillable: false, isCreatable: false, isCustom: true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("RowCause", typeof(string), "picklist", false, false, true)]
             RowCause,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", isNillable: false, isCreatable: false, isCustom: false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             LastModifiedDate,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("LastModifiedById", typeof(string), "reference", isNillable: false, isCreatable: false, isCustom: false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
             LastModifiedById,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", isNillable: false, isCreatable: false, isCustom: false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDeleted,
         }
         #endregion        
@@ -106,7 +106,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
         /// <summary>
         /// This creates a record that holds only an identifier, for example as a reference target.
         /// </summary>
-        public FinanceBalanceSnapshotShare(PelroLor.G4S.SalesforceConnector.Entities.Id id) : base(SFType, id) { }
+        public FinanceBalanceSnapshotShare(PelroLor.G4S.SalesforceConnector.Id id) : base(SFType, id) { }
         #endregion        
 
         #region ParentId

@@ -292,7 +292,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
         /// <summary>
         /// Builds a record that carries only an id, for example to point at an existing row.
         /// </summary>
-        public QuickTextShare(PelroLor.G4S.SalesforceConnector.Entities.Id id) : 
+        public QuickTextShare(PelroLor.G4S.SalesforceConnector.Id id) : 
                 base("QuickTextShare", id) {
         }
         
@@ -356,21 +356,21 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
         /// </summary>
         [global::System.Serializable()]
         public enum QuickTextShareField {
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("Id", typeof(string), "id", true, true, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("ParentId", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("ParentId", typeof(string), "reference", false, false, false)]
             ParentId,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("UserOrGroupId", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("UserOrGroupId", typeof(string), "reference", false, false, false)]
             UserOrGroupId,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("AccessLevel", typeof(string), "picklist", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("AccessLevel", typeof(string), "picklist", false, false, false)]
             AccessLevel,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("RowCause", typeof(string), "picklist", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("RowCause", typeof(string), "picklist", false, false, true)]
             RowCause,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             LastModifiedDate,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
             LastModifiedById,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDeleted,
         }
         
@@ -963,7 +963,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
                 base("QuickTextUsage", result) {
         }
         
-        public QuickTextUsage(PelroLor.G4S.SalesforceConnector.Entities.Id id) : 
+        public QuickTextUsage(PelroLor.G4S.SalesforceConnector.Id id) : 
                 base("QuickTextUsage", id) {
         }
         
@@ -1185,35 +1185,35 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
         /// </summary>
         [global::System.Serializable()]
         public enum QuickTextUsageField {
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("Id", typeof(string), "id", true, true, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("OwnerId", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("OwnerId", typeof(string), "reference", false, false, false)]
             OwnerId,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDeleted,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("Name", typeof(string), "string", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("Name", typeof(string), "string", false, false, false)]
             Name,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             CreatedDate,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
             CreatedById,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             LastModifiedDate,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
             LastModifiedById,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             SystemModstamp,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("QuickTextId", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("QuickTextId", typeof(string), "reference", false, false, false)]
             QuickTextId,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("Channel", typeof(string), "picklist", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("Channel", typeof(string), "picklist", false, false, true)]
             Channel,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("LaunchSource", typeof(string), "picklist", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("LaunchSource", typeof(string), "picklist", false, false, true)]
             LaunchSource,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("LoggedTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("LoggedTime", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             LoggedTime,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("UserId", typeof(string), "reference", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("UserId", typeof(string), "reference", false, false, true)]
             UserId,
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("AppContext", typeof(string), "picklist", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("AppContext", typeof(string), "picklist", false, false, true)]
             AppContext,
         }
     }

@@ -1,7 +1,6 @@
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	using PelroLor.G4S.SalesforceConnector.Services;
-	using PelroLor.G4S.Common.Salesforce;
 	using PelroLor.G4S.Common;
 	using SalesforcePartner = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 

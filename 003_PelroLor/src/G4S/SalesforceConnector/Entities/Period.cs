@@ -285,17 +285,17 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// on update or on create; StartDate, EndDate, SystemModstamp and IsForecastPeriod are
 			/// neither, so they are read-only.
 			/// </summary>
-			public static readonly SObjectField Id = new SObjectField("Id", typeof(string), "id", isIdField: true, isUpdateable: true, isCreateable: false);
-			public static readonly SObjectField FiscalYearSettingsId = new SObjectField("FiscalYearSettingsId", typeof(string), "reference", isIdField: false, isUpdateable: false, isCreateable: true);
-			public static readonly SObjectField Type = new SObjectField("Type", typeof(string), "picklist", isIdField: false, isUpdateable: false, isCreateable: true);
-			public static readonly SObjectField StartDate = new SObjectField("StartDate", typeof(DateTime?), "date", isIdField: false, isUpdateable: false, isCreateable: false);
-			public static readonly SObjectField EndDate = new SObjectField("EndDate", typeof(DateTime?), "date", isIdField: false, isUpdateable: false, isCreateable: false);
-			public static readonly SObjectField SystemModstamp = new SObjectField("SystemModstamp", typeof(DateTime?), "datetime", isIdField: false, isUpdateable: false, isCreateable: false);
-			public static readonly SObjectField IsForecastPeriod = new SObjectField("IsForecastPeriod", typeof(bool?), "boolean", isIdField: false, isUpdateable: false, isCreateable: false);
-			public static readonly SObjectField QuarterLabel = new SObjectField("QuarterLabel", typeof(string), "picklist", isIdField: false, isUpdateable: false, isCreateable: true);
-			public static readonly SObjectField PeriodLabel = new SObjectField("PeriodLabel", typeof(string), "picklist", isIdField: false, isUpdateable: false, isCreateable: true);
-			public static readonly SObjectField Number = new SObjectField("Number", typeof(int?), "int", isIdField: false, isUpdateable: false, isCreateable: true);
-			public static readonly SObjectField FullyQualifiedLabel = new SObjectField("FullyQualifiedLabel", typeof(string), "string", isIdField: false, isUpdateable: false, isCreateable: true);
+			public static readonly SObjectField Id = new SObjectField("Id", typeof(string), "id", true, true, false);
+			public static readonly SObjectField FiscalYearSettingsId = new SObjectField("FiscalYearSettingsId", typeof(string), "reference", false, false, true);
+			public static readonly SObjectField Type = new SObjectField("Type", typeof(string), "picklist", false, false, true);
+			public static readonly SObjectField StartDate = new SObjectField("StartDate", typeof(DateTime?), "date", false, false, false);
+			public static readonly SObjectField EndDate = new SObjectField("EndDate", typeof(DateTime?), "date", false, false, false);
+			public static readonly SObjectField SystemModstamp = new SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false);
+			public static readonly SObjectField IsForecastPeriod = new SObjectField("IsForecastPeriod", typeof(bool?), "boolean", false, false, false);
+			public static readonly SObjectField QuarterLabel = new SObjectField("QuarterLabel", typeof(string), "picklist", false, false, true);
+			public static readonly SObjectField PeriodLabel = new SObjectField("PeriodLabel", typeof(string), "picklist", false, false, true);
+			public static readonly SObjectField Number = new SObjectField("Number", typeof(int?), "int", false, false, true);
+			public static readonly SObjectField FullyQualifiedLabel = new SObjectField("FullyQualifiedLabel", typeof(string), "string", false, false, true);
 		}
 		/// <summary>
 		/// PeriodField repeats the Fields metadata through attributes; an entry changed in one list
@@ -304,27 +304,27 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		[System.Serializable]
 		public enum PeriodField 
 		{
-			[FieldEnum("Id", typeof(string), "id", isIdField: true, isUpdateable: true, isCreateable: false)]
+			[FieldEnum("Id", typeof(string), "id", true, true, false)]
 			  Id,
-			[FieldEnum("FiscalYearSettingsId", typeof(string), "reference", isIdField: false, isUpdateable: false, isCreateable: true)]
+			[FieldEnum("FiscalYearSettingsId", typeof(string), "reference", false, false, true)]
 			  FiscalYearSettingsId,
-			[FieldEnum("Type", typeof(string), "picklist", isIdField: false, isUpdateable: false, isCreateable: true)]
+			[FieldEnum("Type", typeof(string), "picklist", false, false, true)]
 			  Type,
-			[FieldEnum("StartDate", typeof(DateTime?), "date", isIdField: false, isUpdateable: false, isCreateable: false)]
+			[FieldEnum("StartDate", typeof(DateTime?), "date", false, false, false)]
 			  StartDate,
-			[FieldEnum("EndDate", typeof(DateTime?), "date", isIdField: false, isUpdateable: false, isCreateable: false)]
+			[FieldEnum("EndDate", typeof(DateTime?), "date", false, false, false)]
 			  EndDate,
-			[FieldEnum("SystemModstamp", typeof(DateTime?), "datetime", isIdField: false, isUpdateable: false, isCreateable: false)]
+			[FieldEnum("SystemModstamp", typeof(DateTime?), "datetime", false, false, false)]
 			  SystemModstamp,
-			[FieldEnum("IsForecastPeriod", typeof(bool?), "boolean", isIdField: false, isUpdateable: false, isCreateable: false)]
+			[FieldEnum("IsForecastPeriod", typeof(bool?), "boolean", false, false, false)]
 			  IsForecastPeriod,
-			[FieldEnum("QuarterLabel", typeof(string), "picklist", isIdField: false, isUpdateable: false, isCreateable: true)]
+			[FieldEnum("QuarterLabel", typeof(string), "picklist", false, false, true)]
 			  QuarterLabel,
-			[FieldEnum("PeriodLabel", typeof(string), "picklist", isIdField: false, isUpdateable: false, isCreateable: true)]
+			[FieldEnum("PeriodLabel", typeof(string), "picklist", false, false, true)]
 			  PeriodLabel,
-			[FieldEnum("Number", typeof(int?), "int", isIdField: false, isUpdateable: false, isCreateable: true)]
+			[FieldEnum("Number", typeof(int?), "int", false, false, true)]
 			  Number,
-			[FieldEnum("FullyQualifiedLabel", typeof(string), "string", isIdField: false, isUpdateable: false, isCreateable: true)]
+			[FieldEnum("FullyQualifiedLabel", typeof(string), "string", false, false, true)]
 			  FullyQualifiedLabel,
 		}
     }

@@ -26,7 +26,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             // field name exactly. Renaming the property leaves the stored field unchanged, but
             // changing the string breaks the mapping. The bool? type lets a flag be null as well
             // as true or false.
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsPackaging2Delete", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsPackaging2Delete", Any); }
             // The setter passes null through unchanged, so assigning null is different from
             // assigning false. "this" lets the field service record the change against this
             // instance.
@@ -44,9 +44,9 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsUseOmnichannelInventoryAPIs")]
         public bool? PermissionsUseOmnichannelInventoryAPIs 
         {
-            // The getter reads the field using the same FieldOptions.Any value that the attribute
-            // declares, so the two have to stay in step.
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsUseOmnichannelInventoryAPIs", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            // The getter reads the field from the record's Any elements, where the attribute's
+            // FieldOptions.Any says it is kept.
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsUseOmnichannelInventoryAPIs", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsUseOmnichannelInventoryAPIs", this, value); }
         }
         
@@ -61,7 +61,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsViewRestrictionAndScopingRules")]
         public bool? PermissionsViewRestrictionAndScopingRules 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsViewRestrictionAndScopingRules", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsViewRestrictionAndScopingRules", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsViewRestrictionAndScopingRules", this, value); }
         }
         
@@ -76,7 +76,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsFSCComprehensiveUserAccess")]
         public bool? PermissionsFSCComprehensiveUserAccess 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsFSCComprehensiveUserAccess", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsFSCComprehensiveUserAccess", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsFSCComprehensiveUserAccess", this, value); }
         }
         
@@ -91,7 +91,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsBotManageBots")]
         public bool? PermissionsBotManageBots 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsBotManageBots", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsBotManageBots", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsBotManageBots", this, value); }
         }
         
@@ -106,7 +106,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsBotManageBotsTrainingData")]
         public bool? PermissionsBotManageBotsTrainingData 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsBotManageBotsTrainingData", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsBotManageBotsTrainingData", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsBotManageBotsTrainingData", this, value); }
         }
         
@@ -121,7 +121,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsSchedulingLineAmbassador")]
         public bool? PermissionsSchedulingLineAmbassador 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsSchedulingLineAmbassador", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsSchedulingLineAmbassador", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsSchedulingLineAmbassador", this, value); }
         }
         
@@ -136,7 +136,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsSchedulingFacilityManager")]
         public bool? PermissionsSchedulingFacilityManager 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsSchedulingFacilityManager", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsSchedulingFacilityManager", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsSchedulingFacilityManager", this, value); }
         }
         
@@ -151,7 +151,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsOmnichannelInventorySync")]
         public bool? PermissionsOmnichannelInventorySync 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsOmnichannelInventorySync", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsOmnichannelInventorySync", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsOmnichannelInventorySync", this, value); }
         }
         
@@ -166,7 +166,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsManageLearningReporting")]
         public bool? PermissionsManageLearningReporting 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsManageLearningReporting", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsManageLearningReporting", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsManageLearningReporting", this, value); }
         }
         
@@ -181,7 +181,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsIsContactCenterSupervisor")]
         public bool? PermissionsIsContactCenterSupervisor 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsIsContactCenterSupervisor", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsIsContactCenterSupervisor", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsIsContactCenterSupervisor", this, value); }
         }
         
@@ -196,7 +196,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsIsotopeCToCUser")]
         public bool? PermissionsIsotopeCToCUser 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsIsotopeCToCUser", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsIsotopeCToCUser", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsIsotopeCToCUser", this, value); }
         }
         
@@ -211,7 +211,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsCanAccessCE")]
         public bool? PermissionsCanAccessCE 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsCanAccessCE", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsCanAccessCE", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsCanAccessCE", this, value); }
         }
         
@@ -226,7 +226,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsUseAddOrderItemSummaryAPIs")]
         public bool? PermissionsUseAddOrderItemSummaryAPIs 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsUseAddOrderItemSummaryAPIs", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsUseAddOrderItemSummaryAPIs", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsUseAddOrderItemSummaryAPIs", this, value); }
         }
         
@@ -241,7 +241,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsIsotopeAccess")]
         public bool? PermissionsIsotopeAccess 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsIsotopeAccess", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsIsotopeAccess", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsIsotopeAccess", this, value); }
         }
         
@@ -256,7 +256,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsIsotopeLEX")]
         public bool? PermissionsIsotopeLEX 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsIsotopeLEX", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsIsotopeLEX", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsIsotopeLEX", this, value); }
         }
         
@@ -271,7 +271,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsQuipMetricsAccess")]
         public bool? PermissionsQuipMetricsAccess 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsQuipMetricsAccess", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsQuipMetricsAccess", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsQuipMetricsAccess", this, value); }
         }
         
@@ -286,7 +286,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsQuipUserEngagementMetrics")]
         public bool? PermissionsQuipUserEngagementMetrics 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsQuipUserEngagementMetrics", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsQuipUserEngagementMetrics", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsQuipUserEngagementMetrics", this, value); }
         }
         
@@ -301,7 +301,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsRemoteMediaVirtualDesktop")]
         public bool? PermissionsRemoteMediaVirtualDesktop 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsRemoteMediaVirtualDesktop", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsRemoteMediaVirtualDesktop", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsRemoteMediaVirtualDesktop", this, value); }
         }
         
@@ -316,7 +316,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsTransactionSecurityExempt")]
         public bool? PermissionsTransactionSecurityExempt 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsTransactionSecurityExempt", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsTransactionSecurityExempt", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsTransactionSecurityExempt", this, value); }
         }
         
@@ -331,7 +331,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsManageStores")]
         public bool? PermissionsManageStores 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsManageStores", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsManageStores", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsManageStores", this, value); }
         }
         
@@ -346,7 +346,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsManageExternalConnections")]
         public bool? PermissionsManageExternalConnections 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsManageExternalConnections", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsManageExternalConnections", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsManageExternalConnections", this, value); }
         }
         
@@ -361,7 +361,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsUseReturnOrder")]
         public bool? PermissionsUseReturnOrder 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsUseReturnOrder", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsUseReturnOrder", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsUseReturnOrder", this, value); }
         }
         
@@ -376,7 +376,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsUseReturnOrderAPIs")]
         public bool? PermissionsUseReturnOrderAPIs 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsUseReturnOrderAPIs", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsUseReturnOrderAPIs", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsUseReturnOrderAPIs", this, value); }
         }
         
@@ -391,7 +391,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsUseSubscriptionEmails")]
         public bool? PermissionsUseSubscriptionEmails 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsUseSubscriptionEmails", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsUseSubscriptionEmails", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsUseSubscriptionEmails", this, value); }
         }
         
@@ -406,7 +406,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsUseOrderEntry")]
         public bool? PermissionsUseOrderEntry 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsUseOrderEntry", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsUseOrderEntry", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsUseOrderEntry", this, value); }
         }
         
@@ -421,7 +421,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsUseRepricing")]
         public bool? PermissionsUseRepricing 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsUseRepricing", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsUseRepricing", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsUseRepricing", this, value); }
         }
         
@@ -436,7 +436,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsAIViewInsightObjects")]
         public bool? PermissionsAIViewInsightObjects 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsAIViewInsightObjects", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsAIViewInsightObjects", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsAIViewInsightObjects", this, value); }
         }
         
@@ -451,7 +451,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsAICreateInsightObjects")]
         public bool? PermissionsAICreateInsightObjects 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsAICreateInsightObjects", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsAICreateInsightObjects", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsAICreateInsightObjects", this, value); }
         }
         
@@ -466,7 +466,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsViewMLModels")]
         public bool? PermissionsViewMLModels 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsViewMLModels", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsViewMLModels", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsViewMLModels", this, value); }
         }
         
@@ -481,7 +481,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsLifecycleManagementAPIUser")]
         public bool? PermissionsLifecycleManagementAPIUser 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsLifecycleManagementAPIUser", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsLifecycleManagementAPIUser", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsLifecycleManagementAPIUser", this, value); }
         }
         
@@ -496,7 +496,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsNativeWebviewScrolling")]
         public bool? PermissionsNativeWebviewScrolling 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsNativeWebviewScrolling", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsNativeWebviewScrolling", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsNativeWebviewScrolling", this, value); }
         }
         
@@ -511,7 +511,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsViewDeveloperName")]
         public bool? PermissionsViewDeveloperName 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsViewDeveloperName", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsViewDeveloperName", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsViewDeveloperName", this, value); }
         }
         
@@ -526,7 +526,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsBypassMFAForUiLogins")]
         public bool? PermissionsBypassMFAForUiLogins 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsBypassMFAForUiLogins", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsBypassMFAForUiLogins", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsBypassMFAForUiLogins", this, value); }
         }
         
@@ -541,7 +541,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsClientSecretRotation")]
         public bool? PermissionsClientSecretRotation 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsClientSecretRotation", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsClientSecretRotation", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsClientSecretRotation", this, value); }
         }
         
@@ -556,7 +556,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsAccessToServiceProcess")]
         public bool? PermissionsAccessToServiceProcess 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsAccessToServiceProcess", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsAccessToServiceProcess", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsAccessToServiceProcess", this, value); }
         }
         
@@ -571,7 +571,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsManageOrchInstsAndWorkItems")]
         public bool? PermissionsManageOrchInstsAndWorkItems 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsManageOrchInstsAndWorkItems", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsManageOrchInstsAndWorkItems", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsManageOrchInstsAndWorkItems", this, value); }
         }
         
@@ -586,7 +586,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsCMSECEAuthoringAccess")]
         public bool? PermissionsCMSECEAuthoringAccess 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsCMSECEAuthoringAccess", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsCMSECEAuthoringAccess", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsCMSECEAuthoringAccess", this, value); }
         }
         
@@ -601,7 +601,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsManageDataspaceScope")]
         public bool? PermissionsManageDataspaceScope 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsManageDataspaceScope", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsManageDataspaceScope", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsManageDataspaceScope", this, value); }
         }
         
@@ -616,7 +616,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsConfigureDataspaceScope")]
         public bool? PermissionsConfigureDataspaceScope 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsConfigureDataspaceScope", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsConfigureDataspaceScope", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsConfigureDataspaceScope", this, value); }
         }
         
@@ -631,7 +631,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsCdcReportingCreateReports")]
         public bool? PermissionsCdcReportingCreateReports 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsCdcReportingCreateReports", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsCdcReportingCreateReports", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsCdcReportingCreateReports", this, value); }
         }
         
@@ -646,7 +646,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsCdcReportingViewReports")]
         public bool? PermissionsCdcReportingViewReports 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsCdcReportingViewReports", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsCdcReportingViewReports", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsCdcReportingViewReports", this, value); }
         }
         
@@ -661,7 +661,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsCdcReportingManageFolders")]
         public bool? PermissionsCdcReportingManageFolders 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsCdcReportingManageFolders", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsCdcReportingManageFolders", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsCdcReportingManageFolders", this, value); }
         }
         
@@ -676,7 +676,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsOmnichannelInventoryBasic")]
         public bool? PermissionsOmnichannelInventoryBasic 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsOmnichannelInventoryBasic", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsOmnichannelInventoryBasic", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsOmnichannelInventoryBasic", this, value); }
         }
         
@@ -691,7 +691,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsDeleteCrMemoAndInvoice")]
         public bool? PermissionsDeleteCrMemoAndInvoice 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsDeleteCrMemoAndInvoice", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsDeleteCrMemoAndInvoice", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsDeleteCrMemoAndInvoice", this, value); }
         }
         
@@ -706,7 +706,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsEmbeddedMessagingAgent")]
         public bool? PermissionsEmbeddedMessagingAgent 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsEmbeddedMessagingAgent", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsEmbeddedMessagingAgent", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsEmbeddedMessagingAgent", this, value); }
         }
         
@@ -721,7 +721,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsManageNamedCredentials")]
         public bool? PermissionsManageNamedCredentials 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsManageNamedCredentials", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsManageNamedCredentials", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsManageNamedCredentials", this, value); }
         }
         
@@ -736,7 +736,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsCanInitiateMessagingSessions")]
         public bool? PermissionsCanInitiateMessagingSessions 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsCanInitiateMessagingSessions", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsCanInitiateMessagingSessions", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsCanInitiateMessagingSessions", this, value); }
         }
         
@@ -751,7 +751,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsEditRepricing")]
         public bool? PermissionsEditRepricing 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsEditRepricing", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsEditRepricing", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsEditRepricing", this, value); }
         }
         
@@ -766,7 +766,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsCanUpdateEmailMessage")]
         public bool? PermissionsCanUpdateEmailMessage 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsCanUpdateEmailMessage", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsCanUpdateEmailMessage", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsCanUpdateEmailMessage", this, value); }
         }
         
@@ -781,7 +781,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsDownloadPackageVersionZips")]
         public bool? PermissionsDownloadPackageVersionZips 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsDownloadPackageVersionZips", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsDownloadPackageVersionZips", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsDownloadPackageVersionZips", this, value); }
         }
         
@@ -796,7 +796,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsDigitalLendingUser")]
         public bool? PermissionsDigitalLendingUser 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsDigitalLendingUser", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsDigitalLendingUser", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsDigitalLendingUser", this, value); }
         }
         
@@ -811,7 +811,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsLoanOfficerUser")]
         public bool? PermissionsLoanOfficerUser 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsLoanOfficerUser", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsLoanOfficerUser", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsLoanOfficerUser", this, value); }
         }
         
@@ -826,7 +826,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsUnderwriterUser")]
         public bool? PermissionsUnderwriterUser 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsUnderwriterUser", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsUnderwriterUser", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsUnderwriterUser", this, value); }
         }
         
@@ -841,7 +841,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsEnableIPFSUpload")]
         public bool? PermissionsEnableIPFSUpload 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsEnableIPFSUpload", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsEnableIPFSUpload", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsEnableIPFSUpload", this, value); }
         }
         
@@ -856,7 +856,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsEnableBCTransactionPolling")]
         public bool? PermissionsEnableBCTransactionPolling 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsEnableBCTransactionPolling", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsEnableBCTransactionPolling", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsEnableBCTransactionPolling", this, value); }
         }
         
@@ -871,7 +871,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsAccessToComplaintMgmt")]
         public bool? PermissionsAccessToComplaintMgmt 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsAccessToComplaintMgmt", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsAccessToComplaintMgmt", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsAccessToComplaintMgmt", this, value); }
         }
         
@@ -886,7 +886,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsAccessToDisputeManagement")]
         public bool? PermissionsAccessToDisputeManagement 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsAccessToDisputeManagement", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsAccessToDisputeManagement", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsAccessToDisputeManagement", this, value); }
         }
         
@@ -901,7 +901,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "PermissionsCustomAppsOnFSMobile")]
         public bool? PermissionsCustomAppsOnFSMobile 
         {
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsCustomAppsOnFSMobile", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsCustomAppsOnFSMobile", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsCustomAppsOnFSMobile", this, value); }
         }
         
@@ -918,7 +918,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         {
             // This is the last boolean flag in the class. Every flag above follows the same
             // get/set pattern, keyed by its API field name string.
-            get { return Services.FieldService.GetBoolFieldValue("PermissionsFSCArcGraphCommunityUser", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetBoolFieldValue("PermissionsFSCArcGraphCommunityUser", Any); }
             set { Services.FieldService.SetFieldValue("PermissionsFSCArcGraphCommunityUser", this, value); }
         }
         
@@ -935,7 +935,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         {
             // The text is returned as given through GetFieldValue, with no trimming or conversion
             // in this class. A null value is passed straight through on set.
-            get { return Services.FieldService.GetFieldValue("Description", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetFieldValue("Description", Any); }
             set { Services.FieldService.SetFieldValue("Description", this, value); }
         }
         
@@ -953,7 +953,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             // Dates go through GetDateFieldValue, which returns DateTime?. A record whose date was
             // not loaded or not set can therefore yield null, even though the platform fills this
             // field on save.
-            get { return Services.FieldService.GetDateFieldValue("CreatedDate", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetDateFieldValue("CreatedDate", Any); }
             set { Services.FieldService.SetFieldValue("CreatedDate", this, value); }
         }
         
@@ -970,7 +970,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         {
             // The id is returned as a plain string through GetFieldValue, not as a typed
             // reference. The related User object is exposed separately through CreatedBy.
-            get { return Services.FieldService.GetFieldValue("CreatedById", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetFieldValue("CreatedById", Any); }
             set { Services.FieldService.SetFieldValue("CreatedById", this, value); }
         }
         
@@ -1013,7 +1013,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         [PelroLor.G4S.SalesforceConnector.SalesforceAttribute(PelroLor.G4S.SalesforceConnector.FieldOptions.Any, true, "LastModifiedDate")]
         public System.DateTime? LastModifiedDate 
         {
-            get { return Services.FieldService.GetDateFieldValue("LastModifiedDate", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetDateFieldValue("LastModifiedDate", Any); }
             set { Services.FieldService.SetFieldValue("LastModifiedDate", this, value); }
         }
         
@@ -1030,7 +1030,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         {
             // This is the raw id string, kept apart from the LastModifiedBy entity. Setting one
             // does not update the other.
-            get { return Services.FieldService.GetFieldValue("LastModifiedById", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetFieldValue("LastModifiedById", Any); }
             set { Services.FieldService.SetFieldValue("LastModifiedById", this, value); }
         }
         
@@ -1074,7 +1074,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         {
             // This property is DateTime? like the other audit dates, so callers must handle null
             // even though the summary lists the field as not nillable.
-            get { return Services.FieldService.GetDateFieldValue("SystemModstamp", PelroLor.G4S.SalesforceConnector.FieldOptions.Any); }
+            get { return Services.FieldService.GetDateFieldValue("SystemModstamp", Any); }
             set { Services.FieldService.SetFieldValue("SystemModstamp", this, value); }
         }
         #endregion

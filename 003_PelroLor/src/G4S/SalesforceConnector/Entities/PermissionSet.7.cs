@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using Newtonsoft.Json;
-using PelroLor.G4S.SalesforceConnector.NewtonsoftExtensions;
 using PelroLor.G4S.SalesforceConnector.Metadata;
 using PelroLor.G4S.SalesforceConnector.SalesforceMetadata;
 using PelroLor.G4S.SalesforceConnector.Services;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Newtonsoft.Json;
-using PelroLor.G4S.SalesforceConnector.NewtonsoftExtensions;
 using PelroLor.G4S.SalesforceConnector.Metadata;
 using PelroLor.G4S.SalesforceConnector.Services;
 

@@ -1,6 +1,5 @@
 using System;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Components;
 using FS = PelroLor.G4S.SalesforceConnector.Services.FieldService;
 using SFSchema = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System.Linq.Expressions;

@@ -2,12 +2,8 @@ using System;
 using PelroLor.G4S.Common;
 using System.ComponentModel;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using PelroLor.G4S.SalesforceConnector.Interfaces;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Converters;
-using PelroLor.G4S.SalesforceConnector.Abstracts.Framework;
 using PelroLor.G4S.SalesforceConnector.Exceptions;
-using PelroLor.G4S.SalesforceConnector.Tools;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 { 

@@ -2,12 +2,8 @@ using System;
 using System.Xml.Serialization;
 using System.Linq;
 using System.ComponentModel;
-using PelroLor.G4S.SalesforceConnector.DAO;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Extentions;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using PelroLor.G4S.SalesforceConnector.SalesforcePartner.Metadata;
-using PelroLor.G4S.SalesforceConnector.SalesforcePartner.events;
 using PelroLor.G4S.Common;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities {

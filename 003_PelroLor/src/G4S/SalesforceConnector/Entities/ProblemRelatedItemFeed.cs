@@ -433,44 +433,44 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <summary>
             /// Id is the only descriptor with its first two flags set.
             /// </summary>
-            public static readonly Services.SObjectField Id = new Services.SObjectField("Id", typeof(string), "id", true, true, false);
-            public static readonly Services.SObjectField ParentId = new Services.SObjectField("ParentId", typeof(string), "reference", false, false, false);
-            public static readonly Services.SObjectField Type = new Services.SObjectField("Type", typeof(string), "picklist", false, false, true);
-            public static readonly Services.SObjectField CreatedById = new Services.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
-            public static readonly Services.SObjectField CreatedDate = new Services.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false);
-            public static readonly Services.SObjectField IsDeleted = new Services.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false);
-            public static readonly Services.SObjectField LastModifiedDate = new Services.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false);
-            public static readonly Services.SObjectField SystemModstamp = new Services.SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false);
-            public static readonly Services.SObjectField CommentCount = new Services.SObjectField("CommentCount", typeof(Int32?), "int", false, false, false);
-            public static readonly Services.SObjectField LikeCount = new Services.SObjectField("LikeCount", typeof(Int32?), "int", false, false, false);
-            public static readonly Services.SObjectField Title = new Services.SObjectField("Title", typeof(string), "string", false, false, true);
-            public static readonly Services.SObjectField Body = new Services.SObjectField("Body", typeof(string), "textarea", false, false, true);
-            public static readonly Services.SObjectField LinkUrl = new Services.SObjectField("LinkUrl", typeof(string), "url", false, false, true);
-            public static readonly Services.SObjectField IsRichText = new Services.SObjectField("IsRichText", typeof(bool?), "boolean", false, false, false);
-            public static readonly Services.SObjectField RelatedRecordId = new Services.SObjectField("RelatedRecordId", typeof(string), "reference", false, false, true);
-            public static readonly Services.SObjectField InsertedById = new Services.SObjectField("InsertedById", typeof(string), "reference", false, false, true);
-            public static readonly Services.SObjectField BestCommentId = new Services.SObjectField("BestCommentId", typeof(string), "reference", false, false, true);
+            public static readonly Entities.SObjectField Id = new Entities.SObjectField("Id", typeof(string), "id", true, true, false);
+            public static readonly Entities.SObjectField ParentId = new Entities.SObjectField("ParentId", typeof(string), "reference", false, false, false);
+            public static readonly Entities.SObjectField Type = new Entities.SObjectField("Type", typeof(string), "picklist", false, false, true);
+            public static readonly Entities.SObjectField CreatedById = new Entities.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
+            public static readonly Entities.SObjectField CreatedDate = new Entities.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false);
+            public static readonly Entities.SObjectField IsDeleted = new Entities.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false);
+            public static readonly Entities.SObjectField LastModifiedDate = new Entities.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false);
+            public static readonly Entities.SObjectField SystemModstamp = new Entities.SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false);
+            public static readonly Entities.SObjectField CommentCount = new Entities.SObjectField("CommentCount", typeof(Int32?), "int", false, false, false);
+            public static readonly Entities.SObjectField LikeCount = new Entities.SObjectField("LikeCount", typeof(Int32?), "int", false, false, false);
+            public static readonly Entities.SObjectField Title = new Entities.SObjectField("Title", typeof(string), "string", false, false, true);
+            public static readonly Entities.SObjectField Body = new Entities.SObjectField("Body", typeof(string), "textarea", false, false, true);
+            public static readonly Entities.SObjectField LinkUrl = new Entities.SObjectField("LinkUrl", typeof(string), "url", false, false, true);
+            public static readonly Entities.SObjectField IsRichText = new Entities.SObjectField("IsRichText", typeof(bool?), "boolean", false, false, false);
+            public static readonly Entities.SObjectField RelatedRecordId = new Entities.SObjectField("RelatedRecordId", typeof(string), "reference", false, false, true);
+            public static readonly Entities.SObjectField InsertedById = new Entities.SObjectField("InsertedById", typeof(string), "reference", false, false, true);
+            public static readonly Entities.SObjectField BestCommentId = new Entities.SObjectField("BestCommentId", typeof(string), "reference", false, false, true);
             /// <summary>
             /// Builds a nested selection through the Parent relationship, with the given fields
             /// taken from the related object.
             /// </summary>
-            public static ReferenceSObjectField Parent(params Services.SObjectField[] fields)
+            public static ReferenceSObjectField Parent(params Entities.SObjectField[] fields)
             {
                 return new ReferenceSObjectField("Parent", fields);
             }
-            public static ReferenceSObjectField CreatedBy(params Services.SObjectField[] fields)
+            public static ReferenceSObjectField CreatedBy(params Entities.SObjectField[] fields)
             {
                 return new ReferenceSObjectField("CreatedBy", fields);
             }
-            public static ReferenceSObjectField RelatedRecordIdReference(params Services.SObjectField[] fields)
+            public static ReferenceSObjectField RelatedRecordIdReference(params Entities.SObjectField[] fields)
             {
                 return new ReferenceSObjectField("RelatedRecordIdReference", fields);
             }
-            public static ReferenceSObjectField InsertedBy(params Services.SObjectField[] fields)
+            public static ReferenceSObjectField InsertedBy(params Entities.SObjectField[] fields)
             {
                 return new ReferenceSObjectField("InsertedBy", fields);
             }
-            public static ReferenceSObjectField BestComment(params Services.SObjectField[] fields)
+            public static ReferenceSObjectField BestComment(params Entities.SObjectField[] fields)
             {
                 return new ReferenceSObjectField("BestComment", fields);
             }

@@ -375,27 +375,27 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public class Fields
         {
-            public static readonly Services.SObjectField Id = new Services.SObjectField("Id", typeof(string), "id", true, true, false);
-            public static readonly Services.SObjectField IsDeleted = new Services.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false);
-            public static readonly Services.SObjectField ProblemRelatedItemId = new Services.SObjectField("ProblemRelatedItemId", typeof(string), "reference", false, false, false);
-            public static readonly Services.SObjectField CreatedById = new Services.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
-            public static readonly Services.SObjectField CreatedDate = new Services.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false);
+            public static readonly Entities.SObjectField Id = new Entities.SObjectField("Id", typeof(string), "id", true, true, false);
+            public static readonly Entities.SObjectField IsDeleted = new Entities.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false);
+            public static readonly Entities.SObjectField ProblemRelatedItemId = new Entities.SObjectField("ProblemRelatedItemId", typeof(string), "reference", false, false, false);
+            public static readonly Entities.SObjectField CreatedById = new Entities.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
+            public static readonly Entities.SObjectField CreatedDate = new Entities.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false);
             /// <summary>
             /// Field is marked differently from DataType, OldValue and NewValue in the last flag;
             /// keep both declarations the same if either changes.
             /// </summary>
-            public static readonly Services.SObjectField Field = new Services.SObjectField("Field", typeof(string), "picklist", false, false, false);
-            public static readonly Services.SObjectField DataType = new Services.SObjectField("DataType", typeof(string), "picklist", false, false, true);
-            public static readonly Services.SObjectField OldValue = new Services.SObjectField("OldValue", typeof(string), "anyType", false, false, true);
-            public static readonly Services.SObjectField NewValue = new Services.SObjectField("NewValue", typeof(string), "anyType", false, false, true);
+            public static readonly Entities.SObjectField Field = new Entities.SObjectField("Field", typeof(string), "picklist", false, false, false);
+            public static readonly Entities.SObjectField DataType = new Entities.SObjectField("DataType", typeof(string), "picklist", false, false, true);
+            public static readonly Entities.SObjectField OldValue = new Entities.SObjectField("OldValue", typeof(string), "anyType", false, false, true);
+            public static readonly Entities.SObjectField NewValue = new Entities.SObjectField("NewValue", typeof(string), "anyType", false, false, true);
             /// <summary>
             /// Selects fields of the linked item through the ProblemRelatedItem relationship name.
             /// </summary>
-            public static ReferenceSObjectField ProblemRelatedItem(params Services.SObjectField[] fields)
+            public static ReferenceSObjectField ProblemRelatedItem(params Entities.SObjectField[] fields)
             {
                 return new ReferenceSObjectField("ProblemRelatedItem", fields);
             }
-            public static ReferenceSObjectField CreatedBy(params Services.SObjectField[] fields)
+            public static ReferenceSObjectField CreatedBy(params Entities.SObjectField[] fields)
             {
                 return new ReferenceSObjectField("CreatedBy", fields);
             }

@@ -2,7 +2,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	using System;
 	using PelroLor.G4S.Common;
-	using PelroLor.G4S.SalesforceConnector.Factory;
 	using PelroLor.G4S.SalesforceConnector.Services;
 
 	public class ProcessFlowMigration : EntityBase

@@ -1,10 +1,8 @@
 using System;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Extractor;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System.ComponentModel;
-using PelroLor.G4S.SalesforceConnector.MetaData;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

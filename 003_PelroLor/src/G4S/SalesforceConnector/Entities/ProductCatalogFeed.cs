@@ -2,14 +2,11 @@ using System;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;
 using System.Diagnostics;
-using PelroLor.G4S.SalesforceConnector.PartnerServiceConnection;
-using PelroLor.G4S.SalesforceConnector.PartnerServiceWrapper;
 using PelroLor.G4S.SalesforceConnector.Services;
-using ctypeId = PelroLor.G4S.SalesforceConnector.Entities.Id;
+using ctypeId = PelroLor.G4S.SalesforceConnector.Id;
 using cType = PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject;
 
 using System.ComponentModel;
-using InvalidateItemException = PelroLor.G4S.Common.Exceptions.InvalidateItemException;
 using PelroLor.G4S.Common;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

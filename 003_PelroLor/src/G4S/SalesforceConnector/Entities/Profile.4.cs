@@ -13,7 +13,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// first string must match the service's field name exactly, because it is the name that is
         /// sent and matched. The member name on the left is only the C# handle for it.
         /// </summary>
-        public class Fields
+        public partial class Fields
         {
             /// <summary>
             /// Id is the only entry that sets the first two flags, and the only one whose data type

@@ -1,6 +1,5 @@
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
-    using PelroLor.G4S.SalesforceConnector.Entities.Subtypes;
     using PelroLor.G4S.SalesforceConnector.SalesforceMetadata;
 
     public partial class Profile : EntityBase, IMetadataEntity

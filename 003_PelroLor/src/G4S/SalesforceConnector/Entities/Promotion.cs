@@ -436,7 +436,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public Promotion() : base(SFType){}
         public Promotion(sObject result) : base(SFType, result){}
-        public Promotion(G4S.SalesforceConnector.Entities.Id id) : base(SFType, id){}
+        public Promotion(G4S.SalesforceConnector.Id id) : base(SFType, id){}
 
         /// <summary>
         /// Field descriptors used to build queries. Each holds the field name, its .NET type, the

@@ -3,7 +3,6 @@ using System.ServiceModel;
 
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using PelroLor.G4S.SalesforceConnector.Enum;
 
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

@@ -190,10 +190,10 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         public TypePicklistValue TypePicklist
         {
             get {
-                TypePicklistValue field;
+                TypePicklistValue @field;
         // A null or empty Type fails to parse and falls through to Unknown.
-        if (EnumHelper<TypePicklistValue>.TryParse(Type, out field))
-                    return field;
+        if (EnumHelper<TypePicklistValue>.TryParse(Type, out @field))
+                    return @field;
                 return TypePicklistValue.Unknown;
              }
             // Assigning Unknown is ignored, so the stored Type keeps its previous value instead of

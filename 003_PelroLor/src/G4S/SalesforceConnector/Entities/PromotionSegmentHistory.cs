@@ -198,9 +198,9 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         public FieldPicklistValue FieldPicklist
         {
             get {
-                FieldPicklistValue field;
-        if (EnumHelper<FieldPicklistValue>.TryParse(Field, out field))
-                    return field;
+                FieldPicklistValue @field;
+        if (EnumHelper<FieldPicklistValue>.TryParse(Field, out @field))
+                    return @field;
                 return FieldPicklistValue.Unknown;
              }
             set { if (value != FieldPicklistValue.Unknown) Field = value.ToString(); }
@@ -217,9 +217,9 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         public DataTypePicklistValue DataTypePicklist
         {
             get {
-                DataTypePicklistValue field;
-        if (EnumHelper<DataTypePicklistValue>.TryParse(DataType, out field))
-                    return field;
+                DataTypePicklistValue @field;
+        if (EnumHelper<DataTypePicklistValue>.TryParse(DataType, out @field))
+                    return @field;
                 return DataTypePicklistValue.Unknown;
              }
             set { if (value != DataTypePicklistValue.Unknown) DataType = value.ToString(); }

@@ -244,40 +244,40 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
         [System.Serializable()]
         public enum PromotionTierField {
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("Id", typeof(string), "id", true, true, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("Id", typeof(string), "id", true, true, false)]
             Id = 0,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDeleted = 1,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("Name", typeof(string), "string", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("Name", typeof(string), "string", false, false, false)]
             Name = 2,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             CreatedDate = 3,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("CreatedById", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("CreatedById", typeof(string), "reference", false, false, false)]
             CreatedById = 4,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             LastModifiedDate = 5,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("LastModifiedById", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("LastModifiedById", typeof(string), "reference", false, false, false)]
             LastModifiedById = 6,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             SystemModstamp = 7,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("LastViewedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("LastViewedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             LastViewedDate = 8,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("LastReferencedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("LastReferencedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             LastReferencedDate = 9,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("PromotionId", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("PromotionId", typeof(string), "reference", false, false, false)]
             PromotionId = 10,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("Rank", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("Rank", typeof(System.Nullable<int>), "int", false, false, true)]
             Rank = 11,
         }
         

@@ -373,55 +373,55 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
         [System.Serializable()]
         public enum PromotionTierFeedField {
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("Id", typeof(string), "id", true, true, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("Id", typeof(string), "id", true, true, false)]
             Id = 0,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("ParentId", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("ParentId", typeof(string), "reference", false, false, false)]
             ParentId = 1,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("Type", typeof(string), "picklist", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("Type", typeof(string), "picklist", false, false, true)]
             Type = 2,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("CreatedById", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("CreatedById", typeof(string), "reference", false, false, false)]
             CreatedById = 3,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             CreatedDate = 4,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDeleted = 5,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             LastModifiedDate = 6,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             SystemModstamp = 7,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("CommentCount", typeof(System.Nullable<int>), "int", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("CommentCount", typeof(System.Nullable<int>), "int", false, false, false)]
             CommentCount = 8,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("LikeCount", typeof(System.Nullable<int>), "int", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("LikeCount", typeof(System.Nullable<int>), "int", false, false, false)]
             LikeCount = 9,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("Title", typeof(string), "string", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("Title", typeof(string), "string", false, false, true)]
             Title = 10,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("Body", typeof(string), "textarea", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("Body", typeof(string), "textarea", false, false, true)]
             Body = 11,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("LinkUrl", typeof(string), "url", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("LinkUrl", typeof(string), "url", false, false, true)]
             LinkUrl = 12,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("IsRichText", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("IsRichText", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsRichText = 13,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("RelatedRecordId", typeof(string), "reference", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("RelatedRecordId", typeof(string), "reference", false, false, true)]
             RelatedRecordId = 14,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("InsertedById", typeof(string), "reference", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("InsertedById", typeof(string), "reference", false, false, true)]
             InsertedById = 15,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnumAttribute("BestCommentId", typeof(string), "reference", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("BestCommentId", typeof(string), "reference", false, false, true)]
             BestCommentId = 16,
         }
         

@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using PelroLor.G4S.SalesforceConnector.Attributes;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.Common.ExceptionHandling;
 using PelroLor.G4S.SalesforceConnector.Services;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

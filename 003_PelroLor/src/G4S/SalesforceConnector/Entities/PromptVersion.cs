@@ -1,7 +1,6 @@
 using System;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Binding;
 using PelroLor.G4S.SalesforceConnector.Services;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

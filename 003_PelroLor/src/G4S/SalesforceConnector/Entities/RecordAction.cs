@@ -1,4 +1,3 @@
-using PelroLor.G4S.SalesforceConnector.Commands;
 using PelroLor.G4S.SalesforceConnector.Metadata;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;

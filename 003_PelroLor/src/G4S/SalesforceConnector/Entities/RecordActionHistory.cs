@@ -6,7 +6,6 @@ using System.Linq.Expressions;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Query;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities {
 	/// <summary>

@@ -2,16 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Xml.Serialization;
-using PelroLor.G4S.SalesforceConnector.Controls;
-using PelroLor.G4S.SalesforceConnector.Extensions;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.TypeRegistration;
-using PelroLor.G4S.SalesforceConnector.Web;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Helpers;
 using System.Linq.Expressions;
-using PelroLor.G4S.SalesforceConnector.Linq;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

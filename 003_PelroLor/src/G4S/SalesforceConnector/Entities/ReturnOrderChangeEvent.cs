@@ -1,6 +1,5 @@
 using System;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Utilities;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.Common;
 

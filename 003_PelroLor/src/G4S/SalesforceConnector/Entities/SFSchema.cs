@@ -1,6 +1,6 @@
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
-	public class WorkPlanHistory : PelroLor.G4S.SalesforceConnector.Base.EntityBase
+	public class WorkPlanHistory : PelroLor.G4S.SalesforceConnector.Entities.EntityBase
 	{
 		/// <summary>
 		/// Salesforce Type
@@ -373,31 +373,31 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		public enum WorkPlanHistoryField
 		{
 			
-			[PelroLor.G4S.SalesforceConnector.Services.FieldEnum("Id", typeof(string), "id", true, true, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
 			Id,
 			
-			[PelroLor.G4S.SalesforceConnector.Services.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
 			IsDeleted,
 			
-			[PelroLor.G4S.SalesforceConnector.Services.FieldEnum("WorkPlanId", typeof(string), "reference", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("WorkPlanId", typeof(string), "reference", false, false, false)]
 			WorkPlanId,
 			
-			[PelroLor.G4S.SalesforceConnector.Services.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
 			CreatedById,
 			
-			[PelroLor.G4S.SalesforceConnector.Services.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
 			CreatedDate,
 			
-			[PelroLor.G4S.SalesforceConnector.Services.FieldEnum("Field", typeof(string), "picklist", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("Field", typeof(string), "picklist", false, false, false)]
 			Field,
 			
-			[PelroLor.G4S.SalesforceConnector.Services.FieldEnum("DataType", typeof(string), "picklist", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("DataType", typeof(string), "picklist", false, false, true)]
 			DataType,
 			
-			[PelroLor.G4S.SalesforceConnector.Services.FieldEnum("OldValue", typeof(string), "anyType", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("OldValue", typeof(string), "anyType", false, false, true)]
 			OldValue,
 			
-			[PelroLor.G4S.SalesforceConnector.Services.FieldEnum("NewValue", typeof(string), "anyType", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("NewValue", typeof(string), "anyType", false, false, true)]
 			NewValue,
 		}
 		
@@ -407,26 +407,26 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		/// </summary>
 		public class Fields
 		{
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField Id = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("Id", typeof(string), "id", true, true, false);
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsDeleted = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false);
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField WorkPlanId = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("WorkPlanId", typeof(string), "reference", false, false, false);
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField CreatedById = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField CreatedDate = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField Field = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("Field", typeof(string), "picklist", false, false, false);
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField DataType = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("DataType", typeof(string), "picklist", false, false, true);
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField OldValue = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("OldValue", typeof(string), "anyType", false, false, true);
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField NewValue = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("NewValue", typeof(string), "anyType", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Id", typeof(string), "id", true, true, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsDeleted = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField WorkPlanId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("WorkPlanId", typeof(string), "reference", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedById = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Field = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Field", typeof(string), "picklist", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField DataType = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("DataType", typeof(string), "picklist", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField OldValue = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("OldValue", typeof(string), "anyType", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField NewValue = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("NewValue", typeof(string), "anyType", false, false, true);
 			
 			// Relationship Fields
 			
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField WorkPlan(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("WorkPlan", fields);}
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField WorkPlan(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("WorkPlan", fields);}
 			
 			/// <summary>
 			/// This builds a reference to fields on the related CreatedBy record, for example
 			/// CreatedBy(User.Fields.Id), where the parent fields are passed as the params list.
 			/// The name must match the relationship name used by the property getter.
 			/// </summary>
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("CreatedBy", fields);}
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("CreatedBy", fields);}
 		}
 	}
 	
@@ -434,7 +434,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 	/// WorkPlanShare is one sharing row. It grants UserOrGroupId the AccessLevel on the WorkPlan
 	/// named by ParentId.
 	/// </summary>
-	public class WorkPlanShare : PelroLor.G4S.SalesforceConnector.Base.EntityBase
+	public class WorkPlanShare : PelroLor.G4S.SalesforceConnector.Entities.EntityBase
 	{
 		/// <summary>
 		/// Salesforce Type
@@ -700,55 +700,55 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		public enum WorkPlanShareField
 		{
 			
-			[PelroLor.G4S.SalesforceConnector.Services.FieldEnum("Id", typeof(string), "id", true, true, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
 			Id,
 			
-			[PelroLor.G4S.SalesforceConnector.Services.FieldEnum("ParentId", typeof(string), "reference", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("ParentId", typeof(string), "reference", false, false, false)]
 			ParentId,
 			
-			[PelroLor.G4S.SalesforceConnector.Services.FieldEnum("UserOrGroupId", typeof(string), "reference", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("UserOrGroupId", typeof(string), "reference", false, false, false)]
 			UserOrGroupId,
 			
-			[PelroLor.G4S.SalesforceConnector.Services.FieldEnum("AccessLevel", typeof(string), "picklist", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("AccessLevel", typeof(string), "picklist", false, false, false)]
 			AccessLevel,
 			
-			[PelroLor.G4S.SalesforceConnector.Services.FieldEnum("RowCause", typeof(string), "picklist", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("RowCause", typeof(string), "picklist", false, false, true)]
 			RowCause,
 			
-			[PelroLor.G4S.SalesforceConnector.Services.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
 			LastModifiedDate,
 			
-			[PelroLor.G4S.SalesforceConnector.Services.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
 			LastModifiedById,
 			
-			[PelroLor.G4S.SalesforceConnector.Services.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
 			IsDeleted,
 		}
 		
 		public class Fields
 		{
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField Id = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("Id", typeof(string), "id", true, true, false);
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField ParentId = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("ParentId", typeof(string), "reference", false, false, false);
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField UserOrGroupId = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("UserOrGroupId", typeof(string), "reference", false, false, false);
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField AccessLevel = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("AccessLevel", typeof(string), "picklist", false, false, false);
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField RowCause = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("RowCause", typeof(string), "picklist", false, false, true);
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField LastModifiedById = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsDeleted = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Id", typeof(string), "id", true, true, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ParentId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ParentId", typeof(string), "reference", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField UserOrGroupId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("UserOrGroupId", typeof(string), "reference", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField AccessLevel = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("AccessLevel", typeof(string), "picklist", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField RowCause = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("RowCause", typeof(string), "picklist", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedById = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsDeleted = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false);
 			
 			// Relationship Fields
 			
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField Parent(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("Parent", fields);}
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent", fields);}
 			
 			/// <summary>
 			/// The relationship names here must equal the keys used by the UserOrGroup_Group and
 			/// UserOrGroup_User properties above.
 			/// </summary>
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField UserOrGroup_Group(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("UserOrGroup_Group", fields);}
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField UserOrGroup_Group(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("UserOrGroup_Group", fields);}
 			
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField UserOrGroup_User(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("UserOrGroup_User", fields);}
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField UserOrGroup_User(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("UserOrGroup_User", fields);}
 			
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("LastModifiedBy", fields);}
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("LastModifiedBy", fields);}
 		}
 	}
 }

@@ -4,7 +4,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 	using System.ComponentModel;
 	using PelroLor.G4S.SalesforceConnector.Services;
 	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-	using PelroLor.G4S.Common.Attributes;
 
 	public class AccountTeamMember : EntityBase
 	{

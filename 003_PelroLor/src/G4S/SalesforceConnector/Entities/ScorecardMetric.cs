@@ -1,7 +1,6 @@
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     using PelroLor.G4S.Common;
-    using PelroLor.G4S.Common.Logging;
     using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
     using PelroLor.G4S.SalesforceConnector.Services;
     using System;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.SalesforceBulk;
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	/// <summary>

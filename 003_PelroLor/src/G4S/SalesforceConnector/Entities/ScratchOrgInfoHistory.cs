@@ -649,7 +649,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 
 		public ScratchOrgInfoHistory() : base(ScratchOrgInfoHistory.SFType) {}
 		public ScratchOrgInfoHistory(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base(ScratchOrgInfoHistory.SFType, result) { }
-		public ScratchOrgInfoHistory(global::PelroLor.G4S.SalesforceConnector.Entities.Id id) : base(ScratchOrgInfoHistory.SFType, id) { }
+		public ScratchOrgInfoHistory(global::PelroLor.G4S.SalesforceConnector.Id id) : base(ScratchOrgInfoHistory.SFType, id) { }
 
 		public class Fields
 		{		

@@ -371,7 +371,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 
 		public ScratchOrgInfoShare() : base(ScratchOrgInfoShare.SFType) {}
 		public ScratchOrgInfoShare(PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject result) : base(ScratchOrgInfoShare.SFType, result) { }
-		public ScratchOrgInfoShare(global::PelroLor.G4S.SalesforceConnector.Entities.Id id) : base(ScratchOrgInfoShare.SFType, id) { }
+		public ScratchOrgInfoShare(global::PelroLor.G4S.SalesforceConnector.Id id) : base(ScratchOrgInfoShare.SFType, id) { }
 
 		public class Fields
 		{		

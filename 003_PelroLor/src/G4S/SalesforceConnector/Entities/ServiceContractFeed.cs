@@ -3,10 +3,8 @@ using System.Diagnostics;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Extensions;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
-using FieldType = PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldType;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

@@ -4,7 +4,6 @@ using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Utils;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

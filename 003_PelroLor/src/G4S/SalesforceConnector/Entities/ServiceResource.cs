@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.Common.Extensions;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 { 
@@ -446,7 +445,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Updateable: not updateable</para>
 			/// <para>Nillable: not nillable</para>
 			/// </summary>
-			public static readonly Query.SObjectField Id = new Query.SObjectField("Id", typeof(string), "id" , true, true, false);
+			public static readonly Entities.SObjectField Id = new Entities.SObjectField("Id", typeof(string), "id" , true, true, false);
 
 			/// <summary>
 			/// Type: reference
@@ -455,7 +454,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Nillable: nillable</para>
 			/// <para>Reference: Group, User</para>
 			/// </summary>
-			public static readonly Query.SObjectField OwnerId = new Query.SObjectField("OwnerId", typeof(string), "reference" , false, false, false);
+			public static readonly Entities.SObjectField OwnerId = new Entities.SObjectField("OwnerId", typeof(string), "reference" , false, false, false);
 
 			/// <summary>
 			/// Type: string
@@ -463,7 +462,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Updateable: updateable</para>
 			/// <para>Nillable: nillable</para>
 			/// </summary>
-			public static readonly Query.SObjectField Name = new Query.SObjectField("Name", typeof(string), "string" , false, false, false);
+			public static readonly Entities.SObjectField Name = new Entities.SObjectField("Name", typeof(string), "string" , false, false, false);
 
 			/// <summary>
 			/// Type: datetime
@@ -471,7 +470,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Updateable: not updateable</para>
 			/// <para>Nillable: nillable</para>
 			/// </summary>
-			public static readonly Query.SObjectField CreatedDate = new Query.SObjectField("CreatedDate", typeof(DateTime?), "datetime" , false, false, false);
+			public static readonly Entities.SObjectField CreatedDate = new Entities.SObjectField("CreatedDate", typeof(DateTime?), "datetime" , false, false, false);
 
 			/// <summary>
 			/// Type: reference
@@ -480,7 +479,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Nillable: nillable</para>
 			/// <para>Reference: User</para>
 			/// </summary>
-			public static readonly Query.SObjectField CreatedById = new Query.SObjectField("CreatedById", typeof(string), "reference" , false, false, false);
+			public static readonly Entities.SObjectField CreatedById = new Entities.SObjectField("CreatedById", typeof(string), "reference" , false, false, false);
 
 			/// <summary>
 			/// Type: datetime
@@ -488,7 +487,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Updateable: not updateable</para>
 			/// <para>Nillable: nillable</para>
 			/// </summary>
-			public static readonly Query.SObjectField LastModifiedDate = new Query.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime" , false, false, false);
+			public static readonly Entities.SObjectField LastModifiedDate = new Entities.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime" , false, false, false);
 
 			/// <summary>
 			/// Type: reference
@@ -497,7 +496,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Nillable: nillable</para>
 			/// <para>Reference: User</para>
 			/// </summary>
-			public static readonly Query.SObjectField LastModifiedById = new Query.SObjectField("LastModifiedById", typeof(string), "reference" , false, false, false);
+			public static readonly Entities.SObjectField LastModifiedById = new Entities.SObjectField("LastModifiedById", typeof(string), "reference" , false, false, false);
 
 			/// <summary>
 			/// Type: datetime
@@ -505,7 +504,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Updateable: not updateable</para>
 			/// <para>Nillable: nillable</para>
 			/// </summary>
-			public static readonly Query.SObjectField SystemModstamp = new Query.SObjectField("SystemModstamp", typeof(DateTime?), "datetime" , false, false, false);
+			public static readonly Entities.SObjectField SystemModstamp = new Entities.SObjectField("SystemModstamp", typeof(DateTime?), "datetime" , false, false, false);
 
 			/// <summary>
 			/// Type: datetime
@@ -513,7 +512,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Updateable: not updateable</para>
 			/// <para>Nillable: nillable</para>
 			/// </summary>
-			public static readonly Query.SObjectField LastViewedDate = new Query.SObjectField("LastViewedDate", typeof(DateTime?), "datetime" , false, false, true);
+			public static readonly Entities.SObjectField LastViewedDate = new Entities.SObjectField("LastViewedDate", typeof(DateTime?), "datetime" , false, false, true);
 
 			/// <summary>
 			/// Type: datetime
@@ -521,7 +520,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Updateable: not updateable</para>
 			/// <para>Nillable: nillable</para>
 			/// </summary>
-			public static readonly Query.SObjectField LastReferencedDate = new Query.SObjectField("LastReferencedDate", typeof(DateTime?), "datetime" , false, false, true);
+			public static readonly Entities.SObjectField LastReferencedDate = new Entities.SObjectField("LastReferencedDate", typeof(DateTime?), "datetime" , false, false, true);
 
 			/// <summary>
 			/// Type: reference
@@ -530,7 +529,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Nillable: nillable</para>
 			/// <para>Reference: User</para>
 			/// </summary>
-			public static readonly Query.SObjectField RelatedRecordId = new Query.SObjectField("RelatedRecordId", typeof(string), "reference" , false, false, true);
+			public static readonly Entities.SObjectField RelatedRecordId = new Entities.SObjectField("RelatedRecordId", typeof(string), "reference" , false, false, true);
 
 			/// <summary>
 			/// Type: picklist
@@ -547,7 +546,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			///	<item><description>P (Planner)</description></item>
 			/// </list>
 			/// </summary>
-			public static readonly Query.SObjectField ResourceType = new Query.SObjectField("ResourceType", typeof(string), "picklist" , false, false, true);
+			public static readonly Entities.SObjectField ResourceType = new Entities.SObjectField("ResourceType", typeof(string), "picklist" , false, false, true);
 
 			/// <summary>
 			/// Type: textarea
@@ -555,7 +554,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Updateable: updateable</para>
 			/// <para>Nillable: nillable</para>
 			/// </summary>
-			public static readonly Query.SObjectField Description = new Query.SObjectField("Description", typeof(string), "textarea" , false, false, true);
+			public static readonly Entities.SObjectField Description = new Entities.SObjectField("Description", typeof(string), "textarea" , false, false, true);
 
 			/// <summary>
 			/// Type: boolean
@@ -563,7 +562,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Updateable: updateable</para>
 			/// <para>Nillable: not nillable</para>
 			/// </summary>
-			public static readonly Query.SObjectField IsActive = new Query.SObjectField("IsActive", typeof(bool?), "boolean" , false, false, false);
+			public static readonly Entities.SObjectField IsActive = new Entities.SObjectField("IsActive", typeof(bool?), "boolean" , false, false, false);
 
 			/// <summary>
 			/// Type: reference
@@ -572,7 +571,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Nillable: nillable</para>
 			/// <para>Reference: Location</para>
 			/// </summary>
-			public static readonly Query.SObjectField LocationId = new Query.SObjectField("LocationId", typeof(string), "reference" , false, false, true);
+			public static readonly Entities.SObjectField LocationId = new Entities.SObjectField("LocationId", typeof(string), "reference" , false, false, true);
 
 			/// <summary>
 			/// Type: reference
@@ -581,7 +580,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Nillable: nillable</para>
 			/// <para>Reference: Account</para>
 			/// </summary>
-			public static readonly Query.SObjectField AccountId = new Query.SObjectField("AccountId", typeof(string), "reference" , false, false, true);
+			public static readonly Entities.SObjectField AccountId = new Entities.SObjectField("AccountId", typeof(string), "reference" , false, false, true);
 
 			/// <summary>
 			/// Type: boolean
@@ -589,7 +588,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Updateable: updateable</para>
 			/// <para>Nillable: not nillable</para>
 			/// </summary>
-			public static readonly Query.SObjectField IsPrimary = new Query.SObjectField("IsPrimary", typeof(bool?), "boolean" , false, false, false);
+			public static readonly Entities.SObjectField IsPrimary = new Entities.SObjectField("IsPrimary", typeof(bool?), "boolean" , false, false, false);
 
 			#endregion
 
@@ -598,72 +597,72 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <summary>
 			/// Helper method for Related ServiceResource.OwnerId field for related field query.
 			/// </summary>
-			public static Query.ReferenceSObjectField Owner_Group(params Query.SObjectField[] fields)
+			public static Entities.ReferenceSObjectField Owner_Group(params Entities.SObjectField[] fields)
 			{ 
 				// The name passed here must stay equal to the key used by the Owner_Group property
 				// on the entity. Both Owner_Group and Owner_User resolve through the one OwnerId
 				// field.
-				return new Query.ReferenceSObjectField("Owner_Group", fields);	
+				return new Entities.ReferenceSObjectField("Owner_Group", fields);	
 			}
 		
 			/// <summary>
 			/// Helper method for Related ServiceResource.OwnerId field for related field query.
 			/// </summary>
-			public static Query.ReferenceSObjectField Owner_User(params Query.SObjectField[] fields)
+			public static Entities.ReferenceSObjectField Owner_User(params Entities.SObjectField[] fields)
 			{ 
 				// The name must stay equal to the key used by the Owner_User property. This is the
 				// User side of the OwnerId reference, and Owner_Group is the Group side.
-				return new Query.ReferenceSObjectField("Owner_User", fields);	
+				return new Entities.ReferenceSObjectField("Owner_User", fields);	
 			}
 		
 			/// <summary>
 			/// Helper method for Related ServiceResource.CreatedById field for related field query.
 			/// </summary>
-			public static Query.ReferenceSObjectField CreatedBy(params Query.SObjectField[] fields)
+			public static Entities.ReferenceSObjectField CreatedBy(params Entities.SObjectField[] fields)
 			{ 
 				// The name must match the "CreatedBy" key used by the CreatedBy property of the
 				// entity.
-				return new Query.ReferenceSObjectField("CreatedBy", fields);	
+				return new Entities.ReferenceSObjectField("CreatedBy", fields);	
 			}
 		
 			/// <summary>
 			/// Helper method for Related ServiceResource.LastModifiedById field for related field query.
 			/// </summary>
-			public static Query.ReferenceSObjectField LastModifiedBy(params Query.SObjectField[] fields)
+			public static Entities.ReferenceSObjectField LastModifiedBy(params Entities.SObjectField[] fields)
 			{ 
 				// The name must match the "LastModifiedBy" key used by the LastModifiedBy property
 				// of the entity.
-				return new Query.ReferenceSObjectField("LastModifiedBy", fields);	
+				return new Entities.ReferenceSObjectField("LastModifiedBy", fields);	
 			}
 		
 			/// <summary>
 			/// Helper method for Related ServiceResource.RelatedRecordId field for related field query.
 			/// </summary>
-			public static Query.ReferenceSObjectField RelatedRecord(params Query.SObjectField[] fields)
+			public static Entities.ReferenceSObjectField RelatedRecord(params Entities.SObjectField[] fields)
 			{ 
 				// The name must match the "RelatedRecord" key used by the RelatedRecord property
 				// of the entity.
-				return new Query.ReferenceSObjectField("RelatedRecord", fields);	
+				return new Entities.ReferenceSObjectField("RelatedRecord", fields);	
 			}
 		
 			/// <summary>
 			/// Helper method for Related ServiceResource.LocationId field for related field query.
 			/// </summary>
-			public static Query.ReferenceSObjectField Location(params Query.SObjectField[] fields)
+			public static Entities.ReferenceSObjectField Location(params Entities.SObjectField[] fields)
 			{ 
 				// The name must match the "Location" key used by the Location property of the
 				// entity.
-				return new Query.ReferenceSObjectField("Location", fields);	
+				return new Entities.ReferenceSObjectField("Location", fields);	
 			}
 		
 			/// <summary>
 			/// Helper method for Related ServiceResource.AccountId field for related field query.
 			/// </summary>
-			public static Query.ReferenceSObjectField Account(params Query.SObjectField[] fields)
+			public static Entities.ReferenceSObjectField Account(params Entities.SObjectField[] fields)
 			{ 
 				// The name must match the "Account" key used by the Account property of the
 				// entity.
-				return new Query.ReferenceSObjectField("Account", fields);	
+				return new Entities.ReferenceSObjectField("Account", fields);	
 			}
 		
 			#endregion

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.Common.Extensions;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 { 
@@ -404,7 +403,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Updateable: not updateable</para>
 			/// <para>Nillable: not nillable</para>
 			/// </summary>
-			public static readonly Query.SObjectField Id = new Query.SObjectField("Id", typeof(string), "id" , true, true, true);
+			public static readonly Entities.SObjectField Id = new Entities.SObjectField("Id", typeof(string), "id" , true, true, true);
 
 			/// <summary>
 			/// Type: string
@@ -412,7 +411,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Updateable: not updateable</para>
 			/// <para>Nillable: not nillable</para>
 			/// </summary>
-			public static readonly Query.SObjectField ReplayId = new Query.SObjectField("ReplayId", typeof(string), "string" , false, false, true);
+			public static readonly Entities.SObjectField ReplayId = new Entities.SObjectField("ReplayId", typeof(string), "string" , false, false, true);
 
 			/// <summary>
 			/// Type: complexvalue
@@ -420,7 +419,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Updateable: not updateable</para>
 			/// <para>Nillable: not nillable</para>
 			/// </summary>
-			public static readonly Query.SObjectField ChangeEventHeader = new Query.SObjectField("ChangeEventHeader", typeof(string), "complexvalue" , false, false, false);
+			public static readonly Entities.SObjectField ChangeEventHeader = new Entities.SObjectField("ChangeEventHeader", typeof(string), "complexvalue" , false, false, false);
 
 			/// <summary>
 			/// Type: reference
@@ -429,7 +428,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Nillable: nillable</para>
 			/// <para>Reference: User</para>
 			/// </summary>
-			public static readonly Query.SObjectField OwnerId = new Query.SObjectField("OwnerId", typeof(string), "reference" , false, false, true);
+			public static readonly Entities.SObjectField OwnerId = new Entities.SObjectField("OwnerId", typeof(string), "reference" , false, false, true);
 
 			/// <summary>
 			/// Type: string
@@ -437,7 +436,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Updateable: updateable</para>
 			/// <para>Nillable: nillable</para>
 			/// </summary>
-			public static readonly Query.SObjectField Name = new Query.SObjectField("Name", typeof(string), "string" , false, false, true);
+			public static readonly Entities.SObjectField Name = new Entities.SObjectField("Name", typeof(string), "string" , false, false, true);
 
 			/// <summary>
 			/// Type: datetime
@@ -445,7 +444,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Updateable: not updateable</para>
 			/// <para>Nillable: nillable</para>
 			/// </summary>
-			public static readonly Query.SObjectField CreatedDate = new Query.SObjectField("CreatedDate", typeof(DateTime?), "datetime" , false, false, true);
+			public static readonly Entities.SObjectField CreatedDate = new Entities.SObjectField("CreatedDate", typeof(DateTime?), "datetime" , false, false, true);
 
 			/// <summary>
 			/// Type: reference
@@ -454,7 +453,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Nillable: nillable</para>
 			/// <para>Reference: User</para>
 			/// </summary>
-			public static readonly Query.SObjectField CreatedById = new Query.SObjectField("CreatedById", typeof(string), "reference" , false, false, true);
+			public static readonly Entities.SObjectField CreatedById = new Entities.SObjectField("CreatedById", typeof(string), "reference" , false, false, true);
 
 			/// <summary>
 			/// Type: datetime
@@ -462,7 +461,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Updateable: not updateable</para>
 			/// <para>Nillable: nillable</para>
 			/// </summary>
-			public static readonly Query.SObjectField LastModifiedDate = new Query.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime" , false, false, true);
+			public static readonly Entities.SObjectField LastModifiedDate = new Entities.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime" , false, false, true);
 
 			/// <summary>
 			/// Type: reference
@@ -471,7 +470,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Nillable: nillable</para>
 			/// <para>Reference: User</para>
 			/// </summary>
-			public static readonly Query.SObjectField LastModifiedById = new Query.SObjectField("LastModifiedById", typeof(string), "reference" , false, false, true);
+			public static readonly Entities.SObjectField LastModifiedById = new Entities.SObjectField("LastModifiedById", typeof(string), "reference" , false, false, true);
 
 			/// <summary>
 			/// Type: reference
@@ -480,7 +479,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Nillable: nillable</para>
 			/// <para>Reference: User</para>
 			/// </summary>
-			public static readonly Query.SObjectField RelatedRecordId = new Query.SObjectField("RelatedRecordId", typeof(string), "reference" , false, false, true);
+			public static readonly Entities.SObjectField RelatedRecordId = new Entities.SObjectField("RelatedRecordId", typeof(string), "reference" , false, false, true);
 
 			/// <summary>
 			/// Type: picklist
@@ -497,7 +496,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			///	<item><description>P (Planner)</description></item>
 			/// </list>
 			/// </summary>
-			public static readonly Query.SObjectField ResourceType = new Query.SObjectField("ResourceType", typeof(string), "picklist" , false, false, true);
+			public static readonly Entities.SObjectField ResourceType = new Entities.SObjectField("ResourceType", typeof(string), "picklist" , false, false, true);
 
 			/// <summary>
 			/// Type: textarea
@@ -505,7 +504,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Updateable: updateable</para>
 			/// <para>Nillable: nillable</para>
 			/// </summary>
-			public static readonly Query.SObjectField Description = new Query.SObjectField("Description", typeof(string), "textarea" , false, false, true);
+			public static readonly Entities.SObjectField Description = new Entities.SObjectField("Description", typeof(string), "textarea" , false, false, true);
 
 			/// <summary>
 			/// Type: boolean
@@ -513,7 +512,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Updateable: updateable</para>
 			/// <para>Nillable: not nillable</para>
 			/// </summary>
-			public static readonly Query.SObjectField IsActive = new Query.SObjectField("IsActive", typeof(bool?), "boolean" , false, false, false);
+			public static readonly Entities.SObjectField IsActive = new Entities.SObjectField("IsActive", typeof(bool?), "boolean" , false, false, false);
 
 			/// <summary>
 			/// Type: reference
@@ -522,7 +521,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Nillable: nillable</para>
 			/// <para>Reference: Location</para>
 			/// </summary>
-			public static readonly Query.SObjectField LocationId = new Query.SObjectField("LocationId", typeof(string), "reference" , false, false, true);
+			public static readonly Entities.SObjectField LocationId = new Entities.SObjectField("LocationId", typeof(string), "reference" , false, false, true);
 
 			/// <summary>
 			/// Type: reference
@@ -531,7 +530,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Nillable: nillable</para>
 			/// <para>Reference: Account</para>
 			/// </summary>
-			public static readonly Query.SObjectField AccountId = new Query.SObjectField("AccountId", typeof(string), "reference" , false, false, true);
+			public static readonly Entities.SObjectField AccountId = new Entities.SObjectField("AccountId", typeof(string), "reference" , false, false, true);
 
 			/// <summary>
 			/// Type: boolean
@@ -539,7 +538,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <para>Updateable: updateable</para>
 			/// <para>Nillable: not nillable</para>
 			/// </summary>
-			public static readonly Query.SObjectField IsPrimary = new Query.SObjectField("IsPrimary", typeof(bool?), "boolean" , false, false, false);
+			public static readonly Entities.SObjectField IsPrimary = new Entities.SObjectField("IsPrimary", typeof(bool?), "boolean" , false, false, false);
 
 			#endregion
 
@@ -548,62 +547,62 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// <summary>
 			/// Helper method for Related ServiceResourceChangeEvent.OwnerId field for related field query.
 			/// </summary>
-			public static Query.ReferenceSObjectField OwnerIdReference(params Query.SObjectField[] fields)
+			public static Entities.ReferenceSObjectField OwnerIdReference(params Entities.SObjectField[] fields)
 			{ 
 				// The name must match the "OwnerIdReference" key on the change event. On this
 				// object the relationship keys take the id field name plus "Reference", unlike the
 				// keys on ServiceResource.
-				return new Query.ReferenceSObjectField("OwnerIdReference", fields);	
+				return new Entities.ReferenceSObjectField("OwnerIdReference", fields);	
 			}
 		
 			/// <summary>
 			/// Helper method for Related ServiceResourceChangeEvent.CreatedById field for related field query.
 			/// </summary>
-			public static Query.ReferenceSObjectField CreatedByIdReference(params Query.SObjectField[] fields)
+			public static Entities.ReferenceSObjectField CreatedByIdReference(params Entities.SObjectField[] fields)
 			{ 
 				// The name must match the "CreatedByIdReference" key used by the
 				// CreatedByIdReference property.
-				return new Query.ReferenceSObjectField("CreatedByIdReference", fields);	
+				return new Entities.ReferenceSObjectField("CreatedByIdReference", fields);	
 			}
 		
 			/// <summary>
 			/// Helper method for Related ServiceResourceChangeEvent.LastModifiedById field for related field query.
 			/// </summary>
-			public static Query.ReferenceSObjectField LastModifiedByIdReference(params Query.SObjectField[] fields)
+			public static Entities.ReferenceSObjectField LastModifiedByIdReference(params Entities.SObjectField[] fields)
 			{ 
 				// The name must match the "LastModifiedByIdReference" key used by the
 				// LastModifiedByIdReference property.
-				return new Query.ReferenceSObjectField("LastModifiedByIdReference", fields);	
+				return new Entities.ReferenceSObjectField("LastModifiedByIdReference", fields);	
 			}
 		
 			/// <summary>
 			/// Helper method for Related ServiceResourceChangeEvent.RelatedRecordId field for related field query.
 			/// </summary>
-			public static Query.ReferenceSObjectField RelatedRecordIdReference(params Query.SObjectField[] fields)
+			public static Entities.ReferenceSObjectField RelatedRecordIdReference(params Entities.SObjectField[] fields)
 			{ 
 				// The name must match the "RelatedRecordIdReference" key used by the
 				// RelatedRecordIdReference property.
-				return new Query.ReferenceSObjectField("RelatedRecordIdReference", fields);	
+				return new Entities.ReferenceSObjectField("RelatedRecordIdReference", fields);	
 			}
 		
 			/// <summary>
 			/// Helper method for Related ServiceResourceChangeEvent.LocationId field for related field query.
 			/// </summary>
-			public static Query.ReferenceSObjectField LocationIdReference(params Query.SObjectField[] fields)
+			public static Entities.ReferenceSObjectField LocationIdReference(params Entities.SObjectField[] fields)
 			{ 
 				// The name must match the "LocationIdReference" key used by the
 				// LocationIdReference property.
-				return new Query.ReferenceSObjectField("LocationIdReference", fields);	
+				return new Entities.ReferenceSObjectField("LocationIdReference", fields);	
 			}
 		
 			/// <summary>
 			/// Helper method for Related ServiceResourceChangeEvent.AccountId field for related field query.
 			/// </summary>
-			public static Query.ReferenceSObjectField AccountIdReference(params Query.SObjectField[] fields)
+			public static Entities.ReferenceSObjectField AccountIdReference(params Entities.SObjectField[] fields)
 			{ 
 				// The name must match the "AccountIdReference" key used by the AccountIdReference
 				// property.
-				return new Query.ReferenceSObjectField("AccountIdReference", fields);	
+				return new Entities.ReferenceSObjectField("AccountIdReference", fields);	
 			}
 		
 			#endregion

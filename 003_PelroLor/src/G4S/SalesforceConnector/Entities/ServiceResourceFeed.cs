@@ -4,9 +4,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
     using System.ComponentModel;
     using System.Web.Services.Protocols;
     using PelroLor.G4S.Common;
-    using PelroLor.G4S.SalesforceConnector.CustomSalesforcePartner;
-    using PelroLor.G4S.SalesforceConnector.Enums;
-    using PelroLor.G4S.SalesforceConnector.Results;
     using SalesforcePartner;
 
     /// <summary>

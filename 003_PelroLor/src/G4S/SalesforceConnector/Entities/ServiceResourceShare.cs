@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.ServiceModel;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Extensions;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
 namespace PelroLor.G4S.SalesforceConnector.Entities

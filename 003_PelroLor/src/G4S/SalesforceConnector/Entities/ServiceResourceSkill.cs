@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Extensions;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
 namespace PelroLor.G4S.SalesforceConnector.Entities

@@ -1,12 +1,9 @@
 using System;
 using System.Linq;
 using System.Xml.Serialization;
-using PelroLor.G4S.Parsers;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Query;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using PelroLor.G4S.SalesforceConnector.Results;
 using System.Text.RegularExpressions;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
@@ -399,7 +396,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// Id (Id)
         /// </summary>	
         public static readonly SObjectField Id =
-            new SObjectField("Id", typeof(string), "id", 	isIdLookup: true, 	isCaseSensitive: true, 	isCalculated: false);
+            new SObjectField("Id", typeof(string), "id", 	true, 	true, 	false);
                 
         /// <summary>
         /// This builds a reference to the creating user and selects the supplied nested fields.
@@ -441,151 +438,151 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// Owner ID (Lookup(User,Group))
         /// </summary>	
         public static readonly SObjectField OwnerId =
-            new SObjectField("OwnerId", typeof(string), "reference", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: false);
+            new SObjectField("OwnerId", typeof(string), "reference", 	false, 	false, 	false);
                 
         /// <summary>
         /// Deleted (Checkbox)
         /// </summary>	
         public static readonly SObjectField IsDeleted =
-            new SObjectField("IsDeleted", typeof(bool?), "boolean", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: false);
+            new SObjectField("IsDeleted", typeof(bool?), "boolean", 	false, 	false, 	false);
                 
         /// <summary>
         /// Service Territory Name (Text(255))
         /// </summary>	
         public static readonly SObjectField Name =
-            new SObjectField("Name", typeof(string), "string", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: false);
+            new SObjectField("Name", typeof(string), "string", 	false, 	false, 	false);
                 
         /// <summary>
         /// Created Date (DateTime)
         /// </summary>	
         public static readonly SObjectField CreatedDate =
-            new SObjectField("CreatedDate", typeof(DateTime?), "datetime", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: false);
+            new SObjectField("CreatedDate", typeof(DateTime?), "datetime", 	false, 	false, 	false);
                 
         /// <summary>
         /// Created By ID (Lookup(User))
         /// </summary>	
         public static readonly SObjectField CreatedById =
-            new SObjectField("CreatedById", typeof(string), "reference", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: false);
+            new SObjectField("CreatedById", typeof(string), "reference", 	false, 	false, 	false);
                 
         /// <summary>
         /// Last Modified Date (DateTime)
         /// </summary>	
         public static readonly SObjectField LastModifiedDate =
-            new SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: false);
+            new SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", 	false, 	false, 	false);
                 
         /// <summary>
         /// Last Modified By ID (Lookup(User))
         /// </summary>	
         public static readonly SObjectField LastModifiedById =
-            new SObjectField("LastModifiedById", typeof(string), "reference", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: false);
+            new SObjectField("LastModifiedById", typeof(string), "reference", 	false, 	false, 	false);
                 
         /// <summary>
         /// System Modstamp (DateTime)
         /// </summary>	
         public static readonly SObjectField SystemModstamp =
-            new SObjectField("SystemModstamp", typeof(DateTime?), "datetime", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: false);
+            new SObjectField("SystemModstamp", typeof(DateTime?), "datetime", 	false, 	false, 	false);
                 
         /// <summary>
         /// Last Viewed Date (DateTime)
         /// </summary>	
         public static readonly SObjectField LastViewedDate =
-            new SObjectField("LastViewedDate", typeof(DateTime?), "datetime", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true);
+            new SObjectField("LastViewedDate", typeof(DateTime?), "datetime", 	false, 	false, 	true);
                 
         /// <summary>
         /// Last Referenced Date (DateTime)
         /// </summary>	
         public static readonly SObjectField LastReferencedDate =
-            new SObjectField("LastReferencedDate", typeof(DateTime?), "datetime", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true);
+            new SObjectField("LastReferencedDate", typeof(DateTime?), "datetime", 	false, 	false, 	true);
                 
         /// <summary>
         /// Parent Territory ID (Lookup(ServiceTerritory))
         /// </summary>	
         public static readonly SObjectField ParentTerritoryId =
-            new SObjectField("ParentTerritoryId", typeof(string), "reference", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true);
+            new SObjectField("ParentTerritoryId", typeof(string), "reference", 	false, 	false, 	true);
                 
         /// <summary>
         /// Top Level Territory ID (Lookup(ServiceTerritory))
         /// </summary>	
         public static readonly SObjectField TopLevelTerritoryId =
-            new SObjectField("TopLevelTerritoryId", typeof(string), "reference", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true);
+            new SObjectField("TopLevelTerritoryId", typeof(string), "reference", 	false, 	false, 	true);
                 
         /// <summary>
         /// Description (Text(30000))
         /// </summary>	
         public static readonly SObjectField Description =
-            new SObjectField("Description", typeof(string), "textarea", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true);
+            new SObjectField("Description", typeof(string), "textarea", 	false, 	false, 	true);
                 
         /// <summary>
         /// Operating Hours ID (Lookup(OperatingHours))
         /// </summary>	
         public static readonly SObjectField OperatingHoursId =
-            new SObjectField("OperatingHoursId", typeof(string), "reference", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: false);
+            new SObjectField("OperatingHoursId", typeof(string), "reference", 	false, 	false, 	false);
                 
         /// <summary>
         /// Street (TextArea)
         /// </summary>	
         public static readonly SObjectField Street =
-            new SObjectField("Street", typeof(string), "textarea", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true);
+            new SObjectField("Street", typeof(string), "textarea", 	false, 	false, 	true);
                 
         /// <summary>
         /// City (Text(255))
         /// </summary>	
         public static readonly SObjectField City =
-            new SObjectField("City", typeof(string), "string", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true);
+            new SObjectField("City", typeof(string), "string", 	false, 	false, 	true);
                 
         /// <summary>
         /// State/Province (Text(80))
         /// </summary>	
         public static readonly SObjectField State =
-            new SObjectField("State", typeof(string), "string", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true);
+            new SObjectField("State", typeof(string), "string", 	false, 	false, 	true);
                 
         /// <summary>
         /// Zip/Postal Code (Text(20))
         /// </summary>	
         public static readonly SObjectField PostalCode =
-            new SObjectField("PostalCode", typeof(string), "string", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true);
+            new SObjectField("PostalCode", typeof(string), "string", 	false, 	false, 	true);
                 
         /// <summary>
         /// Country (Text(80))
         /// </summary>	
         public static readonly SObjectField Country =
-            new SObjectField("Country", typeof(string), "string", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true);
+            new SObjectField("Country", typeof(string), "string", 	false, 	false, 	true);
                 
         /// <summary>
         /// Latitude (Double(13))
         /// </summary>	
         public static readonly SObjectField Latitude =
-            new SObjectField("Latitude", typeof(double?), "double", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true);
+            new SObjectField("Latitude", typeof(double?), "double", 	false, 	false, 	true);
                 
         /// <summary>
         /// Longitude (Double(13))
         /// </summary>	
         public static readonly SObjectField Longitude =
-            new SObjectField("Longitude", typeof(double?), "double", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true);
+            new SObjectField("Longitude", typeof(double?), "double", 	false, 	false, 	true);
                 
         /// <summary>
         /// Geocode Accuracy (Picklist)
         /// </summary>	
         public static readonly SObjectField GeocodeAccuracy =
-            new SObjectField("GeocodeAccuracy", typeof(string), "picklist", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true);
+            new SObjectField("GeocodeAccuracy", typeof(string), "picklist", 	false, 	false, 	true);
                 
         /// <summary>
         /// Address Type (Address)
         /// </summary>	
         public static readonly SObjectField Address =
-            new SObjectField("Address", typeof(string), "address", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true);
+            new SObjectField("Address", typeof(string), "address", 	false, 	false, 	true);
                 
         /// <summary>
         /// Active (Checkbox)
         /// </summary>	
         public static readonly SObjectField IsActive =
-            new SObjectField("IsActive", typeof(bool?), "boolean", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: false);
+            new SObjectField("IsActive", typeof(bool?), "boolean", 	false, 	false, 	false);
                 
         /// <summary>
         /// Typical in Territory Travel Time (Double(4, 0))
         /// </summary>	
         public static readonly SObjectField TypicalInTerritoryTravelTime =
-            new SObjectField("TypicalInTerritoryTravelTime", typeof(double?), "double", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true);
+            new SObjectField("TypicalInTerritoryTravelTime", typeof(double?), "double", 	false, 	false, 	true);
         #endregion
         }
       
@@ -663,132 +660,132 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <summary>
             /// Id (TypeCode: id, isIdLookup: true, isCaseSensitive: true, isCalculated: false)
             /// </summary>
-            [FieldEnum("Id", typeof(string), "id", 	isIdLookup: true, 	isCaseSensitive: true, 	isCalculated: false)]
+            [FieldEnum("Id", typeof(string), "id", 	true, 	true, 	false)]
             Id,
             /// <summary>
             /// OwnerId (TypeCode: reference, isIdLookup: false, isCaseSensitive: false, isCalculated: false)
             /// </summary>
-            [FieldEnum("OwnerId", typeof(string), "reference", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: false)]
+            [FieldEnum("OwnerId", typeof(string), "reference", 	false, 	false, 	false)]
             OwnerId,
             /// <summary>
             /// IsDeleted (TypeCode: boolean, isIdLookup: false, isCaseSensitive: false, isCalculated: false)
             /// </summary>
-            [FieldEnum("IsDeleted", typeof(bool?), "boolean", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: false)]
+            [FieldEnum("IsDeleted", typeof(bool?), "boolean", 	false, 	false, 	false)]
             IsDeleted,
             /// <summary>
             /// Name (TypeCode: string, isIdLookup: false, isCaseSensitive: false, isCalculated: false)
             /// </summary>
-            [FieldEnum("Name", typeof(string), "string", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: false)]
+            [FieldEnum("Name", typeof(string), "string", 	false, 	false, 	false)]
             Name,
             /// <summary>
             /// CreatedDate (TypeCode: datetime, isIdLookup: false, isCaseSensitive: false, isCalculated: false)
             /// </summary>
-            [FieldEnum("CreatedDate", typeof(DateTime?), "datetime", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: false)]
+            [FieldEnum("CreatedDate", typeof(DateTime?), "datetime", 	false, 	false, 	false)]
             CreatedDate,
             /// <summary>
             /// CreatedById (TypeCode: reference, isIdLookup: false, isCaseSensitive: false, isCalculated: false)
             /// </summary>
-            [FieldEnum("CreatedById", typeof(string), "reference", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: false)]
+            [FieldEnum("CreatedById", typeof(string), "reference", 	false, 	false, 	false)]
             CreatedById,
             /// <summary>
             /// LastModifiedDate (TypeCode: datetime, isIdLookup: false, isCaseSensitive: false, isCalculated: false)
             /// </summary>
-            [FieldEnum("LastModifiedDate", typeof(DateTime?), "datetime", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: false)]
+            [FieldEnum("LastModifiedDate", typeof(DateTime?), "datetime", 	false, 	false, 	false)]
             LastModifiedDate,
             /// <summary>
             /// LastModifiedById (TypeCode: reference, isIdLookup: false, isCaseSensitive: false, isCalculated: false)
             /// </summary>
-            [FieldEnum("LastModifiedById", typeof(string), "reference", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: false)]
+            [FieldEnum("LastModifiedById", typeof(string), "reference", 	false, 	false, 	false)]
             LastModifiedById,
             /// <summary>
             /// SystemModstamp (TypeCode: datetime, isIdLookup: false, isCaseSensitive: false, isCalculated: false)
             /// </summary>
-            [FieldEnum("SystemModstamp", typeof(DateTime?), "datetime", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: false)]
+            [FieldEnum("SystemModstamp", typeof(DateTime?), "datetime", 	false, 	false, 	false)]
             SystemModstamp,
             /// <summary>
             /// LastViewedDate (TypeCode: datetime, isIdLookup: false, isCaseSensitive: false, isCalculated: true)
             /// </summary>
-            [FieldEnum("LastViewedDate", typeof(DateTime?), "datetime", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true)]
+            [FieldEnum("LastViewedDate", typeof(DateTime?), "datetime", 	false, 	false, 	true)]
             LastViewedDate,
             /// <summary>
             /// LastReferencedDate (TypeCode: datetime, isIdLookup: false, isCaseSensitive: false, isCalculated: true)
             /// </summary>
-            [FieldEnum("LastReferencedDate", typeof(DateTime?), "datetime", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true)]
+            [FieldEnum("LastReferencedDate", typeof(DateTime?), "datetime", 	false, 	false, 	true)]
             LastReferencedDate,
             /// <summary>
             /// ParentTerritoryId (TypeCode: reference, isIdLookup: false, isCaseSensitive: false, isCalculated: true)
             /// </summary>
-            [FieldEnum("ParentTerritoryId", typeof(string), "reference", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true)]
+            [FieldEnum("ParentTerritoryId", typeof(string), "reference", 	false, 	false, 	true)]
             ParentTerritoryId,
             /// <summary>
             /// TopLevelTerritoryId (TypeCode: reference, isIdLookup: false, isCaseSensitive: false, isCalculated: true)
             /// </summary>
-            [FieldEnum("TopLevelTerritoryId", typeof(string), "reference", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true)]
+            [FieldEnum("TopLevelTerritoryId", typeof(string), "reference", 	false, 	false, 	true)]
             TopLevelTerritoryId,
             /// <summary>
             /// Description (TypeCode: textarea, isIdLookup: false, isCaseSensitive: false, isCalculated: true)
             /// </summary>
-            [FieldEnum("Description", typeof(string), "textarea", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true)]
+            [FieldEnum("Description", typeof(string), "textarea", 	false, 	false, 	true)]
             Description,
             /// <summary>
             /// OperatingHoursId (TypeCode: reference, isIdLookup: false, isCaseSensitive: false, isCalculated: false)
             /// </summary>
-            [FieldEnum("OperatingHoursId", typeof(string), "reference", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: false)]
+            [FieldEnum("OperatingHoursId", typeof(string), "reference", 	false, 	false, 	false)]
             OperatingHoursId,
             /// <summary>
             /// Street (TypeCode: textarea, isIdLookup: false, isCaseSensitive: false, isCalculated: true)
             /// </summary>
-            [FieldEnum("Street", typeof(string), "textarea", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true)]
+            [FieldEnum("Street", typeof(string), "textarea", 	false, 	false, 	true)]
             Street,
             /// <summary>
             /// City (TypeCode: string, isIdLookup: false, isCaseSensitive: false, isCalculated: true)
             /// </summary>
-            [FieldEnum("City", typeof(string), "string", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true)]
+            [FieldEnum("City", typeof(string), "string", 	false, 	false, 	true)]
             City,
             /// <summary>
             /// State (TypeCode: string, isIdLookup: false, isCaseSensitive: false, isCalculated: true)
             /// </summary>
-            [FieldEnum("State", typeof(string), "string", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true)]
+            [FieldEnum("State", typeof(string), "string", 	false, 	false, 	true)]
             State,
             /// <summary>
             /// PostalCode (TypeCode: string, isIdLookup: false, isCaseSensitive: false, isCalculated: true)
             /// </summary>
-            [FieldEnum("PostalCode", typeof(string), "string", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true)]
+            [FieldEnum("PostalCode", typeof(string), "string", 	false, 	false, 	true)]
             PostalCode,
             /// <summary>
             /// Country (TypeCode: string, isIdLookup: false, isCaseSensitive: false, isCalculated: true)
             /// </summary>
-            [FieldEnum("Country", typeof(string), "string", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true)]
+            [FieldEnum("Country", typeof(string), "string", 	false, 	false, 	true)]
             Country,
             /// <summary>
             /// Latitude (TypeCode: double, isIdLookup: false, isCaseSensitive: false, isCalculated: true)
             /// </summary>
-            [FieldEnum("Latitude", typeof(double?), "double", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true)]
+            [FieldEnum("Latitude", typeof(double?), "double", 	false, 	false, 	true)]
             Latitude,
             /// <summary>
             /// Longitude (TypeCode: double, isIdLookup: false, isCaseSensitive: false, isCalculated: true)
             /// </summary>
-            [FieldEnum("Longitude", typeof(double?), "double", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true)]
+            [FieldEnum("Longitude", typeof(double?), "double", 	false, 	false, 	true)]
             Longitude,
             /// <summary>
             /// GeocodeAccuracy (TypeCode: picklist, isIdLookup: false, isCaseSensitive: false, isCalculated: true)
             /// </summary>
-            [FieldEnum("GeocodeAccuracy", typeof(string), "picklist", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true)]
+            [FieldEnum("GeocodeAccuracy", typeof(string), "picklist", 	false, 	false, 	true)]
             GeocodeAccuracy,
             /// <summary>
             /// Address (TypeCode: address, isIdLookup: false, isCaseSensitive: false, isCalculated: true)
             /// </summary>
-            [FieldEnum("Address", typeof(string), "address", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true)]
+            [FieldEnum("Address", typeof(string), "address", 	false, 	false, 	true)]
             Address,
             /// <summary>
             /// IsActive (TypeCode: boolean, isIdLookup: false, isCaseSensitive: false, isCalculated: false)
             /// </summary>
-            [FieldEnum("IsActive", typeof(bool?), "boolean", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: false)]
+            [FieldEnum("IsActive", typeof(bool?), "boolean", 	false, 	false, 	false)]
             IsActive,
             /// <summary>
             /// TypicalInTerritoryTravelTime (TypeCode: double, isIdLookup: false, isCaseSensitive: false, isCalculated: true)
             /// </summary>
-            [FieldEnum("TypicalInTerritoryTravelTime", typeof(double?), "double", 	isIdLookup: false, 	isCaseSensitive: false, 	isCalculated: true)]
+            [FieldEnum("TypicalInTerritoryTravelTime", typeof(double?), "double", 	false, 	false, 	true)]
             TypicalInTerritoryTravelTime,
         }
         #endregion

@@ -4,7 +4,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 	using PelroLor.G4S.Common;
 	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 	using PelroLor.G4S.SalesforceConnector.Services;
-  using Attributes = PelroLor.G4S.SalesforceConnector.Attributes;
 
 	/// <summary>
 	/// Record Feed
@@ -135,43 +134,43 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// the nested Fields class argument for argument. The two descriptions of each field
 			/// are kept in step by hand.
 			/// </summary>
-			[Attributes.FieldEnum("Id", typeof(string), "id", true, true, false)]
+			[SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
 			Id, 
-			[Attributes.FieldEnum("ParentId", typeof(string), "reference", false, false, false)]
+			[SalesforceConnector.FieldEnum("ParentId", typeof(string), "reference", false, false, false)]
 			ParentId, 
 			/// <summary>
 			/// Type is stored as raw text. TypePicklist is only a typed view over it, so values
 			/// outside the enum still survive in Type.
 			/// </summary>
-			[Attributes.FieldEnum("Type", typeof(string), "picklist", false, false, true)]
+			[SalesforceConnector.FieldEnum("Type", typeof(string), "picklist", false, false, true)]
 			Type, 
-			[Attributes.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
+			[SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
 			CreatedById, 
-			[Attributes.FieldEnum("CreatedDate", typeof(DateTime?), "datetime", false, false, false)]
+			[SalesforceConnector.FieldEnum("CreatedDate", typeof(DateTime?), "datetime", false, false, false)]
 			CreatedDate, 
-			[Attributes.FieldEnum("IsDeleted", typeof(bool?), "boolean", false, false, false)]
+			[SalesforceConnector.FieldEnum("IsDeleted", typeof(bool?), "boolean", false, false, false)]
 			IsDeleted, 
-			[Attributes.FieldEnum("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false)]
+			[SalesforceConnector.FieldEnum("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false)]
 			LastModifiedDate, 
-			[Attributes.FieldEnum("SystemModstamp", typeof(DateTime?), "datetime", false, false, false)]
+			[SalesforceConnector.FieldEnum("SystemModstamp", typeof(DateTime?), "datetime", false, false, false)]
 			SystemModstamp, 
-			[Attributes.FieldEnum("CommentCount", typeof(int?), "int", false, false, false)]
+			[SalesforceConnector.FieldEnum("CommentCount", typeof(int?), "int", false, false, false)]
 			CommentCount, 
-			[Attributes.FieldEnum("LikeCount", typeof(int?), "int", false, false, false)]
+			[SalesforceConnector.FieldEnum("LikeCount", typeof(int?), "int", false, false, false)]
 			LikeCount, 
-			[Attributes.FieldEnum("Title", typeof(string), "string", false, false, true)]
+			[SalesforceConnector.FieldEnum("Title", typeof(string), "string", false, false, true)]
 			Title, 
-			[Attributes.FieldEnum("Body", typeof(string), "textarea", false, false, true)]
+			[SalesforceConnector.FieldEnum("Body", typeof(string), "textarea", false, false, true)]
 			Body, 
-			[Attributes.FieldEnum("LinkUrl", typeof(string), "url", false, false, true)]
+			[SalesforceConnector.FieldEnum("LinkUrl", typeof(string), "url", false, false, true)]
 			LinkUrl, 
-			[Attributes.FieldEnum("IsRichText", typeof(bool?), "boolean", false, false, false)]
+			[SalesforceConnector.FieldEnum("IsRichText", typeof(bool?), "boolean", false, false, false)]
 			IsRichText, 
-			[Attributes.FieldEnum("RelatedRecordId", typeof(string), "reference", false, false, true)]
+			[SalesforceConnector.FieldEnum("RelatedRecordId", typeof(string), "reference", false, false, true)]
 			RelatedRecordId, 
-			[Attributes.FieldEnum("InsertedById", typeof(string), "reference", false, false, true)]
+			[SalesforceConnector.FieldEnum("InsertedById", typeof(string), "reference", false, false, true)]
 			InsertedById, 
-			[Attributes.FieldEnum("BestCommentId", typeof(string), "reference", false, false, true)]
+			[SalesforceConnector.FieldEnum("BestCommentId", typeof(string), "reference", false, false, true)]
 			BestCommentId
 		}
 

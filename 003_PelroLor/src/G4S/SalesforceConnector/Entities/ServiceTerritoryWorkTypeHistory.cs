@@ -4,7 +4,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 	using PelroLor.G4S.Common;
 	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 	using PelroLor.G4S.SalesforceConnector.Services;
-  using Attributes = PelroLor.G4S.SalesforceConnector.Attributes;
 
 	/// <summary>
 	/// Record History
@@ -193,27 +192,27 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// These arguments must stay identical to the matching SObjectField entries in the
 			/// nested Fields class.
 			/// </summary>
-			[Attributes.FieldEnum("Id", typeof(string), "id", true, true, false)]
+			[SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
 			Id, 
-			[Attributes.FieldEnum("IsDeleted", typeof(bool?), "boolean", false, false, false)]
+			[SalesforceConnector.FieldEnum("IsDeleted", typeof(bool?), "boolean", false, false, false)]
 			IsDeleted, 
-			[Attributes.FieldEnum("ServiceTerritoryWorkTypeId", typeof(string), "reference", false, false, false)]
+			[SalesforceConnector.FieldEnum("ServiceTerritoryWorkTypeId", typeof(string), "reference", false, false, false)]
 			ServiceTerritoryWorkTypeId, 
-			[Attributes.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
+			[SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
 			CreatedById, 
-			[Attributes.FieldEnum("CreatedDate", typeof(DateTime?), "datetime", false, false, false)]
+			[SalesforceConnector.FieldEnum("CreatedDate", typeof(DateTime?), "datetime", false, false, false)]
 			CreatedDate, 
-			[Attributes.FieldEnum("Field", typeof(string), "picklist", false, false, false)]
+			[SalesforceConnector.FieldEnum("Field", typeof(string), "picklist", false, false, false)]
 			Field, 
-			[Attributes.FieldEnum("DataType", typeof(string), "picklist", false, false, true)]
+			[SalesforceConnector.FieldEnum("DataType", typeof(string), "picklist", false, false, true)]
 			DataType, 
 			/// <summary>
 			/// OldValue and NewValue are declared as anyType but exposed as string. Getters cast
 			/// the stored object to string directly.
 			/// </summary>
-			[Attributes.FieldEnum("OldValue", typeof(string), "anyType", false, false, true)]
+			[SalesforceConnector.FieldEnum("OldValue", typeof(string), "anyType", false, false, true)]
 			OldValue, 
-			[Attributes.FieldEnum("NewValue", typeof(string), "anyType", false, false, true)]
+			[SalesforceConnector.FieldEnum("NewValue", typeof(string), "anyType", false, false, true)]
 			NewValue
 		}
 

@@ -11,7 +11,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
     /// written to the base record's Any field list by name through FieldService, so each property
     /// name string must match the platform field name exactly or reads and writes silently miss.
     /// </summary>
-    public class SessionHijackingEvent : PelroLor.G4S.SalesforceConnector.EntityBase
+    public class SessionHijackingEvent : PelroLor.G4S.SalesforceConnector.Entities.EntityBase
     {
         
         public const string SFType = "SessionHijackingEvent";
@@ -99,7 +99,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 // The User type is registered with the entity factory before the lookup, so the
                 // nested "User" record can be built as a User. The call sits in the getter so it
                 // has run before every read.
-                PelroLor.G4S.SalesforceConnector.EntityFactory.RegisterType(typeof(User), "User", false);
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(User), "User", false);
                 // The first argument is the relationship name on this record and the second the
                 // platform type. The relationship is "User" while the key field is UserId.
                 return this.GetInternalEntity<User>("User", "User");
@@ -190,7 +190,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             {
                 // Registers TransactionSecurityPolicy before the nested record is read, as for
                 // User above.
-                PelroLor.G4S.SalesforceConnector.EntityFactory.RegisterType(typeof(TransactionSecurityPolicy), "TransactionSecurityPolicy", false);
+                PelroLor.G4S.SalesforceConnector.Entities.EntityFactory.RegisterType(typeof(TransactionSecurityPolicy), "TransactionSecurityPolicy", false);
                 // The relationship is named "Policy" but points to type TransactionSecurityPolicy.
                 // Its key field is PolicyId, so both names must stay as written.
                 return this.GetInternalEntity<TransactionSecurityPolicy>("Policy", "TransactionSecurityPolicy");

@@ -36,42 +36,42 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public class Fields
         {
-            public readonly static Common.SObjectField Id = new Common.SObjectField("Id", typeof(string), "id", true, true, false);
-            public readonly static Common.SObjectField IsDeleted = new Common.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false);
-            public readonly static Common.SObjectField CreatedDate = new Common.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false);
-            public readonly static Common.SObjectField CreatedById = new Common.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
-            public readonly static Common.SObjectField LastModifiedDate = new Common.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false);
-            public readonly static Common.SObjectField LastModifiedById = new Common.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
-            public readonly static Common.SObjectField SystemModstamp = new Common.SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false);
-            public readonly static Common.SObjectField ResourceGroupKey = new Common.SObjectField("ResourceGroupKey", typeof(string), "string", false, false, false);
-            public readonly static Common.SObjectField Setting = new Common.SObjectField("Setting", typeof(string), "string", false, false, false);
-            public readonly static Common.SObjectField StartDate = new Common.SObjectField("StartDate", typeof(DateTime?), "date", false, false, false);
-            public readonly static Common.SObjectField EndDate = new Common.SObjectField("EndDate", typeof(DateTime?), "date", false, false, true);
-            public readonly static Common.SObjectField CurrentAmountAllowed = new Common.SObjectField("CurrentAmountAllowed", typeof(double?), "double", false, false, false);
-            public readonly static Common.SObjectField Frequency = new Common.SObjectField("Frequency", typeof(string), "picklist", false, false, true);
-            public readonly static Common.SObjectField IsPersistentResource = new Common.SObjectField("IsPersistentResource", typeof(bool?), "boolean", false, false, false);
-            public readonly static Common.SObjectField HasRollover = new Common.SObjectField("HasRollover", typeof(bool?), "boolean", false, false, false);
+            public readonly static Entities.SObjectField Id = new Entities.SObjectField("Id", typeof(string), "id", true, true, false);
+            public readonly static Entities.SObjectField IsDeleted = new Entities.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false);
+            public readonly static Entities.SObjectField CreatedDate = new Entities.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false);
+            public readonly static Entities.SObjectField CreatedById = new Entities.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
+            public readonly static Entities.SObjectField LastModifiedDate = new Entities.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false);
+            public readonly static Entities.SObjectField LastModifiedById = new Entities.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
+            public readonly static Entities.SObjectField SystemModstamp = new Entities.SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false);
+            public readonly static Entities.SObjectField ResourceGroupKey = new Entities.SObjectField("ResourceGroupKey", typeof(string), "string", false, false, false);
+            public readonly static Entities.SObjectField Setting = new Entities.SObjectField("Setting", typeof(string), "string", false, false, false);
+            public readonly static Entities.SObjectField StartDate = new Entities.SObjectField("StartDate", typeof(DateTime?), "date", false, false, false);
+            public readonly static Entities.SObjectField EndDate = new Entities.SObjectField("EndDate", typeof(DateTime?), "date", false, false, true);
+            public readonly static Entities.SObjectField CurrentAmountAllowed = new Entities.SObjectField("CurrentAmountAllowed", typeof(double?), "double", false, false, false);
+            public readonly static Entities.SObjectField Frequency = new Entities.SObjectField("Frequency", typeof(string), "picklist", false, false, true);
+            public readonly static Entities.SObjectField IsPersistentResource = new Entities.SObjectField("IsPersistentResource", typeof(bool?), "boolean", false, false, false);
+            public readonly static Entities.SObjectField HasRollover = new Entities.SObjectField("HasRollover", typeof(bool?), "boolean", false, false, false);
             /// <summary>
             /// OverageGrace is carried as a string even though its field type is percent, so
             /// callers must parse it themselves.
             /// </summary>
-            public readonly static Common.SObjectField OverageGrace = new Common.SObjectField("OverageGrace", typeof(string), "percent", false, false, true);
-            public readonly static Common.SObjectField AmountUsed = new Common.SObjectField("AmountUsed", typeof(double?), "double", false, false, true);
-            public readonly static Common.SObjectField UsageDate = new Common.SObjectField("UsageDate", typeof(DateTime?), "datetime", false, false, true);
-            public readonly static Common.SObjectField MasterLabel = new Common.SObjectField("MasterLabel", typeof(string), "string", false, false, true);
+            public readonly static Entities.SObjectField OverageGrace = new Entities.SObjectField("OverageGrace", typeof(string), "percent", false, false, true);
+            public readonly static Entities.SObjectField AmountUsed = new Entities.SObjectField("AmountUsed", typeof(double?), "double", false, false, true);
+            public readonly static Entities.SObjectField UsageDate = new Entities.SObjectField("UsageDate", typeof(DateTime?), "datetime", false, false, true);
+            public readonly static Entities.SObjectField MasterLabel = new Entities.SObjectField("MasterLabel", typeof(string), "string", false, false, true);
 
             /// <summary>
             /// Builds a reference path through the CreatedBy relationship; the fields passed are
             /// the User fields to fetch, and an empty list yields a reference with no subfields.
             /// </summary>
-            public static Common.ReferenceSObjectField CreatedBy(params Common.SObjectField[] fields)
+            public static Entities.ReferenceSObjectField CreatedBy(params Entities.SObjectField[] fields)
             {
-                return new Common.ReferenceSObjectField("CreatedBy", fields);
+                return new Entities.ReferenceSObjectField("CreatedBy", fields);
             }
             
-            public static Common.ReferenceSObjectField LastModifiedBy(params Common.SObjectField[] fields)
+            public static Entities.ReferenceSObjectField LastModifiedBy(params Entities.SObjectField[] fields)
             {
-                return new Common.ReferenceSObjectField("LastModifiedBy", fields);
+                return new Entities.ReferenceSObjectField("LastModifiedBy", fields);
             }
             
 

@@ -34,42 +34,42 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public class Fields
         {
-            public readonly static Common.SObjectField Id = new Common.SObjectField("Id", typeof(string), "id", true, true, false);
-            public readonly static Common.SObjectField IsDeleted = new Common.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false);
-            public readonly static Common.SObjectField CreatedDate = new Common.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false);
-            public readonly static Common.SObjectField CreatedById = new Common.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
-            public readonly static Common.SObjectField LastModifiedDate = new Common.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false);
-            public readonly static Common.SObjectField LastModifiedById = new Common.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
-            public readonly static Common.SObjectField SystemModstamp = new Common.SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false);
-            public readonly static Common.SObjectField ApexTestSuiteId = new Common.SObjectField("ApexTestSuiteId", typeof(string), "reference", false, false, false);
-            public readonly static Common.SObjectField ApexClassId = new Common.SObjectField("ApexClassId", typeof(string), "reference", false, false, false);
+            public readonly static Entities.SObjectField Id = new Entities.SObjectField("Id", typeof(string), "id", true, true, false);
+            public readonly static Entities.SObjectField IsDeleted = new Entities.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false);
+            public readonly static Entities.SObjectField CreatedDate = new Entities.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false);
+            public readonly static Entities.SObjectField CreatedById = new Entities.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
+            public readonly static Entities.SObjectField LastModifiedDate = new Entities.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false);
+            public readonly static Entities.SObjectField LastModifiedById = new Entities.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
+            public readonly static Entities.SObjectField SystemModstamp = new Entities.SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false);
+            public readonly static Entities.SObjectField ApexTestSuiteId = new Entities.SObjectField("ApexTestSuiteId", typeof(string), "reference", false, false, false);
+            public readonly static Entities.SObjectField ApexClassId = new Entities.SObjectField("ApexClassId", typeof(string), "reference", false, false, false);
 
-            public static Common.ReferenceSObjectField CreatedBy(params Common.SObjectField[] fields)
+            public static Entities.ReferenceSObjectField CreatedBy(params Entities.SObjectField[] fields)
             {
-                return new Common.ReferenceSObjectField("CreatedBy", fields);
+                return new Entities.ReferenceSObjectField("CreatedBy", fields);
             }
             
-            public static Common.ReferenceSObjectField LastModifiedBy(params Common.SObjectField[] fields)
+            public static Entities.ReferenceSObjectField LastModifiedBy(params Entities.SObjectField[] fields)
             {
-                return new Common.ReferenceSObjectField("LastModifiedBy", fields);
+                return new Entities.ReferenceSObjectField("LastModifiedBy", fields);
             }
             
             /// <summary>
             /// Reference path through the ApexTestSuite relationship; the fields given are those of
             /// the related suite to select.
             /// </summary>
-            public static Common.ReferenceSObjectField ApexTestSuite(params Common.SObjectField[] fields)
+            public static Entities.ReferenceSObjectField ApexTestSuite(params Entities.SObjectField[] fields)
             {
-                return new Common.ReferenceSObjectField("ApexTestSuite", fields);
+                return new Entities.ReferenceSObjectField("ApexTestSuite", fields);
             }
             
             /// <summary>
             /// Reference path through the ApexClass relationship; the fields given are those of the
             /// related class to select.
             /// </summary>
-            public static Common.ReferenceSObjectField ApexClass(params Common.SObjectField[] fields)
+            public static Entities.ReferenceSObjectField ApexClass(params Entities.SObjectField[] fields)
             {
-                return new Common.ReferenceSObjectField("ApexClass", fields);
+                return new Entities.ReferenceSObjectField("ApexClass", fields);
             }
             
 

@@ -32,28 +32,28 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public class Fields
         {
-            public readonly static Common.SObjectField Id = new Common.SObjectField("Id", typeof(string), "id", true, true, false);
-            public readonly static Common.SObjectField ThirdPartyAccountLinkKey = new Common.SObjectField("ThirdPartyAccountLinkKey", typeof(string), "string", false, false, true);
-            public readonly static Common.SObjectField UserId = new Common.SObjectField("UserId", typeof(string), "reference", false, false, true);
-            public readonly static Common.SObjectField SsoProviderId = new Common.SObjectField("SsoProviderId", typeof(string), "reference", false, false, true);
-            public readonly static Common.SObjectField Handle = new Common.SObjectField("Handle", typeof(string), "string", false, false, true);
-            public readonly static Common.SObjectField RemoteIdentifier = new Common.SObjectField("RemoteIdentifier", typeof(string), "string", false, false, true);
-            public readonly static Common.SObjectField Provider = new Common.SObjectField("Provider", typeof(string), "string", false, false, true);
-            public readonly static Common.SObjectField SsoProviderName = new Common.SObjectField("SsoProviderName", typeof(string), "string", false, false, true);
+            public readonly static Entities.SObjectField Id = new Entities.SObjectField("Id", typeof(string), "id", true, true, false);
+            public readonly static Entities.SObjectField ThirdPartyAccountLinkKey = new Entities.SObjectField("ThirdPartyAccountLinkKey", typeof(string), "string", false, false, true);
+            public readonly static Entities.SObjectField UserId = new Entities.SObjectField("UserId", typeof(string), "reference", false, false, true);
+            public readonly static Entities.SObjectField SsoProviderId = new Entities.SObjectField("SsoProviderId", typeof(string), "reference", false, false, true);
+            public readonly static Entities.SObjectField Handle = new Entities.SObjectField("Handle", typeof(string), "string", false, false, true);
+            public readonly static Entities.SObjectField RemoteIdentifier = new Entities.SObjectField("RemoteIdentifier", typeof(string), "string", false, false, true);
+            public readonly static Entities.SObjectField Provider = new Entities.SObjectField("Provider", typeof(string), "string", false, false, true);
+            public readonly static Entities.SObjectField SsoProviderName = new Entities.SObjectField("SsoProviderName", typeof(string), "string", false, false, true);
             /// <summary>
             /// IsNotSsoUsable is the only field here with a last flag of false, the same value the
             /// audit fields carry in the other classes.
             /// </summary>
-            public readonly static Common.SObjectField IsNotSsoUsable = new Common.SObjectField("IsNotSsoUsable", typeof(bool?), "boolean", false, false, false);
+            public readonly static Entities.SObjectField IsNotSsoUsable = new Entities.SObjectField("IsNotSsoUsable", typeof(bool?), "boolean", false, false, false);
 
-            public static Common.ReferenceSObjectField User(params Common.SObjectField[] fields)
+            public static Entities.ReferenceSObjectField User(params Entities.SObjectField[] fields)
             {
-                return new Common.ReferenceSObjectField("User", fields);
+                return new Entities.ReferenceSObjectField("User", fields);
             }
             
-            public static Common.ReferenceSObjectField SsoProvider(params Common.SObjectField[] fields)
+            public static Entities.ReferenceSObjectField SsoProvider(params Entities.SObjectField[] fields)
             {
-                return new Common.ReferenceSObjectField("SsoProvider", fields);
+                return new Entities.ReferenceSObjectField("SsoProvider", fields);
             }
             
 

@@ -1,6 +1,6 @@
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
-		using Partner = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+		using SalesforcePartner = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 		using System;
 
     ///<summary>
@@ -322,7 +322,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 				/// Wraps a record returned by the Partner API, so the properties read from its
 				/// fields.
 				/// </summary>
-				public TodayGoal(Partner.sObject result) : base(TodayGoal.SFType, result)
+				public TodayGoal(SalesforcePartner.sObject result) : base(TodayGoal.SFType, result)
         {
         }
 

@@ -1,6 +1,6 @@
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
-		using Partner = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+		using SalesforcePartner = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 		using System;
     using System.Collections.Generic;
     
@@ -366,7 +366,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 				/// <summary>
 				/// Wraps an sObject from a Partner API result.
 				/// </summary>
-				public TodayGoalShare(Partner.sObject result) : base(TodayGoalShare.SFType, result)
+				public TodayGoalShare(SalesforcePartner.sObject result) : base(TodayGoalShare.SFType, result)
         {
         }
 

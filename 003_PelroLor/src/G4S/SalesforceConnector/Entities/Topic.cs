@@ -1,6 +1,6 @@
 namespace PelroLor.G4S.SalesforceConnector.Entities 
 {
-		using Partner = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+		using SalesforcePartner = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 		using System;
 
     ///<summary>
@@ -176,7 +176,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 				/// <summary>
 				/// Wraps an sObject returned by the Partner API.
 				/// </summary>
-				public Topic(Partner.sObject result) : base(Topic.SFType, result)
+				public Topic(SalesforcePartner.sObject result) : base(Topic.SFType, result)
         {
         }
 

@@ -1,9 +1,7 @@
-using PelroLor.G4S.SalesforceConnector.Core.Exceptions;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	using System.ComponentModel;
-	using PelroLor.G4S.SalesforceConnector.Core.Converters;
 	
 
 	public partial class User: EntityBase

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Dynamic;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using PelroLor.G4S.Common.Helpers;
 #pragma warning disable 1591
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

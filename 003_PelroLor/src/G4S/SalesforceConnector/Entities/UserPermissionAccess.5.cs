@@ -1,8 +1,6 @@
 using System;
 using System.Security.Permissions;
 using System.Xml.Serialization;
-using PelroLor.G4S.Common.Entities;
-using PelroLor.G4S.Common.Extensions;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

@@ -2,7 +2,6 @@ using System;
 using PelroLor.G4S.SalesforceConnector.Services;
 using System.Xml.Serialization;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using PelroLor.G4S.SalesforceConnector.Tracing;
 using System.ServiceModel;
 using System.Data;
 using PelroLor.G4S.Common;

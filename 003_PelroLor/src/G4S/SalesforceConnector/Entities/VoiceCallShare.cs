@@ -267,7 +267,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: id</para>
             /// <para>Nillable: False</para>
             /// </summary>
-            public static readonly SObjectField Id = new SObjectField{Name="Id", Type=typeof(string), SfType="id", IsIdLookup=true, IsExternalId=true, IsCalculated=false};
+            public static readonly SObjectField Id = new SObjectField{FieldName="Id", Type=typeof(string), SfType="id", IsIdLookup=true, IsExternalId=true, IsCalculated=false};
             
             /// <summary>
             /// Reference to: VoiceCall
@@ -286,7 +286,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: reference</para>
             /// <para>Nillable: False</para>
             /// </summary>
-            public static readonly SObjectField ParentId = new SObjectField{Name="ParentId", Type=typeof(string), SfType="reference", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
+            public static readonly SObjectField ParentId = new SObjectField{FieldName="ParentId", Type=typeof(string), SfType="reference", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
             
             /// <summary>
             /// Reference to: Group
@@ -316,7 +316,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: reference</para>
             /// <para>Nillable: False</para>
             /// </summary>
-            public static readonly SObjectField UserOrGroupId = new SObjectField{Name="UserOrGroupId", Type=typeof(string), SfType="reference", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
+            public static readonly SObjectField UserOrGroupId = new SObjectField{FieldName="UserOrGroupId", Type=typeof(string), SfType="reference", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
             
             /// <summary>
             /// AccessLevel
@@ -324,7 +324,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: picklist</para>
             /// <para>Nillable: False</para>
             /// </summary>
-            public static readonly SObjectField AccessLevel = new SObjectField{Name="AccessLevel", Type=typeof(string), SfType="picklist", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
+            public static readonly SObjectField AccessLevel = new SObjectField{FieldName="AccessLevel", Type=typeof(string), SfType="picklist", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
             
             /// <summary>
             /// RowCause
@@ -332,7 +332,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: picklist</para>
             /// <para>Nillable: False</para>
             /// </summary>
-            public static readonly SObjectField RowCause = new SObjectField{Name="RowCause", Type=typeof(string), SfType="picklist", IsIdLookup=false, IsExternalId=false, IsCalculated=true};
+            public static readonly SObjectField RowCause = new SObjectField{FieldName="RowCause", Type=typeof(string), SfType="picklist", IsIdLookup=false, IsExternalId=false, IsCalculated=true};
             
             /// <summary>
             /// LastModifiedDate
@@ -340,7 +340,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: datetime</para>
             /// <para>Nillable: False</para>
             /// </summary>
-            public static readonly SObjectField LastModifiedDate = new SObjectField{Name="LastModifiedDate", Type=typeof(System.Nullable<System.DateTime>), SfType="datetime", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
+            public static readonly SObjectField LastModifiedDate = new SObjectField{FieldName="LastModifiedDate", Type=typeof(System.Nullable<System.DateTime>), SfType="datetime", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
             
             /// <summary>
             /// Reference to: User
@@ -359,7 +359,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: reference</para>
             /// <para>Nillable: False</para>
             /// </summary>
-            public static readonly SObjectField LastModifiedById = new SObjectField{Name="LastModifiedById", Type=typeof(string), SfType="reference", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
+            public static readonly SObjectField LastModifiedById = new SObjectField{FieldName="LastModifiedById", Type=typeof(string), SfType="reference", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
             
             /// <summary>
             /// IsDeleted
@@ -367,7 +367,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: boolean</para>
             /// <para>Nillable: False</para>
             /// </summary>
-            public static readonly SObjectField IsDeleted = new SObjectField{Name="IsDeleted", Type=typeof(System.Nullable<bool>), SfType="boolean", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
+            public static readonly SObjectField IsDeleted = new SObjectField{FieldName="IsDeleted", Type=typeof(System.Nullable<bool>), SfType="boolean", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
             
         }
 

@@ -371,7 +371,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: id</para>
             /// <para>Nillable: False</para>
             /// </summary>
-            public static readonly SObjectField Id = new SObjectField{Name="Id", Type=typeof(string), SfType="id", IsIdLookup=true, IsExternalId=true, IsCalculated=false};
+            public static readonly SObjectField Id = new SObjectField{FieldName="Id", Type=typeof(string), SfType="id", IsIdLookup=true, IsExternalId=true, IsCalculated=false};
             
             /// <summary>
             /// OwnerId
@@ -379,7 +379,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: reference</para>
             /// <para>Nillable: False</para>
             /// </summary>
-            public static readonly SObjectField OwnerId = new SObjectField{Name="OwnerId", Type=typeof(string), SfType="reference", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
+            public static readonly SObjectField OwnerId = new SObjectField{FieldName="OwnerId", Type=typeof(string), SfType="reference", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
             
             /// <summary>
             /// Reference to: Group
@@ -409,7 +409,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: boolean</para>
             /// <para>Nillable: False</para>
             /// </summary>
-            public static readonly SObjectField IsDeleted = new SObjectField{Name="IsDeleted", Type=typeof(System.Nullable<bool>), SfType="boolean", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
+            public static readonly SObjectField IsDeleted = new SObjectField{FieldName="IsDeleted", Type=typeof(System.Nullable<bool>), SfType="boolean", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
             
             /// <summary>
             /// Name
@@ -417,7 +417,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: string</para>
             /// <para>Nillable: False</para>
             /// </summary>
-            public static readonly SObjectField Name = new SObjectField{Name="Name", Type=typeof(string), SfType="string", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
+            public static readonly SObjectField Name = new SObjectField{FieldName="Name", Type=typeof(string), SfType="string", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
             
             /// <summary>
             /// CreatedDate
@@ -425,7 +425,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: datetime</para>
             /// <para>Nillable: False</para>
             /// </summary>
-            public static readonly SObjectField CreatedDate = new SObjectField{Name="CreatedDate", Type=typeof(System.Nullable<System.DateTime>), SfType="datetime", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
+            public static readonly SObjectField CreatedDate = new SObjectField{FieldName="CreatedDate", Type=typeof(System.Nullable<System.DateTime>), SfType="datetime", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
             
             /// <summary>
             /// Reference to: User
@@ -444,7 +444,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: reference</para>
             /// <para>Nillable: False</para>
             /// </summary>
-            public static readonly SObjectField CreatedById = new SObjectField{Name="CreatedById", Type=typeof(string), SfType="reference", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
+            public static readonly SObjectField CreatedById = new SObjectField{FieldName="CreatedById", Type=typeof(string), SfType="reference", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
             
             /// <summary>
             /// LastModifiedDate
@@ -452,7 +452,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: datetime</para>
             /// <para>Nillable: False</para>
             /// </summary>
-            public static readonly SObjectField LastModifiedDate = new SObjectField{Name="LastModifiedDate", Type=typeof(System.Nullable<System.DateTime>), SfType="datetime", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
+            public static readonly SObjectField LastModifiedDate = new SObjectField{FieldName="LastModifiedDate", Type=typeof(System.Nullable<System.DateTime>), SfType="datetime", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
             
             /// <summary>
             /// Reference to: User
@@ -471,7 +471,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: reference</para>
             /// <para>Nillable: False</para>
             /// </summary>
-            public static readonly SObjectField LastModifiedById = new SObjectField{Name="LastModifiedById", Type=typeof(string), SfType="reference", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
+            public static readonly SObjectField LastModifiedById = new SObjectField{FieldName="LastModifiedById", Type=typeof(string), SfType="reference", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
             
             /// <summary>
             /// SystemModstamp
@@ -479,7 +479,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: datetime</para>
             /// <para>Nillable: False</para>
             /// </summary>
-            public static readonly SObjectField SystemModstamp = new SObjectField{Name="SystemModstamp", Type=typeof(System.Nullable<System.DateTime>), SfType="datetime", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
+            public static readonly SObjectField SystemModstamp = new SObjectField{FieldName="SystemModstamp", Type=typeof(System.Nullable<System.DateTime>), SfType="datetime", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
             
             /// <summary>
             /// SourceId
@@ -487,7 +487,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: reference</para>
             /// <para>Nillable: True</para>
             /// </summary>
-            public static readonly SObjectField SourceId = new SObjectField{Name="SourceId", Type=typeof(string), SfType="reference", IsIdLookup=false, IsExternalId=false, IsCalculated=true};
+            public static readonly SObjectField SourceId = new SObjectField{FieldName="SourceId", Type=typeof(string), SfType="reference", IsIdLookup=false, IsExternalId=false, IsCalculated=true};
             
             /// <summary>
             /// Reference to: User
@@ -516,7 +516,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: picklist</para>
             /// <para>Nillable: False</para>
             /// </summary>
-            public static readonly SObjectField SourceType = new SObjectField{Name="SourceType", Type=typeof(string), SfType="picklist", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
+            public static readonly SObjectField SourceType = new SObjectField{FieldName="SourceType", Type=typeof(string), SfType="picklist", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
             
             /// <summary>
             /// ContextId
@@ -524,7 +524,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: reference</para>
             /// <para>Nillable: True</para>
             /// </summary>
-            public static readonly SObjectField ContextId = new SObjectField{Name="ContextId", Type=typeof(string), SfType="reference", IsIdLookup=false, IsExternalId=false, IsCalculated=true};
+            public static readonly SObjectField ContextId = new SObjectField{FieldName="ContextId", Type=typeof(string), SfType="reference", IsIdLookup=false, IsExternalId=false, IsCalculated=true};
             
             /// <summary>
             /// Reference to: User
@@ -553,7 +553,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: string</para>
             /// <para>Nillable: True</para>
             /// </summary>
-            public static readonly SObjectField VendorCallKey = new SObjectField{Name="VendorCallKey", Type=typeof(string), SfType="string", IsIdLookup=false, IsExternalId=false, IsCalculated=true};
+            public static readonly SObjectField VendorCallKey = new SObjectField{FieldName="VendorCallKey", Type=typeof(string), SfType="string", IsIdLookup=false, IsExternalId=false, IsCalculated=true};
             
             /// <summary>
             /// EventTimeStamp
@@ -561,7 +561,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: datetime</para>
             /// <para>Nillable: False</para>
             /// </summary>
-            public static readonly SObjectField EventTimeStamp = new SObjectField{Name="EventTimeStamp", Type=typeof(System.Nullable<System.DateTime>), SfType="datetime", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
+            public static readonly SObjectField EventTimeStamp = new SObjectField{FieldName="EventTimeStamp", Type=typeof(System.Nullable<System.DateTime>), SfType="datetime", IsIdLookup=false, IsExternalId=false, IsCalculated=false};
             
             /// <summary>
             /// ContactCenterId
@@ -569,7 +569,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// <para>SF Type: reference</para>
             /// <para>Nillable: True</para>
             /// </summary>
-            public static readonly SObjectField ContactCenterId = new SObjectField{Name="ContactCenterId", Type=typeof(string), SfType="reference", IsIdLookup=false, IsExternalId=false, IsCalculated=true};
+            public static readonly SObjectField ContactCenterId = new SObjectField{FieldName="ContactCenterId", Type=typeof(string), SfType="reference", IsIdLookup=false, IsExternalId=false, IsCalculated=true};
             
             /// <summary>
             /// Reference to: CallCenter

@@ -1,7 +1,6 @@
 using System;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Extensions;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System.ComponentModel;
 

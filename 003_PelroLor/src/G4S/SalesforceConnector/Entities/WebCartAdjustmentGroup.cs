@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Attributes;
-using PelroLor.G4S.SalesforceConnector.Enums;
 using PelroLor.G4S.SalesforceConnector.Services;
 
 using sObject = PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject;

@@ -6,7 +6,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 
     using PelroLor.G4S.SalesforceConnector.Services;
 
-    using Id = System.String;
+    using Id = PelroLor.G4S.SalesforceConnector.Id;
 
     /// <summary>
     /// Class for WebCartHistory.

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using PelroLor.G4S.SalesforceConnector;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Extensions;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

@@ -248,64 +248,64 @@ public class Fields {
         /// filterable, so filtering on them is not described as supported.
         /// </summary>
         public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
-			name: "Id",
-			type: typeof(string),
-		    salesforceType: "id",
-			isFilterable: true,
-			isCreateable: true,
-			isUpdateable: true);
+			"Id",
+			typeof(string),
+		    "id",
+			true,
+			true,
+			true);
 
         public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ReplayId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
-			name: "ReplayId",
-			type: typeof(string),
-		    salesforceType: "string",
-			isFilterable: false,
-			isCreateable: false,
-			isUpdateable: true);
+			"ReplayId",
+			typeof(string),
+		    "string",
+			false,
+			false,
+			true);
 
         /// <summary>
         /// The change header is a complex value carried as a string. It is neither createable nor
         /// updateable.
         /// </summary>
         public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ChangeEventHeader = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
-			name: "ChangeEventHeader",
-			type: typeof(string),
-		    salesforceType: "complexvalue",
-			isFilterable: false,
-			isCreateable: false,
-			isUpdateable: false);
+			"ChangeEventHeader",
+			typeof(string),
+		    "complexvalue",
+			false,
+			false,
+			false);
 
         public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField OwnerId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
-			name: "OwnerId",
-			type: typeof(string),
-		    salesforceType: "reference",
-			isFilterable: false,
-			isCreateable: false,
-			isUpdateable: true);
+			"OwnerId",
+			typeof(string),
+		    "reference",
+			false,
+			false,
+			true);
 
         public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Name = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
-			name: "Name",
-			type: typeof(string),
-		    salesforceType: "string",
-			isFilterable: false,
-			isCreateable: false,
-			isUpdateable: true);
+			"Name",
+			typeof(string),
+		    "string",
+			false,
+			false,
+			true);
 
         public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
-			name: "CreatedDate",
-			type: typeof(Nullable<System.DateTime>),
-		    salesforceType: "datetime",
-			isFilterable: false,
-			isCreateable: false,
-			isUpdateable: true);
+			"CreatedDate",
+			typeof(Nullable<System.DateTime>),
+		    "datetime",
+			false,
+			false,
+			true);
 
         public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedById = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
-			name: "CreatedById",
-			type: typeof(string),
-		    salesforceType: "reference",
-			isFilterable: false,
-			isCreateable: false,
-			isUpdateable: true);
+			"CreatedById",
+			typeof(string),
+		    "reference",
+			false,
+			false,
+			true);
 
 		/// <summary>
 		/// This builds a path through the creator lookup. The text must match the key used by
@@ -316,20 +316,20 @@ public class Fields {
 		}
 		
         public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
-			name: "LastModifiedDate",
-			type: typeof(Nullable<System.DateTime>),
-		    salesforceType: "datetime",
-			isFilterable: false,
-			isCreateable: false,
-			isUpdateable: true);
+			"LastModifiedDate",
+			typeof(Nullable<System.DateTime>),
+		    "datetime",
+			false,
+			false,
+			true);
 
         public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedById = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
-			name: "LastModifiedById",
-			type: typeof(string),
-		    salesforceType: "reference",
-			isFilterable: false,
-			isCreateable: false,
-			isUpdateable: true);
+			"LastModifiedById",
+			typeof(string),
+		    "reference",
+			false,
+			false,
+			true);
 
 		/// <summary>
 		/// This builds a path through the last editor lookup. The text must match the key used by
@@ -340,80 +340,80 @@ public class Fields {
 		}
 		
         public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Type = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
-			name: "Type",
-			type: typeof(string),
-		    salesforceType: "picklist",
-			isFilterable: false,
-			isCreateable: false,
-			isUpdateable: true);
+			"Type",
+			typeof(string),
+		    "picklist",
+			false,
+			false,
+			true);
 
         /// <summary>
         /// The option flags are nullable booleans and are marked not updateable, unlike most other
         /// fields here.
         /// </summary>
         public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField OptionsGuestBrowsingEnabled = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
-			name: "OptionsGuestBrowsingEnabled",
-			type: typeof(Nullable<bool>),
-		    salesforceType: "boolean",
-			isFilterable: false,
-			isCreateable: false,
-			isUpdateable: false);
+			"OptionsGuestBrowsingEnabled",
+			typeof(Nullable<bool>),
+		    "boolean",
+			false,
+			false,
+			false);
 
         public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField OptionsGuestCartEnabled = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
-			name: "OptionsGuestCartEnabled",
-			type: typeof(Nullable<bool>),
-		    salesforceType: "boolean",
-			isFilterable: false,
-			isCreateable: false,
-			isUpdateable: false);
+			"OptionsGuestCartEnabled",
+			typeof(Nullable<bool>),
+		    "boolean",
+			false,
+			false,
+			false);
 
         public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField OptionsGuestCheckoutEnabled = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
-			name: "OptionsGuestCheckoutEnabled",
-			type: typeof(Nullable<bool>),
-		    salesforceType: "boolean",
-			isFilterable: false,
-			isCreateable: false,
-			isUpdateable: false);
+			"OptionsGuestCheckoutEnabled",
+			typeof(Nullable<bool>),
+		    "boolean",
+			false,
+			false,
+			false);
 
         public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField OptionsCartAsyncProcessingEnabled = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
-			name: "OptionsCartAsyncProcessingEnabled",
-			type: typeof(Nullable<bool>),
-		    salesforceType: "boolean",
-			isFilterable: false,
-			isCreateable: false,
-			isUpdateable: false);
+			"OptionsCartAsyncProcessingEnabled",
+			typeof(Nullable<bool>),
+		    "boolean",
+			false,
+			false,
+			false);
 
         public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField OptionsDuplicateCartItemsEnabled = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
-			name: "OptionsDuplicateCartItemsEnabled",
-			type: typeof(Nullable<bool>),
-		    salesforceType: "boolean",
-			isFilterable: false,
-			isCreateable: false,
-			isUpdateable: false);
+			"OptionsDuplicateCartItemsEnabled",
+			typeof(Nullable<bool>),
+		    "boolean",
+			false,
+			false,
+			false);
 
         public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField OptionsSkuDetectionEnabled = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
-			name: "OptionsSkuDetectionEnabled",
-			type: typeof(Nullable<bool>),
-		    salesforceType: "boolean",
-			isFilterable: false,
-			isCreateable: false,
-			isUpdateable: false);
+			"OptionsSkuDetectionEnabled",
+			typeof(Nullable<bool>),
+		    "boolean",
+			false,
+			false,
+			false);
 
         public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField DefaultTaxLocaleType = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
-			name: "DefaultTaxLocaleType",
-			type: typeof(string),
-		    salesforceType: "picklist",
-			isFilterable: false,
-			isCreateable: false,
-			isUpdateable: true);
+			"DefaultTaxLocaleType",
+			typeof(string),
+		    "picklist",
+			false,
+			false,
+			true);
 
         public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ExternalReference = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField(
-			name: "ExternalReference",
-			type: typeof(string),
-		    salesforceType: "textarea",
-			isFilterable: false,
-			isCreateable: false,
-			isUpdateable: true);
+			"ExternalReference",
+			typeof(string),
+		    "textarea",
+			false,
+			false,
+			true);
 
         public Fields() 
 		{

@@ -278,7 +278,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		/// <summary>
         /// Id Constructor
 		/// </summary>
-        public WorkAccess(PelroLor.G4S.Common.Id id) : base("WorkAccess", id) { }
+        public WorkAccess(PelroLor.G4S.SalesforceConnector.Id id) : base("WorkAccess", id) { }
 
 		/// <summary>
 		/// Enum of fields on WorkAccess.

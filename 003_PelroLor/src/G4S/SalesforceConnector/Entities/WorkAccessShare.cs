@@ -432,7 +432,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		/// <summary>
         /// Id Constructor
 		/// </summary>
-        public WorkAccessShare(PelroLor.G4S.Common.Id id) : base("WorkAccessShare", id) { }
+        public WorkAccessShare(PelroLor.G4S.SalesforceConnector.Id id) : base("WorkAccessShare", id) { }
 
 		/// <summary>
 		/// Enum of fields on WorkAccessShare.

@@ -875,8 +875,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// Properties: DefaultedOnCreate, Filter, Group, Sort
 			/// Refers to: User
 			/// </summary>
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField CreatedBy(params SObjectField[] fields)
-			{return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("CreatedBy", fields);}
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField CreatedBy(params SObjectField[] fields)
+			{return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("CreatedBy", fields);}
 
 			/// <summary>
 			/// Last Modified Date
@@ -898,8 +898,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// Properties: DefaultedOnCreate, Filter, Group, Sort
 			/// Refers to: User
 			/// </summary>
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField LastModifiedBy(params SObjectField[] fields)
-			{return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("LastModifiedBy", fields);}
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField LastModifiedBy(params SObjectField[] fields)
+			{return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("LastModifiedBy", fields);}
 
 			/// <summary>
 			/// System Modstamp
@@ -937,8 +937,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// Refers to: WorkOrder
 			/// Relationship Name: WorkOrder
 			/// </summary>
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField WorkOrder(params SObjectField[] fields)
-			{return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("WorkOrder", fields);}
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField WorkOrder(params SObjectField[] fields)
+			{return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("WorkOrder", fields);}
 
 			/// <summary>
 			/// Parent Work Order Line
@@ -955,8 +955,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// Refers to: WorkOrderLineItem
 			/// Relationship Name: ParentWorkOrderLineItem
 			/// </summary>
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField ParentWorkOrderLineItem(params SObjectField[] fields)
-			{return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("ParentWorkOrderLineItem", fields);}
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField ParentWorkOrderLineItem(params SObjectField[] fields)
+			{return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("ParentWorkOrderLineItem", fields);}
 
 			/// <summary>
 			/// Product
@@ -971,8 +971,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// Properties: Filter, Group, NillableOnCreate, Sort
 			/// Refers to: Product2
 			/// </summary>
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField Product2(params SObjectField[] fields)
-			{return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("Product2", fields);}
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Product2(params SObjectField[] fields)
+			{return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Product2", fields);}
 
 			/// <summary>
 			/// Asset
@@ -987,8 +987,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// Properties: Filter, Group, NillableOnCreate, Sort
 			/// Refers to: Asset
 			/// </summary>
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField Asset(params SObjectField[] fields)
-			{return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("Asset", fields);}
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Asset(params SObjectField[] fields)
+			{return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Asset", fields);}
 
 			/// <summary>
 			/// Order
@@ -1003,8 +1003,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// Properties: Filter, Group, NillableOnCreate, Sort
 			/// Refers to: Order
 			/// </summary>
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField Order(params SObjectField[] fields)
-			{return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("Order", fields);}
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Order(params SObjectField[] fields)
+			{return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Order", fields);}
 
 			/// <summary>
 			/// Root Work Order Line ID
@@ -1021,8 +1021,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// Refers to: WorkOrderLineItem
 			/// Relationship Name: RootWorkOrderLineItem
 			/// </summary>
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField RootWorkOrderLineItem(params SObjectField[] fields)
-			{return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("RootWorkOrderLineItem", fields);}
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField RootWorkOrderLineItem(params SObjectField[] fields)
+			{return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("RootWorkOrderLineItem", fields);}
 
 			/// <summary>
 			/// Description
@@ -1066,8 +1066,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// Properties: Filter, Group, NillableOnCreate, Sort
 			/// Refers to: PricebookEntry
 			/// </summary>
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField PricebookEntry(params SObjectField[] fields)
-			{return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("PricebookEntry", fields);}
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField PricebookEntry(params SObjectField[] fields)
+			{return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("PricebookEntry", fields);}
 
 			/// <summary>
 			/// Quantity
@@ -1146,8 +1146,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// Properties: Filter, Group, NillableOnCreate, Sort
 			/// Refers to: WorkType
 			/// </summary>
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField WorkType(params SObjectField[] fields)
-			{return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("WorkType", fields);}
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField WorkType(params SObjectField[] fields)
+			{return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("WorkType", fields);}
 
 			/// <summary>
 			/// Street
@@ -1226,8 +1226,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// Properties: Filter, Group, NillableOnCreate, Sort
 			/// Refers to: ServiceTerritory
 			/// </summary>
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField ServiceTerritory(params SObjectField[] fields)
-			{return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("ServiceTerritory", fields);}
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField ServiceTerritory(params SObjectField[] fields)
+			{return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("ServiceTerritory", fields);}
 
 			/// <summary>
 			/// Subject
@@ -1279,8 +1279,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// Properties: Filter, Group, NillableOnCreate, Sort
 			/// Refers to: Location
 			/// </summary>
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField Location(params SObjectField[] fields)
-			{return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("Location", fields);}
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Location(params SObjectField[] fields)
+			{return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Location", fields);}
 		
 		}
 		
@@ -1483,283 +1483,283 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// Work Order Line Item ID
 			/// Type: id
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("Id", typeof(string), "id", true, true, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
 			Id,
 			/// <summary>
 			/// Deleted
 			/// Type: boolean
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
 			IsDeleted,
 			/// <summary>
 			/// Line Item Number
 			/// Type: string
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("LineItemNumber", typeof(string), "string", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("LineItemNumber", typeof(string), "string", false, false, false)]
 			LineItemNumber,
 			/// <summary>
 			/// Created Date
 			/// Type: datetime
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
 			CreatedDate,
 			/// <summary>
 			/// Created By ID
 			/// Type: reference
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
 			CreatedById,
 			/// <summary>
 			/// Last Modified Date
 			/// Type: datetime
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
 			LastModifiedDate,
 			/// <summary>
 			/// Last Modified By ID
 			/// Type: reference
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
 			LastModifiedById,
 			/// <summary>
 			/// System Modstamp
 			/// Type: datetime
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
 			SystemModstamp,
 			/// <summary>
 			/// Last Viewed Date
 			/// Type: datetime
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("LastViewedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("LastViewedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
 			LastViewedDate,
 			/// <summary>
 			/// Last Referenced Date
 			/// Type: datetime
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("LastReferencedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("LastReferencedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
 			LastReferencedDate,
 			/// <summary>
 			/// Work Order ID
 			/// Type: reference
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("WorkOrderId", typeof(string), "reference", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("WorkOrderId", typeof(string), "reference", false, false, false)]
 			WorkOrderId,
 			/// <summary>
 			/// Parent Work Order Line
 			/// Type: reference
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("ParentWorkOrderLineItemId", typeof(string), "reference", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("ParentWorkOrderLineItemId", typeof(string), "reference", false, false, true)]
 			ParentWorkOrderLineItemId,
 			/// <summary>
 			/// Product
 			/// Type: reference
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("Product2Id", typeof(string), "reference", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("Product2Id", typeof(string), "reference", false, false, true)]
 			Product2Id,
 			/// <summary>
 			/// Asset
 			/// Type: reference
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("AssetId", typeof(string), "reference", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("AssetId", typeof(string), "reference", false, false, true)]
 			AssetId,
 			/// <summary>
 			/// Order
 			/// Type: reference
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("OrderId", typeof(string), "reference", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("OrderId", typeof(string), "reference", false, false, true)]
 			OrderId,
 			/// <summary>
 			/// Root Work Order Line ID
 			/// Type: reference
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("RootWorkOrderLineItemId", typeof(string), "reference", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("RootWorkOrderLineItemId", typeof(string), "reference", false, false, true)]
 			RootWorkOrderLineItemId,
 			/// <summary>
 			/// Description
 			/// Type: textarea
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("Description", typeof(string), "textarea", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("Description", typeof(string), "textarea", false, false, true)]
 			Description,
 			/// <summary>
 			/// Start Date
 			/// Type: datetime
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("StartDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("StartDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
 			StartDate,
 			/// <summary>
 			/// End Date
 			/// Type: datetime
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("EndDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("EndDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
 			EndDate,
 			/// <summary>
 			/// Work Order Line Status
 			/// Type: picklist
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("Status", typeof(string), "picklist", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("Status", typeof(string), "picklist", false, false, true)]
 			Status,
 			/// <summary>
 			/// Price Book Entry ID
 			/// Type: reference
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("PricebookEntryId", typeof(string), "reference", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("PricebookEntryId", typeof(string), "reference", false, false, true)]
 			PricebookEntryId,
 			/// <summary>
 			/// Quantity
 			/// Type: double
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("Quantity", typeof(System.Nullable<double>), "double", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("Quantity", typeof(System.Nullable<double>), "double", false, false, true)]
 			Quantity,
 			/// <summary>
 			/// Unit Price
 			/// Type: currency
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("UnitPrice", typeof(string), "currency", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("UnitPrice", typeof(string), "currency", false, false, true)]
 			UnitPrice,
 			/// <summary>
 			/// Discount (%)
 			/// Type: percent
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("Discount", typeof(string), "percent", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("Discount", typeof(string), "percent", false, false, true)]
 			Discount,
 			/// <summary>
 			/// List Price
 			/// Type: currency
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("ListPrice", typeof(string), "currency", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("ListPrice", typeof(string), "currency", false, false, true)]
 			ListPrice,
 			/// <summary>
 			/// Subtotal
 			/// Type: currency
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("Subtotal", typeof(string), "currency", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("Subtotal", typeof(string), "currency", false, false, true)]
 			Subtotal,
 			/// <summary>
 			/// Total Price
 			/// Type: currency
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("TotalPrice", typeof(string), "currency", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("TotalPrice", typeof(string), "currency", false, false, true)]
 			TotalPrice,
 			/// <summary>
 			/// Duration
 			/// Type: double
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("Duration", typeof(System.Nullable<double>), "double", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("Duration", typeof(System.Nullable<double>), "double", false, false, true)]
 			Duration,
 			/// <summary>
 			/// Duration Type
 			/// Type: picklist
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("DurationType", typeof(string), "picklist", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("DurationType", typeof(string), "picklist", false, false, true)]
 			DurationType,
 			/// <summary>
 			/// Duration In Minutes
 			/// Type: double
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("DurationInMinutes", typeof(System.Nullable<double>), "double", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("DurationInMinutes", typeof(System.Nullable<double>), "double", false, false, true)]
 			DurationInMinutes,
 			/// <summary>
 			/// Work Type ID
 			/// Type: reference
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("WorkTypeId", typeof(string), "reference", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("WorkTypeId", typeof(string), "reference", false, false, true)]
 			WorkTypeId,
 			/// <summary>
 			/// Street
 			/// Type: textarea
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("Street", typeof(string), "textarea", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("Street", typeof(string), "textarea", false, false, true)]
 			Street,
 			/// <summary>
 			/// City
 			/// Type: string
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("City", typeof(string), "string", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("City", typeof(string), "string", false, false, true)]
 			City,
 			/// <summary>
 			/// State/Province
 			/// Type: string
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("State", typeof(string), "string", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("State", typeof(string), "string", false, false, true)]
 			State,
 			/// <summary>
 			/// Zip/Postal Code
 			/// Type: string
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("PostalCode", typeof(string), "string", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("PostalCode", typeof(string), "string", false, false, true)]
 			PostalCode,
 			/// <summary>
 			/// Country
 			/// Type: string
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("Country", typeof(string), "string", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("Country", typeof(string), "string", false, false, true)]
 			Country,
 			/// <summary>
 			/// Latitude
 			/// Type: double
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("Latitude", typeof(System.Nullable<double>), "double", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("Latitude", typeof(System.Nullable<double>), "double", false, false, true)]
 			Latitude,
 			/// <summary>
 			/// Longitude
 			/// Type: double
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("Longitude", typeof(System.Nullable<double>), "double", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("Longitude", typeof(System.Nullable<double>), "double", false, false, true)]
 			Longitude,
 			/// <summary>
 			/// Geocode Accuracy
 			/// Type: picklist
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("GeocodeAccuracy", typeof(string), "picklist", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("GeocodeAccuracy", typeof(string), "picklist", false, false, true)]
 			GeocodeAccuracy,
 			/// <summary>
 			/// Address
 			/// Type: address
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("Address", typeof(string), "address", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("Address", typeof(string), "address", false, false, true)]
 			Address,
 			/// <summary>
 			/// Service Territory ID
 			/// Type: reference
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("ServiceTerritoryId", typeof(string), "reference", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("ServiceTerritoryId", typeof(string), "reference", false, false, true)]
 			ServiceTerritoryId,
 			/// <summary>
 			/// Subject
 			/// Type: string
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("Subject", typeof(string), "string", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("Subject", typeof(string), "string", false, false, true)]
 			Subject,
 			/// <summary>
 			/// Status Category
 			/// Type: picklist
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("StatusCategory", typeof(string), "picklist", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("StatusCategory", typeof(string), "picklist", false, false, true)]
 			StatusCategory,
 			/// <summary>
 			/// Closed
 			/// Type: boolean
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("IsClosed", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("IsClosed", typeof(System.Nullable<bool>), "boolean", false, false, false)]
 			IsClosed,
 			/// <summary>
 			/// Priority
 			/// Type: picklist
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("Priority", typeof(string), "picklist", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("Priority", typeof(string), "picklist", false, false, true)]
 			Priority,
 			/// <summary>
 			/// Service Appointment Count
 			/// Type: int
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("ServiceAppointmentCount", typeof(System.Nullable<int>), "int", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("ServiceAppointmentCount", typeof(System.Nullable<int>), "int", false, false, true)]
 			ServiceAppointmentCount,
 			/// <summary>
 			/// Location ID
 			/// Type: reference
 			/// </summary>
-			[PelroLor.G4S.Common.FieldEnum("LocationId", typeof(string), "reference", false, false, true)]
+			[PelroLor.G4S.SalesforceConnector.FieldEnum("LocationId", typeof(string), "reference", false, false, true)]
 			LocationId,
 		}
 	}

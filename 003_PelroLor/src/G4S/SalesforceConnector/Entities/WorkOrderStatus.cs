@@ -2,7 +2,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	using System;
 	using PelroLor.G4S.Common;
-	using PelroLor.G4S.SalesforceConnector.Enums;
 	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 	using Field = PelroLor.G4S.SalesforceConnector.Services.FieldService;
 

@@ -8,7 +8,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
     /// <summary>
     /// Represents the Entity WorkPlanChangeEvent
     /// </summary>
-    public class WorkPlanChangeEvent : PelroLor.G4S.SalesforceConnector.SalesforcePartner.EntityBase
+    public class WorkPlanChangeEvent : PelroLor.G4S.SalesforceConnector.Entities.EntityBase
     {
         /// <summary>
         /// Must equal the name passed to every base constructor below, so that SalesforceType and

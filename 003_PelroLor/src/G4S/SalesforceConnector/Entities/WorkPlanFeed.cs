@@ -8,7 +8,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
     /// <summary>
     /// Represents the Entity WorkPlanFeed
     /// </summary>
-    public class WorkPlanFeed : PelroLor.G4S.SalesforceConnector.SalesforcePartner.EntityBase
+    public class WorkPlanFeed : PelroLor.G4S.SalesforceConnector.Entities.EntityBase
     {
         /// <summary>
         /// Must equal the name passed to the base constructors below.

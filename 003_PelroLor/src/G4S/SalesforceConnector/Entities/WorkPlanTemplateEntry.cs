@@ -3,7 +3,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 	using System;
 	using System.ServiceModel;
 	using System.Linq;
-	using Enums;
 	using PelroLor.G4S.SalesforceConnector.Services;
 	using SalesforcePartner;
 	using Exceptions;
@@ -94,31 +93,31 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		[Serializable]
 		public enum WorkPlanTemplateEntryField
 		{
-			[FieldEnum(name: "Id", type: typeof(string),soapType: "id", isIdLookup: true, isCustom: true, isNillable: false)]
+			[FieldEnum("Id", typeof(string),"id", true, true, false)]
 			Id,
-			[FieldEnum(name: "IsDeleted", type: typeof(System.Nullable<bool>),soapType: "boolean", isIdLookup: false, isCustom: false, isNillable: false)]
+			[FieldEnum("IsDeleted", typeof(System.Nullable<bool>),"boolean", false, false, false)]
 			IsDeleted,
-			[FieldEnum(name: "WorkPlanTemplateEntryNumber", type: typeof(string),soapType: "string", isIdLookup: false, isCustom: false, isNillable: false)]
+			[FieldEnum("WorkPlanTemplateEntryNumber", typeof(string),"string", false, false, false)]
 			WorkPlanTemplateEntryNumber,
-			[FieldEnum(name: "CreatedDate", type: typeof(System.Nullable<DateTime>),soapType: "datetime", isIdLookup: false, isCustom: false, isNillable: false)]
+			[FieldEnum("CreatedDate", typeof(System.Nullable<DateTime>),"datetime", false, false, false)]
 			CreatedDate,
-			[FieldEnum(name: "CreatedById", type: typeof(string),soapType: "reference", isIdLookup: false, isCustom: false, isNillable: false)]
+			[FieldEnum("CreatedById", typeof(string),"reference", false, false, false)]
 			CreatedById,
-			[FieldEnum(name: "LastModifiedDate", type: typeof(System.Nullable<DateTime>),soapType: "datetime", isIdLookup: false, isCustom: false, isNillable: false)]
+			[FieldEnum("LastModifiedDate", typeof(System.Nullable<DateTime>),"datetime", false, false, false)]
 			LastModifiedDate,
-			[FieldEnum(name: "LastModifiedById", type: typeof(string),soapType: "reference", isIdLookup: false, isCustom: false, isNillable: false)]
+			[FieldEnum("LastModifiedById", typeof(string),"reference", false, false, false)]
 			LastModifiedById,
-			[FieldEnum(name: "SystemModstamp", type: typeof(System.Nullable<DateTime>),soapType: "datetime", isIdLookup: false, isCustom: false, isNillable: false)]
+			[FieldEnum("SystemModstamp", typeof(System.Nullable<DateTime>),"datetime", false, false, false)]
 			SystemModstamp,
-			[FieldEnum(name: "LastViewedDate", type: typeof(System.Nullable<DateTime>),soapType: "datetime", isIdLookup: false, isCustom: false, isNillable: true)]
+			[FieldEnum("LastViewedDate", typeof(System.Nullable<DateTime>),"datetime", false, false, true)]
 			LastViewedDate,
-			[FieldEnum(name: "LastReferencedDate", type: typeof(System.Nullable<DateTime>),soapType: "datetime", isIdLookup: false, isCustom: false, isNillable: true)]
+			[FieldEnum("LastReferencedDate", typeof(System.Nullable<DateTime>),"datetime", false, false, true)]
 			LastReferencedDate,
-			[FieldEnum(name: "WorkPlanTemplateId", type: typeof(string),soapType: "reference", isIdLookup: false, isCustom: false, isNillable: false)]
+			[FieldEnum("WorkPlanTemplateId", typeof(string),"reference", false, false, false)]
 			WorkPlanTemplateId,
-			[FieldEnum(name: "WorkStepTemplateId", type: typeof(string),soapType: "reference", isIdLookup: false, isCustom: false, isNillable: false)]
+			[FieldEnum("WorkStepTemplateId", typeof(string),"reference", false, false, false)]
 			WorkStepTemplateId,
-			[FieldEnum(name: "ExecutionOrder", type: typeof(System.Nullable<int>),soapType: "int", isIdLookup: false, isCustom: false, isNillable: true)]
+			[FieldEnum("ExecutionOrder", typeof(System.Nullable<int>),"int", false, false, true)]
 			ExecutionOrder,
 		}
 		/// <summary>

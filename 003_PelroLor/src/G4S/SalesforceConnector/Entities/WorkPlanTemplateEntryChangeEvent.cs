@@ -3,7 +3,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 	using System;
 	using System.ServiceModel;
 	using System.Linq;
-	using Enums;
 	using PelroLor.G4S.SalesforceConnector.Services;
 	using SalesforcePartner;
 	using Exceptions;
@@ -91,27 +90,27 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		[Serializable]
 		public enum WorkPlanTemplateEntryChangeEventField
 		{
-			[FieldEnum(name: "Id", type: typeof(string),soapType: "id", isIdLookup: true, isCustom: true, isNillable: true)]
+			[FieldEnum("Id", typeof(string),"id", true, true, true)]
 			Id,
-			[FieldEnum(name: "ReplayId", type: typeof(string),soapType: "string", isIdLookup: false, isCustom: false, isNillable: true)]
+			[FieldEnum("ReplayId", typeof(string),"string", false, false, true)]
 			ReplayId,
-			[FieldEnum(name: "ChangeEventHeader", type: typeof(string),soapType: "complexvalue", isIdLookup: false, isCustom: false, isNillable: false)]
+			[FieldEnum("ChangeEventHeader", typeof(string),"complexvalue", false, false, false)]
 			ChangeEventHeader,
-			[FieldEnum(name: "WorkPlanTemplateEntryNumber", type: typeof(string),soapType: "string", isIdLookup: false, isCustom: false, isNillable: false)]
+			[FieldEnum("WorkPlanTemplateEntryNumber", typeof(string),"string", false, false, false)]
 			WorkPlanTemplateEntryNumber,
-			[FieldEnum(name: "CreatedDate", type: typeof(System.Nullable<DateTime>),soapType: "datetime", isIdLookup: false, isCustom: false, isNillable: true)]
+			[FieldEnum("CreatedDate", typeof(System.Nullable<DateTime>),"datetime", false, false, true)]
 			CreatedDate,
-			[FieldEnum(name: "CreatedById", type: typeof(string),soapType: "reference", isIdLookup: false, isCustom: false, isNillable: true)]
+			[FieldEnum("CreatedById", typeof(string),"reference", false, false, true)]
 			CreatedById,
-			[FieldEnum(name: "LastModifiedDate", type: typeof(System.Nullable<DateTime>),soapType: "datetime", isIdLookup: false, isCustom: false, isNillable: true)]
+			[FieldEnum("LastModifiedDate", typeof(System.Nullable<DateTime>),"datetime", false, false, true)]
 			LastModifiedDate,
-			[FieldEnum(name: "LastModifiedById", type: typeof(string),soapType: "reference", isIdLookup: false, isCustom: false, isNillable: true)]
+			[FieldEnum("LastModifiedById", typeof(string),"reference", false, false, true)]
 			LastModifiedById,
-			[FieldEnum(name: "WorkPlanTemplateId", type: typeof(string),soapType: "reference", isIdLookup: false, isCustom: false, isNillable: true)]
+			[FieldEnum("WorkPlanTemplateId", typeof(string),"reference", false, false, true)]
 			WorkPlanTemplateId,
-			[FieldEnum(name: "WorkStepTemplateId", type: typeof(string),soapType: "reference", isIdLookup: false, isCustom: false, isNillable: true)]
+			[FieldEnum("WorkStepTemplateId", typeof(string),"reference", false, false, true)]
 			WorkStepTemplateId,
-			[FieldEnum(name: "ExecutionOrder", type: typeof(System.Nullable<int>),soapType: "int", isIdLookup: false, isCustom: false, isNillable: true)]
+			[FieldEnum("ExecutionOrder", typeof(System.Nullable<int>),"int", false, false, true)]
 			ExecutionOrder,
 		}
 		/// <summary>

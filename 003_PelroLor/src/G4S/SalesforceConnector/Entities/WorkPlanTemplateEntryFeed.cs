@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Linq.Expressions;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Enumerations;
 using PelroLor.G4S.SalesforceConnector.Services;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
@@ -479,55 +478,55 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <summary>
             /// Id is the only field here whose first two flags are true.
             /// </summary>
-            public static readonly Services.SObjectField Id = new Services.SObjectField("Id", typeof(string), "id", true, true, false);
-            public static readonly Services.SObjectField ParentId = new Services.SObjectField("ParentId", typeof(string), "reference", false, false, false);
-            public static readonly Services.SObjectField Type = new Services.SObjectField("Type", typeof(string), "picklist", false, false, true);
-            public static readonly Services.SObjectField CreatedById = new Services.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
-            public static readonly Services.SObjectField CreatedDate = new Services.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false);
-            public static readonly Services.SObjectField IsDeleted = new Services.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false);
-            public static readonly Services.SObjectField LastModifiedDate = new Services.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false);
-            public static readonly Services.SObjectField SystemModstamp = new Services.SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false);
-            public static readonly Services.SObjectField CommentCount = new Services.SObjectField("CommentCount", typeof(int?), "int", false, false, false);
-            public static readonly Services.SObjectField LikeCount = new Services.SObjectField("LikeCount", typeof(int?), "int", false, false, false);
-            public static readonly Services.SObjectField Title = new Services.SObjectField("Title", typeof(string), "string", false, false, true);
-            public static readonly Services.SObjectField Body = new Services.SObjectField("Body", typeof(string), "textarea", false, false, true);
-            public static readonly Services.SObjectField LinkUrl = new Services.SObjectField("LinkUrl", typeof(string), "url", false, false, true);
-            public static readonly Services.SObjectField IsRichText = new Services.SObjectField("IsRichText", typeof(bool?), "boolean", false, false, false);
-            public static readonly Services.SObjectField RelatedRecordId = new Services.SObjectField("RelatedRecordId", typeof(string), "reference", false, false, true);
-            public static readonly Services.SObjectField InsertedById = new Services.SObjectField("InsertedById", typeof(string), "reference", false, false, true);
-            public static readonly Services.SObjectField BestCommentId = new Services.SObjectField("BestCommentId", typeof(string), "reference", false, false, true);
+            public static readonly Entities.SObjectField Id = new Entities.SObjectField("Id", typeof(string), "id", true, true, false);
+            public static readonly Entities.SObjectField ParentId = new Entities.SObjectField("ParentId", typeof(string), "reference", false, false, false);
+            public static readonly Entities.SObjectField Type = new Entities.SObjectField("Type", typeof(string), "picklist", false, false, true);
+            public static readonly Entities.SObjectField CreatedById = new Entities.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
+            public static readonly Entities.SObjectField CreatedDate = new Entities.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false);
+            public static readonly Entities.SObjectField IsDeleted = new Entities.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false);
+            public static readonly Entities.SObjectField LastModifiedDate = new Entities.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false);
+            public static readonly Entities.SObjectField SystemModstamp = new Entities.SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false);
+            public static readonly Entities.SObjectField CommentCount = new Entities.SObjectField("CommentCount", typeof(int?), "int", false, false, false);
+            public static readonly Entities.SObjectField LikeCount = new Entities.SObjectField("LikeCount", typeof(int?), "int", false, false, false);
+            public static readonly Entities.SObjectField Title = new Entities.SObjectField("Title", typeof(string), "string", false, false, true);
+            public static readonly Entities.SObjectField Body = new Entities.SObjectField("Body", typeof(string), "textarea", false, false, true);
+            public static readonly Entities.SObjectField LinkUrl = new Entities.SObjectField("LinkUrl", typeof(string), "url", false, false, true);
+            public static readonly Entities.SObjectField IsRichText = new Entities.SObjectField("IsRichText", typeof(bool?), "boolean", false, false, false);
+            public static readonly Entities.SObjectField RelatedRecordId = new Entities.SObjectField("RelatedRecordId", typeof(string), "reference", false, false, true);
+            public static readonly Entities.SObjectField InsertedById = new Entities.SObjectField("InsertedById", typeof(string), "reference", false, false, true);
+            public static readonly Entities.SObjectField BestCommentId = new Entities.SObjectField("BestCommentId", typeof(string), "reference", false, false, true);
             
             /// <summary>
             /// Builds a descriptor for fields read through the Parent relationship; the fields
             /// passed in are those wanted from the linked record.
             /// </summary>
-            public static ReferenceSObjectField Parent(params Services.SObjectField[] fields)
+            public static ReferenceSObjectField Parent(params Entities.SObjectField[] fields)
             {
-                return new Services.ReferenceSObjectField("Parent", fields);
+                return new Entities.ReferenceSObjectField("Parent", fields);
             }
             
-            public static ReferenceSObjectField CreatedBy(params Services.SObjectField[] fields)
+            public static ReferenceSObjectField CreatedBy(params Entities.SObjectField[] fields)
             {
-                return new Services.ReferenceSObjectField("CreatedBy", fields);
+                return new Entities.ReferenceSObjectField("CreatedBy", fields);
             }
             
             /// <summary>
             /// Uses the relationship name rather than the RelatedRecordId field name, matching the
             /// property of the same name.
             /// </summary>
-            public static ReferenceSObjectField RelatedRecordIdReference(params Services.SObjectField[] fields)
+            public static ReferenceSObjectField RelatedRecordIdReference(params Entities.SObjectField[] fields)
             {
-                return new Services.ReferenceSObjectField("RelatedRecordIdReference", fields);
+                return new Entities.ReferenceSObjectField("RelatedRecordIdReference", fields);
             }
             
-            public static ReferenceSObjectField InsertedBy(params Services.SObjectField[] fields)
+            public static ReferenceSObjectField InsertedBy(params Entities.SObjectField[] fields)
             {
-                return new Services.ReferenceSObjectField("InsertedBy", fields);
+                return new Entities.ReferenceSObjectField("InsertedBy", fields);
             }
             
-            public static ReferenceSObjectField BestComment(params Services.SObjectField[] fields)
+            public static ReferenceSObjectField BestComment(params Entities.SObjectField[] fields)
             {
-                return new Services.ReferenceSObjectField("BestComment", fields);
+                return new Entities.ReferenceSObjectField("BestComment", fields);
             }
         }
         

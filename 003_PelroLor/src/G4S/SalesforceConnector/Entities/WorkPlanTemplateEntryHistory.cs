@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Linq.Expressions;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Enumerations;
 using PelroLor.G4S.SalesforceConnector.Services;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
@@ -292,27 +291,27 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// </summary>
         public class Fields
         {
-            public static readonly Services.SObjectField Id = new Services.SObjectField("Id", typeof(string), "id", true, true, false);
-            public static readonly Services.SObjectField IsDeleted = new Services.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false);
-            public static readonly Services.SObjectField WorkPlanTemplateEntryId = new Services.SObjectField("WorkPlanTemplateEntryId", typeof(string), "reference", false, false, false);
-            public static readonly Services.SObjectField CreatedById = new Services.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
-            public static readonly Services.SObjectField CreatedDate = new Services.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false);
-            public static readonly Services.SObjectField Field = new Services.SObjectField("Field", typeof(string), "picklist", false, false, false);
-            public static readonly Services.SObjectField DataType = new Services.SObjectField("DataType", typeof(string), "picklist", false, false, true);
-            public static readonly Services.SObjectField OldValue = new Services.SObjectField("OldValue", typeof(string), "anyType", false, false, true);
-            public static readonly Services.SObjectField NewValue = new Services.SObjectField("NewValue", typeof(string), "anyType", false, false, true);
+            public static readonly Entities.SObjectField Id = new Entities.SObjectField("Id", typeof(string), "id", true, true, false);
+            public static readonly Entities.SObjectField IsDeleted = new Entities.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false);
+            public static readonly Entities.SObjectField WorkPlanTemplateEntryId = new Entities.SObjectField("WorkPlanTemplateEntryId", typeof(string), "reference", false, false, false);
+            public static readonly Entities.SObjectField CreatedById = new Entities.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
+            public static readonly Entities.SObjectField CreatedDate = new Entities.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false);
+            public static readonly Entities.SObjectField Field = new Entities.SObjectField("Field", typeof(string), "picklist", false, false, false);
+            public static readonly Entities.SObjectField DataType = new Entities.SObjectField("DataType", typeof(string), "picklist", false, false, true);
+            public static readonly Entities.SObjectField OldValue = new Entities.SObjectField("OldValue", typeof(string), "anyType", false, false, true);
+            public static readonly Entities.SObjectField NewValue = new Entities.SObjectField("NewValue", typeof(string), "anyType", false, false, true);
             
             /// <summary>
             /// Builds a descriptor for fields read through the WorkPlanTemplateEntry relationship.
             /// </summary>
-            public static ReferenceSObjectField WorkPlanTemplateEntry(params Services.SObjectField[] fields)
+            public static ReferenceSObjectField WorkPlanTemplateEntry(params Entities.SObjectField[] fields)
             {
-                return new Services.ReferenceSObjectField("WorkPlanTemplateEntry", fields);
+                return new Entities.ReferenceSObjectField("WorkPlanTemplateEntry", fields);
             }
             
-            public static ReferenceSObjectField CreatedBy(params Services.SObjectField[] fields)
+            public static ReferenceSObjectField CreatedBy(params Entities.SObjectField[] fields)
             {
-                return new Services.ReferenceSObjectField("CreatedBy", fields);
+                return new Entities.ReferenceSObjectField("CreatedBy", fields);
             }
         }
         

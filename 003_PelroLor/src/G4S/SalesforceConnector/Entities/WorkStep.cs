@@ -6,8 +6,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 	using System.Linq.Expressions;
 	using PelroLor.G4S.Common;
 	using PelroLor.G4S.SalesforceConnector;
-	using PelroLor.G4S.SalesforceConnector.Objects;
-	using PelroLor.G4S.SalesforceConnector.Results;
 	using PelroLor.G4S.SalesforceConnector.Services;
     using Field = SalesforceConnector.SalesforcePartner.Field;
 	using SalesforceType = System.String;

@@ -3,13 +3,7 @@
 using System;
 using System.ComponentModel;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Attributes;
-using PelroLor.G4S.SalesforceConnector.Enums;
 using PelroLor.G4S.SalesforceConnector.Exceptions;
-using PelroLor.G4S.SalesforceConnector.Extensions;
-using PelroLor.G4S.SalesforceConnector.Interface;
-using PelroLor.G4S.SalesforceConnector.Interface.Request;
-using PelroLor.G4S.SalesforceConnector.Interface.Response;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
 

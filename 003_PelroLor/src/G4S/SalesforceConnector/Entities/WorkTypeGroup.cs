@@ -3,7 +3,6 @@ using PelroLor.G4S.SalesforceConnector.Entities;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Attributes;
 using System.ComponentModel;
 
 

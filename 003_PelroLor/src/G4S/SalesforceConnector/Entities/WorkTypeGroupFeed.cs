@@ -4,10 +4,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
 	using PelroLor.G4S.Common;
 	using PelroLor.G4S.SalesforceConnector;
 	using PelroLor.G4S.SalesforceConnector.Services;
-	using PelroLor.G4S.SalesforceConnector.Partner;
-	using SalesforceBulkV1;
 	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-	using PelroLor.G4S.SalesforceConnector.Interfaces;
 	
 	/// <summary>
 	/// Represents 'WorkTypeGroupFeed'.

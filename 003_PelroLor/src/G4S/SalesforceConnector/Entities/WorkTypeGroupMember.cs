@@ -420,33 +420,33 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// relationship, for example CreatedBy(User.Fields.Id). With no arguments, an empty
             /// array is passed.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("CreatedBy", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("CreatedBy", fields);
             } 
             /// <summary>
             /// Uses the relationship name "LastModifiedBy", matching the key used by the
             /// LastModifiedBy property.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("LastModifiedBy", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("LastModifiedBy", fields);
             } 
             /// <summary>
             /// The string must stay equal to the relationship name used in the WorkType property
             /// getter, or queried nested records will not be found.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField WorkType(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField WorkType(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("WorkType", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("WorkType", fields);
             } 
             /// <summary>
             /// The relationship name matches the WorkTypeGroup property. The child field
             /// descriptors passed in should belong to WorkTypeGroup.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField WorkTypeGroup(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField WorkTypeGroup(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("WorkTypeGroup", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("WorkTypeGroup", fields);
             } 
             /// <summary>
             /// Label
@@ -460,8 +460,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: true</para>
             /// <para>Sort: true</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField Id = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("Id", typeof(string), "id", true, true, false); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Id", typeof(string), "id", true, true, false); 
             /// <summary>
             /// Deleted
             /// <para>Min Api Version: 21.0</para>
@@ -473,8 +473,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: false</para>
             /// <para>Sort: true</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsDeleted = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsDeleted = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false); 
             /// <summary>
             /// Label
             /// <para>Min Api Version: 28.0</para>
@@ -487,8 +487,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: true</para>
             /// <para>Sort: true</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField Name = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("Name", typeof(string), "string", false, false, false); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Name = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Name", typeof(string), "string", false, false, false); 
             /// <summary>
             /// Created Date
             /// <para>Min Api Version: 21.0</para>
@@ -500,8 +500,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: true</para>
             /// <para>Sort: true</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField CreatedDate = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedDate = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false); 
             /// <summary>
             /// Created By ID
             /// <para>Min Api Version: 21.0</para>
@@ -514,8 +514,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: true</para>
             /// <para>Sort: true</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField CreatedById = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("CreatedById", typeof(string), "reference", false, false, false); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedById = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CreatedById", typeof(string), "reference", false, false, false); 
             /// <summary>
             /// Last Modified Date
             /// <para>Min Api Version: 21.0</para>
@@ -527,8 +527,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: true</para>
             /// <para>Sort: true</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField LastModifiedDate = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedDate = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false); 
             /// <summary>
             /// Last Modified By ID
             /// <para>Min Api Version: 21.0</para>
@@ -541,8 +541,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: true</para>
             /// <para>Sort: true</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField LastModifiedById = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedById = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false); 
             /// <summary>
             /// System Modstamp
             /// <para>Min Api Version: 21.0</para>
@@ -554,8 +554,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: true</para>
             /// <para>Sort: true</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField SystemModstamp = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField SystemModstamp = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false); 
             /// <summary>
             /// Last Viewed Date
             /// <para>Min Api Version: 23.0</para>
@@ -567,8 +567,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: false</para>
             /// <para>Sort: false</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField LastViewedDate = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("LastViewedDate", typeof(DateTime?), "datetime", false, false, true); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastViewedDate = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastViewedDate", typeof(DateTime?), "datetime", false, false, true); 
             /// <summary>
             /// Last Referenced Date
             /// <para>Min Api Version: 23.0</para>
@@ -580,8 +580,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: false</para>
             /// <para>Sort: false</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField LastReferencedDate = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("LastReferencedDate", typeof(DateTime?), "datetime", false, false, true); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastReferencedDate = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastReferencedDate", typeof(DateTime?), "datetime", false, false, true); 
             /// <summary>
             /// Service Type ID
             /// <para>Min Api Version: 28.0</para>
@@ -594,8 +594,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: true</para>
             /// <para>Sort: true</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField WorkTypeId = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("WorkTypeId", typeof(string), "reference", false, false, false); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField WorkTypeId = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("WorkTypeId", typeof(string), "reference", false, false, false); 
             /// <summary>
             /// Service Type Group ID
             /// <para>Min Api Version: 28.0</para>
@@ -608,8 +608,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: true</para>
             /// <para>Sort: true</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField WorkTypeGroupId = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("WorkTypeGroupId", typeof(string), "reference", false, false, false); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField WorkTypeGroupId = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("WorkTypeGroupId", typeof(string), "reference", false, false, false); 
         } 
         /// <summary>
         /// Enum of all fields for the object

@@ -591,40 +591,40 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// Builds a "Parent" reference. The child fields passed in should be
             /// WorkTypeGroupMember descriptors, matching the Parent property type.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField Parent(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("Parent", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent", fields);
             } 
             /// <summary>
             /// The relationship name matches the CreatedBy property key.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("CreatedBy", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("CreatedBy", fields);
             } 
             /// <summary>
             /// Uses the relationship name "RelatedRecordIdReference". A query built with any other
             /// spelling would not match the nested record that the property reads.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField RelatedRecordIdReference(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField RelatedRecordIdReference(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("RelatedRecordIdReference", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("RelatedRecordIdReference", fields);
             } 
             /// <summary>
             /// Builds the "InsertedBy" relationship descriptor. Passing no fields gives an empty
             /// array.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField InsertedBy(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField InsertedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("InsertedBy", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("InsertedBy", fields);
             } 
             /// <summary>
             /// The relationship name matches the BestComment property. The child fields should come
             /// from FeedComment.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField BestComment(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields)
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField BestComment(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
             {
-                return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("BestComment", fields);
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("BestComment", fields);
             } 
             /// <summary>
             /// Label
@@ -638,8 +638,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: true</para>
             /// <para>Sort: true</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField Id = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("Id", typeof(string), "id", true, true, false); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Id", typeof(string), "id", true, true, false); 
             /// <summary>
             /// Parent ID
             /// <para>Min Api Version: 23.0</para>
@@ -652,8 +652,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: false</para>
             /// <para>Sort: false</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField ParentId = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("ParentId", typeof(string), "reference", false, false, false); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ParentId = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ParentId", typeof(string), "reference", false, false, false); 
             /// <summary>
             /// Post Type ID
             /// <para>Min Api Version: 23.0</para>
@@ -666,8 +666,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: false</para>
             /// <para>Sort: false</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField Type = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("Type", typeof(string), "picklist", false, false, true); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Type = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Type", typeof(string), "picklist", false, false, true); 
             /// <summary>
             /// Created By ID
             /// <para>Min Api Version: 23.0</para>
@@ -680,8 +680,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: true</para>
             /// <para>Sort: true</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField CreatedById = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("CreatedById", typeof(string), "reference", false, false, false); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedById = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CreatedById", typeof(string), "reference", false, false, false); 
             /// <summary>
             /// Created Date
             /// <para>Min Api Version: 23.0</para>
@@ -693,8 +693,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: false</para>
             /// <para>Sort: false</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField CreatedDate = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedDate = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false); 
             /// <summary>
             /// Deleted
             /// <para>Min Api Version: 23.0</para>
@@ -706,8 +706,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: false</para>
             /// <para>Sort: false</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsDeleted = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsDeleted = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false); 
             /// <summary>
             /// Last Modified Date
             /// <para>Min Api Version: 23.0</para>
@@ -719,8 +719,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: false</para>
             /// <para>Sort: false</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField LastModifiedDate = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedDate = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false); 
             /// <summary>
             /// System Modstamp
             /// <para>Min Api Version: 23.0</para>
@@ -732,8 +732,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: false</para>
             /// <para>Sort: false</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField SystemModstamp = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField SystemModstamp = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false); 
             /// <summary>
             /// Number of Comments
             /// <para>Min Api Version: 23.0</para>
@@ -745,8 +745,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: false</para>
             /// <para>Sort: false</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField CommentCount = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("CommentCount", typeof(int?), "int", false, false, false); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CommentCount = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CommentCount", typeof(int?), "int", false, false, false); 
             /// <summary>
             /// Number of Likes
             /// <para>Min Api Version: 23.0</para>
@@ -758,8 +758,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: false</para>
             /// <para>Sort: false</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField LikeCount = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("LikeCount", typeof(int?), "int", false, false, false); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LikeCount = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LikeCount", typeof(int?), "int", false, false, false); 
             /// <summary>
             /// Title
             /// <para>Min Api Version: 23.0</para>
@@ -770,8 +770,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: false</para>
             /// <para>Sort: false</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField Title = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("Title", typeof(string), "string", false, false, true); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Title = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Title", typeof(string), "string", false, false, true); 
             /// <summary>
             /// Body
             /// <para>Min Api Version: 23.0</para>
@@ -782,8 +782,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: false</para>
             /// <para>Sort: false</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField Body = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("Body", typeof(string), "textarea", false, false, true); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Body = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Body", typeof(string), "textarea", false, false, true); 
             /// <summary>
             /// Link URL
             /// <para>Min Api Version: 23.0</para>
@@ -794,8 +794,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: false</para>
             /// <para>Sort: false</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField LinkUrl = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("LinkUrl", typeof(string), "url", false, false, true); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LinkUrl = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LinkUrl", typeof(string), "url", false, false, true); 
             /// <summary>
             /// Is Body Rich Text
             /// <para>Min Api Version: 23.0</para>
@@ -807,8 +807,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: false</para>
             /// <para>Sort: false</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsRichText = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsRichText", typeof(bool?), "boolean", false, false, false); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsRichText = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsRichText", typeof(bool?), "boolean", false, false, false); 
             /// <summary>
             /// Related Record ID
             /// <para>Min Api Version: 23.0</para>
@@ -819,8 +819,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: false</para>
             /// <para>Sort: false</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField RelatedRecordId = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("RelatedRecordId", typeof(string), "reference", false, false, true); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField RelatedRecordId = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("RelatedRecordId", typeof(string), "reference", false, false, true); 
             /// <summary>
             /// Inserted By
             /// <para>Min Api Version: 23.0</para>
@@ -831,8 +831,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: false</para>
             /// <para>Sort: false</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField InsertedById = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("InsertedById", typeof(string), "reference", false, false, true); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField InsertedById = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("InsertedById", typeof(string), "reference", false, false, true); 
             /// <summary>
             /// Best Comment ID
             /// <para>Min Api Version: 23.0</para>
@@ -843,8 +843,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para>Group: false</para>
             /// <para>Sort: false</para>
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField BestCommentId = 
-                new PelroLor.G4S.SalesforceConnector.Services.SObjectField("BestCommentId", typeof(string), "reference", false, false, true); 
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField BestCommentId = 
+                new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("BestCommentId", typeof(string), "reference", false, false, true); 
         }
         /// <summary>
         /// Type Picklist

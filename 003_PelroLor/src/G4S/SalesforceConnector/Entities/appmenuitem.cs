@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using PelroLor.G4S.SalesforceConnector.Attributes;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.Common;
 

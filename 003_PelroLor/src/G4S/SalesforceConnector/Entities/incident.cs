@@ -2,9 +2,7 @@ using System;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System.ComponentModel;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Executor;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.QueryBuilder.Linq;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

@@ -157,7 +157,7 @@ namespace PelroLor.G4S.SalesforceConnector.Metadata
 
         #region Actively used API methods
 
-        public ExecuteAnonymousResult RunAnonymousApexInTestingContext(string anonymousApex, LogInfo[] logCategories)
+        public SalesforceApex.ExecuteAnonymousResult RunAnonymousApexInTestingContext(string anonymousApex, LogInfo[] logCategories)
         {
 
             string tempDirecoty = Path.Combine(Environment.CurrentDirectory, "RunAnonymousApex");
@@ -231,7 +231,7 @@ namespace PelroLor.G4S.SalesforceConnector.Metadata
             AsyncResult deployAsyncResult = deploy(zipFile, deployOptions);
             DeployResult dr = BusyWaitForDeployResult(new Id(deployAsyncResult.id));
 
-            return new ExecuteAnonymousResult(dr, DebuggingInfoValue);
+            return new SalesforceApex.ExecuteAnonymousResult(dr, DebuggingInfoValue);
         }
 
 

@@ -5,8 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Xml.Linq;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.Common.Http;
-using HtmlAgilityPack;
 
 namespace PelroLor.G4S.SalesforceConnector.Metadata
 {

@@ -83,7 +83,7 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata
     {
         public string[] FieldsToExcludeFromSoql { get; private set; }
 
-        public ToolingMetadataType(string fileSuffix, Type metadataType, bool needsMetafile, string metadataDirectoryName, string packageTypeName, string[] fieldsToExcludeFromSoql = null)
+        public ToolingMetadataType(string fileSuffix, Type metadataType, bool needsMetafile, string metadataDirectoryName, string packageTypeName, params string[] fieldsToExcludeFromSoql)
             : base(fileSuffix, metadataType, needsMetafile, metadataDirectoryName, packageTypeName)
         {
             FieldsToExcludeFromSoql = fieldsToExcludeFromSoql;

@@ -1046,7 +1046,7 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers
             }
             else
             {
-                SalesforceIdKeyprefix.Add(keyPrefix, sObject: objectType, customSetting: null, userID: new Id(this.SalesforceUserId));
+                SalesforceIdKeyprefix.Add(keyPrefix, sObjectName: objectType, isCustom: null, salesforceUserId: new Id(this.SalesforceUserId));
             }
 
             string sObjectType = null;
@@ -1229,7 +1229,7 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers
             return duration;
         }
 
-        private delegate Task ApiActionAsync();
+        private delegate System.Threading.Tasks.Task ApiActionAsync();
 
         /// <summary>
         /// This is the async version of PartnerApiAction with the same counting, timing and

@@ -72,15 +72,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers
                 var newFields = new SalesforceField[base.fields.Length];
                 for (int index = 0; index < base.fields.Length; index++)
                 {
-                    var field = base.fields[index];
+                    var @field = base.fields[index];
 
                     // Entries that are already SalesforceField are reused as they are, so their
                     // ParentSObjectType and SObjectField are kept rather than rebuilt from this
                     // object's name.
-                    if (field is SalesforceField)
-                        newFields[index] = (SalesforceField)field;
+                    if (@field is SalesforceField)
+                        newFields[index] = (SalesforceField)@field;
                     else
-                        newFields[index] = new SalesforceField(field, name);
+                        newFields[index] = new SalesforceField(@field, name);
                 }
 
                 return newFields;

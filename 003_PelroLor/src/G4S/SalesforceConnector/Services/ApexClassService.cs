@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Web.Script.Serialization;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Connectors;
 using PelroLor.G4S.SalesforceConnector.DataSource;
 using PelroLor.G4S.SalesforceConnector.Entities;
 using PelroLor.G4S.SalesforceConnector.Soql;
@@ -12,6 +11,8 @@ using PelroLor.G4S.SalesforceConnector.SalesforceMetadata;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.SalesforceTooling;
 using PelroLor.G4S.SalesforceConnector.ToolingServiceWrappers;
+using ApexClass = PelroLor.G4S.SalesforceConnector.Entities.ApexClass;
+using ApexTestQueueItem = PelroLor.G4S.SalesforceConnector.Entities.ApexTestQueueItem;
 
 #endregion
 
@@ -355,7 +356,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services
                         }
                     }
 
-                    var cls = new ApexClass(testClass.Id);
+                    var cls = new ApexClass(new Id(testClass.Id));
                     cls.Name = testClass.Name;
                     cls.NamespacePrefix = testClass.NS;
                     retVal.Add(cls);

@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Connectors;
 using PelroLor.G4S.SalesforceConnector.DataSource;
 using PelroLor.G4S.SalesforceConnector.Entities;
 using PelroLor.G4S.SalesforceConnector.Soql;
 using PelroLor.G4S.SalesforceConnector.SalesforceMetadata;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using ApexComponent = PelroLor.G4S.SalesforceConnector.Entities.ApexComponent;
 
 namespace PelroLor.G4S.SalesforceConnector.Services
 {

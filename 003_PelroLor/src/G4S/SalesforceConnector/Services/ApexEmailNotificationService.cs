@@ -1,5 +1,4 @@
 using System;
-using PelroLor.G4S.SalesforceConnector.Connectors;
 using PelroLor.G4S.SalesforceConnector.DataSource;
 using PelroLor.G4S.SalesforceConnector.Entities;
 using PelroLor.G4S.SalesforceConnector.Soql;

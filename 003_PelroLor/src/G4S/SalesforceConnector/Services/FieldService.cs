@@ -10,6 +10,7 @@ using System.Linq;
 using PelroLor.G4S.SalesforceConnector.Exceptions;
 using System.Globalization;
 using System.Text.RegularExpressions;
+using System.Linq.Expressions;
 
 namespace PelroLor.G4S.SalesforceConnector.Services
 {
@@ -1273,6 +1274,164 @@ namespace PelroLor.G4S.SalesforceConnector.Services
             }
         }
 
+        /// <summary>
+        /// Retrieves a field value as T, read through the typed reader for T (dates as UTC, as
+        /// GetDateFieldValue reads them). A field without a value gives default(T).
+        /// </summary>
+        /// <typeparam name="T">string, or a (nullable) DateTime, bool, int, double, float, or byte[].</typeparam>
+        /// <param name="fieldName">string matching to a field in the sObject.</param>
+        /// <param name="fields">Fields from the sObject.</param>
+        public static T GetFieldValue<T>(string fieldName, XmlElement[] fields)
+        {
+            var value = GetFieldValue(fieldName, fields, typeof(T));
+            return value == null ? default(T) : (T)value;
+        }
+
+        /// <summary>
+        /// Retrieves a field value as an instance of type (see GetFieldValue&lt;T&gt;), or null
+        /// when the field has no value.
+        /// </summary>
+        public static object GetFieldValue(string fieldName, XmlElement[] fields, Type type)
+        {
+            if (type == null)
+            {
+                throw new ArgumentNullException("type");
+            }
+
+            var targetType = Nullable.GetUnderlyingType(type) ?? type;
+            object value;
+
+            if (targetType == typeof(string))
+            {
+                value = GetFieldValue(fieldName, fields);
+            }
+            else if (targetType == typeof(DateTime))
+            {
+                value = GetDateFieldValue(fieldName, fields);
+            }
+            else if (targetType == typeof(bool))
+            {
+                value = GetBoolFieldValue(fieldName, fields);
+            }
+            else if (targetType == typeof(int))
+            {
+                value = GetIntFieldValue(fieldName, fields);
+            }
+            else if (targetType == typeof(double))
+            {
+                value = GetDoubleFieldValue(fieldName, fields);
+            }
+            else if (targetType == typeof(float))
+            {
+                value = GetFloatFieldValue(fieldName, fields);
+            }
+            else if (targetType == typeof(byte[]))
+            {
+                value = GetBase64FieldValue(fieldName, fields);
+            }
+            else
+            {
+                var fieldValue = GetFieldValue(fieldName, fields);
+                value = String.IsNullOrEmpty(fieldValue) ? null : Convert.ChangeType(fieldValue, targetType, CultureInfo.InvariantCulture);
+            }
+
+            return value;
+        }
+
+        /// <summary>
+        /// Retrieves the value of a sObject date or datetime field, as GetDateFieldValue does.
+        /// T names the date type the caller works with (DateTime or DateTime?); a field without a
+        /// value still gives null.
+        /// </summary>
+        public static DateTime? GetDateFieldValue<T>(string fieldName, XmlElement[] fields)
+        {
+            CheckTypeArgument<T>(typeof(DateTime));
+            return GetDateFieldValue(fieldName, fields);
+        }
+
+        /// <summary>
+        /// Retrieves the value of a sObject bool field, as GetBoolFieldValue does. T names the bool
+        /// type the caller works with (bool or bool?); a field without a value still gives null.
+        /// </summary>
+        public static bool? GetBoolFieldValue<T>(string fieldName, XmlElement[] fields)
+        {
+            CheckTypeArgument<T>(typeof(bool));
+            return GetBoolFieldValue(fieldName, fields);
+        }
+
+        private static void CheckTypeArgument<T>(Type expectedType)
+        {
+            if ((Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T)) != expectedType)
+            {
+                throw new ArgumentException(string.Format("{0} expected as type argument, found {1}", expectedType.Name, typeof(T).Name));
+            }
+        }
+
+        /// <summary>
+        /// The readers below take a field descriptor in place of its API name.
+        /// </summary>
+        public static string GetFieldValue(SObjectField field, XmlElement[] fields)
+        {
+            return GetFieldValue(FieldName(field), fields);
+        }
+
+        public static DateTime? GetDateFieldValue(SObjectField field, XmlElement[] fields)
+        {
+            return GetDateFieldValue(FieldName(field), fields);
+        }
+
+        public static bool? GetBoolFieldValue(SObjectField field, XmlElement[] fields)
+        {
+            return GetBoolFieldValue(FieldName(field), fields);
+        }
+
+        public static int? GetIntFieldValue(SObjectField field, XmlElement[] fields)
+        {
+            return GetIntFieldValue(FieldName(field), fields);
+        }
+
+        public static double? GetDoubleFieldValue(SObjectField field, XmlElement[] fields)
+        {
+            return GetDoubleFieldValue(FieldName(field), fields);
+        }
+
+        private static string FieldName(SObjectField field)
+        {
+            if (field == null)
+            {
+                throw new ArgumentNullException("field");
+            }
+
+            return field.Name;
+        }
+
+        /// <summary>
+        /// The name of the property (or field) that the expression reads, for example "MasterLabel"
+        /// for () => MasterLabel. Entity properties carry the name of their API field.
+        /// </summary>
+        public static string GetFieldName<T>(Expression<Func<T>> property)
+        {
+            if (property == null)
+            {
+                throw new ArgumentNullException("property");
+            }
+
+            var body = property.Body;
+            // A value type read as object is wrapped in a conversion.
+            if (body is UnaryExpression unary && unary.NodeType == ExpressionType.Convert)
+            {
+                body = unary.Operand;
+            }
+
+            var member = body as MemberExpression;
+            if (member == null)
+            {
+                throw new ArgumentException("Expression must read a property or field, for example () => Name", "property");
+            }
+
+            return member.Member.Name;
+        }
+
         internal static XmlElement[] GetChildFields(string fieldName, XmlElement[] fields)
         {
             XmlNodeList xmlChild = null;
@@ -1511,6 +1670,80 @@ namespace PelroLor.G4S.SalesforceConnector.Services
             {
                 NullFieldValue(fieldName, sObject);
             }
+        }
+
+        /// <summary>
+        /// Sets a field value of type T through the typed setter for its value: null nulls the
+        /// field, strings, Ids, dates, bools, numbers and binary values are written as their own
+        /// setters write them, and any other value as its invariant text.
+        /// </summary>
+        public static void SetFieldValue<T>(string fieldName, sObject sObject, T newValue)
+        {
+            object value = newValue;
+            if (value == null)
+            {
+                NullFieldValue(fieldName, sObject);
+            }
+            else if (value is string)
+            {
+                SetFieldValue(fieldName, sObject, (string)value);
+            }
+            else if (value is Id)
+            {
+                SetFieldValue(fieldName, sObject, (Id)value);
+            }
+            else if (value is DateTime)
+            {
+                SetFieldValue(fieldName, sObject, (DateTime?)(DateTime)value);
+            }
+            else if (value is bool)
+            {
+                SetFieldValue(fieldName, sObject, (bool?)(bool)value);
+            }
+            else if (value is int)
+            {
+                SetFieldValue(fieldName, sObject, (int?)(int)value);
+            }
+            else if (value is double)
+            {
+                SetFieldValue(fieldName, sObject, (double?)(double)value);
+            }
+            else if (value is float)
+            {
+                SetFieldValue(fieldName, sObject, (float?)(float)value);
+            }
+            else if (value is byte[])
+            {
+                SetFieldValue(fieldName, sObject, (byte[])value);
+            }
+            else
+            {
+                SetFieldValue(fieldName, sObject, Convert.ToString(value, CultureInfo.InvariantCulture));
+            }
+        }
+
+        /// <summary>
+        /// T names the value type of a nullable value; null nulls the field.
+        /// </summary>
+        public static void SetFieldValue<T>(string fieldName, sObject sObject, T? newValue) where T : struct
+        {
+            if (newValue.HasValue)
+            {
+                SetFieldValue(fieldName, sObject, newValue.Value);
+            }
+            else
+            {
+                NullFieldValue(fieldName, sObject);
+            }
+        }
+
+        /// <summary>
+        /// Sets the value of the field that the descriptor names, as SetFieldValue does for its
+        /// API name.
+        /// </summary>
+        public static void SetFieldValue<T>(SObjectField field, sObject sObject, T newValue)
+        {
+            SetFieldValue(FieldName(field), sObject, newValue);
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.SalesforceEnterprise;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
 

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.SfSchemaService;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities {
     /// <summary>
@@ -315,30 +314,30 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// The three flags match the FieldEnum attributes on the enum below; Id is the only
             /// field with the first two set.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField Id = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("Id", System.Type.GetType("System.String"), "id", true, true, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField ParentId = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("ParentId", System.Type.GetType("System.String"), "reference", false, false, false);
-            public static ReferenceSObjectField Parent(params PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField[] fields) {
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Id", System.Type.GetType("System.String"), "id", true, true, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ParentId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ParentId", System.Type.GetType("System.String"), "reference", false, false, false);
+            public static ReferenceSObjectField Parent(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
                 return new ReferenceSObjectField("Parent", fields);
             }
-            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField UserOrGroupId = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("UserOrGroupId", System.Type.GetType("System.String"), "reference", false, false, false);
-            public static ReferenceSObjectField UserOrGroup_Group(params PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField[] fields) {
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField UserOrGroupId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("UserOrGroupId", System.Type.GetType("System.String"), "reference", false, false, false);
+            public static ReferenceSObjectField UserOrGroup_Group(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
                 return new ReferenceSObjectField("UserOrGroup_Group", fields);
             }
-            public static ReferenceSObjectField UserOrGroup_User(params PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField[] fields) {
+            public static ReferenceSObjectField UserOrGroup_User(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
                 return new ReferenceSObjectField("UserOrGroup_User", fields);
             }
-            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField AccessLevel = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("AccessLevel", System.Type.GetType("System.String"), "picklist", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField AccessLevel = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("AccessLevel", System.Type.GetType("System.String"), "picklist", false, false, false);
             /// <summary>
             /// RowCause is the only field here whose last flag is true; keep it in step with the
             /// matching FieldEnum entry.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField RowCause = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("RowCause", System.Type.GetType("System.String"), "picklist", false, false, true);
-            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField LastModifiedById = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("LastModifiedById", System.Type.GetType("System.String"), "reference", false, false, false);
-            public static ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField[] fields) {
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField RowCause = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("RowCause", System.Type.GetType("System.String"), "picklist", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedById = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedById", System.Type.GetType("System.String"), "reference", false, false, false);
+            public static ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
                 return new ReferenceSObjectField("LastModifiedBy", fields);
             }
-            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField IsDeleted = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("IsDeleted", typeof(System.Nullable<System.Boolean>), "boolean", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsDeleted = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsDeleted", typeof(System.Nullable<System.Boolean>), "boolean", false, false, false);
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using System.Xml.Serialization;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.SfSchemaService;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities {
     /// <summary>
@@ -317,32 +316,32 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
         /// can reach into CreatedBy, LastModifiedBy, FeedItem or Parent.
         /// </summary>
         public class Fields {
-            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField Id = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("Id", System.Type.GetType("System.String"), "id", true, true, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField IsDeleted = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("IsDeleted", typeof(System.Nullable<System.Boolean>), "boolean", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField CreatedDate = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField CreatedById = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("CreatedById", System.Type.GetType("System.String"), "reference", false, false, false);
-            public static ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField[] fields) {
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Id", System.Type.GetType("System.String"), "id", true, true, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsDeleted = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsDeleted", typeof(System.Nullable<System.Boolean>), "boolean", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedById = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CreatedById", System.Type.GetType("System.String"), "reference", false, false, false);
+            public static ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
                 return new ReferenceSObjectField("CreatedBy", fields);
             }
-            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField LastModifiedById = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("LastModifiedById", System.Type.GetType("System.String"), "reference", false, false, false);
-            public static ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField[] fields) {
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedById = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedById", System.Type.GetType("System.String"), "reference", false, false, false);
+            public static ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
                 return new ReferenceSObjectField("LastModifiedBy", fields);
             }
-            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField FeedItemId = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("FeedItemId", System.Type.GetType("System.String"), "reference", false, false, false);
-            public static ReferenceSObjectField FeedItem(params PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField[] fields) {
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField FeedItemId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("FeedItemId", System.Type.GetType("System.String"), "reference", false, false, false);
+            public static ReferenceSObjectField FeedItem(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
                 return new ReferenceSObjectField("FeedItem", fields);
             }
-            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField ExpirationDate = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("ExpirationDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField SendEmails = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("SendEmails", typeof(System.Nullable<System.Boolean>), "boolean", false, false, false);
-            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField IsArchived = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("IsArchived", typeof(System.Nullable<System.Boolean>), "boolean", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ExpirationDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ExpirationDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField SendEmails = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("SendEmails", typeof(System.Nullable<System.Boolean>), "boolean", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsArchived = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsArchived", typeof(System.Nullable<System.Boolean>), "boolean", false, false, false);
             /// <summary>
             /// ParentId is the only Announcement field whose last flag is true, the same as the
             /// ParentId entry in AnnouncementField.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField ParentId = new PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField("ParentId", System.Type.GetType("System.String"), "reference", false, false, true);
-            public static ReferenceSObjectField Parent(params PelroLor.G4S.SalesforceConnector.SfSchemaService.SObjectField[] fields) {
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ParentId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ParentId", System.Type.GetType("System.String"), "reference", false, false, true);
+            public static ReferenceSObjectField Parent(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
                 return new ReferenceSObjectField("Parent", fields);
             }
         }

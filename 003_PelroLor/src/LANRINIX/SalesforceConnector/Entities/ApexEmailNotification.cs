@@ -1,7 +1,5 @@
 using System;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Attributes;
-using PelroLor.G4S.SalesforceConnector.Extensions;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.SalesforceMetadata;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;

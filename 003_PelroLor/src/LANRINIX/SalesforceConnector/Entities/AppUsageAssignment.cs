@@ -2,7 +2,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	using System;
 	using PelroLor.G4S.SalesforceConnector.Services;
-	using PelroLor.G4S.SalesforceConnector.Interfaceable;
 	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 	using sForce = PelroLor.G4S.SalesforceConnector.SalesforcePartner.sObject;
 

@@ -1,8 +1,6 @@
 using System;
-using PelroLor.G4S.SalesforceConnector.Extensions;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Utils;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

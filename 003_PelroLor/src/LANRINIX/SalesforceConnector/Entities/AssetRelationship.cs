@@ -3,7 +3,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
     using System;
     using System.ComponentModel;
     using PelroLor.G4S.Common;
-    using PelroLor.G4S.SalesforceConnector.Query;
     using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
     using PelroLor.G4S.SalesforceConnector.Services;
     #region Attribute Classes

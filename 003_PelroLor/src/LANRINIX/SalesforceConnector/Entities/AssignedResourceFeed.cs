@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.Common.Mappers;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 namespace PelroLor.G4S.SalesforceConnector.Entities

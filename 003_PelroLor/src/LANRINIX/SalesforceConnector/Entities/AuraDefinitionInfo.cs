@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using PelroLor.G4S.Common;
 using SalesforcePartner;
-using QueryBuilder;
 using Services;    
     
     public class AuraDefinitionInfo : EntityBase

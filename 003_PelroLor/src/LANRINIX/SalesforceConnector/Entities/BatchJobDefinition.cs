@@ -6,7 +6,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 	using System.Collections.Generic;
 	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 	using PelroLor.G4S.SalesforceConnector.Services;
-	using PelroLor.G4S.SalesforceConnector.Linq;
 	using PelroLor.G4S.Common;
 
 	#endregion

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Enumerations;
 using PelroLor.G4S.SalesforceConnector.Services;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

@@ -4,8 +4,6 @@ using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector;
-using PelroLor.G4S.SalesforceConnector.Constants;
-using PelroLor.G4S.SalesforceConnector.Xml;
 using System.ComponentModel;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

@@ -3,8 +3,6 @@ using System.Data;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector;
-using PelroLor.G4S.SalesforceConnector.Constants;
-using PelroLor.G4S.SalesforceConnector.Xml;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

@@ -32,27 +32,27 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// Id is the only field here with the first two flags set, which sets it apart from
 			/// every other descriptor in this class.
 			/// </summary>
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Id = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Id",typeof(string), "id", true, true, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Name = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Name",typeof(string), "string", false, false, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField InternalName = new global::PelroLor.G4S.SalesforceConnector.SObjectField("InternalName",typeof(string), "string", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Id",typeof(string), "id", true, true, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField Name = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Name",typeof(string), "string", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField InternalName = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("InternalName",typeof(string), "string", false, false, false);
 			/// <summary>
 			/// Version, AdapterUrl and CustomSettings are the only fields with the last flag set;
 			/// keep the enum attributes in step if this changes.
 			/// </summary>
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Version = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Version",typeof(System.Nullable<double>), "double", false, false, true);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField AdapterUrl = new global::PelroLor.G4S.SalesforceConnector.SObjectField("AdapterUrl",typeof(string), "string", false, false, true);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CustomSettings = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CustomSettings",typeof(string), "string", false, false, true);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField SystemModstamp = new global::PelroLor.G4S.SalesforceConnector.SObjectField("SystemModstamp",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CreatedDate = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CreatedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CreatedById = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CreatedById",typeof(string), "reference", false, false, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedDate = new global::PelroLor.G4S.SalesforceConnector.SObjectField("LastModifiedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedById = new global::PelroLor.G4S.SalesforceConnector.SObjectField("LastModifiedById",typeof(string), "reference", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField Version = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Version",typeof(System.Nullable<double>), "double", false, false, true);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField AdapterUrl = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("AdapterUrl",typeof(string), "string", false, false, true);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField CustomSettings = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CustomSettings",typeof(string), "string", false, false, true);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField SystemModstamp = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("SystemModstamp",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedDate = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CreatedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedById = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CreatedById",typeof(string), "reference", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedDate = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedById = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedById",typeof(string), "reference", false, false, false);
 			/// <summary>
 			/// Builds a descriptor for fields of the related CreatedBy record; the field arguments
 			/// name which columns of that record to select.
 			/// </summary>
-			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField CreatedBy(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("CreatedBy", fields);}
-			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField LastModifiedBy(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("LastModifiedBy", fields);}
+			public static global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField CreatedBy(params global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("CreatedBy", fields);}
+			public static global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField LastModifiedBy(params global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("LastModifiedBy", fields);}
 		}
 
         /// <summary>

@@ -24,40 +24,40 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		/// </summary>
 		public class Fields
 		{
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Id = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Id",typeof(string), "id", true, true, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDeleted = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDeleted",typeof(System.Nullable<bool>), "boolean", false, false, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField DeveloperName = new global::PelroLor.G4S.SalesforceConnector.SObjectField("DeveloperName",typeof(string), "string", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Id",typeof(string), "id", true, true, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsDeleted = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsDeleted",typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField DeveloperName = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("DeveloperName",typeof(string), "string", false, false, false);
 			/// <summary>
 			/// Language and QuickConnect are the only fields here with the last flag set.
 			/// </summary>
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Language = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Language",typeof(string), "picklist", false, false, true);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField MasterLabel = new global::PelroLor.G4S.SalesforceConnector.SObjectField("MasterLabel",typeof(string), "string", false, false, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CreatedDate = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CreatedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CreatedById = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CreatedById",typeof(string), "reference", false, false, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedDate = new global::PelroLor.G4S.SalesforceConnector.SObjectField("LastModifiedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedById = new global::PelroLor.G4S.SalesforceConnector.SObjectField("LastModifiedById",typeof(string), "reference", false, false, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField SystemModstamp = new global::PelroLor.G4S.SalesforceConnector.SObjectField("SystemModstamp",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CallCenterId = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CallCenterId",typeof(string), "reference", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField Language = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Language",typeof(string), "picklist", false, false, true);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField MasterLabel = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("MasterLabel",typeof(string), "string", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedDate = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CreatedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedById = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CreatedById",typeof(string), "reference", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedDate = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedById = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedById",typeof(string), "reference", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField SystemModstamp = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("SystemModstamp",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField CallCenterId = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CallCenterId",typeof(string), "reference", false, false, false);
 			/// <summary>
 			/// ReferenceRecordId is a single reference column; the three ReferenceRecord_
 			/// descriptors below select it as a Group, a Skill or a User.
 			/// </summary>
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField ReferenceRecordId = new global::PelroLor.G4S.SalesforceConnector.SObjectField("ReferenceRecordId",typeof(string), "reference", false, false, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField ExternalId = new global::PelroLor.G4S.SalesforceConnector.SObjectField("ExternalId",typeof(string), "string", false, false, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField QuickConnect = new global::PelroLor.G4S.SalesforceConnector.SObjectField("QuickConnect",typeof(string), "string", false, false, true);
-			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField CreatedBy(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("CreatedBy", fields);}
-			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField LastModifiedBy(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("LastModifiedBy", fields);}
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField ReferenceRecordId = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ReferenceRecordId",typeof(string), "reference", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField ExternalId = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ExternalId",typeof(string), "string", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField QuickConnect = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("QuickConnect",typeof(string), "string", false, false, true);
+			public static global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField CreatedBy(params global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("CreatedBy", fields);}
+			public static global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField LastModifiedBy(params global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("LastModifiedBy", fields);}
 			/// <summary>
 			/// Descriptor for columns of the linked call centre, reached through CallCenterId.
 			/// </summary>
-			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField CallCenter(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("CallCenter", fields);}
+			public static global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField CallCenter(params global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("CallCenter", fields);}
 			/// <summary>
 			/// Relationship names carry the target type as a suffix, so a query must pick the
 			/// variant that matches the kind of record ReferenceRecordId points to.
 			/// </summary>
-			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField ReferenceRecord_Group(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("ReferenceRecord_Group", fields);}
-			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField ReferenceRecord_Skill(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("ReferenceRecord_Skill", fields);}
-			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField ReferenceRecord_User(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("ReferenceRecord_User", fields);}
+			public static global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField ReferenceRecord_Group(params global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("ReferenceRecord_Group", fields);}
+			public static global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField ReferenceRecord_Skill(params global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("ReferenceRecord_Skill", fields);}
+			public static global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField ReferenceRecord_User(params global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("ReferenceRecord_User", fields);}
 		}
 
         /// <summary>

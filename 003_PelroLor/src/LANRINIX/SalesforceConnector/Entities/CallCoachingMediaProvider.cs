@@ -24,28 +24,28 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		/// </summary>
 		public class Fields
 		{
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField Id = new global::PelroLor.G4S.SalesforceConnector.SObjectField("Id",typeof(string), "id", true, true, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsDeleted = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsDeleted",typeof(System.Nullable<bool>), "boolean", false, false, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CreatedDate = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CreatedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField CreatedById = new global::PelroLor.G4S.SalesforceConnector.SObjectField("CreatedById",typeof(string), "reference", false, false, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedDate = new global::PelroLor.G4S.SalesforceConnector.SObjectField("LastModifiedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedById = new global::PelroLor.G4S.SalesforceConnector.SObjectField("LastModifiedById",typeof(string), "reference", false, false, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField SystemModstamp = new global::PelroLor.G4S.SalesforceConnector.SObjectField("SystemModstamp",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField ProviderName = new global::PelroLor.G4S.SalesforceConnector.SObjectField("ProviderName",typeof(string), "string", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Id",typeof(string), "id", true, true, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsDeleted = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsDeleted",typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedDate = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CreatedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedById = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CreatedById",typeof(string), "reference", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedDate = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedDate",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedById = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedById",typeof(string), "reference", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField SystemModstamp = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("SystemModstamp",typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField ProviderName = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ProviderName",typeof(string), "string", false, false, false);
 			/// <summary>
 			/// ProviderDescription and ConversationVendorInfoId are the only fields here with the
 			/// last flag set.
 			/// </summary>
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField ProviderDescription = new global::PelroLor.G4S.SalesforceConnector.SObjectField("ProviderDescription",typeof(string), "string", false, false, true);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField IsActive = new global::PelroLor.G4S.SalesforceConnector.SObjectField("IsActive",typeof(System.Nullable<bool>), "boolean", false, false, false);
-			public static readonly global::PelroLor.G4S.SalesforceConnector.SObjectField ConversationVendorInfoId = new global::PelroLor.G4S.SalesforceConnector.SObjectField("ConversationVendorInfoId",typeof(string), "reference", false, false, true);
-			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField CreatedBy(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("CreatedBy", fields);}
-			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField LastModifiedBy(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("LastModifiedBy", fields);}
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField ProviderDescription = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ProviderDescription",typeof(string), "string", false, false, true);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsActive = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsActive",typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField ConversationVendorInfoId = new global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ConversationVendorInfoId",typeof(string), "reference", false, false, true);
+			public static global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField CreatedBy(params global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("CreatedBy", fields);}
+			public static global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField LastModifiedBy(params global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("LastModifiedBy", fields);}
 			/// <summary>
 			/// Descriptor for columns of the linked vendor info record, reached through
 			/// ConversationVendorInfoId.
 			/// </summary>
-			public static global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField ConversationVendorInfo(params global::PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("ConversationVendorInfo", fields);}
+			public static global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField ConversationVendorInfo(params global::PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {return new global::PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("ConversationVendorInfo", fields);}
 		}
 
         /// <summary>

@@ -2,7 +2,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
   using System;
   using System.ComponentModel;
   using PelroLor.G4S.SalesforceConnector.Services;
-  using PelroLor.G4S.SalesforceConnector.Session;
   using PelroLor.G4S.Common;
   using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 

@@ -1,4 +1,3 @@
-using PelroLor.G4S.SalesforceConnector.Utils;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

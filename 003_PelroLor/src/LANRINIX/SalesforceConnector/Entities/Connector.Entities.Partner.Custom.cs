@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Linq;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using PelroLor.G4S.SalesforceConnector.Utilities;
 using PelroLor.G4S.SalesforceConnector.Entities;
-using PelroLor.G4S.SalesforceConnector.SalesforceQuery;
 using PelroLor.G4S.Common;
 namespace PelroLor.G4S.SalesforceConnector.Entities{
     /// <summary>

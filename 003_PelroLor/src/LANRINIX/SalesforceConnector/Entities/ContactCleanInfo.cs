@@ -4,7 +4,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     using PelroLor.G4S.Common;
     using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-    using PelroLor.G4S.SalesforceConnector.Utils;
     using PelroLor.G4S.SalesforceConnector.Services;
     using System;
     using System.ComponentModel;

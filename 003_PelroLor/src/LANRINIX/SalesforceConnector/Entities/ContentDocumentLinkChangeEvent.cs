@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Attributes;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 namespace PelroLor.G4S.SalesforceConnector.Entities
@@ -1154,7 +1153,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
       /// <summary>
       /// Builds the record from an Id, under the same type name as SFType.
       /// </summary>
-      public ContentDocumentLinkChangeEvent(PelroLor.G4S.SalesforceConnector.SalesforcePartner.Id id) : base("ContentDocumentLinkChangeEvent", id)
+      public ContentDocumentLinkChangeEvent(PelroLor.G4S.SalesforceConnector.Id id) : base("ContentDocumentLinkChangeEvent", id)
       {
       }
    }

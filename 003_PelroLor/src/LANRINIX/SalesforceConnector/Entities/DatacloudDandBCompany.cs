@@ -3,9 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Linq.Expressions;
-using PelroLor.G4S.SalesforceConnector.Attributes;
-using PelroLor.G4S.SalesforceConnector.Enums;
-using PelroLor.G4S.SalesforceConnector.Enums.StrongTypes;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.Common;
 

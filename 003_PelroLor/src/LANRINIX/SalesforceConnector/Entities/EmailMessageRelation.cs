@@ -2,7 +2,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
 	using System;
 	using PelroLor.G4S.Common;
 	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-	using PelroLor.G4S.SalesforceConnector.QueryDefinition;
 	using PelroLor.G4S.SalesforceConnector.Services;
 
 	/// <summary>

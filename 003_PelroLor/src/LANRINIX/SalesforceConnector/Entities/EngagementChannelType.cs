@@ -270,7 +270,7 @@ public partial class EngagementChannelType : EntityBase
     /// <summary>
     /// Starts from an existing record Id, as used for updates.
     /// </summary>
-    public EngagementChannelType(SalesforcePartner.Id id) : base(SFType, id) {}
+    public EngagementChannelType(SalesforceConnector.Id id) : base(SFType, id) {}
     #endregion
 }
 #region EngagementChannelType Fields
@@ -285,33 +285,33 @@ public partial class EngagementChannelType {
         /// Arguments after the data type are three flags; only Id sets the first two, and the last
         /// one is set on fields that may be absent or empty.
         /// </summary>
-        [G4S.Common.FieldEnum("Id", typeof( string ), "id", true, true, false)]
+        [SalesforceConnector.FieldEnum("Id", typeof( string ), "id", true, true, false)]
 		Id,
-        [G4S.Common.FieldEnum("OwnerId", typeof( string ), "reference", false, false, false)]
+        [SalesforceConnector.FieldEnum("OwnerId", typeof( string ), "reference", false, false, false)]
 		OwnerId,
-        [G4S.Common.FieldEnum("IsDeleted", typeof( System.Nullable<bool> ), "boolean", false, false, false)]
+        [SalesforceConnector.FieldEnum("IsDeleted", typeof( System.Nullable<bool> ), "boolean", false, false, false)]
 		IsDeleted,
-        [G4S.Common.FieldEnum("Name", typeof( string ), "string", false, false, false)]
+        [SalesforceConnector.FieldEnum("Name", typeof( string ), "string", false, false, false)]
 		Name,
-        [G4S.Common.FieldEnum("CreatedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
+        [SalesforceConnector.FieldEnum("CreatedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
 		CreatedDate,
-        [G4S.Common.FieldEnum("CreatedById", typeof( string ), "reference", false, false, false)]
+        [SalesforceConnector.FieldEnum("CreatedById", typeof( string ), "reference", false, false, false)]
 		CreatedById,
-        [G4S.Common.FieldEnum("LastModifiedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
+        [SalesforceConnector.FieldEnum("LastModifiedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
 		LastModifiedDate,
-        [G4S.Common.FieldEnum("LastModifiedById", typeof( string ), "reference", false, false, false)]
+        [SalesforceConnector.FieldEnum("LastModifiedById", typeof( string ), "reference", false, false, false)]
 		LastModifiedById,
-        [G4S.Common.FieldEnum("SystemModstamp", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
+        [SalesforceConnector.FieldEnum("SystemModstamp", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
 		SystemModstamp,
-        [G4S.Common.FieldEnum("LastViewedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, true)]
+        [SalesforceConnector.FieldEnum("LastViewedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, true)]
 		LastViewedDate,
-        [G4S.Common.FieldEnum("LastReferencedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, true)]
+        [SalesforceConnector.FieldEnum("LastReferencedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, true)]
 		LastReferencedDate,
-        [G4S.Common.FieldEnum("ContactPointType", typeof( string ), "picklist", false, false, true)]
+        [SalesforceConnector.FieldEnum("ContactPointType", typeof( string ), "picklist", false, false, true)]
 		ContactPointType,
-        [G4S.Common.FieldEnum("IsActive", typeof( System.Nullable<bool> ), "boolean", false, false, false)]
+        [SalesforceConnector.FieldEnum("IsActive", typeof( System.Nullable<bool> ), "boolean", false, false, false)]
 		IsActive,
-        [G4S.Common.FieldEnum("UsageType", typeof( string ), "multipicklist", false, false, true)]
+        [SalesforceConnector.FieldEnum("UsageType", typeof( string ), "multipicklist", false, false, true)]
 		UsageType
     }
 

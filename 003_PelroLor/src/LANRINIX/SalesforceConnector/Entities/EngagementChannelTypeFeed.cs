@@ -317,7 +317,7 @@ public partial class EngagementChannelTypeFeed : EntityBase
     /// <summary>
     /// Starts from an existing record Id.
     /// </summary>
-    public EngagementChannelTypeFeed(SalesforcePartner.Id id) : base(SFType, id) {}
+    public EngagementChannelTypeFeed(SalesforceConnector.Id id) : base(SFType, id) {}
     #endregion
 }
 #region EngagementChannelTypeFeed Fields
@@ -332,43 +332,43 @@ public partial class EngagementChannelTypeFeed {
         /// Arguments after the data type are three flags; only Id sets the first two, and the last
         /// one is set on fields that may be absent or empty.
         /// </summary>
-        [G4S.Common.FieldEnum("Id", typeof( string ), "id", true, true, false)]
+        [SalesforceConnector.FieldEnum("Id", typeof( string ), "id", true, true, false)]
 		Id,
-        [G4S.Common.FieldEnum("ParentId", typeof( string ), "reference", false, false, false)]
+        [SalesforceConnector.FieldEnum("ParentId", typeof( string ), "reference", false, false, false)]
 		ParentId,
         /// <summary>
         /// Declared as a picklist with the last flag set, so Type may be empty and TypePicklist
         /// then reads Unknown.
         /// </summary>
-        [G4S.Common.FieldEnum("Type", typeof( string ), "picklist", false, false, true)]
+        [SalesforceConnector.FieldEnum("Type", typeof( string ), "picklist", false, false, true)]
 		Type,
-        [G4S.Common.FieldEnum("CreatedById", typeof( string ), "reference", false, false, false)]
+        [SalesforceConnector.FieldEnum("CreatedById", typeof( string ), "reference", false, false, false)]
 		CreatedById,
-        [G4S.Common.FieldEnum("CreatedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
+        [SalesforceConnector.FieldEnum("CreatedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
 		CreatedDate,
-        [G4S.Common.FieldEnum("IsDeleted", typeof( System.Nullable<bool> ), "boolean", false, false, false)]
+        [SalesforceConnector.FieldEnum("IsDeleted", typeof( System.Nullable<bool> ), "boolean", false, false, false)]
 		IsDeleted,
-        [G4S.Common.FieldEnum("LastModifiedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
+        [SalesforceConnector.FieldEnum("LastModifiedDate", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
 		LastModifiedDate,
-        [G4S.Common.FieldEnum("SystemModstamp", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
+        [SalesforceConnector.FieldEnum("SystemModstamp", typeof( System.Nullable<System.DateTime> ), "datetime", false, false, false)]
 		SystemModstamp,
-        [G4S.Common.FieldEnum("CommentCount", typeof( System.Nullable<int> ), "int", false, false, false)]
+        [SalesforceConnector.FieldEnum("CommentCount", typeof( System.Nullable<int> ), "int", false, false, false)]
 		CommentCount,
-        [G4S.Common.FieldEnum("LikeCount", typeof( System.Nullable<int> ), "int", false, false, false)]
+        [SalesforceConnector.FieldEnum("LikeCount", typeof( System.Nullable<int> ), "int", false, false, false)]
 		LikeCount,
-        [G4S.Common.FieldEnum("Title", typeof( string ), "string", false, false, true)]
+        [SalesforceConnector.FieldEnum("Title", typeof( string ), "string", false, false, true)]
 		Title,
-        [G4S.Common.FieldEnum("Body", typeof( string ), "textarea", false, false, true)]
+        [SalesforceConnector.FieldEnum("Body", typeof( string ), "textarea", false, false, true)]
 		Body,
-        [G4S.Common.FieldEnum("LinkUrl", typeof( string ), "url", false, false, true)]
+        [SalesforceConnector.FieldEnum("LinkUrl", typeof( string ), "url", false, false, true)]
 		LinkUrl,
-        [G4S.Common.FieldEnum("IsRichText", typeof( System.Nullable<bool> ), "boolean", false, false, false)]
+        [SalesforceConnector.FieldEnum("IsRichText", typeof( System.Nullable<bool> ), "boolean", false, false, false)]
 		IsRichText,
-        [G4S.Common.FieldEnum("RelatedRecordId", typeof( string ), "reference", false, false, true)]
+        [SalesforceConnector.FieldEnum("RelatedRecordId", typeof( string ), "reference", false, false, true)]
 		RelatedRecordId,
-        [G4S.Common.FieldEnum("InsertedById", typeof( string ), "reference", false, false, true)]
+        [SalesforceConnector.FieldEnum("InsertedById", typeof( string ), "reference", false, false, true)]
 		InsertedById,
-        [G4S.Common.FieldEnum("BestCommentId", typeof( string ), "reference", false, false, true)]
+        [SalesforceConnector.FieldEnum("BestCommentId", typeof( string ), "reference", false, false, true)]
 		BestCommentId
     }
 

@@ -96,7 +96,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// <summary>
         /// Creates a record that refers to an existing one by identifier only.
         /// </summary>
-        public LightningUsageByAppTypeMetrics(SalesforcePartner.Id id) : 
+        public LightningUsageByAppTypeMetrics(SalesforceConnector.Id id) : 
                 base("LightningUsageByAppTypeMetrics", id)
         {
         }
@@ -113,7 +113,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// example, User(User.Fields.Name) would select the Name field through the
             /// relationship, if that descriptor exists on User.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.SalesforcePartner.ReferenceSObjectField User(params PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.SalesforcePartner.ReferenceSObjectField("User", fields); }
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField User(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) { return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("User", fields); }
 
             /// <summary>
             /// The name string, CLR type, platform type name and the three flags of every
@@ -121,20 +121,20 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// same name in the enumeration below, since the two describe the same field in two
             /// forms.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField Id = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("Id", typeof(string), "id", true, true, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Id", typeof(string), "id", true, true, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField MetricsDate = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField MetricsDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField UserId = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("UserId", typeof(string), "reference", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField UserId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("UserId", typeof(string), "reference", false, false, false);
             
             /// <summary>
             /// The last flag differs from the Id, MetricsDate, UserId and SystemModstamp
             /// descriptors; it must be kept the same as the flag on the AppExperience enumeration
             /// member.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField AppExperience = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("AppExperience", typeof(string), "string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField AppExperience = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("AppExperience", typeof(string), "string", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
         }
         
         /// <summary>
@@ -150,19 +150,19 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// removing members changes their numeric values, which matters wherever those values
             /// have been stored or serialized, because the enum is marked Serializable.
             /// </summary>
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("Id", typeof(string), "id", true, true, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false)]
             MetricsDate,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("UserId", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("UserId", typeof(string), "reference", false, false, false)]
             UserId,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("AppExperience", typeof(string), "string", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("AppExperience", typeof(string), "string", false, false, true)]
             AppExperience,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             SystemModstamp,
         }
     }
@@ -288,7 +288,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// <summary>
         /// Creates a record that refers to an existing one by identifier.
         /// </summary>
-        public LightningUsageByBrowserMetrics(SalesforcePartner.Id id) : 
+        public LightningUsageByBrowserMetrics(SalesforceConnector.Id id) : 
                 base("LightningUsageByBrowserMetrics", id)
         {
         }
@@ -300,39 +300,39 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         public class Fields
         {
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField Id = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("Id", typeof(string), "id", true, true, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Id", typeof(string), "id", true, true, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField MetricsDate = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField MetricsDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false);
             
             /// <summary>
             /// PageName and Browser share the "string" platform type but differ in their last flag;
             /// keep each in step with its enumeration attribute.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField PageName = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("PageName", typeof(string), "string", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField PageName = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("PageName", typeof(string), "string", false, false, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField Browser = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("Browser", typeof(string), "string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Browser = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Browser", typeof(string), "string", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
             
             /// <summary>
             /// All count descriptors use System.Nullable of int with the "int" platform type,
             /// matching the nullable properties above.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField RecordCountEPT = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("RecordCountEPT", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField RecordCountEPT = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("RecordCountEPT", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField TotalCount = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("TotalCount", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField TotalCount = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("TotalCount", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField SumEPT = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("SumEPT", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField SumEPT = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("SumEPT", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField EptBinUnder3 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("EptBinUnder3", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField EptBinUnder3 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("EptBinUnder3", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField EptBin3To5 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("EptBin3To5", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField EptBin3To5 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("EptBin3To5", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField EptBin5To8 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("EptBin5To8", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField EptBin5To8 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("EptBin5To8", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField EptBin8To10 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("EptBin8To10", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField EptBin8To10 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("EptBin8To10", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField EptBinOver10 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("EptBinOver10", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField EptBinOver10 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("EptBinOver10", typeof(System.Nullable<int>), "int", false, false, true);
         }
         
         /// <summary>
@@ -347,43 +347,43 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// Attribute arguments repeat the Fields descriptor of the same name exactly; a change
             /// to one needs the same change to the other.
             /// </summary>
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("Id", typeof(string), "id", true, true, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false)]
             MetricsDate,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("PageName", typeof(string), "string", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("PageName", typeof(string), "string", false, false, false)]
             PageName,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("Browser", typeof(string), "string", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("Browser", typeof(string), "string", false, false, true)]
             Browser,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             SystemModstamp,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("RecordCountEPT", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("RecordCountEPT", typeof(System.Nullable<int>), "int", false, false, true)]
             RecordCountEPT,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("TotalCount", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("TotalCount", typeof(System.Nullable<int>), "int", false, false, true)]
             TotalCount,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("SumEPT", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("SumEPT", typeof(System.Nullable<int>), "int", false, false, true)]
             SumEPT,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("EptBinUnder3", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("EptBinUnder3", typeof(System.Nullable<int>), "int", false, false, true)]
             EptBinUnder3,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("EptBin3To5", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("EptBin3To5", typeof(System.Nullable<int>), "int", false, false, true)]
             EptBin3To5,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("EptBin5To8", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("EptBin5To8", typeof(System.Nullable<int>), "int", false, false, true)]
             EptBin5To8,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("EptBin8To10", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("EptBin8To10", typeof(System.Nullable<int>), "int", false, false, true)]
             EptBin8To10,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("EptBinOver10", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("EptBinOver10", typeof(System.Nullable<int>), "int", false, false, true)]
             EptBinOver10,
         }
     }
@@ -596,7 +596,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// <summary>
         /// Creates a record that refers to an existing one by identifier.
         /// </summary>
-        public LightningUsageByFlexiPageMetrics(SalesforcePartner.Id id) : 
+        public LightningUsageByFlexiPageMetrics(SalesforceConnector.Id id) : 
                 base("LightningUsageByFlexiPageMetrics", id)
         {
         }
@@ -608,65 +608,65 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         public class Fields
         {
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField Id = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("Id", typeof(string), "id", true, true, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Id", typeof(string), "id", true, true, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField MetricsDate = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField MetricsDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField FlexiPageType = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("FlexiPageType", typeof(string), "string", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField FlexiPageType = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("FlexiPageType", typeof(string), "string", false, false, false);
             
             /// <summary>
             /// FlexiPageNameOrId carries a different last flag from FlexiPageType; keep it matched
             /// with the enumeration attribute of the same name.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField FlexiPageNameOrId = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("FlexiPageNameOrId", typeof(string), "string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField FlexiPageNameOrId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("FlexiPageNameOrId", typeof(string), "string", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField RecordCountEPT = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("RecordCountEPT", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField RecordCountEPT = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("RecordCountEPT", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField TotalCount = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("TotalCount", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField TotalCount = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("TotalCount", typeof(System.Nullable<int>), "int", false, false, true);
             
             /// <summary>
             /// MedianEPT appears only on this object, not on the browser metrics; shared query code
             /// that selects it from the browser object will find no such descriptor.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField MedianEPT = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("MedianEPT", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField MedianEPT = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("MedianEPT", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField SumEPT = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("SumEPT", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField SumEPT = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("SumEPT", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField EptBinUnder3 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("EptBinUnder3", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField EptBinUnder3 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("EptBinUnder3", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField EptBin3To5 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("EptBin3To5", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField EptBin3To5 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("EptBin3To5", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField EptBin5To8 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("EptBin5To8", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField EptBin5To8 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("EptBin5To8", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField EptBin8To10 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("EptBin8To10", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField EptBin8To10 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("EptBin8To10", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField EptBinOver10 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("EptBinOver10", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField EptBinOver10 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("EptBinOver10", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField CoresBinUnder2 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("CoresBinUnder2", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CoresBinUnder2 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CoresBinUnder2", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField CoresBin2To4 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("CoresBin2To4", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CoresBin2To4 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CoresBin2To4", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField CoresBin4To8 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("CoresBin4To8", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CoresBin4To8 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CoresBin4To8", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField CoresBinOver8 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("CoresBinOver8", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CoresBinOver8 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CoresBinOver8", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField DownlinkBinUnder3 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("DownlinkBinUnder3", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField DownlinkBinUnder3 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("DownlinkBinUnder3", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField DownlinkBin3To5 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("DownlinkBin3To5", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField DownlinkBin3To5 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("DownlinkBin3To5", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField DownlinkBin5To8 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("DownlinkBin5To8", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField DownlinkBin5To8 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("DownlinkBin5To8", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField DownlinkBin8To10 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("DownlinkBin8To10", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField DownlinkBin8To10 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("DownlinkBin8To10", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField DownlinkBinOver10 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("DownlinkBinOver10", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField DownlinkBinOver10 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("DownlinkBinOver10", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField RttBinUnder50 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("RttBinUnder50", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField RttBinUnder50 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("RttBinUnder50", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField RttBin50To150 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("RttBin50To150", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField RttBin50To150 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("RttBin50To150", typeof(System.Nullable<int>), "int", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField RttBinOver150 = new PelroLor.G4S.SalesforceConnector.SalesforcePartner.SObjectField("RttBinOver150", typeof(System.Nullable<int>), "int", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField RttBinOver150 = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("RttBinOver150", typeof(System.Nullable<int>), "int", false, false, true);
         }
         
         /// <summary>
@@ -677,25 +677,25 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         public enum LightningUsageByFlexiPageMetricsField
         {
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("Id", typeof(string), "id", true, true, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("MetricsDate", typeof(System.Nullable<System.DateTime>), "date", false, false, false)]
             MetricsDate,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("FlexiPageType", typeof(string), "string", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("FlexiPageType", typeof(string), "string", false, false, false)]
             FlexiPageType,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("FlexiPageNameOrId", typeof(string), "string", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("FlexiPageNameOrId", typeof(string), "string", false, false, true)]
             FlexiPageNameOrId,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             SystemModstamp,
 
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("RecordCountEPT", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("RecordCountEPT", typeof(System.Nullable<int>), "int", false, false, true)]
             RecordCountEPT,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("TotalCount", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("TotalCount", typeof(System.Nullable<int>), "int", false, false, true)]
             TotalCount,
             
             /// <summary>
@@ -703,61 +703,61 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// onward differ from the same-named members in the browser enumeration; convert
             /// between the two by name, never by number.
             /// </summary>
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("MedianEPT", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("MedianEPT", typeof(System.Nullable<int>), "int", false, false, true)]
             MedianEPT,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("SumEPT", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("SumEPT", typeof(System.Nullable<int>), "int", false, false, true)]
             SumEPT,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("EptBinUnder3", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("EptBinUnder3", typeof(System.Nullable<int>), "int", false, false, true)]
             EptBinUnder3,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("EptBin3To5", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("EptBin3To5", typeof(System.Nullable<int>), "int", false, false, true)]
             EptBin3To5,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("EptBin5To8", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("EptBin5To8", typeof(System.Nullable<int>), "int", false, false, true)]
             EptBin5To8,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("EptBin8To10", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("EptBin8To10", typeof(System.Nullable<int>), "int", false, false, true)]
             EptBin8To10,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("EptBinOver10", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("EptBinOver10", typeof(System.Nullable<int>), "int", false, false, true)]
             EptBinOver10,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("CoresBinUnder2", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("CoresBinUnder2", typeof(System.Nullable<int>), "int", false, false, true)]
             CoresBinUnder2,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("CoresBin2To4", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("CoresBin2To4", typeof(System.Nullable<int>), "int", false, false, true)]
             CoresBin2To4,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("CoresBin4To8", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("CoresBin4To8", typeof(System.Nullable<int>), "int", false, false, true)]
             CoresBin4To8,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("CoresBinOver8", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("CoresBinOver8", typeof(System.Nullable<int>), "int", false, false, true)]
             CoresBinOver8,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("DownlinkBinUnder3", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("DownlinkBinUnder3", typeof(System.Nullable<int>), "int", false, false, true)]
             DownlinkBinUnder3,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("DownlinkBin3To5", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("DownlinkBin3To5", typeof(System.Nullable<int>), "int", false, false, true)]
             DownlinkBin3To5,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("DownlinkBin5To8", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("DownlinkBin5To8", typeof(System.Nullable<int>), "int", false, false, true)]
             DownlinkBin5To8,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("DownlinkBin8To10", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("DownlinkBin8To10", typeof(System.Nullable<int>), "int", false, false, true)]
             DownlinkBin8To10,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("DownlinkBinOver10", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("DownlinkBinOver10", typeof(System.Nullable<int>), "int", false, false, true)]
             DownlinkBinOver10,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("RttBinUnder50", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("RttBinUnder50", typeof(System.Nullable<int>), "int", false, false, true)]
             RttBinUnder50,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("RttBin50To150", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("RttBin50To150", typeof(System.Nullable<int>), "int", false, false, true)]
             RttBin50To150,
             
-            [PelroLor.G4S.SalesforceConnector.SalesforcePartner.FieldEnum("RttBinOver150", typeof(System.Nullable<int>), "int", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("RttBinOver150", typeof(System.Nullable<int>), "int", false, false, true)]
             RttBinOver150,
         }
     }

@@ -1,5 +1,4 @@
 using System;
-using PelroLor.G4S.SalesforceConnector.Utilities;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 

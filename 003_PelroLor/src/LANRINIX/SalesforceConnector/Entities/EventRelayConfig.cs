@@ -41,52 +41,52 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         public enum EventRelayConfigField
         {
             //Event Relay Configuration ID
-            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("Id",typeof(string), "id",true,true,false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("Id",typeof(string), "id",true,true,false)]
             Id,
             //Deleted
-            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("IsDeleted",typeof(bool?), "boolean",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("IsDeleted",typeof(bool?), "boolean",false,false,false)]
             IsDeleted,
             //Event Relay Configuration Name
-            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("DeveloperName",typeof(string), "string",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("DeveloperName",typeof(string), "string",false,false,false)]
             DeveloperName,
             //Primary Language
-            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("Language",typeof(string), "picklist",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("Language",typeof(string), "picklist",false,false,false)]
             Language,
             //Label
-            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("MasterLabel",typeof(string), "string",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("MasterLabel",typeof(string), "string",false,false,false)]
             MasterLabel,
             //Namespace Prefix
-            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("NamespacePrefix",typeof(string), "string",false,false,true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("NamespacePrefix",typeof(string), "string",false,false,true)]
             NamespacePrefix,
             //Created Date
-            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("CreatedDate",typeof(DateTime?), "datetime",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("CreatedDate",typeof(DateTime?), "datetime",false,false,false)]
             CreatedDate,
             //Created By ID
-            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("CreatedById",typeof(string), "reference",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("CreatedById",typeof(string), "reference",false,false,false)]
             CreatedById,
             //Last Modified Date
-            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("LastModifiedDate",typeof(DateTime?), "datetime",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("LastModifiedDate",typeof(DateTime?), "datetime",false,false,false)]
             LastModifiedDate,
             //Last Modified By ID
-            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("LastModifiedById",typeof(string), "reference",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("LastModifiedById",typeof(string), "reference",false,false,false)]
             LastModifiedById,
             //System Modstamp
-            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("SystemModstamp",typeof(DateTime?), "datetime",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("SystemModstamp",typeof(DateTime?), "datetime",false,false,false)]
             SystemModstamp,
             //Event Channel
-            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("EventChannel",typeof(string), "picklist",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("EventChannel",typeof(string), "picklist",false,false,false)]
             EventChannel,
             //The name of the destination resource. For Amazon EventBridge, use the Amazon Resource Name (ARN) of the event stream.
-            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("DestinationResourceName",typeof(string), "string",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("DestinationResourceName",typeof(string), "string",false,false,false)]
             DestinationResourceName,
             //State
-            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("State",typeof(string), "picklist",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("State",typeof(string), "picklist",false,false,false)]
             State,
             //You can configure the state to either Start or Stop relaying platform events to the destination resource.
-            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("RelayOption",typeof(string), "textarea",false,false,true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("RelayOption",typeof(string), "textarea",false,false,true)]
             RelayOption,
             //Usage Type
-            [PelroLor.G4S.SalesforceConnector.Services.FieldEnumAttribute("UsageType",typeof(string), "picklist",false,false,false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnumAttribute("UsageType",typeof(string), "picklist",false,false,false)]
             UsageType,
         }
 
@@ -711,7 +711,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// <summary>
         /// This starts a record from its Id alone, for example to target an update.
         /// </summary>
-        public EventRelayConfig(SalesforceConnector.Entities.Id id) : base(SFType, id)
+        public EventRelayConfig(SalesforceConnector.Id id) : base(SFType, id)
         {
         }
 

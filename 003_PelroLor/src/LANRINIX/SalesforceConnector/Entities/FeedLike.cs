@@ -1,4 +1,3 @@
-using PelroLor.G4S.SalesforceConnector.SalesforceDataContainers;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
 using System;

@@ -807,111 +807,111 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
 			/// <summary>
 			/// Id is the only field whose first two flags are true and whose last flag is false.
 			/// </summary>
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField Id = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("Id", typeof(string), "id", true, true, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Id", typeof(string), "id", true, true, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField DurableId = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("DurableId", typeof(string), "string", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField DurableId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("DurableId", typeof(string), "string", false, false, true);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField QualifiedApiName = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("QualifiedApiName", typeof(string), "string", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField QualifiedApiName = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("QualifiedApiName", typeof(string), "string", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField EntityDefinitionId = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("EntityDefinitionId", typeof(string), "string", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField EntityDefinitionId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("EntityDefinitionId", typeof(string), "string", false, false, true);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField NamespacePrefix = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("NamespacePrefix", typeof(string), "string", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField NamespacePrefix = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("NamespacePrefix", typeof(string), "string", false, false, true);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField DeveloperName = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("DeveloperName", typeof(string), "string", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField DeveloperName = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("DeveloperName", typeof(string), "string", false, false, true);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField MasterLabel = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("MasterLabel", typeof(string), "string", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField MasterLabel = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("MasterLabel", typeof(string), "string", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField Label = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("Label", typeof(string), "string", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Label = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Label", typeof(string), "string", false, false, true);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField Length = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("Length", typeof(System.Nullable<int>), "int", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Length = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Length", typeof(System.Nullable<int>), "int", false, false, true);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField DataType = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("DataType", typeof(string), "string", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField DataType = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("DataType", typeof(string), "string", false, false, true);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField ServiceDataTypeId = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("ServiceDataTypeId", typeof(string), "string", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ServiceDataTypeId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ServiceDataTypeId", typeof(string), "string", false, false, true);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField ValueTypeId = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("ValueTypeId", typeof(string), "string", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ValueTypeId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ValueTypeId", typeof(string), "string", false, false, true);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField ExtraTypeInfo = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("ExtraTypeInfo", typeof(string), "string", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ExtraTypeInfo = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ExtraTypeInfo", typeof(string), "string", false, false, true);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsCalculated = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsCalculated", typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsCalculated = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsCalculated", typeof(System.Nullable<bool>), "boolean", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsHighScaleNumber = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsHighScaleNumber", typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsHighScaleNumber = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsHighScaleNumber", typeof(System.Nullable<bool>), "boolean", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsHtmlFormatted = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsHtmlFormatted", typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsHtmlFormatted = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsHtmlFormatted", typeof(System.Nullable<bool>), "boolean", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsNameField = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsNameField", typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsNameField = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsNameField", typeof(System.Nullable<bool>), "boolean", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsNillable = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsNillable", typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsNillable = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsNillable", typeof(System.Nullable<bool>), "boolean", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsWorkflowFilterable = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsWorkflowFilterable", typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsWorkflowFilterable = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsWorkflowFilterable", typeof(System.Nullable<bool>), "boolean", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsCompactLayoutable = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsCompactLayoutable", typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsCompactLayoutable = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsCompactLayoutable", typeof(System.Nullable<bool>), "boolean", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField Precision = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("Precision", typeof(System.Nullable<int>), "int", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Precision = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Precision", typeof(System.Nullable<int>), "int", false, false, true);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField Scale = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("Scale", typeof(System.Nullable<int>), "int", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Scale = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Scale", typeof(System.Nullable<int>), "int", false, false, true);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsFieldHistoryTracked = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsFieldHistoryTracked", typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsFieldHistoryTracked = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsFieldHistoryTracked", typeof(System.Nullable<bool>), "boolean", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsIndexed = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsIndexed", typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsIndexed = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsIndexed", typeof(System.Nullable<bool>), "boolean", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsApiFilterable = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsApiFilterable", typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsApiFilterable = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsApiFilterable", typeof(System.Nullable<bool>), "boolean", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsApiSortable = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsApiSortable", typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsApiSortable = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsApiSortable", typeof(System.Nullable<bool>), "boolean", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsListFilterable = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsListFilterable", typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsListFilterable = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsListFilterable", typeof(System.Nullable<bool>), "boolean", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsListSortable = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsListSortable", typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsListSortable = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsListSortable", typeof(System.Nullable<bool>), "boolean", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsApiGroupable = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsApiGroupable", typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsApiGroupable = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsApiGroupable", typeof(System.Nullable<bool>), "boolean", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsListVisible = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsListVisible", typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsListVisible = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsListVisible", typeof(System.Nullable<bool>), "boolean", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField ControllingFieldDefinitionId = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("ControllingFieldDefinitionId", typeof(string), "string", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ControllingFieldDefinitionId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ControllingFieldDefinitionId", typeof(string), "string", false, false, true);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
 			
 			/// <summary>
 			/// LastModifiedById is declared as "reference" while the other Id fields here are
 			/// "string"; queries use these type names as written.
 			/// </summary>
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField LastModifiedById = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedById = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField PublisherId = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("PublisherId", typeof(string), "string", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField PublisherId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("PublisherId", typeof(string), "string", false, false, true);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField RunningUserFieldAccessId = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("RunningUserFieldAccessId", typeof(string), "string", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField RunningUserFieldAccessId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("RunningUserFieldAccessId", typeof(string), "string", false, false, true);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField RelationshipName = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("RelationshipName", typeof(string), "string", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField RelationshipName = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("RelationshipName", typeof(string), "string", false, false, true);
 			
 			/// <summary>
 			/// ReferenceTo is typed "complexvalue" but exposed as a plain string, so its structured
 			/// content reaches callers in its raw text form.
 			/// </summary>
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField ReferenceTo = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("ReferenceTo", typeof(string), "complexvalue", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ReferenceTo = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ReferenceTo", typeof(string), "complexvalue", false, false, true);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField ReferenceTargetField = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("ReferenceTargetField", typeof(string), "string", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ReferenceTargetField = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ReferenceTargetField", typeof(string), "string", false, false, true);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsCompound = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsCompound", typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsCompound = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsCompound", typeof(System.Nullable<bool>), "boolean", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsSearchPrefilterable = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsSearchPrefilterable", typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsSearchPrefilterable = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsSearchPrefilterable", typeof(System.Nullable<bool>), "boolean", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsPolymorphicForeignKey = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsPolymorphicForeignKey", typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsPolymorphicForeignKey = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsPolymorphicForeignKey", typeof(System.Nullable<bool>), "boolean", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField IsAiPredictionField = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("IsAiPredictionField", typeof(System.Nullable<bool>), "boolean", false, false, false);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsAiPredictionField = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsAiPredictionField", typeof(System.Nullable<bool>), "boolean", false, false, false);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField BusinessOwnerId = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("BusinessOwnerId", typeof(string), "reference", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField BusinessOwnerId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("BusinessOwnerId", typeof(string), "reference", false, false, true);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField BusinessStatus = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("BusinessStatus", typeof(string), "picklist", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField BusinessStatus = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("BusinessStatus", typeof(string), "picklist", false, false, true);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField SecurityClassification = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("SecurityClassification", typeof(string), "picklist", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField SecurityClassification = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("SecurityClassification", typeof(string), "picklist", false, false, true);
 			
 			/// <summary>
 			/// ComplianceGroup is a multi-select picklist kept as one string, so several selected
 			/// values arrive together in that single value.
 			/// </summary>
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField ComplianceGroup = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("ComplianceGroup", typeof(string), "multipicklist", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ComplianceGroup = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ComplianceGroup", typeof(string), "multipicklist", false, false, true);
 			
-			public static readonly PelroLor.G4S.SalesforceConnector.Services.SObjectField Description = new PelroLor.G4S.SalesforceConnector.Services.SObjectField("Description", typeof(string), "textarea", false, false, true);
+			public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Description = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Description", typeof(string), "textarea", false, false, true);
 			
 			public Fields() {
 			}
@@ -920,44 +920,44 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
 			/// Builds a descriptor for selecting fields of the related EntityDefinition; the name
 			/// passed must match the relationship name used by the EntityDefinition property above.
 			/// </summary>
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField EntityDefinition(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields) {
-				return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("EntityDefinition", fields);
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField EntityDefinition(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+				return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("EntityDefinition", fields);
 			}
 			
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField ServiceDataType(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields) {
-				return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("ServiceDataType", fields);
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField ServiceDataType(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+				return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("ServiceDataType", fields);
 			}
 			
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField ValueType(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields) {
-				return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("ValueType", fields);
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField ValueType(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+				return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("ValueType", fields);
 			}
 			
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField ControllingFieldDefinition(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields) {
-				return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("ControllingFieldDefinition", fields);
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField ControllingFieldDefinition(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+				return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("ControllingFieldDefinition", fields);
 			}
 			
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields) {
-				return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("LastModifiedBy", fields);
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+				return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("LastModifiedBy", fields);
 			}
 			
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField Publisher(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields) {
-				return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("Publisher", fields);
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Publisher(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+				return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Publisher", fields);
 			}
 			
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField RunningUserFieldAccess(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields) {
-				return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("RunningUserFieldAccess", fields);
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField RunningUserFieldAccess(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+				return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("RunningUserFieldAccess", fields);
 			}
 			
 			/// <summary>
 			/// Group and User owners use separate relationship names even though they share
 			/// BusinessOwnerId.
 			/// </summary>
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField BusinessOwner_Group(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields) {
-				return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("BusinessOwner_Group", fields);
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField BusinessOwner_Group(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+				return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("BusinessOwner_Group", fields);
 			}
 			
-			public static PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField BusinessOwner_User(params PelroLor.G4S.SalesforceConnector.Services.SObjectField[] fields) {
-				return new PelroLor.G4S.SalesforceConnector.Services.ReferenceSObjectField("BusinessOwner_User", fields);
+			public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField BusinessOwner_User(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+				return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("BusinessOwner_User", fields);
 			}
 		}
 		

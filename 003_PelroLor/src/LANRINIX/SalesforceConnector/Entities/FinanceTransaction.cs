@@ -2,10 +2,8 @@ using System;
 using System.Linq;
 using System.Web;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Attributes;
 using System.ComponentModel;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Helpers;
 using FwkSalesforce = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

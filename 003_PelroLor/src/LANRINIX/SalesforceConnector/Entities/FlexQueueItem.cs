@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using PelroLor.G4S.SalesforceConnector.Entities.Collections;
 using PelroLor.G4S.Common;
 using System.ComponentModel;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;

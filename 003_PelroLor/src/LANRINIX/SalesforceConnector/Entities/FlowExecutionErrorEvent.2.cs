@@ -1,6 +1,3 @@
-using Phone = PelroLor.G4S.SalesforceConnector.Entities.Phone;
-using Salutation = PelroLor.G4S.SalesforceConnector.Entities.Salutation;
-using PelroLor.G4S.SalesforceConnector.Business;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities {
     /// <summary> 

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Xml.Serialization;
-using PelroLor.G4S.SalesforceConnector.Helpers;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities {
     /// <summary>

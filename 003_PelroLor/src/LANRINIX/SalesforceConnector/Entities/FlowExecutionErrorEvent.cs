@@ -1,10 +1,8 @@
 using System;
 using System.Diagnostics;
-using PelroLor.G4S.SalesforceConnector.Fields;
 using PelroLor.G4S.SalesforceConnector.Services;
 using SalesforcePartner = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using PelroLor.G4S.SalesforceConnector.Utils;
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
     /// <summary>

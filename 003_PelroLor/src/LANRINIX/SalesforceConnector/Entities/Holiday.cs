@@ -3,8 +3,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 	using System;
 	using System.Linq;
 	using PelroLor.G4S.SalesforceConnector;
-	using PelroLor.G4S.SalesforceConnector.Attributes;
-	using PelroLor.G4S.SalesforceConnector.Extensions;
 	using PelroLor.G4S.SalesforceConnector.Services;
 	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 	using PelroLor.G4S.Common;

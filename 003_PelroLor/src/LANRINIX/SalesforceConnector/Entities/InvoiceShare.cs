@@ -4,9 +4,6 @@ using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
 using System.ComponentModel;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.SalesforceTooling;
-using PelroLor.G4S.SalesforceConnector.SchedulerService;
-using PelroLor.G4S.SalesforceConnector.StreamingService;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

@@ -8,7 +8,6 @@ using System.Web.Services;
 using PelroLor.G4S.SalesforceConnector;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Session;
 using PelroLor.G4S.Common;
 
 
@@ -34,51 +33,51 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
         /// </summary>
         [Serializable]
         public enum LegalEntityField {
-            [global::PelroLor.G4S.Common.FieldEnum("Id", typeof(string), "id", true, true, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id,
-            [global::PelroLor.G4S.Common.FieldEnum("OwnerId", typeof(string), "reference", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("OwnerId", typeof(string), "reference", false, false, false)]
             OwnerId,
-            [global::PelroLor.G4S.Common.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDeleted,
-            [global::PelroLor.G4S.Common.FieldEnum("Name", typeof(string), "string", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Name", typeof(string), "string", false, false, false)]
             Name,
-            [global::PelroLor.G4S.Common.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             CreatedDate,
-            [global::PelroLor.G4S.Common.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
             CreatedById,
-            [global::PelroLor.G4S.Common.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             LastModifiedDate,
-            [global::PelroLor.G4S.Common.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
             LastModifiedById,
-            [global::PelroLor.G4S.Common.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             SystemModstamp,
-            [global::PelroLor.G4S.Common.FieldEnum("LastViewedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LastViewedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             LastViewedDate,
-            [global::PelroLor.G4S.Common.FieldEnum("LastReferencedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LastReferencedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, true)]
             LastReferencedDate,
-            [global::PelroLor.G4S.Common.FieldEnum("CompanyName", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("CompanyName", typeof(string), "string", false, false, true)]
             CompanyName,
-            [global::PelroLor.G4S.Common.FieldEnum("Description", typeof(string), "textarea", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Description", typeof(string), "textarea", false, false, true)]
             Description,
-            [global::PelroLor.G4S.Common.FieldEnum("Status", typeof(string), "picklist", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("Status", typeof(string), "picklist", false, false, true)]
             Status,
-            [global::PelroLor.G4S.Common.FieldEnum("LegalEntityStreet", typeof(string), "textarea", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LegalEntityStreet", typeof(string), "textarea", false, false, true)]
             LegalEntityStreet,
-            [global::PelroLor.G4S.Common.FieldEnum("LegalEntityCity", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LegalEntityCity", typeof(string), "string", false, false, true)]
             LegalEntityCity,
-            [global::PelroLor.G4S.Common.FieldEnum("LegalEntityState", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LegalEntityState", typeof(string), "string", false, false, true)]
             LegalEntityState,
-            [global::PelroLor.G4S.Common.FieldEnum("LegalEntityPostalCode", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LegalEntityPostalCode", typeof(string), "string", false, false, true)]
             LegalEntityPostalCode,
-            [global::PelroLor.G4S.Common.FieldEnum("LegalEntityCountry", typeof(string), "string", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LegalEntityCountry", typeof(string), "string", false, false, true)]
             LegalEntityCountry,
-            [global::PelroLor.G4S.Common.FieldEnum("LegalEntityLatitude", typeof(System.Nullable<double>), "double", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LegalEntityLatitude", typeof(System.Nullable<double>), "double", false, false, true)]
             LegalEntityLatitude,
-            [global::PelroLor.G4S.Common.FieldEnum("LegalEntityLongitude", typeof(System.Nullable<double>), "double", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LegalEntityLongitude", typeof(System.Nullable<double>), "double", false, false, true)]
             LegalEntityLongitude,
-            [global::PelroLor.G4S.Common.FieldEnum("LegalEntityGeocodeAccuracy", typeof(string), "picklist", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LegalEntityGeocodeAccuracy", typeof(string), "picklist", false, false, true)]
             LegalEntityGeocodeAccuracy,
-            [global::PelroLor.G4S.Common.FieldEnum("LegalEntityAddress", typeof(string), "address", false, false, true)]
+            [global::PelroLor.G4S.SalesforceConnector.FieldEnum("LegalEntityAddress", typeof(string), "address", false, false, true)]
             LegalEntityAddress
         }
 

@@ -1,5 +1,4 @@
 using PelroLor.G4S.SalesforceConnector.Exceptions;
-using PelroLor.G4S.SalesforceConnector.Models;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

@@ -149,7 +149,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// Constructor to create a simple reference based on the record id.
         /// </summary>
         /// <param name="id">The salesforce record id.</param>
-        public LocationGroup(global::Id id) : base("LocationGroup", id) { }
+        public LocationGroup(global::PelroLor.G4S.SalesforceConnector.Id id) : base("LocationGroup", id) { }
 
         // OwnerId
         public string OwnerId

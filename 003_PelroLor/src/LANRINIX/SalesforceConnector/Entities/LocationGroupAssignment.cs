@@ -160,7 +160,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// Constructor to create a simple reference based on the record id.
         /// </summary>
         /// <param name="id">The salesforce record id.</param>
-        public LocationGroupAssignment(global::Id id) : base("LocationGroupAssignment", id) { }
+        public LocationGroupAssignment(global::PelroLor.G4S.SalesforceConnector.Id id) : base("LocationGroupAssignment", id) { }
 
         // IsDeleted
         public bool? IsDeleted

@@ -27,23 +27,23 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// Builds a relationship path for queries; the name is the relationship name, not the
 			/// ParentId field, and the given fields are selected through it.
 			/// </summary>
-			public static ReferenceSObjectField Parent(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields)
+			public static ReferenceSObjectField Parent(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
 				return new ReferenceSObjectField("Parent", fields);
 			}
-			public static ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields)
+			public static ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
 				return new ReferenceSObjectField("CreatedBy", fields);
 			}
-			public static ReferenceSObjectField RelatedRecordIdReference(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields)
+			public static ReferenceSObjectField RelatedRecordIdReference(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
 				return new ReferenceSObjectField("RelatedRecordIdReference", fields);
 			}
-			public static ReferenceSObjectField InsertedBy(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields)
+			public static ReferenceSObjectField InsertedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
 				return new ReferenceSObjectField("InsertedBy", fields);
 			}
-			public static ReferenceSObjectField BestComment(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields)
+			public static ReferenceSObjectField BestComment(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
 				return new ReferenceSObjectField("BestComment", fields);
 			}

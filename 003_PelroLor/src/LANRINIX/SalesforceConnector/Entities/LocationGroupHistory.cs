@@ -21,11 +21,11 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		#region Fields
 		public class Fields
 		{
-			public static ReferenceSObjectField LocationGroup(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields)
+			public static ReferenceSObjectField LocationGroup(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
 				return new ReferenceSObjectField("LocationGroup", fields);
 			}
-			public static ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields)
+			public static ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields)
 			{
 				return new ReferenceSObjectField("CreatedBy", fields);
 			}

@@ -6,10 +6,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 	using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 	using PelroLor.G4S.Common;
 	using PelroLor.G4S.SalesforceConnector;
-	using PelroLor.G4S.SalesforceConnector.Common;
-	using PelroLor.G4S.SalesforceConnector.Dynamic;
 	using PelroLor.G4S.SalesforceConnector.Entities;
-	using PelroLor.G4S.SalesforceConnector.Linq;
 	using PelroLor.G4S.SalesforceConnector.Services;
 
 	/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using PelroLor.G4S.SalesforceConnector.Enums;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
 

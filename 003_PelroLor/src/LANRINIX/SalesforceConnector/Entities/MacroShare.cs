@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Behaviours;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using PelroLor.G4S.SalesforceConnector.Query;
-using B=PelroLor.G4S.SalesforceConnector.Behaviours;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

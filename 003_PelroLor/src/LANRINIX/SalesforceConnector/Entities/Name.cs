@@ -7,7 +7,6 @@ using System.ComponentModel;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.Entities;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.Interfaces;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 
 

@@ -631,217 +631,217 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// flags. Id is the only entry whose first two flags are true, and it must stay
             /// consistent with the matching FieldEnum attribute.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Id = new PelroLor.G4S.SalesforceConnector.SObjectField("Id", typeof(string), "id", true, true, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Id = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Id", typeof(string), "id", true, true, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField IsDeleted = new PelroLor.G4S.SalesforceConnector.SObjectField("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsDeleted = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField IsNote = new PelroLor.G4S.SalesforceConnector.SObjectField("IsNote", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsNote = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsNote", typeof(System.Nullable<bool>), "boolean", false, false, false);
             
             /// <summary>
             /// ParentId is typed "reference" but held as a string. The related record itself is
             /// reached through the Parent_ factory methods below.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField ParentId = new PelroLor.G4S.SalesforceConnector.SObjectField("ParentId", typeof(string), "reference", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField ParentId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("ParentId", typeof(string), "reference", false, false, false);
             
             /// <summary>
             /// Returns a new descriptor on every call, holding the given child fields. With no
             /// arguments the params array is empty, not null. The name must equal the slot name
             /// used by the Parent_Account property.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Account(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Account", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_Account(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_Account", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_AppointmentCategory(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_AppointmentCategory", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_AppointmentCategory(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_AppointmentCategory", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_AppointmentInvitation(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_AppointmentInvitation", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_AppointmentInvitation(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_AppointmentInvitation", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Asset(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Asset", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_Asset(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_Asset", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_ChangeRequest(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_ChangeRequest", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_ChangeRequest(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_ChangeRequest", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_CommSubscription(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_CommSubscription", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_CommSubscription(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_CommSubscription", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_CommSubscriptionChannelType(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_CommSubscriptionChannelType", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_CommSubscriptionChannelType(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_CommSubscriptionChannelType", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_CommSubscriptionConsent(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_CommSubscriptionConsent", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_CommSubscriptionConsent(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_CommSubscriptionConsent", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_CommSubscriptionTiming(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_CommSubscriptionTiming", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_CommSubscriptionTiming(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_CommSubscriptionTiming", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Contact(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Contact", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_Contact(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_Contact", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Contract(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Contract", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_Contract(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_Contract", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_ContractLineItem(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_ContractLineItem", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_ContractLineItem(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_ContractLineItem", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_CreditMemo(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_CreditMemo", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_CreditMemo(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_CreditMemo", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_EngagementChannelType(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_EngagementChannelType", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_EngagementChannelType(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_EngagementChannelType", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Entitlement(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Entitlement", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_Entitlement(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_Entitlement", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Image(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Image", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_Image(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_Image", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Incident(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Incident", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_Incident(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_Incident", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Invoice(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Invoice", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_Invoice(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_Invoice", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Lead(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Lead", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_Lead(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_Lead", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_LegalEntity(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_LegalEntity", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_LegalEntity(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_LegalEntity", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Location(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Location", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_Location(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_Location", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Opportunity(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Opportunity", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_Opportunity(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_Opportunity", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Order(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Order", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_Order(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_Order", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Problem(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Problem", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_Problem(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_Problem", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Product2(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Product2", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_Product2(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_Product2", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Promotion(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Promotion", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_Promotion(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_Promotion", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_ReturnOrder(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_ReturnOrder", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_ReturnOrder(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_ReturnOrder", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_ReturnOrderLineItem(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_ReturnOrderLineItem", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_ReturnOrderLineItem(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_ReturnOrderLineItem", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_ServiceAppointment(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_ServiceAppointment", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_ServiceAppointment(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_ServiceAppointment", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_ServiceContract(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_ServiceContract", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_ServiceContract(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_ServiceContract", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_ServiceResource(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_ServiceResource", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_ServiceResource(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_ServiceResource", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Shift(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Shift", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_Shift(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_Shift", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_Waitlist(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_Waitlist", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_Waitlist(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_Waitlist", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_WorkOrder(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_WorkOrder", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_WorkOrder(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_WorkOrder", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_WorkOrderLineItem(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_WorkOrderLineItem", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_WorkOrderLineItem(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_WorkOrderLineItem", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_WorkPlan(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_WorkPlan", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_WorkPlan(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_WorkPlan", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_WorkPlanTemplate(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_WorkPlanTemplate", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_WorkPlanTemplate(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_WorkPlanTemplate", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_WorkStep(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_WorkStep", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_WorkStep(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_WorkStep", fields);
             }
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Parent_WorkStepTemplate(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Parent_WorkStepTemplate", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Parent_WorkStepTemplate(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Parent_WorkStepTemplate", fields);
             }
             
             /// <summary>
             /// Title is the only field here whose last flag is true. The same flag appears on the
             /// Title member of NoteAndAttachmentField, and both must change together.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField Title = new PelroLor.G4S.SalesforceConnector.SObjectField("Title", typeof(string), "string", false, false, true);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField Title = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("Title", typeof(string), "string", false, false, true);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField IsPrivate = new PelroLor.G4S.SalesforceConnector.SObjectField("IsPrivate", typeof(System.Nullable<bool>), "boolean", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField IsPrivate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("IsPrivate", typeof(System.Nullable<bool>), "boolean", false, false, false);
             
             /// <summary>
             /// OwnerId holds the raw id, and Owner() builds a query on the related record.
             /// </summary>
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField OwnerId = new PelroLor.G4S.SalesforceConnector.SObjectField("OwnerId", typeof(string), "reference", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField OwnerId = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("OwnerId", typeof(string), "reference", false, false, false);
             
             /// <summary>
             /// The name "Owner" must match the slot read by the Owner property. The child fields
             /// describe columns of the related User.
             /// </summary>
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField Owner(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("Owner", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField Owner(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("Owner", fields);
             }
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField CreatedDate = new PelroLor.G4S.SalesforceConnector.SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField CreatedById = new PelroLor.G4S.SalesforceConnector.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField CreatedById = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("CreatedBy", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField CreatedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("CreatedBy", fields);
             }
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedDate = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField LastModifiedById = new PelroLor.G4S.SalesforceConnector.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField LastModifiedById = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
             
-            public static PelroLor.G4S.SalesforceConnector.ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.SObjectField[] fields) {
-                return new PelroLor.G4S.SalesforceConnector.ReferenceSObjectField("LastModifiedBy", fields);
+            public static PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField LastModifiedBy(params PelroLor.G4S.SalesforceConnector.Entities.SObjectField[] fields) {
+                return new PelroLor.G4S.SalesforceConnector.Entities.ReferenceSObjectField("LastModifiedBy", fields);
             }
             
-            public static readonly PelroLor.G4S.SalesforceConnector.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
+            public static readonly PelroLor.G4S.SalesforceConnector.Entities.SObjectField SystemModstamp = new PelroLor.G4S.SalesforceConnector.Entities.SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);
         }
         
         /// <summary>
@@ -857,43 +857,43 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             /// binary serialization stores the underlying number, so renumbering or inserting a
             /// member changes how stored values read back. New members belong at the end.
             /// </summary>
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("Id", typeof(string), "id", true, true, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id = 0,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsDeleted = 1,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("IsNote", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("IsNote", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsNote = 2,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("ParentId", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("ParentId", typeof(string), "reference", false, false, false)]
             ParentId = 3,
             
             /// <summary>
             /// The last flag is true here only, matching Fields.Title.
             /// </summary>
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("Title", typeof(string), "string", false, false, true)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("Title", typeof(string), "string", false, false, true)]
             Title = 4,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("IsPrivate", typeof(System.Nullable<bool>), "boolean", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("IsPrivate", typeof(System.Nullable<bool>), "boolean", false, false, false)]
             IsPrivate = 5,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("OwnerId", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("OwnerId", typeof(string), "reference", false, false, false)]
             OwnerId = 6,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             CreatedDate = 7,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
             CreatedById = 8,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             LastModifiedDate = 9,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
             LastModifiedById = 10,
             
-            [PelroLor.G4S.SalesforceConnector.Entities.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
+            [PelroLor.G4S.SalesforceConnector.FieldEnum("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false)]
             SystemModstamp = 11,
         }
     }

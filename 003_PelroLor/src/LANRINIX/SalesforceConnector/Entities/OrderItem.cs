@@ -3,12 +3,9 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 
 using PelroLor.G4S.Common;
-using PelroLor.G4S.DataSource.Contracts;
-using PelroLor.G4S.DataSource.Services;
 using PelroLor.G4S.SalesforceConnector;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using PelroLor.G4S.SalesforceConnector.Utils;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

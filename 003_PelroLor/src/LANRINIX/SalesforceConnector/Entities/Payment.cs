@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using PelroLor.G4S.SalesforceConnector.Helpers;
 using PelroLor.G4S.SalesforceConnector.Services;
 
 

@@ -1,4 +1,4 @@
-using System; using System.Linq; using System.Collections.Generic; using PelroLor.G4S.Common; using PelroLor.G4S.Common.Extentions; using PelroLor.G4S.SalesforceConnector.Enumerations; using PelroLor.G4S.SalesforceConnector.Extentions; using PelroLor.G4S.SalesforceConnector.Services; 
+using System; using System.Linq; using System.Collections.Generic; using PelroLor.G4S.Common; using PelroLor.G4S.SalesforceConnector.Services; 
 
 namespace PelroLor.G4S.SalesforceConnector.Entities{
 

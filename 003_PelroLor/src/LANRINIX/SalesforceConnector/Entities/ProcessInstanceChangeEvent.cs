@@ -1700,7 +1700,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		/// <summary>
 		/// Creates a record that carries only the given Id, for example to set a link to it.
 		/// </summary>
-		public ProcessInstanceChangeEvent(PelroLor.G4S.SalesforceConnector.Entities.Id id)
+		public ProcessInstanceChangeEvent(PelroLor.G4S.SalesforceConnector.Id id)
 			: base(SFType, id) { }
 		/*
          * This enum represents the Status picklist.

@@ -352,77 +352,77 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             ///<summary>
             /// [optional] [create] [filter] [group] [sort] [update]  (80)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("Id", typeof(string), "id", true, true, false)]
+            [SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id,
             
             ///<summary>
             /// [optional] [create] [filter] [group] [nillable] [sort] [update]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("IsDeleted", typeof(bool?), "boolean", false, false, false)]
+            [SalesforceConnector.FieldEnum("IsDeleted", typeof(bool?), "boolean", false, false, false)]
             IsDeleted,
             
             ///<summary>
             /// [optional] [create] [filter] [group] [sort] [update]  (80)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("Name", typeof(string), "string", false, false, false)]
+            [SalesforceConnector.FieldEnum("Name", typeof(string), "string", false, false, false)]
             Name,
             
             ///<summary>
             /// [optional] [filter] [group] [sort]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("CreatedDate", typeof(DateTime?), "datetime", false, false, false)]
+            [SalesforceConnector.FieldEnum("CreatedDate", typeof(DateTime?), "datetime", false, false, false)]
             CreatedDate,
             
             ///<summary>
             /// relationship: createdBy
             /// [optional] [filter] [group] [sort]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
+            [SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
             CreatedById,
             
             ///<summary>
             /// [optional] [filter] [group] [sort]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false)]
+            [SalesforceConnector.FieldEnum("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false)]
             LastModifiedDate,
             
             ///<summary>
             /// relationship: lastModifiedBy
             /// [optional] [filter] [group] [sort]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
+            [SalesforceConnector.FieldEnum("LastModifiedById", typeof(string), "reference", false, false, false)]
             LastModifiedById,
             
             ///<summary>
             /// [optional] [filter] [group] [sort]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("SystemModstamp", typeof(DateTime?), "datetime", false, false, false)]
+            [SalesforceConnector.FieldEnum("SystemModstamp", typeof(DateTime?), "datetime", false, false, false)]
             SystemModstamp,
             
             ///<summary>
             /// [optional] [filter] [group] [nillable] [sort]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("LastViewedDate", typeof(DateTime?), "datetime", false, false, true)]
+            [SalesforceConnector.FieldEnum("LastViewedDate", typeof(DateTime?), "datetime", false, false, true)]
             LastViewedDate,
             
             ///<summary>
             /// [optional] [filter] [group] [nillable] [sort]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("LastReferencedDate", typeof(DateTime?), "datetime", false, false, true)]
+            [SalesforceConnector.FieldEnum("LastReferencedDate", typeof(DateTime?), "datetime", false, false, true)]
             LastReferencedDate,
             
             ///<summary>
             /// relationship: PromotionSegment
             /// [create] [filter] [group] [sort] [update]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("PromotionSegmentId", typeof(string), "reference", false, false, false)]
+            [SalesforceConnector.FieldEnum("PromotionSegmentId", typeof(string), "reference", false, false, false)]
             PromotionSegmentId,
             
             ///<summary>
             /// relationship: SalesStore
             /// [create] [filter] [group] [sort] [update]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("SalesStoreId", typeof(string), "reference", false, false, false)]
+            [SalesforceConnector.FieldEnum("SalesStoreId", typeof(string), "reference", false, false, false)]
             SalesStoreId
     
         }
@@ -438,28 +438,28 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// Type: id
             /// [optional] [create] [filter] [group] [sort] [update]  (80)
             /// </remarks>
-            public static readonly Services.SObjectField Id = new Services.SObjectField("Id", typeof(string), "id", true, true, false);
+            public static readonly Entities.SObjectField Id = new Entities.SObjectField("Id", typeof(string), "id", true, true, false);
             
             /// <summary>isDeleted</summary>
             /// <remarks>
             /// Type: boolean
             /// [optional] [create] [filter] [group] [nillable] [sort] [update]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField IsDeleted = new Services.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false);
+            public static readonly Entities.SObjectField IsDeleted = new Entities.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false);
             
             /// <summary>Name</summary>
             /// <remarks>
             /// Type: string
             /// [optional] [create] [filter] [group] [sort] [update]  (80)
             /// </remarks>
-            public static readonly Services.SObjectField Name = new Services.SObjectField("Name", typeof(string), "string", false, false, false);
+            public static readonly Entities.SObjectField Name = new Entities.SObjectField("Name", typeof(string), "string", false, false, false);
             
             /// <summary>createdDate</summary>
             /// <remarks>
             /// Type: datetime
             /// [optional] [filter] [group] [sort]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField CreatedDate = new Services.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false);
+            public static readonly Entities.SObjectField CreatedDate = new Entities.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false);
             
             /// <summary>createdById</summary>
             /// <remarks>
@@ -467,14 +467,14 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// relationship: createdBy
             /// [optional] [filter] [group] [sort]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField CreatedById = new Services.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
+            public static readonly Entities.SObjectField CreatedById = new Entities.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
             
             /// <summary>lastModifiedDate</summary>
             /// <remarks>
             /// Type: datetime
             /// [optional] [filter] [group] [sort]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField LastModifiedDate = new Services.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false);
+            public static readonly Entities.SObjectField LastModifiedDate = new Entities.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false);
             
             /// <summary>lastModifiedById</summary>
             /// <remarks>
@@ -482,28 +482,28 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// relationship: lastModifiedBy
             /// [optional] [filter] [group] [sort]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField LastModifiedById = new Services.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
+            public static readonly Entities.SObjectField LastModifiedById = new Entities.SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
             
             /// <summary>systemModstamp</summary>
             /// <remarks>
             /// Type: datetime
             /// [optional] [filter] [group] [sort]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField SystemModstamp = new Services.SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false);
+            public static readonly Entities.SObjectField SystemModstamp = new Entities.SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false);
             
             /// <summary>lastViewedDate</summary>
             /// <remarks>
             /// Type: datetime
             /// [optional] [filter] [group] [nillable] [sort]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField LastViewedDate = new Services.SObjectField("LastViewedDate", typeof(DateTime?), "datetime", false, false, true);
+            public static readonly Entities.SObjectField LastViewedDate = new Entities.SObjectField("LastViewedDate", typeof(DateTime?), "datetime", false, false, true);
             
             /// <summary>lastReferencedDate</summary>
             /// <remarks>
             /// Type: datetime
             /// [optional] [filter] [group] [nillable] [sort]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField LastReferencedDate = new Services.SObjectField("LastReferencedDate", typeof(DateTime?), "datetime", false, false, true);
+            public static readonly Entities.SObjectField LastReferencedDate = new Entities.SObjectField("LastReferencedDate", typeof(DateTime?), "datetime", false, false, true);
             
             /// <summary>PromotionSegmentId</summary>
             /// <remarks>
@@ -512,7 +512,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// relationshipName : PromotionSegmentSalesStores
             /// [create] [filter] [group] [sort] [update]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField PromotionSegmentId = new Services.SObjectField("PromotionSegmentId", typeof(string), "reference", false, false, false);
+            public static readonly Entities.SObjectField PromotionSegmentId = new Entities.SObjectField("PromotionSegmentId", typeof(string), "reference", false, false, false);
             
             /// <summary>SalesStoreId</summary>
             /// <remarks>
@@ -521,10 +521,10 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// relationshipName : PromotionSegmentSalesStores
             /// [create] [filter] [group] [sort] [update]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField SalesStoreId = new Services.SObjectField("SalesStoreId", typeof(string), "reference", false, false, false);
+            public static readonly Entities.SObjectField SalesStoreId = new Entities.SObjectField("SalesStoreId", typeof(string), "reference", false, false, false);
         
             /// <summary>relationship: createdBy</summary>
-            public static ReferenceSObjectField CreatedBy(params SalesforceConnector.Services.SObjectField[] fields)
+            public static ReferenceSObjectField CreatedBy(params Entities.SObjectField[] fields)
             {
                 // Builds a select on the CreatedBy relationship with the given User fields, for
                 // example CreatedBy(User.Fields.Name). The relationship string must equal the one
@@ -533,21 +533,21 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 return new ReferenceSObjectField("CreatedBy", fields);
             }
             /// <summary>relationship: lastModifiedBy</summary>
-            public static ReferenceSObjectField LastModifiedBy(params SalesforceConnector.Services.SObjectField[] fields)
+            public static ReferenceSObjectField LastModifiedBy(params Entities.SObjectField[] fields)
             {
                 // Same pattern for LastModifiedBy. The string has to match the property's
                 // relationship key for the selected data to surface there.
                 return new ReferenceSObjectField("LastModifiedBy", fields);
             }
             /// <summary>relationship: PromotionSegment</summary>
-            public static ReferenceSObjectField PromotionSegment(params SalesforceConnector.Services.SObjectField[] fields)
+            public static ReferenceSObjectField PromotionSegment(params Entities.SObjectField[] fields)
             {
                 // Selects fields on the related promotion segment. The key "PromotionSegment" is
                 // shared with the property getter.
                 return new ReferenceSObjectField("PromotionSegment", fields);
             }
             /// <summary>relationship: SalesStore</summary>
-            public static ReferenceSObjectField SalesStore(params SalesforceConnector.Services.SObjectField[] fields)
+            public static ReferenceSObjectField SalesStore(params Entities.SObjectField[] fields)
             {
                 // Selects fields on the related store under the SalesStore relationship name,
                 // which is the same key the WebStore-typed property reads.

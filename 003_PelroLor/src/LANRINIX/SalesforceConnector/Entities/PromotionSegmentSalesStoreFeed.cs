@@ -582,108 +582,108 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             ///<summary>
             /// [optional] [create] [filter] [group] [sort] [update]  (80)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("Id", typeof(string), "id", true, true, false)]
+            [SalesforceConnector.FieldEnum("Id", typeof(string), "id", true, true, false)]
             Id,
             
             ///<summary>
             /// relationship: Parent
             /// [create] [filter] [group] [sort] [update]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("ParentId", typeof(string), "reference", false, false, false)]
+            [SalesforceConnector.FieldEnum("ParentId", typeof(string), "reference", false, false, false)]
             ParentId,
             
             ///<summary>
             /// [optional] [create] [filter] [group] [nillable] [sort] [update]  (40)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("Type", typeof(string), "picklist", false, false, true)]
+            [SalesforceConnector.FieldEnum("Type", typeof(string), "picklist", false, false, true)]
             Type,
             
             ///<summary>
             /// relationship: createdBy
             /// [optional] [filter] [group] [sort]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
+            [SalesforceConnector.FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
             CreatedById,
             
             ///<summary>
             /// [optional] [filter] [group] [sort]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("CreatedDate", typeof(DateTime?), "datetime", false, false, false)]
+            [SalesforceConnector.FieldEnum("CreatedDate", typeof(DateTime?), "datetime", false, false, false)]
             CreatedDate,
             
             ///<summary>
             /// [optional] [filter] [group] [nillable] [sort]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("IsDeleted", typeof(bool?), "boolean", false, false, false)]
+            [SalesforceConnector.FieldEnum("IsDeleted", typeof(bool?), "boolean", false, false, false)]
             IsDeleted,
             
             ///<summary>
             /// [optional] [filter] [group] [sort]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false)]
+            [SalesforceConnector.FieldEnum("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false)]
             LastModifiedDate,
             
             ///<summary>
             /// [optional] [filter] [group] [sort]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("SystemModstamp", typeof(DateTime?), "datetime", false, false, false)]
+            [SalesforceConnector.FieldEnum("SystemModstamp", typeof(DateTime?), "datetime", false, false, false)]
             SystemModstamp,
             
             ///<summary>
             /// [optional] [create] [filter] [group] [nillable] [sort] [update]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("CommentCount", typeof(int?), "int", false, false, false)]
+            [SalesforceConnector.FieldEnum("CommentCount", typeof(int?), "int", false, false, false)]
             CommentCount,
             
             ///<summary>
             /// [optional] [create] [filter] [group] [nillable] [sort] [update]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("LikeCount", typeof(int?), "int", false, false, false)]
+            [SalesforceConnector.FieldEnum("LikeCount", typeof(int?), "int", false, false, false)]
             LikeCount,
             
             ///<summary>
             /// [create] [filter] [group] [nillable] [sort] [update]  (250)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("Title", typeof(string), "string", false, false, true)]
+            [SalesforceConnector.FieldEnum("Title", typeof(string), "string", false, false, true)]
             Title,
             
             ///<summary>
             /// [create] [filter] [group] [nillable] [sort] [update]  (2000)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("Body", typeof(string), "textarea", false, false, true)]
+            [SalesforceConnector.FieldEnum("Body", typeof(string), "textarea", false, false, true)]
             Body,
             
             ///<summary>
             /// [create] [filter] [group] [nillable] [sort] [update]  (255)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("LinkUrl", typeof(string), "url", false, false, true)]
+            [SalesforceConnector.FieldEnum("LinkUrl", typeof(string), "url", false, false, true)]
             LinkUrl,
             
             ///<summary>
             /// [optional] [filter] [group] [nillable] [sort]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("IsRichText", typeof(bool?), "boolean", false, false, false)]
+            [SalesforceConnector.FieldEnum("IsRichText", typeof(bool?), "boolean", false, false, false)]
             IsRichText,
             
             ///<summary>
             /// relationship: RelatedRecordId
             /// [optional] [filter] [group] [nillable] [sort]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("RelatedRecordId", typeof(string), "reference", false, false, true)]
+            [SalesforceConnector.FieldEnum("RelatedRecordId", typeof(string), "reference", false, false, true)]
             RelatedRecordId,
             
             ///<summary>
             /// relationship: InsertedBy
             /// [optional] [filter] [group] [nillable] [sort]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("InsertedById", typeof(string), "reference", false, false, true)]
+            [SalesforceConnector.FieldEnum("InsertedById", typeof(string), "reference", false, false, true)]
             InsertedById,
             
             ///<summary>
             /// relationship: BestComment
             /// [optional] [filter] [group] [nillable] [sort]  (-)
             /// </summary>
-            [SalesforceConnector.LANRINIXBinding.FieldEnum("BestCommentId", typeof(string), "reference", false, false, true)]
+            [SalesforceConnector.FieldEnum("BestCommentId", typeof(string), "reference", false, false, true)]
             BestCommentId
     
         }
@@ -699,7 +699,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// Type: id
             /// [optional] [create] [filter] [group] [sort] [update]  (80)
             /// </remarks>
-            public static readonly Services.SObjectField Id = new Services.SObjectField("Id", typeof(string), "id", true, true, false);
+            public static readonly Entities.SObjectField Id = new Entities.SObjectField("Id", typeof(string), "id", true, true, false);
             
             /// <summary>ParentId</summary>
             /// <remarks>
@@ -708,14 +708,14 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// relationshipName : Feeds
             /// [create] [filter] [group] [sort] [update]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField ParentId = new Services.SObjectField("ParentId", typeof(string), "reference", false, false, false);
+            public static readonly Entities.SObjectField ParentId = new Entities.SObjectField("ParentId", typeof(string), "reference", false, false, false);
             
             /// <summary>type</summary>
             /// <remarks>
             /// Type: picklist
             /// [optional] [create] [filter] [group] [nillable] [sort] [update]  (40)
             /// </remarks>
-            public static readonly Services.SObjectField Type = new Services.SObjectField("Type", typeof(string), "picklist", false, false, true);
+            public static readonly Entities.SObjectField Type = new Entities.SObjectField("Type", typeof(string), "picklist", false, false, true);
             
             /// <summary>createdById</summary>
             /// <remarks>
@@ -723,77 +723,77 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// relationship: createdBy
             /// [optional] [filter] [group] [sort]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField CreatedById = new Services.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
+            public static readonly Entities.SObjectField CreatedById = new Entities.SObjectField("CreatedById", typeof(string), "reference", false, false, false);
             
             /// <summary>createdDate</summary>
             /// <remarks>
             /// Type: datetime
             /// [optional] [filter] [group] [sort]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField CreatedDate = new Services.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false);
+            public static readonly Entities.SObjectField CreatedDate = new Entities.SObjectField("CreatedDate", typeof(DateTime?), "datetime", false, false, false);
             
             /// <summary>isDeleted</summary>
             /// <remarks>
             /// Type: boolean
             /// [optional] [filter] [group] [nillable] [sort]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField IsDeleted = new Services.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false);
+            public static readonly Entities.SObjectField IsDeleted = new Entities.SObjectField("IsDeleted", typeof(bool?), "boolean", false, false, false);
             
             /// <summary>lastModifiedDate</summary>
             /// <remarks>
             /// Type: datetime
             /// [optional] [filter] [group] [sort]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField LastModifiedDate = new Services.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false);
+            public static readonly Entities.SObjectField LastModifiedDate = new Entities.SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false);
             
             /// <summary>systemModstamp</summary>
             /// <remarks>
             /// Type: datetime
             /// [optional] [filter] [group] [sort]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField SystemModstamp = new Services.SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false);
+            public static readonly Entities.SObjectField SystemModstamp = new Entities.SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false);
             
             /// <summary>commentCount</summary>
             /// <remarks>
             /// Type: int
             /// [optional] [create] [filter] [group] [nillable] [sort] [update]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField CommentCount = new Services.SObjectField("CommentCount", typeof(int?), "int", false, false, false);
+            public static readonly Entities.SObjectField CommentCount = new Entities.SObjectField("CommentCount", typeof(int?), "int", false, false, false);
             
             /// <summary>likeCount</summary>
             /// <remarks>
             /// Type: int
             /// [optional] [create] [filter] [group] [nillable] [sort] [update]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField LikeCount = new Services.SObjectField("LikeCount", typeof(int?), "int", false, false, false);
+            public static readonly Entities.SObjectField LikeCount = new Entities.SObjectField("LikeCount", typeof(int?), "int", false, false, false);
             
             /// <summary>title</summary>
             /// <remarks>
             /// Type: string
             /// [create] [filter] [group] [nillable] [sort] [update]  (250)
             /// </remarks>
-            public static readonly Services.SObjectField Title = new Services.SObjectField("Title", typeof(string), "string", false, false, true);
+            public static readonly Entities.SObjectField Title = new Entities.SObjectField("Title", typeof(string), "string", false, false, true);
             
             /// <summary>body</summary>
             /// <remarks>
             /// Type: textarea
             /// [create] [filter] [group] [nillable] [sort] [update]  (2000)
             /// </remarks>
-            public static readonly Services.SObjectField Body = new Services.SObjectField("Body", typeof(string), "textarea", false, false, true);
+            public static readonly Entities.SObjectField Body = new Entities.SObjectField("Body", typeof(string), "textarea", false, false, true);
             
             /// <summary>linkUrl</summary>
             /// <remarks>
             /// Type: url
             /// [create] [filter] [group] [nillable] [sort] [update]  (255)
             /// </remarks>
-            public static readonly Services.SObjectField LinkUrl = new Services.SObjectField("LinkUrl", typeof(string), "url", false, false, true);
+            public static readonly Entities.SObjectField LinkUrl = new Entities.SObjectField("LinkUrl", typeof(string), "url", false, false, true);
             
             /// <summary>isRichText</summary>
             /// <remarks>
             /// Type: boolean
             /// [optional] [filter] [group] [nillable] [sort]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField IsRichText = new Services.SObjectField("IsRichText", typeof(bool?), "boolean", false, false, false);
+            public static readonly Entities.SObjectField IsRichText = new Entities.SObjectField("IsRichText", typeof(bool?), "boolean", false, false, false);
             
             /// <summary>RelatedRecordId</summary>
             /// <remarks>
@@ -801,7 +801,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// relationship: RelatedRecordId
             /// [optional] [filter] [group] [nillable] [sort]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField RelatedRecordId = new Services.SObjectField("RelatedRecordId", typeof(string), "reference", false, false, true);
+            public static readonly Entities.SObjectField RelatedRecordId = new Entities.SObjectField("RelatedRecordId", typeof(string), "reference", false, false, true);
             
             /// <summary>InsertedById</summary>
             /// <remarks>
@@ -809,7 +809,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// relationship: InsertedBy
             /// [optional] [filter] [group] [nillable] [sort]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField InsertedById = new Services.SObjectField("InsertedById", typeof(string), "reference", false, false, true);
+            public static readonly Entities.SObjectField InsertedById = new Entities.SObjectField("InsertedById", typeof(string), "reference", false, false, true);
             
             /// <summary>BestCommentId</summary>
             /// <remarks>
@@ -817,10 +817,10 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// relationship: BestComment
             /// [optional] [filter] [group] [nillable] [sort]  (-)
             /// </remarks>
-            public static readonly Services.SObjectField BestCommentId = new Services.SObjectField("BestCommentId", typeof(string), "reference", false, false, true);
+            public static readonly Entities.SObjectField BestCommentId = new Entities.SObjectField("BestCommentId", typeof(string), "reference", false, false, true);
         
             /// <summary>relationship: Parent</summary>
-            public static ReferenceSObjectField Parent(params SalesforceConnector.Services.SObjectField[] fields)
+            public static ReferenceSObjectField Parent(params Entities.SObjectField[] fields)
             {
                 // Selects fields on the parent link record, for example
                 // Parent(PromotionSegmentSalesStore.Fields.Name). The key matches the Parent
@@ -828,28 +828,28 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 return new ReferenceSObjectField("Parent", fields);
             }
             /// <summary>relationship: createdBy</summary>
-            public static ReferenceSObjectField CreatedBy(params SalesforceConnector.Services.SObjectField[] fields)
+            public static ReferenceSObjectField CreatedBy(params Entities.SObjectField[] fields)
             {
                 // Selects User fields through CreatedBy under the same key the CreatedBy property
                 // reads.
                 return new ReferenceSObjectField("CreatedBy", fields);
             }
             /// <summary>relationship: RelatedRecordId</summary>
-            public static ReferenceSObjectField RelatedRecordIdReference(params SalesforceConnector.Services.SObjectField[] fields)
+            public static ReferenceSObjectField RelatedRecordIdReference(params Entities.SObjectField[] fields)
             {
                 // Uses the suffixed name RelatedRecordIdReference, which is the key the typed
                 // property reads, rather than the relationship label RelatedRecordId.
                 return new ReferenceSObjectField("RelatedRecordIdReference", fields);
             }
             /// <summary>relationship: InsertedBy</summary>
-            public static ReferenceSObjectField InsertedBy(params SalesforceConnector.Services.SObjectField[] fields)
+            public static ReferenceSObjectField InsertedBy(params Entities.SObjectField[] fields)
             {
                 // Selects User fields through InsertedBy. The key must equal the one the
                 // InsertedBy property reads.
                 return new ReferenceSObjectField("InsertedBy", fields);
             }
             /// <summary>relationship: BestComment</summary>
-            public static ReferenceSObjectField BestComment(params SalesforceConnector.Services.SObjectField[] fields)
+            public static ReferenceSObjectField BestComment(params Entities.SObjectField[] fields)
             {
                 // Selects comment fields through BestComment. The key is shared with the
                 // BestComment property.

@@ -879,7 +879,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// 	  The 18-character ID is just the 15-character ID with three extra characters to indicate
             /// 	  case for the 15-character ID.</para>
             /// </summary>
-            [Entities.FieldEnum("Id",typeof(System.String),"id",true,true,false)]
+            [SalesforceConnector.FieldEnum("Id",typeof(System.String),"id",true,true,false)]
             Id,
 
             /// <summary>
@@ -888,7 +888,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para> Precision: 18  </para>
             /// <para> Reference to:Promotion </para>
             /// </summary>
-            [Entities.FieldEnum("ParentId",typeof(System.String),"reference",false,false,false)]
+            [SalesforceConnector.FieldEnum("ParentId",typeof(System.String),"reference",false,false,false)]
             ParentId,
 
             /// <summary>
@@ -897,7 +897,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para> Precision: 18  </para>
             /// <para> Reference to:Group </para>
             /// </summary>
-            [Entities.FieldEnum("UserOrGroupId",typeof(System.String),"reference",false,false,false)]
+            [SalesforceConnector.FieldEnum("UserOrGroupId",typeof(System.String),"reference",false,false,false)]
             UserOrGroupId,
 
             /// <summary>
@@ -905,7 +905,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para> Type: picklist </para>
             /// <para> Precision: 255  </para>
             /// </summary>
-            [Entities.FieldEnum("AccessLevel",typeof(System.String),"picklist",false,false,false)]
+            [SalesforceConnector.FieldEnum("AccessLevel",typeof(System.String),"picklist",false,false,false)]
             AccessLevel,
 
             /// <summary>
@@ -913,14 +913,14 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para> Type: picklist </para>
             /// <para> Precision: 255  </para>
             /// </summary>
-            [Entities.FieldEnum("RowCause",typeof(System.String),"picklist",false,false,true)]
+            [SalesforceConnector.FieldEnum("RowCause",typeof(System.String),"picklist",false,false,true)]
             RowCause,
 
             /// <summary>
             /// LastModifiedDate
             /// <para>The date and time when this object was last modified by a user or by a Salesforce APEX process. </para>
             /// </summary>
-            [Entities.FieldEnum("LastModifiedDate",typeof(System.Nullable<System.DateTime>),"datetime",false,false,false)]
+            [SalesforceConnector.FieldEnum("LastModifiedDate",typeof(System.Nullable<System.DateTime>),"datetime",false,false,false)]
             LastModifiedDate,
 
             /// <summary>
@@ -929,14 +929,14 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para> Precision: 18  </para>
             /// <para> Reference to:User </para>
             /// </summary>
-            [Entities.FieldEnum("LastModifiedById",typeof(System.String),"reference",false,false,false)]
+            [SalesforceConnector.FieldEnum("LastModifiedById",typeof(System.String),"reference",false,false,false)]
             LastModifiedById,
 
             /// <summary>
             /// IsDeleted
             /// <para>Indicates whether the object has been moved to the Recycle Bin (true) or not (false). </para>
             /// </summary>
-            [Entities.FieldEnum("IsDeleted",typeof(System.Nullable<System.Boolean>),"boolean",false,false,false)]
+            [SalesforceConnector.FieldEnum("IsDeleted",typeof(System.Nullable<System.Boolean>),"boolean",false,false,false)]
             IsDeleted,
     }
 

@@ -1240,28 +1240,28 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// 	  The 18-character ID is just the 15-character ID with three extra characters to indicate
             /// 	  case for the 15-character ID.</para>
             /// </summary>
-            [Entities.FieldEnum("Id",typeof(System.String),"id",true,true,false)]
+            [SalesforceConnector.FieldEnum("Id",typeof(System.String),"id",true,true,false)]
             Id,
 
             /// <summary>
             /// IsDeleted
             /// <para>Indicates whether the object has been moved to the Recycle Bin (true) or not (false). </para>
             /// </summary>
-            [Entities.FieldEnum("IsDeleted",typeof(System.Nullable<System.Boolean>),"boolean",false,false,false)]
+            [SalesforceConnector.FieldEnum("IsDeleted",typeof(System.Nullable<System.Boolean>),"boolean",false,false,false)]
             IsDeleted,
 
             /// <summary>
             /// Name
             /// <para> </para>
             /// </summary>
-            [Entities.FieldEnum("Name",typeof(System.String),"string",false,false,false)]
+            [SalesforceConnector.FieldEnum("Name",typeof(System.String),"string",false,false,false)]
             Name,
 
             /// <summary>
             /// CreatedDate
             /// <para>The date and time when this object was created. </para>
             /// </summary>
-            [Entities.FieldEnum("CreatedDate",typeof(System.Nullable<System.DateTime>),"datetime",false,false,false)]
+            [SalesforceConnector.FieldEnum("CreatedDate",typeof(System.Nullable<System.DateTime>),"datetime",false,false,false)]
             CreatedDate,
 
             /// <summary>
@@ -1270,14 +1270,14 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para> Precision: 18  </para>
             /// <para> Reference to:User </para>
             /// </summary>
-            [Entities.FieldEnum("CreatedById",typeof(System.String),"reference",false,false,false)]
+            [SalesforceConnector.FieldEnum("CreatedById",typeof(System.String),"reference",false,false,false)]
             CreatedById,
 
             /// <summary>
             /// LastModifiedDate
             /// <para>The date and time when this object was last modified by a user or by a Salesforce APEX process. </para>
             /// </summary>
-            [Entities.FieldEnum("LastModifiedDate",typeof(System.Nullable<System.DateTime>),"datetime",false,false,false)]
+            [SalesforceConnector.FieldEnum("LastModifiedDate",typeof(System.Nullable<System.DateTime>),"datetime",false,false,false)]
             LastModifiedDate,
 
             /// <summary>
@@ -1286,28 +1286,28 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para> Precision: 18  </para>
             /// <para> Reference to:User </para>
             /// </summary>
-            [Entities.FieldEnum("LastModifiedById",typeof(System.String),"reference",false,false,false)]
+            [SalesforceConnector.FieldEnum("LastModifiedById",typeof(System.String),"reference",false,false,false)]
             LastModifiedById,
 
             /// <summary>
             /// SystemModstamp
             /// <para>Reserved for future use. Represents the timestamp of user actions and automated actions including sharing recalculation.</para>
             /// </summary>
-            [Entities.FieldEnum("SystemModstamp",typeof(System.Nullable<System.DateTime>),"datetime",false,false,false)]
+            [SalesforceConnector.FieldEnum("SystemModstamp",typeof(System.Nullable<System.DateTime>),"datetime",false,false,false)]
             SystemModstamp,
 
             /// <summary>
             /// LastViewedDate
             /// <para>The timestamp for when the current user last viewed this record. If this value is null, it's possible that the record was referenced (LastReferencedDate) and not viewed.</para>
             /// </summary>
-            [Entities.FieldEnum("LastViewedDate",typeof(System.Nullable<System.DateTime>),"datetime",false,false,true)]
+            [SalesforceConnector.FieldEnum("LastViewedDate",typeof(System.Nullable<System.DateTime>),"datetime",false,false,true)]
             LastViewedDate,
 
             /// <summary>
             /// LastReferencedDate
             /// <para>The timestamp for when the current user last viewed a record related to this record.</para>
             /// </summary>
-            [Entities.FieldEnum("LastReferencedDate",typeof(System.Nullable<System.DateTime>),"datetime",false,false,true)]
+            [SalesforceConnector.FieldEnum("LastReferencedDate",typeof(System.Nullable<System.DateTime>),"datetime",false,false,true)]
             LastReferencedDate,
 
             /// <summary>
@@ -1316,7 +1316,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para> Precision: 18  </para>
             /// <para> Reference to:Promotion </para>
             /// </summary>
-            [Entities.FieldEnum("PromotionId",typeof(System.String),"reference",false,false,false)]
+            [SalesforceConnector.FieldEnum("PromotionId",typeof(System.String),"reference",false,false,false)]
             PromotionId,
 
             /// <summary>
@@ -1325,7 +1325,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para> Precision: 18  </para>
             /// <para> Reference to:PromotionTier </para>
             /// </summary>
-            [Entities.FieldEnum("PromotionTierId",typeof(System.String),"reference",false,false,true)]
+            [SalesforceConnector.FieldEnum("PromotionTierId",typeof(System.String),"reference",false,false,true)]
             PromotionTierId,
 
             /// <summary>
@@ -1333,7 +1333,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para> Type: picklist </para>
             /// <para> Precision: 255  </para>
             /// </summary>
-            [Entities.FieldEnum("TargetType",typeof(System.String),"picklist",false,false,false)]
+            [SalesforceConnector.FieldEnum("TargetType",typeof(System.String),"picklist",false,false,false)]
             TargetType,
 
             /// <summary>
@@ -1342,7 +1342,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para> Precision: 18  </para>
             /// <para> Reference to:Product2,ProductCategory </para>
             /// </summary>
-            [Entities.FieldEnum("TargetId",typeof(System.String),"reference",false,false,true)]
+            [SalesforceConnector.FieldEnum("TargetId",typeof(System.String),"reference",false,false,true)]
             TargetId,
 
             /// <summary>
@@ -1350,7 +1350,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para> Type: picklist </para>
             /// <para> Precision: 255  </para>
             /// </summary>
-            [Entities.FieldEnum("AdjustmentType",typeof(System.String),"picklist",false,false,false)]
+            [SalesforceConnector.FieldEnum("AdjustmentType",typeof(System.String),"picklist",false,false,false)]
             AdjustmentType,
 
             /// <summary>
@@ -1358,7 +1358,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para> Type: percent </para>
             /// <para> Precision: 18  </para>
             /// </summary>
-            [Entities.FieldEnum("AdjustmentPercent",typeof(System.String),"percent",false,false,true)]
+            [SalesforceConnector.FieldEnum("AdjustmentPercent",typeof(System.String),"percent",false,false,true)]
             AdjustmentPercent,
 
             /// <summary>
@@ -1366,7 +1366,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para> Type: currency </para>
             /// <para> Precision: 18  </para>
             /// </summary>
-            [Entities.FieldEnum("AdjustmentAmount",typeof(System.String),"currency",false,false,true)]
+            [SalesforceConnector.FieldEnum("AdjustmentAmount",typeof(System.String),"currency",false,false,true)]
             AdjustmentAmount,
 
             /// <summary>
@@ -1374,7 +1374,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para> Type: double </para>
             /// <para> Precision: 18  </para>
             /// </summary>
-            [Entities.FieldEnum("RestrictionQuantity",typeof(System.Nullable<System.Double>),"double",false,false,true)]
+            [SalesforceConnector.FieldEnum("RestrictionQuantity",typeof(System.Nullable<System.Double>),"double",false,false,true)]
             RestrictionQuantity,
 
             /// <summary>
@@ -1382,7 +1382,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para> Type: string </para>
             /// <para> Precision: 80  </para>
             /// </summary>
-            [Entities.FieldEnum("TargetProductCategoryName",typeof(System.String),"string",false,false,true)]
+            [SalesforceConnector.FieldEnum("TargetProductCategoryName",typeof(System.String),"string",false,false,true)]
             TargetProductCategoryName,
 
             /// <summary>
@@ -1390,7 +1390,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para> Type: string </para>
             /// <para> Precision: 80  </para>
             /// </summary>
-            [Entities.FieldEnum("TargetProductName",typeof(System.String),"string",false,false,true)]
+            [SalesforceConnector.FieldEnum("TargetProductName",typeof(System.String),"string",false,false,true)]
             TargetProductName,
 
             /// <summary>
@@ -1398,7 +1398,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// <para> Type: string </para>
             /// <para> Precision: 255  </para>
             /// </summary>
-            [Entities.FieldEnum("TargetProductSku",typeof(System.String),"string",false,false,true)]
+            [SalesforceConnector.FieldEnum("TargetProductSku",typeof(System.String),"string",false,false,true)]
             TargetProductSku,
     }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using PelroLor.G4S.SalesforceConnector.Interfaces;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

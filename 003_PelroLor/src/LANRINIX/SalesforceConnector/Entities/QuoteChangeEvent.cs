@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
 using System.Linq.Expressions;
-using PelroLor.G4S.SalesforceConnector.Utils;
-using PelroLor.G4S.SalesforceConnector.Interfaces;
-using PelroLor.G4S.SalesforceConnector.Enums;
 using PelroLor.G4S.SalesforceConnector.Exceptions;
 using PelroLor.G4S.SalesforceConnector.Services;
 using System.ComponentModel;

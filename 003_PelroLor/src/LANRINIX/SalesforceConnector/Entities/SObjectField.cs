@@ -58,6 +58,30 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         {
         }
         /// <summary>
+        /// Not nullable when the flag is not given.
+        /// </summary>
+        public SObjectField(string name, Type systemType, string dbType, bool isPrimaryKey, bool isIdentity)
+            : this(name, systemType, dbType, isPrimaryKey, isIdentity, false)
+        {
+        }
+
+        /// <summary>
+        /// Field that is neither a key nor nullable.
+        /// </summary>
+        public SObjectField(string name, Type systemType, string dbType)
+            : this(name, systemType, dbType, false, false, false)
+        {
+        }
+
+        /// <summary>
+        /// Typed field type without a length.
+        /// </summary>
+        public SObjectField(string name, Type systemType, SalesforcePartner.fieldType dbType, bool isPrimaryKey, bool isIdentity, bool allowDbNull)
+            : this(name, systemType, dbType, isPrimaryKey, isIdentity, allowDbNull, -1)
+        {
+        }
+
+        /// <summary>
         /// Goes through the enum's name so that typed and string callers share one parsing path.
         /// </summary>
         public SObjectField(string name, Type systemType, SalesforcePartner.fieldType dbType, bool isPrimaryKey, bool isIdentity, bool allowDbNull, int length)
@@ -77,9 +101,25 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// Lets subclasses such as ReferenceSObjectField build without a name or type, leaving
         /// every property at its default.
         /// </summary>
-        protected SObjectField()
+        public SObjectField()
         {
         }
+
+        /// <summary>
+        /// The names that object-initializer callers and older entities use for the members above.
+        /// </summary>
+        public string FieldName { get { return Name; } set { Name = value; } }
+        public string SalesforceName { get { return Name; } }
+        public string ApiName { get { return Name; } }
+        public Type Type { get { return SystemType; } set { SystemType = value; } }
+        public string TypeName { get { return DbType.ToString(); } set { DbType = EnumHelper<SalesforcePartner.fieldType>.Parse(value); } }
+        public string SfType { get { return TypeName; } set { TypeName = value; } }
+        public bool IsNillable { get { return AllowDbNull; } set { AllowDbNull = value; } }
+        public bool IsCreatable { get; set; }
+        public bool IsUpdateable { get; set; }
+        public bool IsIdLookup { get; set; }
+        public bool IsExternalId { get; set; }
+        public bool IsCalculated { get; set; }
 
         /// <summary>
         /// Returns null for null input and an empty array for an empty one; a null element throws.

@@ -7,7 +7,6 @@ using System.Collections.ObjectModel;
 
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.SObjectHelpers;
 using PelroLor.G4S.Common;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities

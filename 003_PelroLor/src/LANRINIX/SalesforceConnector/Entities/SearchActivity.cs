@@ -572,11 +572,11 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             /// Builds a reference descriptor from the given fields. Because the parameter uses
             /// params, calling it with no arguments passes an empty array.
             /// </summary>
-            public static Services.ReferenceSObjectField CreatedBy(params SObjectField[] fields)
-            { return new Services.ReferenceSObjectField("User", fields); }
+            public static Entities.ReferenceSObjectField CreatedBy(params SObjectField[] fields)
+            { return new Entities.ReferenceSObjectField("User", fields); }
             
-            public static Services.ReferenceSObjectField LastModifiedBy(params SObjectField[] fields)
-            { return new Services.ReferenceSObjectField("User", fields); }
+            public static Entities.ReferenceSObjectField LastModifiedBy(params SObjectField[] fields)
+            { return new Entities.ReferenceSObjectField("User", fields); }
             
         	/// <summary>
         	/// Id is the only field here whose first two flags are true, in both this list and the

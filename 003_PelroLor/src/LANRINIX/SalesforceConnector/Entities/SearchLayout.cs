@@ -310,15 +310,15 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		/// names LastModifiedBy and EntityDefinition with the chosen fields of the related record.
 		/// </summary>
 		public class Fields {
-            public static Services.ReferenceSObjectField LastModifiedBy(params SObjectField[] fields)
-            { return new Services.ReferenceSObjectField("LastModifiedBy", fields); }
+            public static Entities.ReferenceSObjectField LastModifiedBy(params SObjectField[] fields)
+            { return new Entities.ReferenceSObjectField("LastModifiedBy", fields); }
             
             /// <summary>
             /// Builds a descriptor for fields of the related EntityDefinition. Calling it with no
             /// arguments passes an empty array.
             /// </summary>
-            public static Services.ReferenceSObjectField EntityDefinition(params SObjectField[] fields)
-            { return new Services.ReferenceSObjectField("EntityDefinition", fields); }
+            public static Entities.ReferenceSObjectField EntityDefinition(params SObjectField[] fields)
+            { return new Entities.ReferenceSObjectField("EntityDefinition", fields); }
             
         	public static readonly SObjectField Id = new SObjectField("Id", typeof(string), "id", true, true, false);
         	public static readonly SObjectField DurableId = new SObjectField("DurableId", typeof(string), "string", false, false, true);

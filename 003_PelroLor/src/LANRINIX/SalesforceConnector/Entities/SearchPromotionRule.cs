@@ -231,11 +231,11 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		/// names CreatedBy and LastModifiedBy with the chosen User fields.
 		/// </summary>
 		public class Fields {
-            public static Services.ReferenceSObjectField CreatedBy(params SObjectField[] fields)
-            { return new Services.ReferenceSObjectField("CreatedBy", fields); }
+            public static Entities.ReferenceSObjectField CreatedBy(params SObjectField[] fields)
+            { return new Entities.ReferenceSObjectField("CreatedBy", fields); }
             
-            public static Services.ReferenceSObjectField LastModifiedBy(params SObjectField[] fields)
-            { return new Services.ReferenceSObjectField("LastModifiedBy", fields); }
+            public static Entities.ReferenceSObjectField LastModifiedBy(params SObjectField[] fields)
+            { return new Entities.ReferenceSObjectField("LastModifiedBy", fields); }
             
         	public static readonly SObjectField Id = new SObjectField("Id", typeof(string), "id", true, true, false);
         	public static readonly SObjectField IsDeleted = new SObjectField("IsDeleted", typeof(System.Nullable<bool>), "boolean", false, false, false);

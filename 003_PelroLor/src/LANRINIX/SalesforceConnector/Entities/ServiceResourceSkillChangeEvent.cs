@@ -1,7 +1,4 @@
 using System;
-using PelroLor.G4S.Common.Builders;
-using PelroLor.G4S.Common.CreateHelpers;
-using PelroLor.G4S.Common.Extensions;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 

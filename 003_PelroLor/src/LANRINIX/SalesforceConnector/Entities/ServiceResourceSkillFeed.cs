@@ -1,9 +1,6 @@
 using System;
 using System.ComponentModel;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.Common.Builders;
-using PelroLor.G4S.Common.CreateHelpers;
-using PelroLor.G4S.Common.Extensions;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.SalesforcePartner.Extended;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

@@ -1,6 +1,5 @@
 using System;
 using PelroLor.G4S.SalesforceConnector;
-using PelroLor.G4S.SalesforceConnector.Modules;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.Common;

@@ -1,5 +1,4 @@
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Attributes;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
 using System;

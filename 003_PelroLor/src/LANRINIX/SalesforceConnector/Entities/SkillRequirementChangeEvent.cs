@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
-using PelroLor.G4S.SalesforceConnector.Extensions;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.SalesforceConnector.XmlRpc;
 using System.Xml.Serialization;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 

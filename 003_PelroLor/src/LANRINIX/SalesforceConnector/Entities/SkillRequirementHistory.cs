@@ -1,11 +1,7 @@
 using System;
 
 using PelroLor.G4S.Common;
-using PelroLor.G4S.LANRINIXTimer;
-using PelroLor.G4S.SalesforceConnector.Query;
 using PelroLor.G4S.SalesforceConnector.Services;
-using PelroLor.G4S.Logger;
-using PelroLor.G4S.SalesforceConnector.Linq;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities {
     /// <summary>

@@ -158,23 +158,23 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// Id is the lookup key and is assigned by the platform, so it is flagged as
 			/// auto-number and not nillable.
 			/// </summary>
-			public static readonly SObjectField Id = new SObjectField("Id", typeof(string), "id", isIdLookup: true, isAutoNumber: true, isNillable: false);
-			public static readonly SObjectField ParentId = new SObjectField("ParentId", typeof(string), "reference", isIdLookup: false, isAutoNumber: false, isNillable: false);
-			public static readonly SObjectField Type = new SObjectField("Type", typeof(string), "picklist", isIdLookup: false, isAutoNumber: false, isNillable: true);
-			public static readonly SObjectField CreatedById = new SObjectField("CreatedById", typeof(string), "reference", isIdLookup: false, isAutoNumber: false, isNillable: false);
-			public static readonly SObjectField CreatedDate = new SObjectField("CreatedDate", typeof(Nullable<System.DateTime>), "datetime", isIdLookup: false, isAutoNumber: false, isNillable: false);
-			public static readonly SObjectField IsDeleted = new SObjectField("IsDeleted", typeof(Nullable<bool>), "boolean", isIdLookup: false, isAutoNumber: false, isNillable: false);
-			public static readonly SObjectField LastModifiedDate = new SObjectField("LastModifiedDate", typeof(Nullable<System.DateTime>), "datetime", isIdLookup: false, isAutoNumber: false, isNillable: false);
-			public static readonly SObjectField SystemModstamp = new SObjectField("SystemModstamp", typeof(Nullable<System.DateTime>), "datetime", isIdLookup: false, isAutoNumber: false, isNillable: false);
-			public static readonly SObjectField CommentCount = new SObjectField("CommentCount", typeof(Nullable<System.Int32>), "int", isIdLookup: false, isAutoNumber: false, isNillable: false);
-			public static readonly SObjectField LikeCount = new SObjectField("LikeCount", typeof(Nullable<System.Int32>), "int", isIdLookup: false, isAutoNumber: false, isNillable: false);
-			public static readonly SObjectField Title = new SObjectField("Title", typeof(string), "string", isIdLookup: false, isAutoNumber: false, isNillable: true);
-			public static readonly SObjectField Body = new SObjectField("Body", typeof(string), "textarea", isIdLookup: false, isAutoNumber: false, isNillable: true);
-			public static readonly SObjectField LinkUrl = new SObjectField("LinkUrl", typeof(string), "url", isIdLookup: false, isAutoNumber: false, isNillable: true);
-			public static readonly SObjectField IsRichText = new SObjectField("IsRichText", typeof(Nullable<bool>), "boolean", isIdLookup: false, isAutoNumber: false, isNillable: false);
-			public static readonly SObjectField RelatedRecordId = new SObjectField("RelatedRecordId", typeof(string), "reference", isIdLookup: false, isAutoNumber: false, isNillable: true);
-			public static readonly SObjectField InsertedById = new SObjectField("InsertedById", typeof(string), "reference", isIdLookup: false, isAutoNumber: false, isNillable: true);
-			public static readonly SObjectField BestCommentId = new SObjectField("BestCommentId", typeof(string), "reference", isIdLookup: false, isAutoNumber: false, isNillable: true);
+			public static readonly SObjectField Id = new SObjectField("Id", typeof(string), "id", true, true, false);
+			public static readonly SObjectField ParentId = new SObjectField("ParentId", typeof(string), "reference", false, false, false);
+			public static readonly SObjectField Type = new SObjectField("Type", typeof(string), "picklist", false, false, true);
+			public static readonly SObjectField CreatedById = new SObjectField("CreatedById", typeof(string), "reference", false, false, false);
+			public static readonly SObjectField CreatedDate = new SObjectField("CreatedDate", typeof(Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly SObjectField IsDeleted = new SObjectField("IsDeleted", typeof(Nullable<bool>), "boolean", false, false, false);
+			public static readonly SObjectField LastModifiedDate = new SObjectField("LastModifiedDate", typeof(Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly SObjectField SystemModstamp = new SObjectField("SystemModstamp", typeof(Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly SObjectField CommentCount = new SObjectField("CommentCount", typeof(Nullable<System.Int32>), "int", false, false, false);
+			public static readonly SObjectField LikeCount = new SObjectField("LikeCount", typeof(Nullable<System.Int32>), "int", false, false, false);
+			public static readonly SObjectField Title = new SObjectField("Title", typeof(string), "string", false, false, true);
+			public static readonly SObjectField Body = new SObjectField("Body", typeof(string), "textarea", false, false, true);
+			public static readonly SObjectField LinkUrl = new SObjectField("LinkUrl", typeof(string), "url", false, false, true);
+			public static readonly SObjectField IsRichText = new SObjectField("IsRichText", typeof(Nullable<bool>), "boolean", false, false, false);
+			public static readonly SObjectField RelatedRecordId = new SObjectField("RelatedRecordId", typeof(string), "reference", false, false, true);
+			public static readonly SObjectField InsertedById = new SObjectField("InsertedById", typeof(string), "reference", false, false, true);
+			public static readonly SObjectField BestCommentId = new SObjectField("BestCommentId", typeof(string), "reference", false, false, true);
 
 		}
 
@@ -185,39 +185,39 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		[Serializable]
 		public enum SolutionFeedField
 		{
-			[FieldEnum("Id", typeof(string), "id", isIdLookup: true, isAutoNumber: true, isNillable: false)]
+			[FieldEnum("Id", typeof(string), "id", true, true, false)]
 			Id,
-			[FieldEnum("ParentId", typeof(string), "reference", isIdLookup: false, isAutoNumber: false, isNillable: false)]
+			[FieldEnum("ParentId", typeof(string), "reference", false, false, false)]
 			ParentId,
-			[FieldEnum("Type", typeof(string), "picklist", isIdLookup: false, isAutoNumber: false, isNillable: true)]
+			[FieldEnum("Type", typeof(string), "picklist", false, false, true)]
 			Type,
-			[FieldEnum("CreatedById", typeof(string), "reference", isIdLookup: false, isAutoNumber: false, isNillable: false)]
+			[FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
 			CreatedById,
-			[FieldEnum("CreatedDate", typeof(Nullable<System.DateTime>), "datetime", isIdLookup: false, isAutoNumber: false, isNillable: false)]
+			[FieldEnum("CreatedDate", typeof(Nullable<System.DateTime>), "datetime", false, false, false)]
 			CreatedDate,
-			[FieldEnum("IsDeleted", typeof(Nullable<bool>), "boolean", isIdLookup: false, isAutoNumber: false, isNillable: false)]
+			[FieldEnum("IsDeleted", typeof(Nullable<bool>), "boolean", false, false, false)]
 			IsDeleted,
-			[FieldEnum("LastModifiedDate", typeof(Nullable<System.DateTime>), "datetime", isIdLookup: false, isAutoNumber: false, isNillable: false)]
+			[FieldEnum("LastModifiedDate", typeof(Nullable<System.DateTime>), "datetime", false, false, false)]
 			LastModifiedDate,
-			[FieldEnum("SystemModstamp", typeof(Nullable<System.DateTime>), "datetime", isIdLookup: false, isAutoNumber: false, isNillable: false)]
+			[FieldEnum("SystemModstamp", typeof(Nullable<System.DateTime>), "datetime", false, false, false)]
 			SystemModstamp,
-			[FieldEnum("CommentCount", typeof(Nullable<System.Int32>), "int", isIdLookup: false, isAutoNumber: false, isNillable: false)]
+			[FieldEnum("CommentCount", typeof(Nullable<System.Int32>), "int", false, false, false)]
 			CommentCount,
-			[FieldEnum("LikeCount", typeof(Nullable<System.Int32>), "int", isIdLookup: false, isAutoNumber: false, isNillable: false)]
+			[FieldEnum("LikeCount", typeof(Nullable<System.Int32>), "int", false, false, false)]
 			LikeCount,
-			[FieldEnum("Title", typeof(string), "string", isIdLookup: false, isAutoNumber: false, isNillable: true)]
+			[FieldEnum("Title", typeof(string), "string", false, false, true)]
 			Title,
-			[FieldEnum("Body", typeof(string), "textarea", isIdLookup: false, isAutoNumber: false, isNillable: true)]
+			[FieldEnum("Body", typeof(string), "textarea", false, false, true)]
 			Body,
-			[FieldEnum("LinkUrl", typeof(string), "url", isIdLookup: false, isAutoNumber: false, isNillable: true)]
+			[FieldEnum("LinkUrl", typeof(string), "url", false, false, true)]
 			LinkUrl,
-			[FieldEnum("IsRichText", typeof(Nullable<bool>), "boolean", isIdLookup: false, isAutoNumber: false, isNillable: false)]
+			[FieldEnum("IsRichText", typeof(Nullable<bool>), "boolean", false, false, false)]
 			IsRichText,
-			[FieldEnum("RelatedRecordId", typeof(string), "reference", isIdLookup: false, isAutoNumber: false, isNillable: true)]
+			[FieldEnum("RelatedRecordId", typeof(string), "reference", false, false, true)]
 			RelatedRecordId,
-			[FieldEnum("InsertedById", typeof(string), "reference", isIdLookup: false, isAutoNumber: false, isNillable: true)]
+			[FieldEnum("InsertedById", typeof(string), "reference", false, false, true)]
 			InsertedById,
-			[FieldEnum("BestCommentId", typeof(string), "reference", isIdLookup: false, isAutoNumber: false, isNillable: true)]
+			[FieldEnum("BestCommentId", typeof(string), "reference", false, false, true)]
 			BestCommentId,
 
 		}

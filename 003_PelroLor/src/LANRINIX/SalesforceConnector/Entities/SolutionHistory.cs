@@ -100,19 +100,19 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 				return new ReferenceSObjectField("CreatedBy", fields);
 			}
 
-			public static readonly SObjectField Id = new SObjectField("Id", typeof(string), "id", isIdLookup: true, isAutoNumber: true, isNillable: false);
-			public static readonly SObjectField IsDeleted = new SObjectField("IsDeleted", typeof(Nullable<bool>), "boolean", isIdLookup: false, isAutoNumber: false, isNillable: false);
-			public static readonly SObjectField SolutionId = new SObjectField("SolutionId", typeof(string), "reference", isIdLookup: false, isAutoNumber: false, isNillable: false);
-			public static readonly SObjectField CreatedById = new SObjectField("CreatedById", typeof(string), "reference", isIdLookup: false, isAutoNumber: false, isNillable: false);
-			public static readonly SObjectField CreatedDate = new SObjectField("CreatedDate", typeof(Nullable<System.DateTime>), "datetime", isIdLookup: false, isAutoNumber: false, isNillable: false);
-			public static readonly SObjectField Field = new SObjectField("Field", typeof(string), "picklist", isIdLookup: false, isAutoNumber: false, isNillable: false);
-			public static readonly SObjectField DataType = new SObjectField("DataType", typeof(string), "picklist", isIdLookup: false, isAutoNumber: false, isNillable: true);
+			public static readonly SObjectField Id = new SObjectField("Id", typeof(string), "id", true, true, false);
+			public static readonly SObjectField IsDeleted = new SObjectField("IsDeleted", typeof(Nullable<bool>), "boolean", false, false, false);
+			public static readonly SObjectField SolutionId = new SObjectField("SolutionId", typeof(string), "reference", false, false, false);
+			public static readonly SObjectField CreatedById = new SObjectField("CreatedById", typeof(string), "reference", false, false, false);
+			public static readonly SObjectField CreatedDate = new SObjectField("CreatedDate", typeof(Nullable<System.DateTime>), "datetime", false, false, false);
+			public static readonly SObjectField Field = new SObjectField("Field", typeof(string), "picklist", false, false, false);
+			public static readonly SObjectField DataType = new SObjectField("DataType", typeof(string), "picklist", false, false, true);
 			/// <summary>
 			/// OldValue and NewValue are anyType in the API but are surfaced here as strings,
 			/// whatever the tracked field's own type; DataType records the original type.
 			/// </summary>
-			public static readonly SObjectField OldValue = new SObjectField("OldValue", typeof(string), "anyType", isIdLookup: false, isAutoNumber: false, isNillable: true);
-			public static readonly SObjectField NewValue = new SObjectField("NewValue", typeof(string), "anyType", isIdLookup: false, isAutoNumber: false, isNillable: true);
+			public static readonly SObjectField OldValue = new SObjectField("OldValue", typeof(string), "anyType", false, false, true);
+			public static readonly SObjectField NewValue = new SObjectField("NewValue", typeof(string), "anyType", false, false, true);
 
 		}
 
@@ -122,23 +122,23 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		[Serializable]
 		public enum SolutionHistoryField
 		{
-			[FieldEnum("Id", typeof(string), "id", isIdLookup: true, isAutoNumber: true, isNillable: false)]
+			[FieldEnum("Id", typeof(string), "id", true, true, false)]
 			Id,
-			[FieldEnum("IsDeleted", typeof(Nullable<bool>), "boolean", isIdLookup: false, isAutoNumber: false, isNillable: false)]
+			[FieldEnum("IsDeleted", typeof(Nullable<bool>), "boolean", false, false, false)]
 			IsDeleted,
-			[FieldEnum("SolutionId", typeof(string), "reference", isIdLookup: false, isAutoNumber: false, isNillable: false)]
+			[FieldEnum("SolutionId", typeof(string), "reference", false, false, false)]
 			SolutionId,
-			[FieldEnum("CreatedById", typeof(string), "reference", isIdLookup: false, isAutoNumber: false, isNillable: false)]
+			[FieldEnum("CreatedById", typeof(string), "reference", false, false, false)]
 			CreatedById,
-			[FieldEnum("CreatedDate", typeof(Nullable<System.DateTime>), "datetime", isIdLookup: false, isAutoNumber: false, isNillable: false)]
+			[FieldEnum("CreatedDate", typeof(Nullable<System.DateTime>), "datetime", false, false, false)]
 			CreatedDate,
-			[FieldEnum("Field", typeof(string), "picklist", isIdLookup: false, isAutoNumber: false, isNillable: false)]
+			[FieldEnum("Field", typeof(string), "picklist", false, false, false)]
 			Field,
-			[FieldEnum("DataType", typeof(string), "picklist", isIdLookup: false, isAutoNumber: false, isNillable: true)]
+			[FieldEnum("DataType", typeof(string), "picklist", false, false, true)]
 			DataType,
-			[FieldEnum("OldValue", typeof(string), "anyType", isIdLookup: false, isAutoNumber: false, isNillable: true)]
+			[FieldEnum("OldValue", typeof(string), "anyType", false, false, true)]
 			OldValue,
-			[FieldEnum("NewValue", typeof(string), "anyType", isIdLookup: false, isAutoNumber: false, isNillable: true)]
+			[FieldEnum("NewValue", typeof(string), "anyType", false, false, true)]
 			NewValue,
 
 		}

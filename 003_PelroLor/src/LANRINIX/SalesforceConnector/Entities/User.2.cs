@@ -52,7 +52,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// built in declaration order when Fields is first touched. An exception in any one
         /// constructor call therefore makes the whole class unusable.
         /// </summary>
-        public class Fields
+        public partial class Fields
         {
             /// <summary>
             /// Id is the only entry with the first two flags set. Its CRM type "id" is also used by

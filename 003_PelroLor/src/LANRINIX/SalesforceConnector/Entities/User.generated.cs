@@ -1,9 +1,4 @@
 using System;
-using PelroLor.G4S.SalesforceConnector.HttpClientToSfApiV249.Request;
-using PelroLor.G4S.SalesforceConnector.HttpClientToSfApiV249.SObjects;
-using Soap = PelroLor.G4S.SalesforceConnector.SalesforceAPIv25_WSDL;
-using PelroLor.G4S.Common.Helpers;
-using PelroLor.G4S.SalesforceConnector.QueryToSalesforce;
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {
 	public partial class User : EntityBase

@@ -10,7 +10,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// tag. When adding an entry, keep the name string identical to the member name, as every
         /// existing entry does.
         /// </summary>
-        public class Fields
+        public partial class Fields
         {
 
             /// <summary>

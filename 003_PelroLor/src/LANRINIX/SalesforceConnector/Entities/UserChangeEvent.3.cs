@@ -18,14 +18,14 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// has both flags false. Code that builds writes from these flags would therefore send
 			/// at most the Id.
 			/// </summary>
-			[FieldEnum(fieldName: "Id", fieldType: typeof(string), dataType: "id", isUpdateable: true, isInsertable: true, showField: true)]
+			[FieldEnum("Id", typeof(string), "id", true, true, true)]
 			Id,
 
 			/// <summary>
 			/// ReplayId is declared as string with data kind "string", so compare or order replay
 			/// values as text unless they are parsed first.
 			/// </summary>
-			[FieldEnum(fieldName: "ReplayId", fieldType: typeof(string), dataType: "string", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("ReplayId", typeof(string), "string", false, false, true)]
 			ReplayId,
 
 			/// <summary>
@@ -34,71 +34,71 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// will skip it, and code that reads it as text gets whatever string form the header
 			/// arrives in.
 			/// </summary>
-			[FieldEnum(fieldName: "ChangeEventHeader", fieldType: typeof(string), dataType: "complexvalue", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("ChangeEventHeader", typeof(string), "complexvalue", false, false, false)]
 			ChangeEventHeader,
 
-			[FieldEnum(fieldName: "Username", fieldType: typeof(string), dataType: "string", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("Username", typeof(string), "string", false, false, true)]
 			Username,
 
-			[FieldEnum(fieldName: "LastName", fieldType: typeof(string), dataType: "string", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("LastName", typeof(string), "string", false, false, true)]
 			LastName,
 
-			[FieldEnum(fieldName: "FirstName", fieldType: typeof(string), dataType: "string", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("FirstName", typeof(string), "string", false, false, true)]
 			FirstName,
 
 			/// <summary>
 			/// Name is listed alongside FirstName and LastName as its own read-only field. Changing
 			/// one of them does not update the others in this description.
 			/// </summary>
-			[FieldEnum(fieldName: "Name", fieldType: typeof(string), dataType: "string", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("Name", typeof(string), "string", false, false, true)]
 			Name,
 
-			[FieldEnum(fieldName: "CompanyName", fieldType: typeof(string), dataType: "string", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("CompanyName", typeof(string), "string", false, false, true)]
 			CompanyName,
 
-			[FieldEnum(fieldName: "Division", fieldType: typeof(string), dataType: "string", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("Division", typeof(string), "string", false, false, true)]
 			Division,
 
-			[FieldEnum(fieldName: "Department", fieldType: typeof(string), dataType: "string", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("Department", typeof(string), "string", false, false, true)]
 			Department,
 
-			[FieldEnum(fieldName: "Title", fieldType: typeof(string), dataType: "string", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("Title", typeof(string), "string", false, false, true)]
 			Title,
 
 			/// <summary>
 			/// Textarea fields map to string just like "string" fields. Only the data kind text
 			/// distinguishes them.
 			/// </summary>
-			[FieldEnum(fieldName: "Street", fieldType: typeof(string), dataType: "textarea", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("Street", typeof(string), "textarea", false, false, true)]
 			Street,
 
-			[FieldEnum(fieldName: "City", fieldType: typeof(string), dataType: "string", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("City", typeof(string), "string", false, false, true)]
 			City,
 
-			[FieldEnum(fieldName: "State", fieldType: typeof(string), dataType: "string", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("State", typeof(string), "string", false, false, true)]
 			State,
 
-			[FieldEnum(fieldName: "PostalCode", fieldType: typeof(string), dataType: "string", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("PostalCode", typeof(string), "string", false, false, true)]
 			PostalCode,
 
-			[FieldEnum(fieldName: "Country", fieldType: typeof(string), dataType: "string", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("Country", typeof(string), "string", false, false, true)]
 			Country,
 
 			/// <summary>
 			/// Numeric, boolean and date fields use Nullable types. A value that is absent from the
 			/// event then stays null instead of reading as 0, false or DateTime.MinValue.
 			/// </summary>
-			[FieldEnum(fieldName: "Latitude", fieldType: typeof(Nullable<double>), dataType: "double", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("Latitude", typeof(Nullable<double>), "double", false, false, true)]
 			Latitude,
 
-			[FieldEnum(fieldName: "Longitude", fieldType: typeof(Nullable<double>), dataType: "double", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("Longitude", typeof(Nullable<double>), "double", false, false, true)]
 			Longitude,
 
 			/// <summary>
 			/// Picklist fields are typed string, so any value is accepted here. Only UserType has a
 			/// matching value enum in this class.
 			/// </summary>
-			[FieldEnum(fieldName: "GeocodeAccuracy", fieldType: typeof(string), dataType: "picklist", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("GeocodeAccuracy", typeof(string), "picklist", false, false, true)]
 			GeocodeAccuracy,
 
 			/// <summary>
@@ -106,10 +106,10 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// appear as separate fields (Street, City, State, PostalCode, Country, Latitude,
 			/// Longitude, GeocodeAccuracy).
 			/// </summary>
-			[FieldEnum(fieldName: "Address", fieldType: typeof(string), dataType: "address", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("Address", typeof(string), "address", false, false, true)]
 			Address,
 
-			[FieldEnum(fieldName: "Email", fieldType: typeof(string), dataType: "email", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("Email", typeof(string), "email", false, false, true)]
 			Email,
 
 			/// <summary>
@@ -117,73 +117,73 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// ChangeEventHeader is shown. Follow that pattern when adding a boolean, unless it is
 			/// meant to be displayed.
 			/// </summary>
-			[FieldEnum(fieldName: "EmailPreferencesAutoBcc", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("EmailPreferencesAutoBcc", typeof(Nullable<bool>), "boolean", false, false, false)]
 			EmailPreferencesAutoBcc,
 
-			[FieldEnum(fieldName: "EmailPreferencesAutoBccStayInTouch", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("EmailPreferencesAutoBccStayInTouch", typeof(Nullable<bool>), "boolean", false, false, false)]
 			EmailPreferencesAutoBccStayInTouch,
 
-			[FieldEnum(fieldName: "EmailPreferencesStayInTouchReminder", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("EmailPreferencesStayInTouchReminder", typeof(Nullable<bool>), "boolean", false, false, false)]
 			EmailPreferencesStayInTouchReminder,
 
-			[FieldEnum(fieldName: "SenderEmail", fieldType: typeof(string), dataType: "email", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("SenderEmail", typeof(string), "email", false, false, true)]
 			SenderEmail,
 
-			[FieldEnum(fieldName: "SenderName", fieldType: typeof(string), dataType: "string", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("SenderName", typeof(string), "string", false, false, true)]
 			SenderName,
 
-			[FieldEnum(fieldName: "Signature", fieldType: typeof(string), dataType: "textarea", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("Signature", typeof(string), "textarea", false, false, true)]
 			Signature,
 
-			[FieldEnum(fieldName: "StayInTouchSubject", fieldType: typeof(string), dataType: "string", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("StayInTouchSubject", typeof(string), "string", false, false, true)]
 			StayInTouchSubject,
 
-			[FieldEnum(fieldName: "StayInTouchSignature", fieldType: typeof(string), dataType: "textarea", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("StayInTouchSignature", typeof(string), "textarea", false, false, true)]
 			StayInTouchSignature,
 
-			[FieldEnum(fieldName: "StayInTouchNote", fieldType: typeof(string), dataType: "string", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("StayInTouchNote", typeof(string), "string", false, false, true)]
 			StayInTouchNote,
 
-			[FieldEnum(fieldName: "Phone", fieldType: typeof(string), dataType: "phone", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("Phone", typeof(string), "phone", false, false, true)]
 			Phone,
 
-			[FieldEnum(fieldName: "Fax", fieldType: typeof(string), dataType: "phone", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("Fax", typeof(string), "phone", false, false, true)]
 			Fax,
 
-			[FieldEnum(fieldName: "MobilePhone", fieldType: typeof(string), dataType: "phone", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("MobilePhone", typeof(string), "phone", false, false, true)]
 			MobilePhone,
 
-			[FieldEnum(fieldName: "Alias", fieldType: typeof(string), dataType: "string", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("Alias", typeof(string), "string", false, false, true)]
 			Alias,
 
-			[FieldEnum(fieldName: "CommunityNickname", fieldType: typeof(string), dataType: "string", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("CommunityNickname", typeof(string), "string", false, false, true)]
 			CommunityNickname,
 
-			[FieldEnum(fieldName: "IsActive", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("IsActive", typeof(Nullable<bool>), "boolean", false, false, false)]
 			IsActive,
 
-			[FieldEnum(fieldName: "TimeZoneSidKey", fieldType: typeof(string), dataType: "picklist", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("TimeZoneSidKey", typeof(string), "picklist", false, false, true)]
 			TimeZoneSidKey,
 
 			/// <summary>
 			/// Reference fields hold another record's id, so they are typed string like Id itself.
 			/// </summary>
-			[FieldEnum(fieldName: "UserRoleId", fieldType: typeof(string), dataType: "reference", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("UserRoleId", typeof(string), "reference", false, false, true)]
 			UserRoleId,
 
-			[FieldEnum(fieldName: "LocaleSidKey", fieldType: typeof(string), dataType: "picklist", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("LocaleSidKey", typeof(string), "picklist", false, false, true)]
 			LocaleSidKey,
 
-			[FieldEnum(fieldName: "ReceivesInfoEmails", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("ReceivesInfoEmails", typeof(Nullable<bool>), "boolean", false, false, false)]
 			ReceivesInfoEmails,
 
-			[FieldEnum(fieldName: "ReceivesAdminInfoEmails", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("ReceivesAdminInfoEmails", typeof(Nullable<bool>), "boolean", false, false, false)]
 			ReceivesAdminInfoEmails,
 
-			[FieldEnum(fieldName: "EmailEncodingKey", fieldType: typeof(string), dataType: "picklist", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("EmailEncodingKey", typeof(string), "picklist", false, false, true)]
 			EmailEncodingKey,
 
-			[FieldEnum(fieldName: "ProfileId", fieldType: typeof(string), dataType: "reference", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("ProfileId", typeof(string), "reference", false, false, true)]
 			ProfileId,
 
 			/// <summary>
@@ -191,389 +191,389 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// Turning the received value into the enum is a separate step, and any value not
 			/// listed there would need the Unknown member.
 			/// </summary>
-			[FieldEnum(fieldName: "UserType", fieldType: typeof(string), dataType: "picklist", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("UserType", typeof(string), "picklist", false, false, true)]
 			UserType,
 
-			[FieldEnum(fieldName: "LanguageLocaleKey", fieldType: typeof(string), dataType: "picklist", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("LanguageLocaleKey", typeof(string), "picklist", false, false, true)]
 			LanguageLocaleKey,
 
-			[FieldEnum(fieldName: "EmployeeNumber", fieldType: typeof(string), dataType: "string", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("EmployeeNumber", typeof(string), "string", false, false, true)]
 			EmployeeNumber,
 
-			[FieldEnum(fieldName: "DelegatedApproverId", fieldType: typeof(string), dataType: "reference", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("DelegatedApproverId", typeof(string), "reference", false, false, true)]
 			DelegatedApproverId,
 
-			[FieldEnum(fieldName: "ManagerId", fieldType: typeof(string), dataType: "reference", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("ManagerId", typeof(string), "reference", false, false, true)]
 			ManagerId,
 
 			/// <summary>
 			/// Date fields are nullable for the same reason. A null here means the value is absent,
 			/// not the earliest date.
 			/// </summary>
-			[FieldEnum(fieldName: "LastLoginDate", fieldType: typeof(Nullable<DateTime>), dataType: "datetime", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("LastLoginDate", typeof(Nullable<DateTime>), "datetime", false, false, true)]
 			LastLoginDate,
 
-			[FieldEnum(fieldName: "LastPasswordChangeDate", fieldType: typeof(Nullable<DateTime>), dataType: "datetime", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("LastPasswordChangeDate", typeof(Nullable<DateTime>), "datetime", false, false, true)]
 			LastPasswordChangeDate,
 
-			[FieldEnum(fieldName: "CreatedDate", fieldType: typeof(Nullable<DateTime>), dataType: "datetime", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("CreatedDate", typeof(Nullable<DateTime>), "datetime", false, false, true)]
 			CreatedDate,
 
-			[FieldEnum(fieldName: "CreatedById", fieldType: typeof(string), dataType: "reference", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("CreatedById", typeof(string), "reference", false, false, true)]
 			CreatedById,
 
-			[FieldEnum(fieldName: "LastModifiedDate", fieldType: typeof(Nullable<DateTime>), dataType: "datetime", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("LastModifiedDate", typeof(Nullable<DateTime>), "datetime", false, false, true)]
 			LastModifiedDate,
 
-			[FieldEnum(fieldName: "LastModifiedById", fieldType: typeof(string), dataType: "reference", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("LastModifiedById", typeof(string), "reference", false, false, true)]
 			LastModifiedById,
 
 			/// <summary>
 			/// A null count means the value was not present. It is not the same as zero failed
 			/// logins.
 			/// </summary>
-			[FieldEnum(fieldName: "NumberOfFailedLogins", fieldType: typeof(Nullable<int>), dataType: "int", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("NumberOfFailedLogins", typeof(Nullable<int>), "int", false, false, true)]
 			NumberOfFailedLogins,
 
-			[FieldEnum(fieldName: "OfflineTrialExpirationDate", fieldType: typeof(Nullable<DateTime>), dataType: "datetime", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("OfflineTrialExpirationDate", typeof(Nullable<DateTime>), "datetime", false, false, true)]
 			OfflineTrialExpirationDate,
 
-			[FieldEnum(fieldName: "OfflinePdaTrialExpirationDate", fieldType: typeof(Nullable<DateTime>), dataType: "datetime", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("OfflinePdaTrialExpirationDate", typeof(Nullable<DateTime>), "datetime", false, false, true)]
 			OfflinePdaTrialExpirationDate,
 
-			[FieldEnum(fieldName: "UserPermissionsMarketingUser", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPermissionsMarketingUser", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPermissionsMarketingUser,
 
-			[FieldEnum(fieldName: "UserPermissionsOfflineUser", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPermissionsOfflineUser", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPermissionsOfflineUser,
 
-			[FieldEnum(fieldName: "UserPermissionsCallCenterAutoLogin", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPermissionsCallCenterAutoLogin", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPermissionsCallCenterAutoLogin,
 
-			[FieldEnum(fieldName: "UserPermissionsSFContentUser", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPermissionsSFContentUser", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPermissionsSFContentUser,
 
-			[FieldEnum(fieldName: "UserPermissionsKnowledgeUser", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPermissionsKnowledgeUser", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPermissionsKnowledgeUser,
 
-			[FieldEnum(fieldName: "UserPermissionsInteractionUser", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPermissionsInteractionUser", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPermissionsInteractionUser,
 
-			[FieldEnum(fieldName: "UserPermissionsSupportUser", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPermissionsSupportUser", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPermissionsSupportUser,
 
-			[FieldEnum(fieldName: "UserPermissionsJigsawProspectingUser", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPermissionsJigsawProspectingUser", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPermissionsJigsawProspectingUser,
 
-			[FieldEnum(fieldName: "UserPermissionsSiteforceContributorUser", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPermissionsSiteforceContributorUser", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPermissionsSiteforceContributorUser,
 
-			[FieldEnum(fieldName: "UserPermissionsSiteforcePublisherUser", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPermissionsSiteforcePublisherUser", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPermissionsSiteforcePublisherUser,
 
-			[FieldEnum(fieldName: "UserPermissionsWorkDotComUserFeature", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPermissionsWorkDotComUserFeature", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPermissionsWorkDotComUserFeature,
 
-			[FieldEnum(fieldName: "ForecastEnabled", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("ForecastEnabled", typeof(Nullable<bool>), "boolean", false, false, false)]
 			ForecastEnabled,
 
-			[FieldEnum(fieldName: "UserPreferencesActivityRemindersPopup", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesActivityRemindersPopup", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesActivityRemindersPopup,
 
-			[FieldEnum(fieldName: "UserPreferencesEventRemindersCheckboxDefault", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesEventRemindersCheckboxDefault", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesEventRemindersCheckboxDefault,
 
-			[FieldEnum(fieldName: "UserPreferencesTaskRemindersCheckboxDefault", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesTaskRemindersCheckboxDefault", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesTaskRemindersCheckboxDefault,
 
-			[FieldEnum(fieldName: "UserPreferencesReminderSoundOff", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesReminderSoundOff", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesReminderSoundOff,
 
-			[FieldEnum(fieldName: "UserPreferencesDisableAllFeedsEmail", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesDisableAllFeedsEmail", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesDisableAllFeedsEmail,
 
-			[FieldEnum(fieldName: "UserPreferencesDisableFollowersEmail", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesDisableFollowersEmail", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesDisableFollowersEmail,
 
-			[FieldEnum(fieldName: "UserPreferencesDisableProfilePostEmail", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesDisableProfilePostEmail", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesDisableProfilePostEmail,
 
-			[FieldEnum(fieldName: "UserPreferencesDisableChangeCommentEmail", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesDisableChangeCommentEmail", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesDisableChangeCommentEmail,
 
-			[FieldEnum(fieldName: "UserPreferencesDisableLaterCommentEmail", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesDisableLaterCommentEmail", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesDisableLaterCommentEmail,
 
-			[FieldEnum(fieldName: "UserPreferencesDisProfPostCommentEmail", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesDisProfPostCommentEmail", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesDisProfPostCommentEmail,
 
-			[FieldEnum(fieldName: "UserPreferencesContentNoEmail", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesContentNoEmail", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesContentNoEmail,
 
-			[FieldEnum(fieldName: "UserPreferencesContentEmailAsAndWhen", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesContentEmailAsAndWhen", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesContentEmailAsAndWhen,
 
-			[FieldEnum(fieldName: "UserPreferencesApexPagesDeveloperMode", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesApexPagesDeveloperMode", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesApexPagesDeveloperMode,
 
-			[FieldEnum(fieldName: "UserPreferencesReceiveNoNotificationsAsApprover", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesReceiveNoNotificationsAsApprover", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesReceiveNoNotificationsAsApprover,
 
-			[FieldEnum(fieldName: "UserPreferencesReceiveNotificationsAsDelegatedApprover", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesReceiveNotificationsAsDelegatedApprover", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesReceiveNotificationsAsDelegatedApprover,
 
-			[FieldEnum(fieldName: "UserPreferencesHideCSNGetChatterMobileTask", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesHideCSNGetChatterMobileTask", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesHideCSNGetChatterMobileTask,
 
-			[FieldEnum(fieldName: "UserPreferencesDisableMentionsPostEmail", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesDisableMentionsPostEmail", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesDisableMentionsPostEmail,
 
-			[FieldEnum(fieldName: "UserPreferencesDisMentionsCommentEmail", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesDisMentionsCommentEmail", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesDisMentionsCommentEmail,
 
-			[FieldEnum(fieldName: "UserPreferencesHideCSNDesktopTask", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesHideCSNDesktopTask", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesHideCSNDesktopTask,
 
-			[FieldEnum(fieldName: "UserPreferencesHideChatterOnboardingSplash", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesHideChatterOnboardingSplash", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesHideChatterOnboardingSplash,
 
-			[FieldEnum(fieldName: "UserPreferencesHideSecondChatterOnboardingSplash", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesHideSecondChatterOnboardingSplash", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesHideSecondChatterOnboardingSplash,
 
-			[FieldEnum(fieldName: "UserPreferencesDisCommentAfterLikeEmail", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesDisCommentAfterLikeEmail", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesDisCommentAfterLikeEmail,
 
-			[FieldEnum(fieldName: "UserPreferencesDisableLikeEmail", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesDisableLikeEmail", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesDisableLikeEmail,
 
-			[FieldEnum(fieldName: "UserPreferencesSortFeedByComment", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesSortFeedByComment", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesSortFeedByComment,
 
-			[FieldEnum(fieldName: "UserPreferencesDisableMessageEmail", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesDisableMessageEmail", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesDisableMessageEmail,
 
-			[FieldEnum(fieldName: "UserPreferencesJigsawListUser", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesJigsawListUser", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesJigsawListUser,
 
-			[FieldEnum(fieldName: "UserPreferencesDisableBookmarkEmail", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesDisableBookmarkEmail", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesDisableBookmarkEmail,
 
-			[FieldEnum(fieldName: "UserPreferencesDisableSharePostEmail", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesDisableSharePostEmail", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesDisableSharePostEmail,
 
-			[FieldEnum(fieldName: "UserPreferencesEnableAutoSubForFeeds", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesEnableAutoSubForFeeds", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesEnableAutoSubForFeeds,
 
-			[FieldEnum(fieldName: "UserPreferencesDisableFileShareNotificationsForApi", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesDisableFileShareNotificationsForApi", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesDisableFileShareNotificationsForApi,
 
-			[FieldEnum(fieldName: "UserPreferencesShowTitleToExternalUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowTitleToExternalUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowTitleToExternalUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowManagerToExternalUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowManagerToExternalUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowManagerToExternalUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowEmailToExternalUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowEmailToExternalUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowEmailToExternalUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowWorkPhoneToExternalUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowWorkPhoneToExternalUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowWorkPhoneToExternalUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowMobilePhoneToExternalUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowMobilePhoneToExternalUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowMobilePhoneToExternalUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowFaxToExternalUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowFaxToExternalUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowFaxToExternalUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowStreetAddressToExternalUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowStreetAddressToExternalUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowStreetAddressToExternalUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowCityToExternalUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowCityToExternalUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowCityToExternalUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowStateToExternalUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowStateToExternalUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowStateToExternalUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowPostalCodeToExternalUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowPostalCodeToExternalUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowPostalCodeToExternalUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowCountryToExternalUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowCountryToExternalUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowCountryToExternalUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowProfilePicToGuestUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowProfilePicToGuestUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowProfilePicToGuestUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowTitleToGuestUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowTitleToGuestUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowTitleToGuestUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowCityToGuestUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowCityToGuestUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowCityToGuestUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowStateToGuestUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowStateToGuestUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowStateToGuestUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowPostalCodeToGuestUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowPostalCodeToGuestUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowPostalCodeToGuestUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowCountryToGuestUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowCountryToGuestUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowCountryToGuestUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowForecastingChangeSignals", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowForecastingChangeSignals", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowForecastingChangeSignals,
 
-			[FieldEnum(fieldName: "UserPreferencesHideS1BrowserUI", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesHideS1BrowserUI", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesHideS1BrowserUI,
 
-			[FieldEnum(fieldName: "UserPreferencesDisableEndorsementEmail", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesDisableEndorsementEmail", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesDisableEndorsementEmail,
 
-			[FieldEnum(fieldName: "UserPreferencesPathAssistantCollapsed", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesPathAssistantCollapsed", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesPathAssistantCollapsed,
 
-			[FieldEnum(fieldName: "UserPreferencesCacheDiagnostics", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesCacheDiagnostics", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesCacheDiagnostics,
 
-			[FieldEnum(fieldName: "UserPreferencesShowEmailToGuestUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowEmailToGuestUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowEmailToGuestUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowManagerToGuestUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowManagerToGuestUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowManagerToGuestUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowWorkPhoneToGuestUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowWorkPhoneToGuestUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowWorkPhoneToGuestUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowMobilePhoneToGuestUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowMobilePhoneToGuestUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowMobilePhoneToGuestUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowFaxToGuestUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowFaxToGuestUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowFaxToGuestUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesShowStreetAddressToGuestUsers", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowStreetAddressToGuestUsers", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowStreetAddressToGuestUsers,
 
-			[FieldEnum(fieldName: "UserPreferencesLightningExperiencePreferred", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesLightningExperiencePreferred", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesLightningExperiencePreferred,
 
-			[FieldEnum(fieldName: "UserPreferencesPreviewLightning", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesPreviewLightning", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesPreviewLightning,
 
-			[FieldEnum(fieldName: "UserPreferencesHideEndUserOnboardingAssistantModal", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesHideEndUserOnboardingAssistantModal", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesHideEndUserOnboardingAssistantModal,
 
-			[FieldEnum(fieldName: "UserPreferencesHideLightningMigrationModal", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesHideLightningMigrationModal", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesHideLightningMigrationModal,
 
-			[FieldEnum(fieldName: "UserPreferencesHideSfxWelcomeMat", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesHideSfxWelcomeMat", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesHideSfxWelcomeMat,
 
-			[FieldEnum(fieldName: "UserPreferencesHideBiggerPhotoCallout", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesHideBiggerPhotoCallout", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesHideBiggerPhotoCallout,
 
-			[FieldEnum(fieldName: "UserPreferencesGlobalNavBarWTShown", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesGlobalNavBarWTShown", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesGlobalNavBarWTShown,
 
-			[FieldEnum(fieldName: "UserPreferencesGlobalNavGridMenuWTShown", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesGlobalNavGridMenuWTShown", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesGlobalNavGridMenuWTShown,
 
-			[FieldEnum(fieldName: "UserPreferencesCreateLEXAppsWTShown", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesCreateLEXAppsWTShown", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesCreateLEXAppsWTShown,
 
-			[FieldEnum(fieldName: "UserPreferencesFavoritesWTShown", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesFavoritesWTShown", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesFavoritesWTShown,
 
-			[FieldEnum(fieldName: "UserPreferencesRecordHomeSectionCollapseWTShown", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesRecordHomeSectionCollapseWTShown", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesRecordHomeSectionCollapseWTShown,
 
-			[FieldEnum(fieldName: "UserPreferencesRecordHomeReservedWTShown", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesRecordHomeReservedWTShown", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesRecordHomeReservedWTShown,
 
-			[FieldEnum(fieldName: "UserPreferencesFavoritesShowTopFavorites", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesFavoritesShowTopFavorites", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesFavoritesShowTopFavorites,
 
-			[FieldEnum(fieldName: "UserPreferencesExcludeMailAppAttachments", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesExcludeMailAppAttachments", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesExcludeMailAppAttachments,
 
-			[FieldEnum(fieldName: "UserPreferencesSuppressTaskSFXReminders", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesSuppressTaskSFXReminders", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesSuppressTaskSFXReminders,
 
-			[FieldEnum(fieldName: "UserPreferencesSuppressEventSFXReminders", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesSuppressEventSFXReminders", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesSuppressEventSFXReminders,
 
-			[FieldEnum(fieldName: "UserPreferencesPreviewCustomTheme", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesPreviewCustomTheme", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesPreviewCustomTheme,
 
-			[FieldEnum(fieldName: "UserPreferencesHasCelebrationBadge", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesHasCelebrationBadge", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesHasCelebrationBadge,
 
-			[FieldEnum(fieldName: "UserPreferencesUserDebugModePref", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesUserDebugModePref", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesUserDebugModePref,
 
-			[FieldEnum(fieldName: "UserPreferencesSRHOverrideActivities", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesSRHOverrideActivities", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesSRHOverrideActivities,
 
-			[FieldEnum(fieldName: "UserPreferencesNewLightningReportRunPageEnabled", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesNewLightningReportRunPageEnabled", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesNewLightningReportRunPageEnabled,
 
-			[FieldEnum(fieldName: "UserPreferencesReverseOpenActivitiesView", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesReverseOpenActivitiesView", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesReverseOpenActivitiesView,
 
-			[FieldEnum(fieldName: "UserPreferencesShowTerritoryTimeZoneShifts", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowTerritoryTimeZoneShifts", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowTerritoryTimeZoneShifts,
 
-			[FieldEnum(fieldName: "UserPreferencesHasSentWarningEmail", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesHasSentWarningEmail", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesHasSentWarningEmail,
 
 			/// <summary>
 			/// The numeric suffixes are part of the field name and must match exactly. These are
 			/// separate fields from UserPreferencesHasSentWarningEmail, not variants of one value.
 			/// </summary>
-			[FieldEnum(fieldName: "UserPreferencesHasSentWarningEmail238", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesHasSentWarningEmail238", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesHasSentWarningEmail238,
 
-			[FieldEnum(fieldName: "UserPreferencesHasSentWarningEmail240", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesHasSentWarningEmail240", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesHasSentWarningEmail240,
 
-			[FieldEnum(fieldName: "UserPreferencesNativeEmailClient", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesNativeEmailClient", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesNativeEmailClient,
 
-			[FieldEnum(fieldName: "UserPreferencesShowForecastingRoundedAmounts", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("UserPreferencesShowForecastingRoundedAmounts", typeof(Nullable<bool>), "boolean", false, false, false)]
 			UserPreferencesShowForecastingRoundedAmounts,
 
-			[FieldEnum(fieldName: "ContactId", fieldType: typeof(string), dataType: "reference", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("ContactId", typeof(string), "reference", false, false, true)]
 			ContactId,
 
-			[FieldEnum(fieldName: "AccountId", fieldType: typeof(string), dataType: "reference", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("AccountId", typeof(string), "reference", false, false, true)]
 			AccountId,
 
-			[FieldEnum(fieldName: "CallCenterId", fieldType: typeof(string), dataType: "reference", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("CallCenterId", typeof(string), "reference", false, false, true)]
 			CallCenterId,
 
-			[FieldEnum(fieldName: "Extension", fieldType: typeof(string), dataType: "phone", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("Extension", typeof(string), "phone", false, false, true)]
 			Extension,
 
-			[FieldEnum(fieldName: "FederationIdentifier", fieldType: typeof(string), dataType: "string", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("FederationIdentifier", typeof(string), "string", false, false, true)]
 			FederationIdentifier,
 
-			[FieldEnum(fieldName: "AboutMe", fieldType: typeof(string), dataType: "textarea", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("AboutMe", typeof(string), "textarea", false, false, true)]
 			AboutMe,
 
-			[FieldEnum(fieldName: "DigestFrequency", fieldType: typeof(string), dataType: "picklist", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("DigestFrequency", typeof(string), "picklist", false, false, true)]
 			DigestFrequency,
 
-			[FieldEnum(fieldName: "DefaultGroupNotificationFrequency", fieldType: typeof(string), dataType: "picklist", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("DefaultGroupNotificationFrequency", typeof(string), "picklist", false, false, true)]
 			DefaultGroupNotificationFrequency,
 
-			[FieldEnum(fieldName: "JigsawImportLimitOverride", fieldType: typeof(Nullable<int>), dataType: "int", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("JigsawImportLimitOverride", typeof(Nullable<int>), "int", false, false, true)]
 			JigsawImportLimitOverride,
 
-			[FieldEnum(fieldName: "IsProfilePhotoActive", fieldType: typeof(Nullable<bool>), dataType: "boolean", isUpdateable: false, isInsertable: false, showField: false)]
+			[FieldEnum("IsProfilePhotoActive", typeof(Nullable<bool>), "boolean", false, false, false)]
 			IsProfilePhotoActive,
 
 			/// <summary>
 			/// This is the last member, so it has no trailing comma. Add a comma here when
 			/// appending a field after it.
 			/// </summary>
-			[FieldEnum(fieldName: "IndividualId", fieldType: typeof(string), dataType: "reference", isUpdateable: false, isInsertable: false, showField: true)]
+			[FieldEnum("IndividualId", typeof(string), "reference", false, false, true)]
 			IndividualId
 		}
 

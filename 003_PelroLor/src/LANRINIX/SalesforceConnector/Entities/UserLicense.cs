@@ -1,7 +1,6 @@
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
-using PelroLor.G4S.SalesforceConnector.Sessions;
 using System;
 using System.Linq;
 using System.ComponentModel;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq.Expressions;
 using System.ComponentModel;
-using PelroLor.G4S.SalesforceConnector.Utility;
 using PelroLor.G4S.SalesforceConnector.Entities;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector;

@@ -1,6 +1,5 @@
 using System;
 using System.Linq.Expressions;
-using PelroLor.G4S.SalesforceConnector.Utility;
 using PelroLor.G4S.SalesforceConnector.Entities;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector;

@@ -4,8 +4,6 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
     using System.Xml.Serialization;
     using PelroLor.G4S.SalesforceConnector;
     using PelroLor.G4S.SalesforceConnector.Services;
-    using PelroLor.G4S.SalesforceConnector.Executors;
-    using PelroLor.G4S.SalesforceConnector.Filters;
     using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
     using SalesforcePartner = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
     using PelroLor.G4S.Common;

@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Services;
-using Configuration = PelroLor.G4S.SalesforceConnector.Services.Configuration;
 
 namespace PelroLor.G4S.SalesforceConnector.Entities
 {

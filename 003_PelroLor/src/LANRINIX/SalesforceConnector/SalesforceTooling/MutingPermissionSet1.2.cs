@@ -1,9 +1,4 @@
 namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
-    [System.Serializable()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="MutingPermissionSet", Namespace="urn:sobject.tooling.soap.sforce.com")]
     public partial class MutingPermissionSet1 : sObject {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]

@@ -2,11 +2,6 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="PermissionSet", Namespace="urn:sobject.tooling.soap.sforce.com")]
     public partial class PermissionSet1 : sObject {
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<bool> PermissionsViewCaseInteraction {

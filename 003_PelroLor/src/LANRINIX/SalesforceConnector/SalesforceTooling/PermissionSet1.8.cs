@@ -3,11 +3,6 @@ using System.Xml.Serialization;
 namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling
 {
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName = "PermissionSet", Namespace = "urn:sobject.tooling.soap.sforce.com")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class PermissionSet1 : sObject
     {
         /// <remarks/>

@@ -1384,7 +1384,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services
         /// Logs are read by Id only. Above 400 records the bulk service is used, with 10000 passed
         /// as its second argument, and below that the ordinary delete path is used.
         /// </summary>
-        public async Task BulkDeleteAllExistingApexLogs()
+        public async System.Threading.Tasks.Task BulkDeleteAllExistingApexLogs()
         {
             var results = GetAll(ApexLog.Fields.Id);
             if (results == null || results.Count == 0)

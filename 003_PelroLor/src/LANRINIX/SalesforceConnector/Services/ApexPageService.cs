@@ -4,6 +4,7 @@ using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Entities;
 using PelroLor.G4S.SalesforceConnector.DataSource;
 using PelroLor.G4S.SalesforceConnector.SalesforceMetadata;
+using ApexPage = PelroLor.G4S.SalesforceConnector.Entities.ApexPage;
 namespace PelroLor.G4S.SalesforceConnector.Services
 {
     public class ApexPageService : SalesforceServiceBase<ApexPage>, IMetadataService
@@ -19,7 +20,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services
             // Only these four fields are fetched, so other fields on the returned pages stay
             // unset. For pages the checksum is compared through Markup, not a CRC field.
             QueryResult result = source.RunQuery(new SObjectField[] { ApexPage.Fields.Id, ApexPage.Fields.Name, ApexPage.Fields.Markup, ApexPage.Fields.LastModifiedDate });
-            List<ApexPage> items = source.EntitysFromQueryResult<ApexPage>(result, queryAll: true);
+            List<ApexPage> items = source.EntitysFromQueryResult<ApexPage>(result, returnAll: true);
 
             Dictionary<string, IMetadataEntity> dictionary = new Dictionary<string, IMetadataEntity>();
             foreach (ApexPage item in items)

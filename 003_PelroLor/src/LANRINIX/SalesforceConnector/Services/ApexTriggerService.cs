@@ -4,6 +4,7 @@ using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.Entities;
 using PelroLor.G4S.SalesforceConnector.DataSource;
 using PelroLor.G4S.SalesforceConnector.SalesforceMetadata;
+using ApexTrigger = PelroLor.G4S.SalesforceConnector.Entities.ApexTrigger;
 
 namespace PelroLor.G4S.SalesforceConnector.Services
 {
@@ -21,7 +22,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services
             // Fetches BodyCrc instead of Body so the comparison uses checksums without downloading
             // source. NamespacePrefix and ApiVersion come along for the caller.
             QueryResult result = source.RunQuery(new SObjectField[] { ApexTrigger.Fields.Id, ApexTrigger.Fields.Name, ApexTrigger.Fields.BodyCrc, ApexTrigger.Fields.NamespacePrefix, ApexTrigger.Fields.LastModifiedDate, ApexTrigger.Fields.ApiVersion });
-            List<ApexTrigger> items = source.EntitysFromQueryResult<ApexTrigger>(result, queryAll: true);
+            List<ApexTrigger> items = source.EntitysFromQueryResult<ApexTrigger>(result, returnAll: true);
 
             Dictionary<string, IMetadataEntity> dictionary = new Dictionary<string, IMetadataEntity>();
             foreach (ApexTrigger item in items)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using PelroLor.G4S.SalesforceConnector.Entities;
 using PelroLor.G4S.SalesforceConnector.DataSource;
 using PelroLor.G4S.SalesforceConnector.SalesforceMetadata;
+using Profile = PelroLor.G4S.SalesforceConnector.Entities.Profile;
 
 namespace PelroLor.G4S.SalesforceConnector.Services
 {

@@ -14,7 +14,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services
     using PelroLor.G4S.SalesforceConnector.DataSource;
 
     using RecordTypeInfo = PelroLor.G4S.SalesforceConnector.SalesforcePartner.RecordTypeInfo;
-    using Operator = PelroLor.G4S.SalesforceConnector.Operator;
+    using Operator = PelroLor.G4S.SalesforceConnector.Soql.Operator;
     
     /// <summary>
     /// Base class for all SalesforceServices
@@ -241,7 +241,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services
         /// <param name="fields">Salesforce fields to retrieve</param>
         /// <exception cref="ArgumentException">Thrown if entityId is null</exception>
         /// <exception cref="ArgumentException">Thrown if fields is null</exception>
-        public EB GetByEntityId(Id entityId, SObjectField[] fields)
+        public EB GetByEntityId(Id entityId, params SObjectField[] fields)
         {
             if (entityId == null)
                 throw new ArgumentNullException("entityId");

@@ -8,8 +8,6 @@ namespace PelroLor.G4S.SalesforceConnector.Services
 
     using PelroLor.G4S.Common;
     using PelroLor.G4S.Common.Exceptions;
-    using PelroLor.G4S.Common.Interfaces;
-    using PelroLor.G4S.Common.IoC;
     using PelroLor.G4S.SalesforceConnector.DataSource;
     using PelroLor.G4S.SalesforceConnector.Entities;
     using PelroLor.G4S.SalesforceConnector.Exceptions;

@@ -7,6 +7,7 @@ using System.Xml.Schema;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation;
 using PelroLor.G4S.SalesforceConnector.Admin.MockRepresentation;
+using PelroLor.G4S.SalesforceConnector.Admin.Wsdl;
 using PelroLor.G4S.SalesforceConnector.Admin.Wsdl.WsdlRepresentation;
 using PelroLor.G4S.SalesforceConnector.Admin.Wsdl.WsdlToApex;
 using PelroLor.G4S.SalesforceConnector.Admin.WsdlToMock;

@@ -5,12 +5,10 @@ using System.Linq;
 using System.Text;
 using System.Xml;
 using System.Xml.Schema;
-using PelroLor.G4S.SalesforceConnector.Admin.Sobject.SalesforceMetadataApi;
 using PelroLor.G4S.SalesforceConnector.Admin.Wsdl;
 using PelroLor.G4S.SalesforceConnector.Admin.Wsdl.WsdlRepresentation;
 using PelroLor.G4S.SalesforceConnector.Admin.Wsdl.WsdlToApex;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.SBObject;
 
 namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation
 {

@@ -12,6 +12,7 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.WsdlToApex
     using System.Xml;
     using System.Xml.Schema;
     using ApexRepresentation;
+    using Wsdl;
     using Wsdl.WsdlRepresentation;
 
     #endregion

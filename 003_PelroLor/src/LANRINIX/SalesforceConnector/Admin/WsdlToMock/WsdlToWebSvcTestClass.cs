@@ -32,7 +32,7 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.WsdlToMock
             // Unless every class is included, only the classes the port class depends on, plus
             // directly required ones, are tested. Find must return a class for PortClassName, or
             // this throws.
-            if (ApexClasses.IncludeOption != Wsdl.WsdlToApex.WsdlToApexClass.ApexClassIncludeOptions.Include)
+            if (ApexClasses.IncludeOption != Wsdl.WsdlToApex.WsdlToApexClass.ApexClassIncludeOptions.All)
             {
                 collectionOfApexClassesToConvertToTests = ApexClasses.Find(ApexClasses.PortClassName).DependsOn();
                 foreach (var directlyRequiredClass in ApexClasses.DirectRequiredClasses())

@@ -1,0 +1,58 @@
+namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    public enum BatchCalcJobFrcstSeasonality {
+
+        
+        Auto,
+        
+        None,
+        
+        Two,
+        
+        Three,
+        
+        Four,
+        
+        Five,
+        
+        Six,
+        
+        Seven,
+        
+        Eight,
+        
+        Nine,
+        
+        Ten,
+        
+        Eleven,
+        
+        Twelve,
+        
+        Thirteen,
+        
+        Fourteen,
+        
+        Fifteen,
+        
+        Sixteen,
+        
+        Seventeen,
+        
+        Eighteen,
+        
+        Nineteen,
+        
+        Twenty,
+        
+        TwentyOne,
+        
+        TwentyTwo,
+        
+        TwentyThree,
+        
+        TwentyFour,
+    }
+}

@@ -1,0 +1,9 @@
+namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    public partial class FlowOutputFieldAssignment : FlowBaseElement {
+    }
+}

@@ -1,0 +1,34 @@
+namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    public partial class RetrieveRequest {
+        
+        private double apiVersionField;
+        
+        private Package unpackagedField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public double apiVersion {
+            get {
+                return this.apiVersionField;
+            }
+            set {
+                this.apiVersionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public Package unpackaged {
+            get {
+                return this.unpackagedField;
+            }
+            set {
+                this.unpackagedField = value;
+            }
+        }
+    }
+}
