@@ -104,6 +104,25 @@ namespace SalesforceOrg
             context.Response.OutputStream.Close();
         }
 
+        /// <summary>The request's text, unpacked where the client sent it gzip or deflate compressed.</summary>
+        internal static string ReadBody(HttpListenerContext context)
+        {
+            Stream body = context.Request.InputStream;
+            var encoding = context.Request.Headers["Content-Encoding"] ?? "";
+            if (encoding.IndexOf("gzip", StringComparison.OrdinalIgnoreCase) >= 0)
+            {
+                body = new System.IO.Compression.GZipStream(body, System.IO.Compression.CompressionMode.Decompress);
+            }
+            else if (encoding.IndexOf("deflate", StringComparison.OrdinalIgnoreCase) >= 0)
+            {
+                body = new System.IO.Compression.DeflateStream(body, System.IO.Compression.CompressionMode.Decompress);
+            }
+            using (var reader = new StreamReader(body, Encoding.UTF8))
+            {
+                return reader.ReadToEnd();
+            }
+        }
+
         internal static string Escape(object value)
         {
             return SecurityElement.Escape(Format(value));

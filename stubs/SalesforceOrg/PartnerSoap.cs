@@ -20,10 +20,7 @@ namespace SalesforceOrg
         private void AnswerPartner(HttpListenerContext context)
         {
             var request = new XmlDocument();
-            using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-            {
-                request.LoadXml(reader.ReadToEnd());
-            }
+            request.LoadXml(ReadBody(context));
             var ns = new XmlNamespaceManager(request.NameTable);
             ns.AddNamespace("env", SoapEnvelopeNs);
             ns.AddNamespace("p", PartnerNs);
@@ -55,7 +52,7 @@ namespace SalesforceOrg
             {
                 var faultNs = fault.Code == "INVALID_LOGIN" ? "LoginFault" : fault.Code == "MALFORMED_QUERY" ? "MalformedQueryFault" : fault.Code == "INVALID_FIELD" ? "InvalidFieldFault" : fault.Code == "INVALID_TYPE" ? "InvalidSObjectFault" : "UnexpectedErrorFault";
                 var body = string.Format(CultureInfo.InvariantCulture,
-                    "<soapenv:Fault><faultcode>sf:{0}</faultcode><faultstring>{0}: {1}</faultstring><detail><sf:{2} xsi:type=\"sf:{2}\"><sf:exceptionCode>{0}</sf:exceptionCode><sf:exceptionMessage>{1}</sf:exceptionMessage></sf:{2}></detail></soapenv:Fault>",
+                    "<soapenv:Fault xmlns=\"\"><faultcode>sf:{0}</faultcode><faultstring>{0}: {1}</faultstring><detail><sf:{2} xsi:type=\"sf:{2}\"><sf:exceptionCode>{0}</sf:exceptionCode><sf:exceptionMessage>{1}</sf:exceptionMessage></sf:{2}></detail></soapenv:Fault>",
                     fault.Code, Escape(fault.Message), faultNs);
                 Send(context, 500, "text/xml; charset=utf-8", Envelope(body).Replace("xmlns:sf=\"urn:sobject.partner.soap.sforce.com\"", "xmlns:sf=\"urn:fault.partner.soap.sforce.com\""));
             }

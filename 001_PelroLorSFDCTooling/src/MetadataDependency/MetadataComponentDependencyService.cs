@@ -12,6 +12,9 @@ using System.IO;
 using PelroLor.G4S.SalesforceConnector.ToolingServiceWrappers;
 using System.Configuration;
 using System.Reflection;
+using QueryResult = PelroLor.G4S.SalesforceConnector.SalesforceTooling.QueryResult;
+using sObject = PelroLor.G4S.SalesforceConnector.SalesforceTooling.sObject;
+using FieldType = Microsoft.VisualBasic.FileIO.FieldType;
 
 namespace PelroLor.SFDC.Tooling.MetadataDependency
 {

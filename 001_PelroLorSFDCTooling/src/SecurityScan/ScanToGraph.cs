@@ -1,6 +1,6 @@
 using System;
 using System.Xml;
-using PelroLor.G4S.SalesforceConnector.SalesforceTooling.MetadataComponentDependency;
+using MetadataComponentInfo = PelroLor.G4S.SalesforceConnector.SalesforceTooling.MetadataComponentDependency.MetadataComponentInfo;
 using PelroLor.SFDC.Tooling.MetadataDependency;
 
 namespace PelroLor.SFDC.Tooling.SecurityScan

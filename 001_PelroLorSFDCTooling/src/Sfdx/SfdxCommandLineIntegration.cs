@@ -27,6 +27,19 @@ namespace PelroLor.SFDC.Tooling.Sfdx
         }
 
         /// <summary>
+        /// Lists the orgs the CLI knows, non-scratch and scratch. With all, expired and deleted
+        /// scratch orgs are listed too.
+        /// </summary>
+        public OrgListResult GetOrgList(bool all)
+        {
+            var output = CallCli("sfdx force:org:list --json" + (all ? " --all" : string.Empty));
+            var serializer = new JavaScriptSerializer();
+
+            var orgList = serializer.Deserialize<OrgListCallResult>(output).result;
+            return orgList;
+        }
+
+        /// <summary>
         /// Displays the details of the org for the given user.
         /// </summary>
         /// <param name="targetUserName"></param>
@@ -68,6 +81,12 @@ namespace PelroLor.SFDC.Tooling.Sfdx
             processStartInfo.CreateNoWindow = true;
             processStartInfo.FileName = "cmd.exe";
             processStartInfo.Arguments = "/C " + command;
+            // Under Mono on Linux or macOS there is no cmd.exe: the shell resolves sfdx from PATH.
+            if (Environment.OSVersion.Platform == PlatformID.Unix || Environment.OSVersion.Platform == PlatformID.MacOSX)
+            {
+                processStartInfo.FileName = "/bin/sh";
+                processStartInfo.Arguments = "-c \"" + command.Replace("\"", "\\\"") + "\"";
+            }
             processStartInfo.RedirectStandardError = true;
             processStartInfo.RedirectStandardOutput = true;
             processStartInfo.UseShellExecute = false;

@@ -4,3 +4,5 @@ using System.Runtime.CompilerServices;
 // connector's internal members.
 [assembly: InternalsVisibleTo("PelroLor.SFDC.Tooling")]
 [assembly: InternalsVisibleTo("PelroLor.G4S.DataExportConsole")]
+// The Explorer reads field-name and package helpers of the connector.
+[assembly: InternalsVisibleTo("PelroLor.G4S.Diagnostics")]

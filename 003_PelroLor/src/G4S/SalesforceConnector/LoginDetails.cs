@@ -100,7 +100,9 @@ namespace PelroLor.G4S.SalesforceConnector
             DeveloperEdition,
             Sandbox,
             Pre_release,
-            Other
+            Other,
+            NotApplicable,
+            Custom
         }
 
         public enum LoginType

@@ -16,6 +16,102 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
             public string MetadataComponentNamespace { get; set; }
             
             public string MetadataComponentType { get; set; }
+            
+            /// <summary>
+            /// Names the component in a graph: its id when known, else its API name, with the
+            /// namespace prefix before it ("ns__Name") when there is one.
+            /// </summary>
+            public string Key {
+                get {
+                    if (!string.IsNullOrEmpty(this.MetadataComponentId)) {
+                        return this.MetadataComponentId;
+                    }
+                    if (!string.IsNullOrEmpty(this.MetadataComponentNamespace)) {
+                        return this.MetadataComponentNamespace + "__" + this.MetadataComponentName;
+                    }
+                    return this.MetadataComponentName ?? string.Empty;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// The component that holds the reference (MetadataComponent*).
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public MetadataComponentInfo Source {
+            get {
+                return new MetadataComponentInfo() {
+                    MetadataComponentId = this.MetadataComponentId,
+                    MetadataComponentName = this.MetadataComponentName,
+                    MetadataComponentNamespace = this.MetadataComponentNamespace,
+                    MetadataComponentType = this.MetadataComponentType
+                };
+            }
+        }
+        
+        /// <summary>
+        /// The component referenced (RefMetadataComponent*).
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public MetadataComponentInfo Target {
+            get {
+                return new MetadataComponentInfo() {
+                    MetadataComponentId = this.RefMetadataComponentId,
+                    MetadataComponentName = this.RefMetadataComponentName,
+                    MetadataComponentNamespace = this.RefMetadataComponentNamespace,
+                    MetadataComponentType = this.RefMetadataComponentType
+                };
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Figures worked out from the aggregate's own fields.
+    /// </summary>
+    public partial class ApexCodeCoverageAggregate {
+        
+        /// <summary>
+        /// The name of the class or trigger, from the ApexClassOrTrigger relationship.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public string Name {
+            get {
+                return this.ApexClassOrTrigger != null ? this.ApexClassOrTrigger.Name1 : null;
+            }
+        }
+        
+        /// <summary>
+        /// Covered and uncovered lines together; null when either is unknown.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public System.Nullable<int> NumLinesTotal {
+            get {
+                return this.NumLinesCovered + this.NumLinesUncovered;
+            }
+        }
+        
+        /// <summary>
+        /// Covered lines as a percentage of all lines, 0 when there are none.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public decimal Percent {
+            get {
+                var total = this.NumLinesTotal.GetValueOrDefault();
+                if (total == 0) {
+                    return 0m;
+                }
+                return 100m * this.NumLinesCovered.GetValueOrDefault() / total;
+            }
+        }
+        
+        /// <summary>
+        /// Covered lines over all lines, for example "12/15".
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public string FormattedLinesCoverage {
+            get {
+                return string.Format("{0}/{1}", this.NumLinesCovered, this.NumLinesTotal);
+            }
         }
     }
 
@@ -36,6 +132,8 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
         private sObject[] recordsField;
         
         private int sizeField;
+        
+        private int totalSizeField;
         
         /// <remarks/>
         public bool done {
@@ -76,6 +174,16 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
             }
             set {
                 this.sizeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int totalSize {
+            get {
+                return this.totalSizeField;
+            }
+            set {
+                this.totalSizeField = value;
             }
         }
     }

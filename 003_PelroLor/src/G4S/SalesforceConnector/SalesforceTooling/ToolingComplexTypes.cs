@@ -557,6 +557,58 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="FlexiPage", Namespace="urn:sobject.tooling.soap.sforce.com")]
     public partial class FlexiPage1 : sObject {
+        
+        private System.Nullable<System.DateTime> createdDateField;
+        
+        private string developerNameField;
+        
+        private string entityDefinitionIdField;
+        
+        private string namespacePrefixField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> CreatedDate {
+            get {
+                return this.createdDateField;
+            }
+            set {
+                this.createdDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string DeveloperName {
+            get {
+                return this.developerNameField;
+            }
+            set {
+                this.developerNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string EntityDefinitionId {
+            get {
+                return this.entityDefinitionIdField;
+            }
+            set {
+                this.entityDefinitionIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string NamespacePrefix {
+            get {
+                return this.namespacePrefixField;
+            }
+            set {
+                this.namespacePrefixField = value;
+            }
+        }
     }
 
     /// <remarks/>

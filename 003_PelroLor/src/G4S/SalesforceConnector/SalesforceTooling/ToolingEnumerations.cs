@@ -2130,6 +2130,30 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ManageableState {
+        
+        /// <remarks/>
+        released,
+        
+        /// <remarks/>
+        deleted,
+        
+        /// <remarks/>
+        deprecated,
+        
+        /// <remarks/>
+        installed,
+        
+        /// <remarks/>
+        beta,
+        
+        /// <remarks/>
+        unmanaged,
+        
+        /// <remarks/>
+        deprecatedEditable,
+        
+        /// <remarks/>
+        installedEditable,
     }
 
     /// <remarks/>

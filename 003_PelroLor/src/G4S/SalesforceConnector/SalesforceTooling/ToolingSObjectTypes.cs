@@ -11,15 +11,36 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.tooling.soap.sforce.com")]
     public partial class ApexClass : sObject {
         
+        private System.Nullable<double> apiVersionField;
+        
         private string bodyField;
         
         private System.Nullable<System.DateTime> createdDateField;
+        
+        private System.Nullable<bool> isValidField;
+        
+        private System.Nullable<int> lengthWithoutCommentsField;
+        
+        private System.Nullable<ManageableState> manageableStateField;
         
         private string nameField;
         
         private string namespacePrefixField;
         
+        private string statusField;
+        
         private SymbolTable symbolTableField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> ApiVersion {
+            get {
+                return this.apiVersionField;
+            }
+            set {
+                this.apiVersionField = value;
+            }
+        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -45,6 +66,39 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> IsValid {
+            get {
+                return this.isValidField;
+            }
+            set {
+                this.isValidField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> LengthWithoutComments {
+            get {
+                return this.lengthWithoutCommentsField;
+            }
+            set {
+                this.lengthWithoutCommentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<ManageableState> ManageableState {
+            get {
+                return this.manageableStateField;
+            }
+            set {
+                this.manageableStateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
                 return this.nameField;
@@ -62,6 +116,17 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
             }
             set {
                 this.namespacePrefixField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
             }
         }
         
@@ -201,13 +266,44 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.tooling.soap.sforce.com")]
     public partial class ApexTrigger : sObject {
         
+        private System.Nullable<double> apiVersionField;
+        
         private string bodyField;
         
         private System.Nullable<System.DateTime> createdDateField;
         
+        private System.Nullable<bool> isValidField;
+        
+        private System.Nullable<int> lengthWithoutCommentsField;
+        
+        private System.Nullable<ManageableState> manageableStateField;
+        
         private string nameField;
         
         private string namespacePrefixField;
+        
+        private string statusField;
+        
+        private System.Nullable<bool> usageAfterDeleteField;
+        
+        private System.Nullable<bool> usageAfterInsertField;
+        
+        private System.Nullable<bool> usageAfterUndeleteField;
+        
+        private System.Nullable<bool> usageAfterUpdateField;
+        
+        private System.Nullable<bool> usageBeforeInsertField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> ApiVersion {
+            get {
+                return this.apiVersionField;
+            }
+            set {
+                this.apiVersionField = value;
+            }
+        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -233,6 +329,39 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> IsValid {
+            get {
+                return this.isValidField;
+            }
+            set {
+                this.isValidField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> LengthWithoutComments {
+            get {
+                return this.lengthWithoutCommentsField;
+            }
+            set {
+                this.lengthWithoutCommentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<ManageableState> ManageableState {
+            get {
+                return this.manageableStateField;
+            }
+            set {
+                this.manageableStateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
                 return this.nameField;
@@ -250,6 +379,72 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
             }
             set {
                 this.namespacePrefixField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> UsageAfterDelete {
+            get {
+                return this.usageAfterDeleteField;
+            }
+            set {
+                this.usageAfterDeleteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> UsageAfterInsert {
+            get {
+                return this.usageAfterInsertField;
+            }
+            set {
+                this.usageAfterInsertField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> UsageAfterUndelete {
+            get {
+                return this.usageAfterUndeleteField;
+            }
+            set {
+                this.usageAfterUndeleteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> UsageAfterUpdate {
+            get {
+                return this.usageAfterUpdateField;
+            }
+            set {
+                this.usageAfterUpdateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<bool> UsageBeforeInsert {
+            get {
+                return this.usageBeforeInsertField;
+            }
+            set {
+                this.usageBeforeInsertField = value;
             }
         }
     }
@@ -362,9 +557,35 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="ApexPage", Namespace="urn:sobject.tooling.soap.sforce.com")]
     public partial class ApexPage1 : sObject {
         
+        private System.Nullable<double> apiVersionField;
+        
+        private System.Nullable<System.DateTime> createdDateField;
+        
         private string nameField;
         
         private string namespacePrefixField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> ApiVersion {
+            get {
+                return this.apiVersionField;
+            }
+            set {
+                this.apiVersionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> CreatedDate {
+            get {
+                return this.createdDateField;
+            }
+            set {
+                this.createdDateField = value;
+            }
+        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]

@@ -205,7 +205,7 @@ namespace PelroLor.G4S.DataExportConsole
             {
 
                 //register correct logindetails class to use
-                LoginDetails.RegisterType<PelroLor.SFDC.Tooling.Sfdx.SfdxLoginDetails>(LoginDetails.LoginType.SFDX);
+                LoginDetails.RegisterType<PelroLor.SFDC.Tooling.Sfdx.SfdxLoginDetails>(LoginDetails.LoginType.SfdxCli);
 
                 //the salesforce enviroment login details
                 LoginDetails loginDetails = LoginDetails.InstanceFromConnectionString(connnectionString);
@@ -334,7 +334,10 @@ namespace PelroLor.G4S.DataExportConsole
 
             try
             {
-                session = new SalesforceSession(new LoginDetails(user, password, token, environment), true, true);
+                var loginDetails = new LoginDetails(user, password, token, environment);
+                // The Custom environment's address is the console's own customEnvironment setting.
+                if (environment == LoginDetails.BindingEnvironment.Custom) loginDetails.BindingEnvironmentUrlHost = ConfigurationManager.AppSettings["customEnvironment"];
+                session = new SalesforceSession(loginDetails, true, true);
                 Logging.InfoFormat(typeof(Program), "New Salesforce login was successful");
             }
             catch (System.Net.WebException wex)
@@ -345,7 +348,7 @@ namespace PelroLor.G4S.DataExportConsole
             catch (Exception ex)
             {
                 Logging.Error(typeof(Program), "The Salesforce login failed.", ex);
-                Environment.Exit((int)ExitCode.Exception);
+                Environment.Exit((int)ExitCode.AuthenticationFailed);
             }
             // Both catch blocks exit the process, so session is non-null when this line is
             // reached.

@@ -1,0 +1,53 @@
+using System;
+using System.Linq;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
+using PelroLor.G4S.SalesforceConnector.Services;
+using Xunit;
+
+namespace PelroLor.Tests.Connector
+{
+  public class EntityFieldTests
+  {
+    [Fact]
+    public void EntityFieldsAreWrittenAndReadThroughFieldService()
+    {
+      var account = new Account();
+      account.Name = "Acme";
+      account.NumberOfEmployees = 120;
+      account.LastActivityDate = new DateTime(2026, 3, 1, 0, 0, 0, DateTimeKind.Utc);
+
+      Assert.Equal("Acme", account.Name);
+      Assert.Equal(120, account.NumberOfEmployees);
+      Assert.Equal(new DateTime(2026, 3, 1), account.LastActivityDate.Value.Date);
+      Assert.Equal("Acme", FieldService.GetFieldValue("Name", account.Any));
+      Assert.Equal("Account", account.type);
+    }
+
+    [Fact]
+    public void SettingNullMovesTheFieldToFieldsToNullAndBack()
+    {
+      var account = new Account();
+      account.Name = "Acme";
+      account.Name = null;
+
+      Assert.Null(account.Name);
+      Assert.Contains("Name", account.fieldsToNull);
+
+      account.Name = "Globex";
+      Assert.Equal("Globex", account.Name);
+      Assert.True(account.fieldsToNull == null || !account.fieldsToNull.Contains("Name"));
+    }
+
+    [Fact]
+    public void RecordFromAQueryKeepsItsIdAndFields()
+    {
+      var record = new sObject { type = "Account", Id = "0015S000001Acm1QAC", Any = new System.Xml.XmlElement[0] };
+      FieldService.SetFieldValue("Name", record, "Acme");
+
+      var account = new Account(record);
+      Assert.Equal("Acme", account.Name);
+      Assert.Equal("0015S000001Acm1QAC", account.Id);
+    }
+  }
+}
