@@ -81,6 +81,26 @@ namespace PelroLor.SFDC.Tooling.Deployment
 
             public DateTime? SalesforceLastModifiedDate { get; set; }
 
+            public double? SalesforceApiVersion { get; set; }
+
+            /// <summary>
+            /// The apiVersion of the file's -meta.xml companion, or null where it has none.
+            /// </summary>
+            public double? LocalApiVersion
+            {
+                get
+                {
+                    var metaFile = _fi.FullName + "-meta.xml";
+                    if (!File.Exists(metaFile))
+                    {
+                        return null;
+                    }
+                    var apiVersion = System.Xml.Linq.XDocument.Load(metaFile).Descendants().FirstOrDefault(e => e.Name.LocalName == "apiVersion");
+                    double version;
+                    return apiVersion != null && double.TryParse(apiVersion.Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out version) ? version : (double?)null;
+                }
+            }
+
             public string FullName
             {
                 get
@@ -231,6 +251,7 @@ namespace PelroLor.SFDC.Tooling.Deployment
                             var v = d[s];
                             packFile.SalesforceHash = v.BodyCrc;
                             packFile.SalesforceLastModifiedDate = v.LastModifiedDate;
+                            packFile.SalesforceApiVersion = v.ApiVersion;
                         }
 
                         fileSupported = true;

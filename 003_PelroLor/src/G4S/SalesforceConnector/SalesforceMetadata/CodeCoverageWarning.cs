@@ -13,6 +13,8 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
         
         private string nameField;
         
+        private string namespaceField;
+        
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string id {
             get {
@@ -40,6 +42,16 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
             }
             set {
                 this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string @namespace {
+            get {
+                return this.namespaceField;
+            }
+            set {
+                this.namespaceField = value;
             }
         }
     }

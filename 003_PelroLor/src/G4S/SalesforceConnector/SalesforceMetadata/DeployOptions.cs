@@ -9,6 +9,16 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
         
         private bool checkOnlyField;
         
+        private bool allowMissingFilesField;
+        
+        private bool autoUpdatePackageField;
+        
+        private bool ignoreWarningsField;
+        
+        private bool performRetrieveField;
+        
+        private bool purgeOnDeleteField;
+        
         private bool rollbackOnErrorField;
         
         private string[] runTestsField;
@@ -20,6 +30,26 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
         private bool testLevelFieldSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool allowMissingFiles {
+            get {
+                return this.allowMissingFilesField;
+            }
+            set {
+                this.allowMissingFilesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool autoUpdatePackage {
+            get {
+                return this.autoUpdatePackageField;
+            }
+            set {
+                this.autoUpdatePackageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public bool checkOnly {
             get {
                 return this.checkOnlyField;
@@ -29,7 +59,37 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public bool ignoreWarnings {
+            get {
+                return this.ignoreWarningsField;
+            }
+            set {
+                this.ignoreWarningsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public bool performRetrieve {
+            get {
+                return this.performRetrieveField;
+            }
+            set {
+                this.performRetrieveField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public bool purgeOnDelete {
+            get {
+                return this.purgeOnDeleteField;
+            }
+            set {
+                this.purgeOnDeleteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public bool rollbackOnError {
             get {
                 return this.rollbackOnErrorField;
@@ -39,7 +99,7 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("runTests", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("runTests", Order=7)]
         public string[] runTests {
             get {
                 return this.runTestsField;
@@ -49,7 +109,7 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public bool singlePackage {
             get {
                 return this.singlePackageField;
@@ -59,7 +119,7 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public TestLevel testLevel {
             get {
                 return this.testLevelField;

@@ -15,6 +15,8 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
         
         private string nameField;
         
+        private string namespaceField;
+        
         private string stackTraceField;
         
         private double timeField;
@@ -60,6 +62,16 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string @namespace {
+            get {
+                return this.namespaceField;
+            }
+            set {
+                this.namespaceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public string stackTrace {
             get {
                 return this.stackTraceField;
@@ -69,7 +81,7 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public double time {
             get {
                 return this.timeField;
