@@ -90,5 +90,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
                 this.timeField = value;
             }
         }
+        
+        /// <summary>
+        /// The test class with its namespace, for example "ns.AccountTest".
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public string ClassName {
+            get {
+                return string.IsNullOrEmpty(this.namespaceField) ? this.nameField : this.namespaceField + "." + this.nameField;
+            }
+        }
     }
 }

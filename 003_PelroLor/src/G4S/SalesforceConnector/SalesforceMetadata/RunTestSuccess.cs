@@ -42,5 +42,39 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
                 this.nameField = value;
             }
         }
+        
+        private string namespaceField;
+        
+        private double timeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string @namespace {
+            get {
+                return this.namespaceField;
+            }
+            set {
+                this.namespaceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public double time {
+            get {
+                return this.timeField;
+            }
+            set {
+                this.timeField = value;
+            }
+        }
+        
+        /// <summary>
+        /// The test class with its namespace, for example "ns.AccountTest".
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public string ClassName {
+            get {
+                return string.IsNullOrEmpty(this.namespaceField) ? this.nameField : this.namespaceField + "." + this.nameField;
+            }
+        }
     }
 }
