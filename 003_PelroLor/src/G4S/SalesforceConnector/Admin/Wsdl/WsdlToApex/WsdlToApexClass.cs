@@ -174,7 +174,8 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.Wsdl.WsdlToApex
             ListOfClassesRequired = new List<string>();
         }
 
-        public enum ApexClassIncludeOptions { All = 0, CommentOut = 1, Exclude = 2 };
+        // The WSDL panel of the Explorer names the same three options AllClasses, MethodsAndSupportClasses and ProxyOnly.
+        public enum ApexClassIncludeOptions { All = 0, CommentOut = 1, Exclude = 2, AllClasses = All, MethodsAndSupportClasses = CommentOut, ProxyOnly = Exclude };
 
         /// <summary>
         /// Generate APEX class as string for the given info.
