@@ -1,5 +1,6 @@
 // Stand-in for the Salesforce org: the org kept in memory, loaded from plain JSON files
-// (organization.json, objects.json, records.json) and a folder of data export files (exports/).
+// (organization.json, objects.json, records.json, tooling.json), a folder of data export files
+// (exports/) and a folder of Apex debug log files (logs/).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -12,14 +13,32 @@ namespace SalesforceOrg
     {
         public string Name, Label, Type, ReferenceTo, RelationshipName, ChildRelationshipName;
         public int Length;
-        public bool Nillable = true, Createable = true, Updateable = true, Custom, External, Unique, NameField;
+        public bool Nillable = true, Createable = true, Updateable = true, Custom, External, Unique, NameField, ToolingOnly;
+        /// <summary>The tooling id of a custom field (CustomField record), from objects.json.</summary>
+        public string DurableId, CreatedDate;
         public List<string> PicklistValues = new List<string>();
+
+        /// <summary>The objects a reference field points at; more than one for a polymorphic field ("ApexClass,ApexTrigger").</summary>
+        public string[] ReferenceTargets
+        {
+            get { return ReferenceTo == null ? new string[0] : ReferenceTo.Split(','); }
+        }
     }
 
     public class SObjectDef
     {
         public string Name, Label, LabelPlural, KeyPrefix;
+        /// <summary>The tooling id of a custom object (CustomObject record), from objects.json.</summary>
+        public string DurableId, CreatedDate;
         public bool Custom;
+        /// <summary>Which API sees the object: objects.json holds the data objects (partner API, and the
+        /// tooling API where "tooling" is set), tooling.json the tooling objects (and the partner API where "partner" is set).</summary>
+        public bool Partner = true, Tooling;
+
+        public bool VisibleTo(string api)
+        {
+            return api == Api.Tooling ? Tooling : Partner;
+        }
         public List<FieldDef> Fields = new List<FieldDef>();
 
         public FieldDef Field(string name)
@@ -28,14 +47,21 @@ namespace SalesforceOrg
         }
     }
 
-    public class Org
+    /// <summary>The two SOAP APIs that read the org.</summary>
+    public static class Api
+    {
+        public const string Partner = "partner", Tooling = "tooling";
+    }
+
+    public partial class Org
     {
         public string OrganizationId, OrganizationName;
         public List<SObjectDef> Objects = new List<SObjectDef>();
         public Dictionary<string, List<Dictionary<string, object>>> Records = new Dictionary<string, List<Dictionary<string, object>>>(StringComparer.OrdinalIgnoreCase);
         public string ExportFolder;
         /// <summary>Fields of a user record that the org never hands out.</summary>
-        public static readonly string[] SecretFields = { "Password", "SecurityToken" };
+        public static readonly string[] SecretFields = { "Password", "SecurityToken", "LogFile" };
+        public string LogFolder;
         private int _idCounter;
         private readonly object _lock = new object();
 
@@ -46,7 +72,28 @@ namespace SalesforceOrg
             var info = (Dictionary<string, object>)json.DeserializeObject(File.ReadAllText(Path.Combine(folder, "organization.json")));
             org.OrganizationId = (string)info["Id"];
             org.OrganizationName = (string)info["Name"];
-            foreach (Dictionary<string, object> o in (object[])json.DeserializeObject(File.ReadAllText(Path.Combine(folder, "objects.json"))))
+            org.AddObjects((object[])json.DeserializeObject(File.ReadAllText(Path.Combine(folder, "objects.json"))), false);
+            org.AddRecords((Dictionary<string, object>)json.DeserializeObject(File.ReadAllText(Path.Combine(folder, "records.json"))));
+            var toolingFile = Path.Combine(folder, "tooling.json");
+            if (File.Exists(toolingFile))
+            {
+                var tooling = (Dictionary<string, object>)json.DeserializeObject(File.ReadAllText(toolingFile));
+                org.AddObjects((object[])tooling["objects"], true);
+                org.AddRecords((Dictionary<string, object>)tooling["records"]);
+            }
+            org.ExportFolder = Path.Combine(folder, "exports");
+            org.LogFolder = Path.Combine(folder, "logs");
+            org.DescribeSchemaAsMetadata();
+            foreach (var def in org.Objects)
+            {
+                foreach (var record in org.Records[def.Name]) org.Derive(def, record);
+            }
+            return org;
+        }
+
+        private void AddObjects(object[] objects, bool toolingFile)
+        {
+            foreach (Dictionary<string, object> o in objects)
             {
                 var def = new SObjectDef
                 {
@@ -54,7 +101,11 @@ namespace SalesforceOrg
                     Label = Text(o, "label") ?? (string)o["name"],
                     LabelPlural = Text(o, "labelPlural") ?? (string)o["name"] + "s",
                     KeyPrefix = Text(o, "keyPrefix"),
-                    Custom = ((string)o["name"]).EndsWith("__c")
+                    DurableId = Text(o, "durableId"),
+                    CreatedDate = Text(o, "createdDate"),
+                    Custom = ((string)o["name"]).EndsWith("__c"),
+                    Partner = toolingFile ? Flag(o, "partner") : true,
+                    Tooling = toolingFile || Flag(o, "tooling")
                 };
                 foreach (Dictionary<string, object> f in (object[])o["fields"])
                 {
@@ -66,14 +117,17 @@ namespace SalesforceOrg
                         ReferenceTo = Text(f, "referenceTo"),
                         RelationshipName = Text(f, "relationshipName"),
                         ChildRelationshipName = Text(f, "childRelationshipName"),
+                        DurableId = Text(f, "durableId"),
+                        CreatedDate = Text(f, "createdDate"),
                         Length = f.ContainsKey("length") ? Convert.ToInt32(f["length"]) : 0,
                         Custom = ((string)f["name"]).EndsWith("__c"),
-                        External = f.ContainsKey("externalId") && (bool)f["externalId"],
-                        Unique = f.ContainsKey("unique") && (bool)f["unique"],
-                        NameField = f.ContainsKey("nameField") && (bool)f["nameField"]
+                        External = Flag(f, "externalId"),
+                        Unique = Flag(f, "unique"),
+                        NameField = Flag(f, "nameField"),
+                        ToolingOnly = Flag(f, "toolingOnly")
                     };
                     if (f.ContainsKey("nillable")) field.Nillable = (bool)f["nillable"];
-                    if (field.Type == "id" || (f.ContainsKey("readOnly") && (bool)f["readOnly"]))
+                    if (field.Type == "id" || Flag(f, "readOnly"))
                     {
                         field.Createable = field.Updateable = false;
                     }
@@ -83,19 +137,25 @@ namespace SalesforceOrg
                     }
                     def.Fields.Add(field);
                 }
-                org.Objects.Add(def);
-                org.Records[def.Name] = new List<Dictionary<string, object>>();
+                Objects.Add(def);
+                Records[def.Name] = new List<Dictionary<string, object>>();
             }
-            var records = (Dictionary<string, object>)json.DeserializeObject(File.ReadAllText(Path.Combine(folder, "records.json")));
+        }
+
+        private void AddRecords(Dictionary<string, object> records)
+        {
             foreach (var entry in records)
             {
                 foreach (Dictionary<string, object> r in (object[])entry.Value)
                 {
-                    org.Records[entry.Key].Add(new Dictionary<string, object>(r, StringComparer.OrdinalIgnoreCase));
+                    Records[entry.Key].Add(new Dictionary<string, object>(r, StringComparer.OrdinalIgnoreCase));
                 }
             }
-            org.ExportFolder = Path.Combine(folder, "exports");
-            return org;
+        }
+
+        private static bool Flag(Dictionary<string, object> d, string key)
+        {
+            return d.ContainsKey(key) && (bool)d[key];
         }
 
         private static string Text(Dictionary<string, object> d, string key)
@@ -107,6 +167,13 @@ namespace SalesforceOrg
         public SObjectDef Object(string name)
         {
             return Objects.FirstOrDefault(o => string.Equals(o.Name, name, StringComparison.OrdinalIgnoreCase));
+        }
+
+        /// <summary>The object of that name as the given API sees it, null where that API has none.</summary>
+        public SObjectDef Object(string name, string api)
+        {
+            var def = Object(name);
+            return def != null && def.VisibleTo(api) ? def : null;
         }
 
         public SObjectDef ObjectOfId(string id)

@@ -1,5 +1,6 @@
-// Stand-in for the Salesforce org: the HTTP side. Partner SOAP calls on /services/Soap/u/..., the
-// Data Export setup page and its download servlet, all on 127.0.0.1.
+// Stand-in for the Salesforce org: the HTTP side. Partner SOAP calls on /services/Soap/u/..., tooling
+// SOAP calls on /services/Soap/T/..., a debug log's body (REST and download page), the Data Export
+// setup page and its download servlet, all on 127.0.0.1.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -69,6 +70,18 @@ namespace SalesforceOrg
                 if (path.StartsWith("/services/Soap/u/", StringComparison.OrdinalIgnoreCase))
                 {
                     AnswerPartner(context);
+                }
+                else if (path.StartsWith("/services/Soap/T/", StringComparison.Ordinal))
+                {
+                    AnswerTooling(context);
+                }
+                else if (LogBodyPath.IsMatch(path) && context.Request.HttpMethod == "GET")
+                {
+                    AnswerLogBody(context, LogBodyPath.Match(path).Groups[1].Value);
+                }
+                else if (path.Equals("/apexdebug/traceDownload.apexp", StringComparison.OrdinalIgnoreCase))
+                {
+                    AnswerTraceDownload(context);
                 }
                 else if (path.StartsWith("/ui/setup/export/DataExportPage", StringComparison.OrdinalIgnoreCase))
                 {

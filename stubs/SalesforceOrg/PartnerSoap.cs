@@ -16,6 +16,7 @@ namespace SalesforceOrg
     {
         private const string PartnerNs = "urn:partner.soap.sforce.com";
         private const int DefaultBatchSize = 500;
+        private const string XsiNs = "http://www.w3.org/2001/XMLSchema-instance";
 
         private void AnswerPartner(HttpListenerContext context)
         {
@@ -46,22 +47,30 @@ namespace SalesforceOrg
                     var batchSize = batchNode == null ? DefaultBatchSize : int.Parse(batchNode.InnerText, CultureInfo.InvariantCulture);
                     result = Dispatch(call, user, sessionId, batchSize);
                 }
-                Send(context, 200, "text/xml; charset=utf-8", Envelope("<" + call.LocalName + "Response>" + result + "</" + call.LocalName + "Response>"));
+                Send(context, 200, "text/xml; charset=utf-8", Envelope(Api.Partner, "<" + call.LocalName + "Response>" + result + "</" + call.LocalName + "Response>"));
             }
             catch (OrgFault fault)
             {
-                var faultNs = fault.Code == "INVALID_LOGIN" ? "LoginFault" : fault.Code == "MALFORMED_QUERY" ? "MalformedQueryFault" : fault.Code == "INVALID_FIELD" ? "InvalidFieldFault" : fault.Code == "INVALID_TYPE" ? "InvalidSObjectFault" : "UnexpectedErrorFault";
-                var body = string.Format(CultureInfo.InvariantCulture,
-                    "<soapenv:Fault xmlns=\"\"><faultcode>sf:{0}</faultcode><faultstring>{0}: {1}</faultstring><detail><sf:{2} xsi:type=\"sf:{2}\"><sf:exceptionCode>{0}</sf:exceptionCode><sf:exceptionMessage>{1}</sf:exceptionMessage></sf:{2}></detail></soapenv:Fault>",
-                    fault.Code, Escape(fault.Message), faultNs);
-                Send(context, 500, "text/xml; charset=utf-8", Envelope(body).Replace("xmlns:sf=\"urn:sobject.partner.soap.sforce.com\"", "xmlns:sf=\"urn:fault.partner.soap.sforce.com\""));
+                SendFault(context, Api.Partner, fault);
             }
         }
 
-        private static string Envelope(string body)
+        /// <summary>A SOAP fault as the API gives it: fault code, fault string and the typed detail
+        /// (LoginFault, MalformedQueryFault ...) in the API's fault namespace.</summary>
+        private static void SendFault(HttpListenerContext context, string api, OrgFault fault)
         {
-            return "<?xml version=\"1.0\" encoding=\"UTF-8\"?><soapenv:Envelope xmlns:soapenv=\"" + SoapEnvelopeNs + "\" xmlns=\"" + PartnerNs
-                + "\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:sf=\"urn:sobject.partner.soap.sforce.com\"><soapenv:Body>"
+            var faultNs = fault.Code == "INVALID_LOGIN" ? "LoginFault" : fault.Code == "MALFORMED_QUERY" ? "MalformedQueryFault" : fault.Code == "INVALID_FIELD" ? "InvalidFieldFault" : fault.Code == "INVALID_TYPE" ? "InvalidSObjectFault" : fault.Code == "INVALID_QUERY_LOCATOR" ? "InvalidQueryLocatorFault" : "UnexpectedErrorFault";
+            var body = string.Format(CultureInfo.InvariantCulture,
+                "<soapenv:Fault xmlns=\"\"><faultcode>sf:{0}</faultcode><faultstring>{0}: {1}</faultstring><detail><sf:{2} xsi:type=\"sf:{2}\"><sf:exceptionCode>{0}</sf:exceptionCode><sf:exceptionMessage>{1}</sf:exceptionMessage></sf:{2}></detail></soapenv:Fault>",
+                fault.Code, Escape(fault.Message), faultNs);
+            Send(context, 500, "text/xml; charset=utf-8", Envelope(api, body).Replace("xmlns:sf=\"urn:sobject." + api + ".soap.sforce.com\"", "xmlns:sf=\"urn:fault." + api + ".soap.sforce.com\""));
+        }
+
+        /// <summary>The SOAP envelope of an answer: the API's namespace by default, sf: for its sObject namespace.</summary>
+        private static string Envelope(string api, string body)
+        {
+            return "<?xml version=\"1.0\" encoding=\"UTF-8\"?><soapenv:Envelope xmlns:soapenv=\"" + SoapEnvelopeNs + "\" xmlns=\"urn:" + api
+                + ".soap.sforce.com\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:sf=\"urn:sobject." + api + ".soap.sforce.com\"><soapenv:Body>"
                 + body + "</soapenv:Body></soapenv:Envelope>";
         }
 
@@ -77,19 +86,19 @@ namespace SalesforceOrg
             {
                 case "getUserInfo": return "<result>" + UserInfo(user) + "</result>";
                 case "logout": EndSession(sessionId); return "";
-                case "describeGlobal": return DescribeGlobal();
-                case "describeSObject": return "<result>" + DescribeSObject(Child(call, "sObjectType")) + "</result>";
+                case "describeGlobal": return DescribeGlobal(Api.Partner);
+                case "describeSObject": return "<result>" + DescribeSObject(Api.Partner, Child(call, "sObjectType")) + "</result>";
                 case "describeSObjects":
-                    return string.Concat(call.ChildNodes.OfType<XmlElement>().Where(e => e.LocalName == "sObjectType").Select(e => "<result>" + DescribeSObject(e.InnerText) + "</result>"));
+                    return string.Concat(call.ChildNodes.OfType<XmlElement>().Where(e => e.LocalName == "sObjectType").Select(e => "<result>" + DescribeSObject(Api.Partner, e.InnerText) + "</result>"));
                 case "query":
-                case "queryAll": return Query(Child(call, "queryString"), batchSize);
-                case "queryMore": return QueryMore(Child(call, "queryLocator"), batchSize);
+                case "queryAll": return Query(Api.Partner, Child(call, "queryString"), batchSize);
+                case "queryMore": return QueryMore(Api.Partner, Child(call, "queryLocator"), batchSize);
                 case "create":
                 case "update":
                 case "upsert":
-                    return string.Concat(call.ChildNodes.OfType<XmlElement>().Where(e => e.LocalName == "sObjects").Select(e => Save(call.LocalName, e, Child(call, "externalIDFieldName"), user)));
+                    return string.Concat(call.ChildNodes.OfType<XmlElement>().Where(e => e.LocalName == "sObjects").Select(e => Save(Api.Partner, call.LocalName, e, Child(call, "externalIDFieldName"), user)));
                 case "delete":
-                    return string.Concat(call.ChildNodes.OfType<XmlElement>().Where(e => e.LocalName == "ids").Select(e => Delete(e.InnerText)));
+                    return string.Concat(call.ChildNodes.OfType<XmlElement>().Where(e => e.LocalName == "ids").Select(e => Delete(Api.Partner, e.InnerText)));
                 default:
                     throw new OrgFault("UNKNOWN_EXCEPTION", "This org does not answer " + call.LocalName);
             }
@@ -119,10 +128,10 @@ namespace SalesforceOrg
                 Org.OrganizationId, Escape(Org.OrganizationName), f("ProfileId"), f("Email"), f("Name"), f("Id"), f("Username"), user.ContainsKey("TimeZoneSidKey") ? f("TimeZoneSidKey") : "GMT");
         }
 
-        private string DescribeGlobal()
+        private string DescribeGlobal(string api)
         {
             var sb = new StringBuilder("<result><encoding>UTF-8</encoding><maxBatchSize>200</maxBatchSize>");
-            foreach (var o in Org.Objects)
+            foreach (var o in Org.Objects.Where(o => o.VisibleTo(api)))
             {
                 sb.AppendFormat(CultureInfo.InvariantCulture,
                     "<sobjects><activateable>false</activateable><createable>true</createable><custom>{0}</custom><customSetting>false</customSetting><deletable>true</deletable><deprecatedAndHidden>false</deprecatedAndHidden><feedEnabled>false</feedEnabled><keyPrefix>{1}</keyPrefix><label>{2}</label><labelPlural>{3}</labelPlural><layoutable>true</layoutable><mergeable>false</mergeable><mruEnabled>false</mruEnabled><name>{4}</name><queryable>true</queryable><replicateable>true</replicateable><retrieveable>true</retrieveable><searchable>true</searchable><triggerable>true</triggerable><undeletable>true</undeletable><updateable>true</updateable></sobjects>",
@@ -148,21 +157,21 @@ namespace SalesforceOrg
             }
         }
 
-        private string DescribeSObject(string name)
+        private string DescribeSObject(string api, string name)
         {
-            var o = Org.Object(name);
+            var o = Org.Object(name, api);
             if (o == null) throw new OrgFault("INVALID_TYPE", string.Format("sObject type '{0}' is not supported.", name));
             var sb = new StringBuilder();
             sb.Append("<activateable>false</activateable>");
-            foreach (var other in Org.Objects)
+            foreach (var other in Org.Objects.Where(x => x.VisibleTo(api)))
             {
-                foreach (var f in other.Fields.Where(f => f.ChildRelationshipName != null && string.Equals(f.ReferenceTo, o.Name, StringComparison.OrdinalIgnoreCase)))
+                foreach (var f in other.Fields.Where(f => f.ChildRelationshipName != null && f.ReferenceTargets.Contains(o.Name, StringComparer.OrdinalIgnoreCase)))
                 {
                     sb.AppendFormat("<childRelationships><cascadeDelete>false</cascadeDelete><childSObject>{0}</childSObject><deprecatedAndHidden>false</deprecatedAndHidden><field>{1}</field><relationshipName>{2}</relationshipName><restrictedDelete>false</restrictedDelete></childRelationships>", other.Name, f.Name, f.ChildRelationshipName);
                 }
             }
             sb.AppendFormat("<createable>true</createable><custom>{0}</custom><customSetting>false</customSetting><deletable>true</deletable><deprecatedAndHidden>false</deprecatedAndHidden><feedEnabled>false</feedEnabled>", Format(o.Custom));
-            foreach (var f in o.Fields.Where(f => !Org.SecretFields.Contains(f.Name)))
+            foreach (var f in o.Fields.Where(f => !Org.SecretFields.Contains(f.Name) && (api == Api.Tooling || !f.ToolingOnly)))
             {
                 sb.AppendFormat(CultureInfo.InvariantCulture,
                     "<fields><autoNumber>false</autoNumber><byteLength>{0}</byteLength><calculated>false</calculated><caseSensitive>false</caseSensitive><createable>{1}</createable><custom>{2}</custom><defaultedOnCreate>{3}</defaultedOnCreate><deprecatedAndHidden>false</deprecatedAndHidden><digits>0</digits><externalId>{4}</externalId><filterable>true</filterable><groupable>true</groupable><idLookup>{5}</idLookup><label>{6}</label><length>{7}</length><name>{8}</name><nameField>{9}</nameField><nillable>{10}</nillable><precision>0</precision>",
@@ -171,7 +180,7 @@ namespace SalesforceOrg
                 {
                     sb.AppendFormat("<picklistValues><active>true</active><defaultValue>false</defaultValue><label>{0}</label><value>{0}</value></picklistValues>", Escape(value));
                 }
-                if (f.ReferenceTo != null) sb.AppendFormat("<referenceTo>{0}</referenceTo>", f.ReferenceTo);
+                foreach (var target in f.ReferenceTargets) sb.AppendFormat("<referenceTo>{0}</referenceTo>", target);
                 if (f.RelationshipName != null) sb.AppendFormat("<relationshipName>{0}</relationshipName>", f.RelationshipName);
                 sb.AppendFormat("<restrictedPicklist>false</restrictedPicklist><scale>0</scale><soapType>{0}</soapType><sortable>true</sortable><type>{1}</type><unique>{2}</unique><updateable>{3}</updateable></fields>",
                     SoapType(f.Type), f.Type, Format(f.Unique), Format(f.Updateable));
@@ -181,19 +190,20 @@ namespace SalesforceOrg
             return sb.ToString();
         }
 
-        private string Query(string soql, int batchSize)
+        private string Query(string api, string soql, int batchSize)
         {
-            var query = SoqlQuery.Parse(Org, soql);
+            var query = SoqlQuery.Parse(Org, soql, api);
             var rows = query.Run(false);
             if (query.IsCount)
             {
-                return string.Format(CultureInfo.InvariantCulture, "<result><done>true</done><queryLocator xsi:nil=\"true\"/><size>{0}</size></result>", rows.Count);
+                return string.Format(CultureInfo.InvariantCulture, "<result><done>true</done><queryLocator xsi:nil=\"true\"/><size>{0}</size>{1}</result>",
+                    rows.Count, api == Api.Tooling ? "<totalSize>" + rows.Count.ToString(CultureInfo.InvariantCulture) + "</totalSize>" : "");
             }
-            var cursor = rows.Select(r => Row(query, r)).ToList();
-            return Page(Guid.NewGuid().ToString("N"), cursor, 0, batchSize);
+            var cursor = rows.Select(r => api == Api.Tooling ? ToolingRow(query, r) : Row(query, r)).ToList();
+            return Page(api, Guid.NewGuid().ToString("N"), cursor, 0, batchSize);
         }
 
-        private string QueryMore(string locator, int batchSize)
+        private string QueryMore(string api, string locator, int batchSize)
         {
             var parts = (locator ?? "").Split('-');
             List<Dictionary<string, object>> cursor;
@@ -204,10 +214,11 @@ namespace SalesforceOrg
                     throw new OrgFault("INVALID_QUERY_LOCATOR", "invalid query locator");
                 }
             }
-            return Page(parts[0], cursor, int.Parse(parts[1], CultureInfo.InvariantCulture), batchSize);
+            return Page(api, parts[0], cursor, int.Parse(parts[1], CultureInfo.InvariantCulture), batchSize);
         }
 
-        private string Page(string cursorId, List<Dictionary<string, object>> cursor, int start, int batchSize)
+        /// <summary>One batch of a query's rows; the partner API counts them in size, the tooling API in size and totalSize.</summary>
+        private string Page(string api, string cursorId, List<Dictionary<string, object>> cursor, int start, int batchSize)
         {
             var page = cursor.Skip(start).Take(batchSize).ToList();
             var done = start + page.Count >= cursor.Count;
@@ -217,8 +228,10 @@ namespace SalesforceOrg
             }
             var sb = new StringBuilder("<result><done>" + Format(done) + "</done>");
             sb.Append(done ? "<queryLocator xsi:nil=\"true\"/>" : "<queryLocator>" + cursorId + "-" + (start + page.Count).ToString(CultureInfo.InvariantCulture) + "</queryLocator>");
-            foreach (var row in page) sb.Append("<records xsi:type=\"sf:sObject\">").Append(row["__xml"]).Append("</records>");
-            sb.AppendFormat(CultureInfo.InvariantCulture, "<size>{0}</size></result>", cursor.Count);
+            foreach (var row in page) sb.Append(row["__xml"]);
+            sb.AppendFormat(CultureInfo.InvariantCulture, "<size>{0}</size>", cursor.Count);
+            if (api == Api.Tooling) sb.AppendFormat(CultureInfo.InvariantCulture, "<totalSize>{0}</totalSize>", cursor.Count);
+            sb.Append("</result>");
             return sb.ToString();
         }
 
@@ -257,7 +270,7 @@ namespace SalesforceOrg
                 }
                 sb.AppendFormat("</sf:{0}>", rel.RelationshipName);
             }
-            return new Dictionary<string, object> { { "__xml", sb.ToString() } };
+            return new Dictionary<string, object> { { "__xml", "<records xsi:type=\"sf:sObject\">" + sb + "</records>" } };
         }
 
         private static string Element(string requested, object value, string name)
@@ -270,6 +283,8 @@ namespace SalesforceOrg
             switch (field.Type)
             {
                 case "boolean": return bool.Parse(text);
+                case "datetime":
+                    return DateTime.Parse(text, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal).ToString("yyyy-MM-dd'T'HH:mm:ss.fff'Z'", CultureInfo.InvariantCulture);
                 case "double":
                 case "currency":
                 case "percent":
@@ -284,19 +299,24 @@ namespace SalesforceOrg
                 statusCode, Escape(message), field == null ? "" : "<fields>" + field + "</fields>");
         }
 
-        private string Save(string operation, XmlElement element, string externalIdField, Dictionary<string, object> user)
+        /// <summary>Creates, updates or upserts one record. The partner API names the object in a type element; the
+        /// tooling API types the element (xsi:type="ApexClassMember") and leaves unset fields out or nil, which it ignores.</summary>
+        private string Save(string api, string operation, XmlElement element, string externalIdField, Dictionary<string, object> user)
         {
-            var typeName = element.ChildNodes.OfType<XmlElement>().Where(e => e.LocalName == "type").Select(e => e.InnerText).FirstOrDefault();
+            var typeName = api == Api.Tooling
+                ? element.GetAttribute("type", XsiNs).Split(':').Last()
+                : element.ChildNodes.OfType<XmlElement>().Where(e => e.LocalName == "type").Select(e => e.InnerText).FirstOrDefault();
             var id = element.ChildNodes.OfType<XmlElement>().Where(e => e.LocalName == "Id" && e.InnerText != "").Select(e => e.InnerText).FirstOrDefault();
-            var def = Org.Object(typeName ?? "");
+            var def = Org.Object(typeName ?? "", api);
             if (def == null) return Error("INVALID_TYPE", string.Format("sObject type '{0}' is not supported.", typeName), null);
             var values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             foreach (var e in element.ChildNodes.OfType<XmlElement>())
             {
                 if (e.LocalName == "type" || e.LocalName == "Id") continue;
+                if (api == Api.Tooling && e.GetAttribute("nil", XsiNs) == "true") continue;
                 var fieldName = e.LocalName == "fieldsToNull" ? e.InnerText : e.LocalName;
                 var field = def.Field(fieldName);
-                if (field == null || Org.SecretFields.Contains(field.Name))
+                if (field == null || Org.SecretFields.Contains(field.Name) || (api == Api.Partner && field.ToolingOnly))
                 {
                     return Error("INVALID_FIELD", string.Format("No such column '{0}' on sobject of type {1}", fieldName, def.Name), fieldName);
                 }
@@ -306,7 +326,7 @@ namespace SalesforceOrg
                 }
                 try
                 {
-                    values[field.Name] = e.LocalName == "fieldsToNull" || e.GetAttribute("nil", "http://www.w3.org/2001/XMLSchema-instance") == "true" ? null : Parse(field, e.InnerText);
+                    values[field.Name] = e.LocalName == "fieldsToNull" || e.GetAttribute("nil", XsiNs) == "true" ? null : Parse(field, e.InnerText);
                 }
                 catch (FormatException)
                 {
@@ -357,16 +377,18 @@ namespace SalesforceOrg
                 if (def.Field("LastModifiedDate") != null) record["LastModifiedDate"] = now;
                 if (def.Field("SystemModstamp") != null) record["SystemModstamp"] = now;
                 if (def.Field("LastModifiedById") != null) record["LastModifiedById"] = user["Id"];
+                Org.Derive(def, record);
+                if (api == Api.Tooling) Saved(def, record, created);
                 return string.Format("<result>{0}<id>{1}</id><success>true</success></result>", operation == "upsert" ? "<created>" + Format(created) + "</created>" : "", record["Id"]);
             }
         }
 
-        private string Delete(string id)
+        private string Delete(string api, string id)
         {
             lock (Org)
             {
                 var record = Org.Find(id);
-                if (record == null) return Error("ENTITY_IS_DELETED", "entity is deleted", null);
+                if (record == null || !Org.ObjectOfId(id).VisibleTo(api)) return Error("ENTITY_IS_DELETED", "entity is deleted", null);
                 Org.Records[Org.ObjectOfId(id).Name].Remove(record);
                 return string.Format("<result><id>{0}</id><success>true</success></result>", record["Id"]);
             }

@@ -1,6 +1,8 @@
 // Stand-in for the Salesforce org: a plain SOQL reader over the records in memory.
 // SELECT fields FROM object [WHERE ...] [ORDER BY ...] [LIMIT n] [OFFSET n]; fields may name a parent
-// through its relationship (Owner.Name); conditions take = != <> < > <= >= LIKE IN NOT IN, AND, OR, NOT.
+// through its relationship (Owner.Name, or ApexClassOrTrigger.Name where it points at more than one
+// object); conditions take = != <> < > <= >= LIKE IN NOT IN, AND, OR, NOT, and the date literal TODAY.
+// The partner and the tooling API each see their own objects.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -27,16 +29,18 @@ namespace SalesforceOrg
         private readonly List<string> _tokens;
         private int _pos;
         private readonly Org _org;
+        private readonly string _api;
 
-        private SoqlQuery(Org org, string text)
+        private SoqlQuery(Org org, string text, string api)
         {
             _org = org;
+            _api = api;
             _tokens = Tokenize(text);
         }
 
-        public static SoqlQuery Parse(Org org, string text)
+        public static SoqlQuery Parse(Org org, string text, string api = Api.Partner)
         {
-            var q = new SoqlQuery(org, text);
+            var q = new SoqlQuery(org, text, api);
             q.ParseSelect();
             return q;
         }
@@ -94,7 +98,7 @@ namespace SalesforceOrg
             } while (Accept(","));
             Expect("FROM");
             var objectName = Next();
-            From = _org.Object(objectName);
+            From = _org.Object(objectName, _api);
             if (From == null)
             {
                 throw new OrgFault("INVALID_TYPE", string.Format("sObject type '{0}' is not supported.", objectName));
@@ -129,14 +133,15 @@ namespace SalesforceOrg
         private void CheckField(string path)
         {
             var parts = path.Split('.');
-            var def = From;
-            for (int i = 0; i < parts.Length - 1; i++)
+            var defs = new List<SObjectDef> { From };
+            for (int i = 0; i < parts.Length - 1 && defs.Count > 0; i++)
             {
-                var rel = def.Fields.FirstOrDefault(f => string.Equals(f.RelationshipName, parts[i], StringComparison.OrdinalIgnoreCase));
-                def = rel == null ? null : _org.Object(rel.ReferenceTo);
-                if (def == null) break;
+                var rel = defs.SelectMany(d => d.Fields).FirstOrDefault(f => string.Equals(f.RelationshipName, parts[i], StringComparison.OrdinalIgnoreCase));
+                defs = rel == null ? new List<SObjectDef>() : rel.ReferenceTargets.Select(t => _org.Object(t)).Where(d => d != null).ToList();
             }
-            if (def == null || def.Field(parts[parts.Length - 1]) == null || Org.SecretFields.Contains(parts[parts.Length - 1], StringComparer.OrdinalIgnoreCase))
+            var name = parts[parts.Length - 1];
+            var field = defs.Select(d => d.Field(name)).FirstOrDefault(f => f != null);
+            if (field == null || Org.SecretFields.Contains(name, StringComparer.OrdinalIgnoreCase) || (field.ToolingOnly && _api != Api.Tooling))
             {
                 throw new OrgFault("INVALID_FIELD", string.Format("No such column '{0}' on entity '{1}'.", path, From.Name));
             }
@@ -190,7 +195,12 @@ namespace SalesforceOrg
                 var negate = op == "NOT IN";
                 return x => values.Any(v => Compare(Value(x, field), v) == 0) != negate;
             }
-            var literal = Literal(Next());
+            var token = Next();
+            if (token.Equals("TODAY", StringComparison.OrdinalIgnoreCase))
+            {
+                return DateRange(field, op, DateTime.UtcNow.Date, DateTime.UtcNow.Date.AddDays(1));
+            }
+            var literal = Literal(token);
             switch (op)
             {
                 case "=": return x => Compare(Value(x, field), literal) == 0;
@@ -205,6 +215,28 @@ namespace SalesforceOrg
                     return x => Value(x, field) != null && System.Text.RegularExpressions.Regex.IsMatch(Convert.ToString(Value(x, field), CultureInfo.InvariantCulture), pattern, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                 default:
                     throw new OrgFault("MALFORMED_QUERY", "unexpected token: '" + op + "'");
+            }
+        }
+
+        /// <summary>A condition on a date literal that stands for a span of time (TODAY): = is within it, != outside.</summary>
+        private Func<Dictionary<string, object>, bool> DateRange(string field, string op, DateTime start, DateTime end)
+        {
+            Func<Dictionary<string, object>, DateTime?> at = x =>
+            {
+                DateTime d;
+                var v = Value(x, field);
+                return v != null && DateTime.TryParse(Convert.ToString(v, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out d) ? d : (DateTime?)null;
+            };
+            switch (op)
+            {
+                case "=": return x => at(x) >= start && at(x) < end;
+                case "!=":
+                case "<>": return x => !(at(x) >= start && at(x) < end);
+                case "<": return x => at(x) < start;
+                case "<=": return x => at(x) < end;
+                case ">": return x => at(x) >= end;
+                case ">=": return x => at(x) >= start;
+                default: throw new OrgFault("MALFORMED_QUERY", "unexpected token: '" + op + "'");
             }
         }
 
@@ -233,9 +265,22 @@ namespace SalesforceOrg
             }
             var sa = Convert.ToString(a, CultureInfo.InvariantCulture);
             var sb = Convert.ToString(b, CultureInfo.InvariantCulture);
+            // Date-times compare as points in time, whatever their written form (2026-01-05T09:00:00Z, ...00.000Z).
+            DateTime ta, tb;
+            if (LooksLikeDateTime(sa) && LooksLikeDateTime(sb)
+                && DateTime.TryParse(sa, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out ta)
+                && DateTime.TryParse(sb, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out tb))
+            {
+                return ta.CompareTo(tb);
+            }
             // Ids match in their 15 and 18 character forms alike.
             if ((sa.Length == 15 && sb.Length == 18 && sb.StartsWith(sa)) || (sb.Length == 15 && sa.Length == 18 && sa.StartsWith(sb))) return 0;
             return string.Compare(sa, sb, StringComparison.OrdinalIgnoreCase);
+        }
+
+        private static bool LooksLikeDateTime(string s)
+        {
+            return s.Length >= 19 && s[4] == '-' && s[7] == '-' && s[10] == 'T' && char.IsDigit(s[0]);
         }
 
         private string Peek() { return _pos < _tokens.Count ? _tokens[_pos] : null; }

@@ -990,6 +990,32 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
                 this.workflowFieldSpecified = value;
             }
         }
+        
+        private System.Nullable<ApexLogLevel> waveField;
+        
+        private bool waveFieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<ApexLogLevel> Wave {
+            get {
+                return this.waveField;
+            }
+            set {
+                this.waveField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool WaveSpecified {
+            get {
+                return this.waveFieldSpecified;
+            }
+            set {
+                this.waveFieldSpecified = value;
+            }
+        }
     }
 
     /// <summary>
@@ -1306,6 +1332,9 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
         
         /// <remarks/>
         FINEST,
+        
+        /// <remarks/>
+        INTERNAL,
     }
 
     /// <summary>
