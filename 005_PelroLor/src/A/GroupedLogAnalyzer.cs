@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Services.ApexLogService;
+using static PelroLor.G4S.SalesforceConnector.Services.ApexLogService;
 using PelroLor.G4S.SalesforceConnector.Soql;
 using PelroLor.S4S.Diagnostics.Controls.ApexLogs;
 

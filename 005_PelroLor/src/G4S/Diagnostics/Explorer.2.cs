@@ -12,30 +12,21 @@ using System.Xml.Serialization;
 using Aga.Controls;
 using Aga.Controls.Tree;
 using ICSharpCode.TextEditor;
-using PelroLor.G4S.Diagnostics.Controls.EntityRelationship;
-using PelroLor.G4S.Diagnostics.Controls.FindEntity;
-using PelroLor.G4S.Diagnostics.Controls.LogQueryControl;
-using PelroLor.G4S.Diagnostics.Controls.SoqlQueryControlAndResult;
-using PelroLor.G4S.Diagnostics.Controls.Utility;
+using static PelroLor.G4S.Diagnostics.Controls.SoqlQueryControlAndResult;
 
 using Microsoft.Msagl.Drawing;
 using Microsoft.Msagl.GraphViewerGdi;
-using PelroLor.G4S.Diagnostics.Controls.DataExportControl;
 using System.Configuration;
 using System.Drawing;
 using System.Threading.Tasks;
 using PelroLor.G4S.SalesforceConnector.SalesforceApex;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.S4S.Diagnostics;
-using PelroLor.G4S.Diagnostics.Constants;
-using PelroLor.G4S.Diagnostics.Controls.ApexDebug;
-using PelroLor.G4S.Diagnostics.Controls.T4;
-using PelroLor.G4S.Diagnostics.Controls.UiHelpers;
-using PelroLor.G4S.Diagnostics.Extensions;
-using PelroLor.G4S.Diagnostics.Models.ApexTrace;
 
 namespace PelroLor.G4S.Diagnostics
 {
+    using Resources = PelroLor.S4S.Diagnostics.Properties.Resources;
+
     /// <summary>
     /// The main explorer form
     /// </summary> 
@@ -312,17 +303,17 @@ namespace PelroLor.G4S.Diagnostics
 
         internal void UpdateTestResults(System.Collections.Generic.List<ApexTestResult> results)
         {
-            codeCoverageResults.UpdateTestResults(results);
+            codeCoverageResults.ShowTestResults(results);
         }
 
         internal void UpdateTestResults(System.Collections.Generic.List<ApexTestQueueItem> lstTestQueueItems, Dictionary<Id, System.Collections.Generic.List<ApexTestResult>> dictionaryParentIdToListOfTestResults)
         {
-            codeCoverageResults.UpdateTestResults(lstTestQueueItems, dictionaryParentIdToListOfTestResults);
+            codeCoverageResults.ShowTestResults(lstTestQueueItems, dictionaryParentIdToListOfTestResults);
         }
 
         internal void UpdateCodeCoverage(System.Collections.Generic.List<Id> lstClassIdsInTest)
         {
-            codeCoverageResults.UpdateCodeCoverage(lstClassIdsInTest);
+            codeCoverageResults.CheckTestClasses(lstClassIdsInTest);
         }
 
         private void tsbtnLogin_Click(object sender, EventArgs e)
@@ -508,7 +499,7 @@ namespace PelroLor.G4S.Diagnostics
             {
                 sFinalClassName = namespacePrefix + "." + className;
             }
-            codeCoverageResults.RunSyncTest(new List<string> { sFinalClassName });
+            codeCoverageResults.RunTests(new List<string> { sFinalClassName });
         }
 
         internal void ReturnStackTrace(string namespacePrefix, string className, string stackTrace)
@@ -540,17 +531,17 @@ namespace PelroLor.G4S.Diagnostics
 
         internal void RunTestsAsync()
         {
-            sobjectFindAndViewer1.RunTestsAsync();
+            sobjectFindAndViewer1.RunCheckedTestClasses();
         }
 
         internal void ShowCodeCoverage(Dictionary<Id, List<string>> dictClassIdsInTest, int maxFailedTests, bool skipCodeCoverage)
         {
-            codeCoverageResults.ShowCodeCoverage(dictClassIdsInTest, maxFailedTests, skipCodeCoverage);
+            codeCoverageResults.EnqueueTestMethods(dictClassIdsInTest, maxFailedTests, skipCodeCoverage);
         }
 
         internal void RefreshCodeCoverage(List<Id> classIds)
         {
-            codeCoverageResults.RefreshCodeCoverage(classIds);
+            ctrlCodeCoverage.RefreshCodeCoverage(classIds);
         }
 
         internal void ClassIdToggleCoverage(Id id)

@@ -37,13 +37,5 @@ namespace PelroLor.G4S.Diagnostics {
                 cd8d025128dc08188f11c2ef4f7a2c5a3.RequestClose_Click(selectedTab);
             }
         }
-
-        protected override void Dispose(bool disposing) {
-            if (disposing && c673e5fbb84dc23e4f7aa515aa867a67a != null)
-                c673e5fbb84dc23e4f7aa515aa867a67a.Dispose();
-
-            // Base disposal must still run when disposing is false.
-            base.Dispose(disposing);
-        }
     }
 }

@@ -209,7 +209,7 @@ namespace PelroLor.G4S.Diagnostics
             // collapseLeftButton
             // 
             this.collapseLeftButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.collapseLeftButton.Image = global::PelroLor.G4S.Diagnostics.Properties.Resources.CollapseLeft;
+            this.collapseLeftButton.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.CollapseLeft;
             this.collapseLeftButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.collapseLeftButton.Name = "collapseLeftButton";
             this.collapseLeftButton.Size = new System.Drawing.Size(23, 22);
@@ -245,7 +245,7 @@ namespace PelroLor.G4S.Diagnostics
             // 
             // ToolStripExpandAllButton
             // 
-            this.ToolStripExpandAllButton.Image = global::PelroLor.G4S.Diagnostics.Properties.Resources.Expand;
+            this.ToolStripExpandAllButton.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.Expand;
             this.ToolStripExpandAllButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ToolStripExpandAllButton.Name = "ToolStripExpandAllButton";
             this.ToolStripExpandAllButton.Size = new System.Drawing.Size(110, 22);
@@ -311,14 +311,14 @@ namespace PelroLor.G4S.Diagnostics
             // 
             this.webToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.SetupToolStripMenuItem});
-            this.webToolStripMenuItem.Image = global::PelroLor.G4S.Diagnostics.Properties.Resources.Web;
+            this.webToolStripMenuItem.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.Web;
             this.webToolStripMenuItem.Name = "webToolStripMenuItem";
             this.webToolStripMenuItem.Size = new System.Drawing.Size(157, 22);
             this.webToolStripMenuItem.Text = "Web";
             // 
             // SetupToolStripMenuItem
             // 
-            this.SetupToolStripMenuItem.Image = global::PelroLor.G4S.Diagnostics.Properties.Resources.OpenInBrowser;
+            this.SetupToolStripMenuItem.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.OpenInBrowser;
             this.SetupToolStripMenuItem.Name = "SetupToolStripMenuItem";
             this.SetupToolStripMenuItem.Size = new System.Drawing.Size(145, 22);
             this.SetupToolStripMenuItem.Text = "Quick Shortcuts";
@@ -339,7 +339,7 @@ namespace PelroLor.G4S.Diagnostics
             // 
             // DiffAndDeployMenu
             // 
-            this.DiffAndDeployMenu.Image = global::PelroLor.G4S.Diagnostics.Properties.Resources.OpenInBrowser;
+            this.DiffAndDeployMenu.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.OpenInBrowser;
             this.DiffAndDeployMenu.Name = "DiffAndDeployMenu";
             this.DiffAndDeployMenu.Size = new System.Drawing.Size(289, 22);
             this.DiffAndDeployMenu.Text = "Compare Org && Development Changes";
@@ -347,7 +347,7 @@ namespace PelroLor.G4S.Diagnostics
             // 
             // ClassCoverageToolStripMenuItem
             // 
-            this.ClassCoverageToolStripMenuItem.Image = global::PelroLor.G4S.Diagnostics.Properties.Resources.OpenInBrowser;
+            this.ClassCoverageToolStripMenuItem.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.OpenInBrowser;
             this.ClassCoverageToolStripMenuItem.Name = "ClassCoverageToolStripMenuItem";
             this.ClassCoverageToolStripMenuItem.Size = new System.Drawing.Size(289, 22);
             this.ClassCoverageToolStripMenuItem.Text = "Test Class Coverage Summary && Details";
@@ -355,7 +355,7 @@ namespace PelroLor.G4S.Diagnostics
             // 
             // EventLogFilesToolStripMenuItem1
             // 
-            this.EventLogFilesToolStripMenuItem1.Image = global::PelroLor.G4S.Diagnostics.Properties.Resources.OpenInBrowser;
+            this.EventLogFilesToolStripMenuItem1.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.OpenInBrowser;
             this.EventLogFilesToolStripMenuItem1.Name = "EventLogFilesToolStripMenuItem1";
             this.EventLogFilesToolStripMenuItem1.Size = new System.Drawing.Size(289, 22);
             this.EventLogFilesToolStripMenuItem1.Text = "Event Log Files (EventLogFile)";
@@ -363,7 +363,7 @@ namespace PelroLor.G4S.Diagnostics
             // 
             // reportsToolStripMenuItem
             // 
-            this.reportsToolStripMenuItem.Image = global::PelroLor.G4S.Diagnostics.Properties.Resources.OpenInBrowser;
+            this.reportsToolStripMenuItem.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.OpenInBrowser;
             this.reportsToolStripMenuItem.Name = "reportsToolStripMenuItem";
             this.reportsToolStripMenuItem.Size = new System.Drawing.Size(289, 22);
             this.reportsToolStripMenuItem.Text = "Reports & Dashboards";
@@ -371,7 +371,7 @@ namespace PelroLor.G4S.Diagnostics
             // 
             // fieldLevelSecurityToolStripMenuItem
             // 
-            this.fieldLevelSecurityToolStripMenuItem.Image = global::PelroLor.G4S.Diagnostics.Properties.Resources.OpenInBrowser;
+            this.fieldLevelSecurityToolStripMenuItem.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.OpenInBrowser;
             this.fieldLevelSecurityToolStripMenuItem.Name = "fieldLevelSecurityToolStripMenuItem";
             this.fieldLevelSecurityToolStripMenuItem.Size = new System.Drawing.Size(289, 22);
             this.fieldLevelSecurityToolStripMenuItem.Text = "Field Level Security";
@@ -502,7 +502,7 @@ namespace PelroLor.G4S.Diagnostics
             // 
             // homepageToolStripMenuItem
             // 
-            this.homepageToolStripMenuItem.Image = global::PelroLor.G4S.Diagnostics.Properties.Resources.OpenInBrowser;
+            this.homepageToolStripMenuItem.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.OpenInBrowser;
             this.homepageToolStripMenuItem.Name = "homepageToolStripMenuItem";
             this.homepageToolStripMenuItem.Size = new System.Drawing.Size(203, 22);
             this.homepageToolStripMenuItem.Text = "Home Page";
@@ -517,7 +517,7 @@ namespace PelroLor.G4S.Diagnostics
             // 
             // onlineLinkToolStripMenuItem
             // 
-            this.onlineLinkToolStripMenuItem.Image = global::PelroLor.G4S.Diagnostics.Properties.Resources.OpenInBrowser;
+            this.onlineLinkToolStripMenuItem.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.OpenInBrowser;
             this.onlineLinkToolStripMenuItem.Name = "onlineLinkToolStripMenuItem";
             this.onlineLinkToolStripMenuItem.Size = new System.Drawing.Size(203, 22);
             this.onlineLinkToolStripMenuItem.Text = "Online Link";
@@ -1417,6 +1417,24 @@ namespace PelroLor.G4S.Diagnostics
         private System.Windows.Forms.ToolStripMenuItem apexLogsAction1ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem apexLogsAction2ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem onlineLinkToolStripMenuItem;
+        private System.Windows.Forms.ToolStripButton collapseLeftButton;
+        private System.Windows.Forms.ToolStripButton OpenApexLogButton;
+        private System.Windows.Forms.ToolStripButton ToolStripExpandAllButton;
+        private System.Windows.Forms.ToolStripButton collapseAllButton;
+        private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem menuToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem monitorApexLogCallsToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem SetupToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem DiffAndDeployMenu;
+        private System.Windows.Forms.ToolStripMenuItem ClassCoverageToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem EventLogFilesToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem reportsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem fieldLevelSecurityToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem homepageToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem releaseVersionToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem preReleaseVersionToolStripMenuItem;
     }
 
 }

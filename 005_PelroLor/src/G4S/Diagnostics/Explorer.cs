@@ -20,7 +20,7 @@ using PelroLor.S4S.Diagnostics.Controls.CsvLoad;
 using PelroLor.S4S.Diagnostics.Controls.EventLogs;
 using PelroLor.S4S.Diagnostics.Controls.LoggingControls;
 using PelroLor.S4S.Diagnostics.Controls.MetadataDependencies;
-using PelroLor.Sitecore.SalesforceCodeGeneration;
+using PelroLor.G4S.SalesforceCodeGeneration;
 using Settings = PelroLor.S4S.Diagnostics.Properties.Settings;
 namespace PelroLor.G4S.Diagnostics
 {
@@ -44,53 +44,29 @@ namespace PelroLor.G4S.Diagnostics
 
         #region Controls
 
-        private IContainer components;
-        private SplitContainerExtension splitContainerMain;
-        private SplitContainerExtension splitContainerEntities;
-        private EntityTree entitiesTreeControl;
-        private SessionDetails sessionDetails1;
-        private LoginDetailsControl loginDetailsControl1;
+        private EntityTree entityTree;
         private Panel panelTop;
-        private ToolStrip toolStripMain;
+        private ToolStrip toolStrip1;
         private ToolStripButton homeToolStripButton;
-        private TabControl panelTabs;
-        private ExtendedTabPage soqlTab;
-        private SoqlQueryControlAndResult soqlQuery;
-        private ExtendedTabPage t4TemplatesTab;
-        private T4Templates t4Templates1;
-        private ExtendedTabPage entityRelationshipsTab;
-        private EntityRelationships entityRelationships1;
         private ToolStripButton toolStripButton1;
-        private ExtendedTabPage entityViewerTab;
-        private ToolStripSeparator toolStripSeparator1;
-        private ToolStripLabel toolStripLabel1;
-        private ToolStripComboBox toolStripComboBox1;
-        private EntityViewer entityViewer1;
-        private TabControl entityTabs;
-        private ExtendedTabPage entityDetailsTab;
-        private EntityDetails entityDetails1;
+        private ToolStripSeparator ToolStripSeparatorEnvironments;
+        private ToolStripLabel toolStripLabel2;
+        private ToolStripComboBox SalesforceEnvironmentControl;
+        private TabControl tabControl2;
+        private ExtendedTabPage tabPage1;
+        private EntityDetails entityDetailsControl;
         private ExtendedTabPage entityFieldsTab;
-        private EntityFields entityFields1;
-        private ExtendedTabPage dataExportTab;
-        private DataExport dataExport1;
-        private MenuStrip menuStripMain;
+        private EntityFields entityFieldsControl;
+        private MenuStrip menuStrip1;
         private ToolStripMenuItem toolStripMenuItem1;
-        private ToolStripMenuItem toolStripMenuItem2;
-        private ToolStripMenuItem toolStripMenuItem3;
+        private ToolStripSeparator toolStripMenuItem2;
+        private ToolStripSeparator toolStripMenuItem3;
         private ToolStripMenuItem toolStripMenuItem4;
         private ToolStripMenuItem toolStripMenuItem5;
-        private ExtendedTabPage apexLogTab;
-        private ApexLogControl apexLog;
-        private ExtendedTabPage apexLogFiltersTab;
+        private ExtendedTabPage tabPage11;
         private ApexLogFilters apexLogFilters1;
-        private ExtendedTabPage apexTestClassesTab;
-        private ApexTestClassControl apexTestClasses;
-        private ExtendedTabPage apexExecuteAnonymousTab;
-        private ApexExecuteAnonymousControl apexExecuteAnonymous1;
-        private ExtendedTabPage apexSyncTestsTab;
-        private ApexSynchronousTestsControl apexSyncTests;
-        private ExtendedTabPage apexTestAsyncResultsTab;
-        private ApexTestAsynchronousResults apexTestAsyncResults;
+        private ExtendedTabPage tabPage18;
+        private ApexTestClassControl apexTestClassControl;
         private ToolStripMenuItem toolStripMenuItem6;
         private ToolStripMenuItem toolStripMenuItem7;
         private ToolStripMenuItem toolStripMenuItem8;
@@ -100,61 +76,24 @@ namespace PelroLor.G4S.Diagnostics
         private ToolStripMenuItem toolStripMenuItem12;
         private ToolStripMenuItem toolStripMenuItem13;
         private ToolStripMenuItem toolStripMenuItem14;
-        private ExtendedTabPage sObjectMetadataTab;
-        private SObjectMetadataControl sObjectMetadataControl1;
         private ToolStripMenuItem toolStripMenuItem15;
-        private PelroLorNewsTicker newsTicker1;
-        private ExtendedTabPage wsdlParsingTab;
-        private WsdlParsing wsdlParsing1;
-        private ExtendedTabPage codeCoverageTab;
-        private ApexCodeCoverageControl apexCodeCoverage1;
-        private ExtendedTabPage homeTab;
-        private HomeControl homeControl;
-        private ToolStripMenuItem showHiddenControlsToolStripMenuItem1;
         private ToolStripButton toolStripButton2;
         private ToolStripMenuItem toolStripMenuItem16;
-        private MetadataDeployControl metadataDeployControl1;
-        private ExtendedTabPage metadataDeployTab;
-        private ApexClassEditorControl apexClassEditor1;
-        private ExtendedTabPage apexClassEditorTab;
-        private ExtendedTabPage orgDiffTab;
-        private OrgDiffAndDeploy orgDiffAndDeploy1;
-        private LogWatcherControl logWatcherControl1;
-        private SplitContainerExtension splitContainerLog;
         private ToolStripButton toolStripButton3;
-        private LoggingLevelControl loggingLevelControl1;
-        private ExtendedTabPage eventLogsTab;
-        private EventLogsControl eventLogsControl1;
-        private ExtendedTabPage reportsTab;
-        private ReportsControl reportsControl1;
-        private ExtendedTabPage fieldLevelSecurityTab;
-        private FieldLevelSecurityControl fieldLevelSecurityControl1;
-        private ExtendedTabPage csvLoadTab;
-        private CsvLoadControl csvLoadControl1;
-        private ExtendedTabPage metadataDependencyTab;
-        private MetadataDependencyControl metadataDependencyControl1;
-        private ImageList imageListTabs;
-        private ToolStripMenuItem toolStripMenuItemDebugLogLevels;
-        private ToolstripLogLevels toolstripLogLevels;
-        private ToolstripLogLevels toolstripLogLevels1;
-        private ToolstripLogLevels toolstripLogLevels2;
-        private ToolstripLogLevels toolstripLogLevels3;
-        private ToolstripLogLevels toolstripLogLevels4;
-        private ToolstripLogLevels toolstripLogLevels5;
-        private ToolstripLogLevels toolstripLogLevels6;
-        private ToolstripLogLevels toolstripLogLevels7;
+        private ImageList EditorListView1;
+        private ToolstripLogLevels toolstripRetrieveSchedulableClasses;
+        private ToolstripLogLevels ShowIdfLogsButton;
+        private ToolstripLogLevels invocableLogsButton;
+        private ToolstripLogLevels ShowFutureMethodLogsButton;
+        private ToolstripLogLevels pluginLogsButton;
+        private ToolstripLogLevels ShowWorkflowLogsButton;
+        private ToolstripLogLevels ApexLogsButton;
         private ToolStripSeparator toolStripSeparator2;
         private ToolStripMenuItem toolStripMenuItem17;
-        private ToolStripMenuItem toolStripDropDownButtonDebugLogLevels;
         private ToolStripSeparator toolStripSeparator3;
         private ToolStripMenuItem toolStripMenuItem18;
-        private ExtendedTabPage apexExecutionOverlayTab;
-        private SplitContainer splitContainerApexExecution;
-        private ApexExecutionOverlayUserControl apexExecuteAnonymous2;
-        private ApexExecutionOverlayResultUserControl apexExecutionOverlayResult;
+        private SplitContainer splitContainer1;
         private ToolStripMenuItem toolStripMenuItem19;
-        private ExtendedTabPage keyPrefixTab;
-        private KeyPrefixControl keyPrefixControl1;
 
         #endregion
         #region Constructor
@@ -170,13 +109,13 @@ namespace PelroLor.G4S.Diagnostics
             // These calls wire the child controls to each other and must run after
             // InitializeComponent has created them. The filter control feeds both the log viewer
             // and the synchronous test log view.
-            this.entityFields1.SetSoqlQueryControl(this.soqlQuery);
-            this.apexLogFilters1.AddLogContentControl(this.apexLog.LogContentControl);
+            this.entityFieldsControl.SetSoqlQueryControl(this.crudControlAndResult);
+            this.apexLogFilters1.AddLogContents(this.apexLogControl1.LogContentControl);
 
-            this.apexLogFilters1.AddLogContentControl(this.apexSyncTests.LogContentControl);
-            this.apexTestClasses.ApexTestResultsInstance = this.apexTestAsyncResults;
-            this.apexTestClasses.ApexSynchronousTestResultsInstance = this.apexSyncTests;
-            this.apexExecuteAnonymous2.ResultControl = this.apexExecutionOverlayResult;
+            this.apexLogFilters1.AddLogContents(this.testSuites.LogContentControl);
+            this.apexTestClassControl.ApexTestResultsInstance = this.apexTestAsynchronousResults;
+            this.apexTestClassControl.ApexSynchronousTestResultsInstance = this.testSuites;
+            this.apexExecutionOverlayUserControl1.ResultControl = this.apexExecutionOverlayResultUserControl1;
             // All eight log-level menu strips share one logging-level control taken from the log
             // viewer, so a level set from any of them acts on the same control.
             SetDebugLogLevel();
@@ -185,7 +124,7 @@ namespace PelroLor.G4S.Diagnostics
             // default icon.
             try
             {
-                this.Icon = Icon.ExtractAssociatedIcon("Resources/app.ico");
+                this.Icon = System.Drawing.Icon.ExtractAssociatedIcon("Resources/app.ico");
             }
             catch (Exception ex)
             {
@@ -199,20 +138,20 @@ namespace PelroLor.G4S.Diagnostics
             SetVisibilityElementsOnScreen();
             InitializeScreenLayout();
 
-            this.loginDetailsControl1.SessionEstablished +=
+            this.loginDetailsControl.SessionEstablished +=
                 new LoginDetailsControl.SessionEstablishedHandler(this.LoginDetailsControl1_SessionEstablished);
 
-            this.entitiesTreeControl.EntitySelected += new EntityTree.EntitySelectedHandler(entitiesTreeControl_EntitySelected);
+            this.entityTree.EntitySelected += new EntityTree.EntitySelectedHandler(entitiesTreeControl_EntitySelected);
 
             // Registered at construction time, so this handler covers any unhandled exception from
             // then on.
             AppDomain.CurrentDomain.UnhandledException += CurrentDomain_UnhandledException;
 
-            this.homeControl.RefreshTabs += this.HomeControl_RefreshTabs;
+            this.homeControl1.RefreshTabs += this.HomeControl_RefreshTabs;
             // Settings-based tab hiding needs homeControl to be initialised first, because it
             // reads homeControl.Settings. Passing false means the tabs are not brought to the
             // front at startup.
-            this.homeControl.Init(showHiddenControlsToolStripMenuItem1);
+            this.homeControl1.Init(optionsToolStripMenuItem);
             if (LicenseManager.UsageMode != LicenseUsageMode.Designtime)
             {              
 
@@ -231,19 +170,19 @@ namespace PelroLor.G4S.Diagnostics
         }
         #endregion
 
-        public ApexLogControl ApexLogControlInstance => apexLog;
+        public ApexLogControl ApexLogControlInstance => apexLogControl1;
 
         private void SetDebugLogLevel()
         {
-            var toolStripLogLevels = apexLog.LoggingLevelDropDown.LoggingLevelControl;
-            toolstripLogLevels.LoggingLevelControl = toolStripLogLevels;
-            toolstripLogLevels1.LoggingLevelControl = toolStripLogLevels;
-            toolstripLogLevels2.LoggingLevelControl = toolStripLogLevels;
-            toolstripLogLevels3.LoggingLevelControl = toolStripLogLevels;
-            toolstripLogLevels4.LoggingLevelControl = toolStripLogLevels;
-            toolstripLogLevels5.LoggingLevelControl = toolStripLogLevels;
-            toolstripLogLevels6.LoggingLevelControl = toolStripLogLevels;
-            toolstripLogLevels7.LoggingLevelControl = toolStripLogLevels;
+            var toolStripLogLevels = apexLogControl1.LoggingLevelDropDown.LoggingLevelControl;
+            toolstripRetrieveSchedulableClasses.LoggingLevelControl = toolStripLogLevels;
+            ShowIdfLogsButton.LoggingLevelControl = toolStripLogLevels;
+            invocableLogsButton.LoggingLevelControl = toolStripLogLevels;
+            ShowFutureMethodLogsButton.LoggingLevelControl = toolStripLogLevels;
+            pluginLogsButton.LoggingLevelControl = toolStripLogLevels;
+            ShowWorkflowLogsButton.LoggingLevelControl = toolStripLogLevels;
+            ShowDatabaseLogsButton.LoggingLevelControl = toolStripLogLevels;
+            ApexLogsButton.LoggingLevelControl = toolStripLogLevels;
         }
 
         private void SetDebugLevels()
@@ -251,16 +190,16 @@ namespace PelroLor.G4S.Diagnostics
             // Fetches the levels through the tooling service of the current session. This needs an
             // established session, which is why it is only called from the login handler.
             var debugLevels = ExplorerSalesforceSessionSingleton.SessionInstance.GetToolingService().GetDebugLevels();
-            toolStripMenuItemDebugLogLevels.Visible = true;
+            apexLogsToolStripMenuItem.Visible = true;
 
             // Clears the items first, so logging in again rebuilds the list instead of appending
             // duplicates. Each item carries its DebugLevel in Tag for the click handler.
-            toolStripDropDownButtonDebugLogLevels.DropDownItems.Clear();
+            apexLogsHeaderToolStripMenuItem.DropDownItems.Clear();
             foreach (var debugLevel in debugLevels)
             {
                 var toolStripMenuItem = new ToolStripMenuItem(debugLevel.DeveloperName) {Tag = debugLevel};
                 toolStripMenuItem.Click += ToolStripMenuItemLogLevels_Click;
-                var item = toolStripDropDownButtonDebugLogLevels.DropDownItems.Add(toolStripMenuItem);
+                var item = apexLogsHeaderToolStripMenuItem.DropDownItems.Add(toolStripMenuItem);
             }
         }
 
@@ -271,7 +210,7 @@ namespace PelroLor.G4S.Diagnostics
             var toolStripMenuItem = (ToolStripMenuItem) sender;
             var debugLevel = (DebugLevel) toolStripMenuItem.Tag;
 
-            apexLog.LoggingLevelDropDown.LoggingLevelControl.SetDebugLevel(ExplorerSalesforceSessionSingleton.SessionInstance,debugLevel);
+            apexLogControl1.LoggingLevelDropDown.LoggingLevelControl.FetchLogLevelFromOrgUsingTooling(ExplorerSalesforceSessionSingleton.SessionInstance,debugLevel);
             
             // Unchecks every sibling under the clicked item's parent menu and then checks the
             // clicked one, so at most one debug level shows as checked. This assumes the clicked
@@ -290,7 +229,7 @@ namespace PelroLor.G4S.Diagnostics
             // Forces a fresh login before reloading the entity tree, so the tree is built from the
             // renewed session.
             await ExplorerSalesforceSessionSingleton.SessionInstance.ForceReLogin();
-            await entitiesTreeControl.LoadEntities();
+            await entityTree.LoadEntities();
         }
 
         private void CloseSettingsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -324,7 +263,7 @@ namespace PelroLor.G4S.Diagnostics
                 HiddenTabs = new Dictionary<string, TabPage>();
             }
 
-            NameValueCollection settings = homeControl.Settings;
+            NameValueCollection settings = homeControl1.Settings;
             int counter = 0;
             foreach (string key in settings.AllKeys)
             {
@@ -337,16 +276,16 @@ namespace PelroLor.G4S.Diagnostics
                     {
                         // Only tabs that are not currently in the strip are re-shown, so repeated
                         // refreshes leave tabs that are already showing where they are.
-                        if (panelTabs.TabPages[key] == null)
+                        if (tabControlMain.TabPages[key] == null)
                         {
                             ShowTab(key, showTabs);
                         }
                     }
                     else //false = hide
                     {
-                        if (panelTabs.TabPages[key] != null)
+                        if (tabControlMain.TabPages[key] != null)
                         {
-                            var tabPage = panelTabs.TabPages[key];
+                            var tabPage = tabControlMain.TabPages[key];
                             HideTab(key, tabPage);
                         }
                     }
@@ -355,9 +294,9 @@ namespace PelroLor.G4S.Diagnostics
 
             // If every tab has been hidden, the home tab is brought back so the window never ends
             // up with an empty tab strip.
-            if (panelTabs.TabPages.Count == 0)
+            if (tabControlMain.TabPages.Count == 0)
             {
-                ShowTab(homeTab.Name, true);
+                ShowTab(tabPageHome.Name, true);
             }
         }
 
@@ -373,9 +312,9 @@ namespace PelroLor.G4S.Diagnostics
                     tabPage.Visible = true;
                     // Guards against adding the same page twice when it is still in the collection
                     // but marked invisible.
-                    if (!panelTabs.TabPages.Contains(tabPage))
+                    if (!tabControlMain.TabPages.Contains(tabPage))
                     {
-                        panelTabs.TabPages.Add(tabPage);
+                        tabControlMain.TabPages.Add(tabPage);
                     }
                     var result = HiddenTabs.Remove(key);
                     if (showTabs)
@@ -432,17 +371,17 @@ namespace PelroLor.G4S.Diagnostics
         /// </summary>
         private void LoginDetailsControl1_SessionEstablished(object sender, EventArgs e)
         {
-            this.t4Templates1.GenerateSelectedEntities = Settings.Default.sGenerateSelectedEntities;
-            this.t4Templates1.NamespacePrefix = Settings.Default.sNamespacePrefix;
-            this.t4Templates1.SavePath = Settings.Default.sSavePath;
-            this.t4Templates1.IncludeCustomObjects = Settings.Default.sCustomObjects;
-            this.t4Templates1.IncludeCustomFields = Settings.Default.sCustomFields;
+            this.t4Templates.GenerateSelectedEntities = Settings.Default.sGenerateSelectedEntities;
+            this.t4Templates.NamespacePrefix = Settings.Default.sNamespacePrefix;
+            this.t4Templates.SavePath = Settings.Default.sSavePath;
+            this.t4Templates.IncludeCustomObjects = Settings.Default.sCustomObjects;
+            this.t4Templates.IncludeCustomFields = Settings.Default.sCustomFields;
             // The saved entity list can be null or empty. In that case a fresh collection replaces
             // it, so entitiesTreeControl_EntitySelected can always call Contains and Add on it.
             selectedEntities = Settings.Default.sEntities;
             if (selectedEntities != null && selectedEntities.Count > 0)
             {
-                this.t4Templates1.SetSelectedEntities(selectedEntities.Cast<string>().ToList());
+                this.t4Templates.AddSelectedEntities(selectedEntities.Cast<string>().ToList());
             }
             else
             {
@@ -454,10 +393,10 @@ namespace PelroLor.G4S.Diagnostics
 
         private void entitiesTreeControl_EntitySelected(object sender, EntityTree.EntitySelectedArgs args)
         {
-            this.entityDetails1.SetEntityName(args.EntityName);
-            this.entityRelationships1.SetEntityName(args.EntityName);
+            this.entityDetailsControl.SetSobectType(args.EntityName);
+            this.entityRelationships.SetSobectType(args.EntityName);
             
-            this.t4Templates1.SetSelectedEntities(args.EntityNames);
+            this.t4Templates.AddSelectedEntities(args.EntityNames);
             // Remembers each selected entity name once; duplicates are skipped.
             if (!selectedEntities.Contains(args.EntityName))
             {

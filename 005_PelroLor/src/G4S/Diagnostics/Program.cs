@@ -25,7 +25,7 @@ namespace PelroLor.G4S.Diagnostics
             // returns.
             AppDomain.CurrentDomain.UnhandledException += (sender, e) => Logging.Error(sender, $"Unhandled Exception.. is Terminating: {e.IsTerminating}", e.ExceptionObject as Exception);
             //https://stackoverflow.com/questions/19055272/windows-message-loop-at-startup-failure-c-sharp
-            if (Environment.OSVersion.Version.Major >= 6)
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6)
             {
                 // Must run before any window is created, or those windows are scaled with the old
                 // DPI setting.

@@ -52,5 +52,34 @@ namespace PelroLor.G4S.Diagnostics.Controls
             }
             //END..............................
         }
+
+        /// <summary>
+        /// Resolves a record Id to its object through the Id's key prefix and shows that object's
+        /// relationships. Returns false, with the reason in message, when there is no session or no
+        /// object has the prefix; on success message is the object's name.
+        /// </summary>
+        internal bool AddEntityResolver(Id entityId, out string message)
+        {
+            if (entityId == null)
+            {
+                message = "No Id given";
+                return false;
+            }
+            if (SalesforceSession == null)
+            {
+                message = "Not logged in";
+                return false;
+            }
+            var sobject = SalesforceSession.Binding.DescribeSObjectByKeyPrefix(entityId.KeyPrefix);
+            if (sobject == null)
+            {
+                message = string.Format("No object has the key prefix {0} of Id {1}", entityId.KeyPrefix, entityId.CaseSafeID);
+                Logging.Warn(this, message);
+                return false;
+            }
+            SetSobectType(sobject.name);
+            message = sobject.name;
+            return true;
+        }
     }
 }

@@ -183,7 +183,7 @@ namespace PelroLor.G4S.Diagnostics.Controls
                 {
                     if (Validation.hasValidationErrors(JwtTab.Controls))
                         return;
-                    session = jwtCreds.Login();
+                    session = jwtCreds.CreateSessionFromJWT();
                 }
                 if (session == null)
                 {
@@ -252,6 +252,40 @@ namespace PelroLor.G4S.Diagnostics.Controls
                 Cursor.Current = Cursors.Default;
             }
         }
+        /// <summary>
+        /// The login button of each login kind's tab hands on here, so every kind logs in the same way.
+        /// </summary>
+        internal void LoginButton_Click(object sender, EventArgs e)
+        {
+            login_Click(sender, e);
+        }
+
+        /// <summary>
+        /// Saves the current tab's login details, as a connection string, to a file the user picks.
+        /// </summary>
+        internal void toolStripSaveFile_Click(object sender, EventArgs e)
+        {
+            var cm = CreateLoginDetails();
+            if (cm == null)
+                return;
+            using (var saveFileDialog = new SaveFileDialog())
+            {
+                saveFileDialog.Filter = "Connection string (*.txt)|*.txt|All files (*.*)|*.*";
+                saveFileDialog.FileName = (cm.Username ?? "connection") + ".txt";
+                if (saveFileDialog.ShowDialog(this) != DialogResult.OK)
+                    return;
+                try
+                {
+                    System.IO.File.WriteAllText(saveFileDialog.FileName, cm.ConnectionString(false));
+                }
+                catch (Exception ex)
+                {
+                    Logging.Error(this, "Exception saving the connection string to a file.", ex);
+                    ErrorMessage.ShowErrorMessage("Save Error", "Unable to save the connection string: " + ex.Message, ex);
+                }
+            }
+        }
+
         internal void WILEmulation_Click(string sessionId, string url)
         {
             connectionLoginTypeTabControl.SelectedTab = WILEmulationTab;
@@ -269,7 +303,7 @@ namespace PelroLor.G4S.Diagnostics.Controls
             }
             else if (connectionLoginTypeTabControl.SelectedTab == JwtTab)
             {
-                cm = jwtCreds.CreateLoginDetails();
+                cm = jwtCreds.CreateJWTLoginDetails();
             }
             else if (connectionLoginTypeTabControl.SelectedTab == existingConnectionStringTab)
             {
@@ -447,7 +481,7 @@ namespace PelroLor.G4S.Diagnostics.Controls
             // directCreds
             // 
             this.directCreds.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.directCreds.BindingEnvironment = PelroLor.G4S.SalesforceConnector.LoginDetails.BindingEnvironment.None;
+            this.directCreds.BindingEnvironment = PelroLor.G4S.SalesforceConnector.LoginDetails.BindingEnvironment.Production;
             this.directCreds.Dock = System.Windows.Forms.DockStyle.Fill;
             this.directCreds.Location = new System.Drawing.Point(3, 3);
             this.directCreds.Margin = new System.Windows.Forms.Padding(2);

@@ -7,7 +7,8 @@ using PelroLor.G4S.SalesforceConnector;
 using PelroLor.G4S.SalesforceConnector.StatusServiceWrappers;
 using PelroLor.S4S.Diagnostics.Controls;
 using PelroLor.S4S.Diagnostics.Formatters;
-using Explorer;
+using SalesforceServiceWrappers = PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers;
+using SalesforcePartner = PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 namespace PelroLor.G4S.Diagnostics.Controls
 {
 	public class SessionDetails : SalesforceUserControl
@@ -86,7 +87,7 @@ namespace PelroLor.G4S.Diagnostics.Controls
 				// Seeds the label with the current cumulative count before any call has been made,
 				// so the strip shows totals right away; the empty method name and zero duration
 				// mark it as not a real call.
-				UpdateApiCalloutStatus(new SalesforceServiceWrappers.ApiCalloutEventArgs(string.Empty, SalesforceSession.Binding.CumulativeApiCalloutCount, TimeSpan.Zero, SalesforceServiceWrappers.ApiCalloutEventArgs.Source.Sql), string.Empty);
+				UpdateApiCalloutStatus(new SalesforceServiceWrappers.ApiCalloutEventArgs(string.Empty, SalesforceSession.Binding.CumulativeApiCalloutCount, TimeSpan.Zero, SalesforceServiceWrappers.ApiCalloutEventArgs.Source.RestAPI), string.Empty);
 				SalesforceSession.GetToolingService().OnApiCallout += OnApiCallout;
 				return;
 			}
@@ -113,16 +114,16 @@ namespace PelroLor.G4S.Diagnostics.Controls
 		{
 			switch(e.SourceAPI)
 			{
-				case SalesforceServiceWrappers.ApiCalloutEventArgs.Source.Tooling:
+				case SalesforceServiceWrappers.ApiCalloutEventArgs.Source.ToolingAPI:
 					OnToolingApiCallout(sender, e);
 					break;
-				case SalesforceServiceWrappers.ApiCalloutEventArgs.Source.Metadata:
+				case SalesforceServiceWrappers.ApiCalloutEventArgs.Source.MetadataAPI:
 					OnMetadataApiCallout(sender, e);
 					break;
-				case SalesforceServiceWrappers.ApiCalloutEventArgs.Source.Partner:
+				case SalesforceServiceWrappers.ApiCalloutEventArgs.Source.PartnerAPI:
 					UpdateApiCalloutStatus(e, A.EncryptedStrings.Get(111615));
 					break;
-				case SalesforceServiceWrappers.ApiCalloutEventArgs.Source.Sql:
+				case SalesforceServiceWrappers.ApiCalloutEventArgs.Source.RestAPI:
 					UpdateApiCalloutStatus(e, A.EncryptedStrings.Get(111630));
 					break;
 			}
@@ -148,7 +149,7 @@ namespace PelroLor.G4S.Diagnostics.Controls
 			});
 			// Callouts can be raised off the UI thread, so the label is set through
 			// InvokeIfRequired.
-			A.ControlExtensions.InvokeIfRequired(this, () => apiCalloutStatusLabel.Text = statusText);
+			ControlParentExtensions.InvokeIfRequired(this, () => apiCalloutStatusLabel.Text = statusText);
 		}
 		private void OpenInBrowserButton_Click(object sender, EventArgs e)
 		{
@@ -311,7 +312,7 @@ namespace PelroLor.G4S.Diagnostics.Controls
 			podStatusMenuItem.Size = new System.Drawing.Size(152, 22);
 			podStatusMenuItem.Text = A.EncryptedStrings.Get(112639);
 			openInBrowserButton.DisplayStyle = ToolStripItemDisplayStyle.Image;
-			openInBrowserButton.Image = A.Resources.Web;
+			openInBrowserButton.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.Web;
 			openInBrowserButton.ImageTransparentColor = System.Drawing.Color.Magenta;
 			openInBrowserButton.Name = A.EncryptedStrings.Get(32987);
 			openInBrowserButton.Size = new System.Drawing.Size(23, 20);
@@ -322,12 +323,12 @@ namespace PelroLor.G4S.Diagnostics.Controls
 			{
 				workbenchMenuItem
 			});
-			toolsSplitButton.Image = A.Resources.TableHS;
+			toolsSplitButton.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.TableHS;
 			toolsSplitButton.ImageTransparentColor = System.Drawing.Color.Magenta;
 			toolsSplitButton.Name = A.EncryptedStrings.Get(19376);
 			toolsSplitButton.Size = new System.Drawing.Size(32, 20);
 			toolsSplitButton.Text = A.EncryptedStrings.Get(19376);
-			workbenchMenuItem.Image = A.Resources.workbench;
+			workbenchMenuItem.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.workbench;
 			workbenchMenuItem.Name = A.EncryptedStrings.Get(112697);
 			workbenchMenuItem.Size = new System.Drawing.Size(135, 22);
 			workbenchMenuItem.Text = A.EncryptedStrings.Get(112750);

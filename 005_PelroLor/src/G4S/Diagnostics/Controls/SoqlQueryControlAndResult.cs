@@ -317,13 +317,13 @@ namespace PelroLor.G4S.Diagnostics.Controls {
 
           SoslQuery soslQuery = new SoslQuery(query);
 
-          resultBool = soqlResult.Load(soslQuery, false);
+          resultBool = soqlResult.ExecuteQuery(soslQuery, false);
 
         }else {
 
           soqlQuery = new SoqlQuery(query);
 
-        resultBool = soqlResult.Load(soqlQuery, toolingApiToolStripButton.Checked, includeDeleteFields.Checked, excludeCountAggregate.Checked);
+        resultBool = soqlResult.ExecuteQuery(soqlQuery, toolingApiToolStripButton.Checked, excludeCountAggregate.Checked, includeDeleteFields.Checked);
         }
 
 
@@ -342,6 +342,12 @@ namespace PelroLor.G4S.Diagnostics.Controls {
         // The error text goes into the results pane rather than a dialog, and the finally block
         // always restores the cursor, even when parsing throws.
         string errorString = "Error loading query results for:" + SoqlText + "\n " + ex.Message;
+        // A SOQL text the parser rejects also gets the parser's messages.
+        if (!SoqlText.StartsWith("FIND", StringComparison.InvariantCultureIgnoreCase)) {
+          string parseErrors = SoqlResult.DescribeParseErrors(SoqlText);
+          if (parseErrors != null)
+            errorString += "\n" + parseErrors;
+        }
         Logging.Error(this, errorString, ex);
         //Set it to the tree view
         soqlResult.SetErrorText(errorString);
@@ -543,6 +549,45 @@ namespace PelroLor.G4S.Diagnostics.Controls {
       }
     }
 
+    /// <summary>
+    /// For an export that names parent records by one of the parent's own fields: the lookup
+    /// field localField of the query's object (pointing at parentEntityName) is replaced in the
+    /// query by the parent's field csvEntityField reached through the lookup's relationship, e.g.
+    /// AccountId becomes Account.Name.
+    /// </summary>
+    internal void DataExport_UpdateEntityField(string parentEntityName, string csvEntityField, string localField)
+    {
+      try
+      {
+        SoqlQuery query = new SoqlQuery(SoqlText);
+        string relationshipName = parentEntityName;
+        SalesforceField lookup = FieldService.Instance(query.PrimarySObjectType, SalesforceSession).FieldFromObject(localField);
+        if (lookup != null && !String.IsNullOrEmpty(lookup.relationshipName))
+        {
+          relationshipName = lookup.relationshipName;
+          if (lookup.referenceTo != null && lookup.referenceTo.Length > 0 && Array.IndexOf(lookup.referenceTo, parentEntityName) < 0)
+          {
+            Logging.WarnFormat(this, "{0}.{1} does not point at {2}", query.PrimarySObjectType, localField, parentEntityName);
+          }
+        }
+        query.RemoveField(localField);
+        query.AddField(relationshipName + "." + csvEntityField);
+        SoqlText = query.Query;
+      }
+      catch (SoqlParseException)
+      {
+        string msg = "Invalid Field : " + localField + ", see log for details";
+        Logging.Warn(this, msg);
+        ErrorMessage.ShowErrorMessage("Error", msg, null, null, null, true);
+      }
+      catch (Exception ex)
+      {
+        string msg = "Error replacing field " + localField + " with " + parentEntityName + "." + csvEntityField + " in query " + SoqlText + ", see log for details";
+        Logging.Error(this, msg, ex);
+        ErrorMessage.ShowErrorMessage("Error", msg, ex);
+      }
+    }
+
     internal void SetFields(params string[] fieldToBeQueried)
     {
       // No exception is caught here, so a parse failure reaches the caller.
@@ -573,7 +618,7 @@ namespace PelroLor.G4S.Diagnostics.Controls {
       // Clearing the editor also empties the results pane, so the grid never shows rows for text
       // that is gone.
       soqlQueryTextbox.Clear();
-      soqlResult.ClearAll();
+      soqlResult.ClearResults();
     }
 
     private void historyToolStripDropDownButton_Click(object sender, EventArgs e) {
@@ -680,7 +725,7 @@ namespace PelroLor.G4S.Diagnostics.Controls {
       this.runToolStripButton.AutoSize = false;
       this.runToolStripButton.Checked = true;
       this.runToolStripButton.CheckState = System.Windows.Forms.CheckState.Checked;
-      this.runToolStripButton.Image = Resources.ZoomHS;
+      this.runToolStripButton.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.ZoomHS;
       this.runToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.runToolStripButton.Name = "runToolStripButton";
       this.runToolStripButton.Size = new System.Drawing.Size(259, 22);
@@ -690,7 +735,7 @@ namespace PelroLor.G4S.Diagnostics.Controls {
       // buttonExecutionPlan
       // 
       this.buttonExecutionPlan.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-      this.buttonExecutionPlan.Image = Resources.ActualSizeHS;
+      this.buttonExecutionPlan.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.ActualSizeHS;
       this.buttonExecutionPlan.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.buttonExecutionPlan.Name = "buttonExecutionPlan";
       this.buttonExecutionPlan.Size = new System.Drawing.Size(23, 22);
@@ -706,7 +751,7 @@ namespace PelroLor.G4S.Diagnostics.Controls {
       // clearToolStripButton
       // 
       this.clearToolStripButton.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-      this.clearToolStripButton.Image = Resources.Erase;
+      this.clearToolStripButton.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.Erase;
       this.clearToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.clearToolStripButton.Name = "clearToolStripButton";
       this.clearToolStripButton.Size = new System.Drawing.Size(54, 22);
@@ -748,7 +793,7 @@ namespace PelroLor.G4S.Diagnostics.Controls {
       // 
       // recentSoqlToolStripButton
       // 
-      this.recentSoqlToolStripButton.Image = Resources.History;
+      this.recentSoqlToolStripButton.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.History;
       this.recentSoqlToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.recentSoqlToolStripButton.Name = "recentSoqlToolStripButton";
       this.recentSoqlToolStripButton.Size = new System.Drawing.Size(63, 22);
@@ -759,7 +804,7 @@ namespace PelroLor.G4S.Diagnostics.Controls {
       // 
       this.toolingApiToolStripButton.CheckOnClick = true;
       this.toolingApiToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-      this.toolingApiToolStripButton.Image = Resources.Tools;
+      this.toolingApiToolStripButton.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.Tools;
       this.toolingApiToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.toolingApiToolStripButton.Name = "toolingApiToolStripButton";
       this.toolingApiToolStripButton.Size = new System.Drawing.Size(23, 22);
@@ -769,7 +814,7 @@ namespace PelroLor.G4S.Diagnostics.Controls {
       // 
       this.includeDeleteFields.CheckOnClick = true;
       this.includeDeleteFields.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-      this.includeDeleteFields.Image = Resources.TableHS;
+      this.includeDeleteFields.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.TableHS;
       this.includeDeleteFields.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.includeDeleteFields.Name = "includeDeleteFields";
       this.includeDeleteFields.Size = new System.Drawing.Size(23, 22);
@@ -805,7 +850,7 @@ namespace PelroLor.G4S.Diagnostics.Controls {
       // 
       this.excludeCountAggregate.CheckOnClick = true;
       this.excludeCountAggregate.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-      this.excludeCountAggregate.Image = Resources.recycle;
+      this.excludeCountAggregate.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.recycle;
       this.excludeCountAggregate.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.excludeCountAggregate.Name = "excludeCountAggregate";
       this.excludeCountAggregate.Size = new System.Drawing.Size(23, 22);

@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using System.Windows.Forms;
 
 namespace PelroLor.S4S.Diagnostics.Controls
@@ -85,7 +86,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 tabControl.TabPages.Add(entityPage);
 
 
-                var result = apexControl.LoadApexById(entityId);
+                var result = apexControl.GetSingleScriptInformation(entityId);
 
             }
             apexClassesControl.Show();
@@ -159,11 +160,11 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     // A class that has just been created may not be in the loaded list yet. The
                     // list is reloaded once and the lookup repeated; if the class is still
                     // missing, the tab stays "NEW".
-                    var apexClass = apexClassesControl.GetApexClassById(e);
+                    var apexClass = apexClassesControl.GetApexEntity(e);
                     if (apexClass == null)
                     {
                         await PopulateClasses();
-                        apexClass = apexClassesControl.GetApexClassById(e);
+                        apexClass = apexClassesControl.GetApexEntity(e);
                     }
 
                     if (apexClass != null)
@@ -172,7 +173,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                         savedPage.Name = apexClass.Name;
                         savedControl.ClassName = apexClass.Name;
 
-                        apexClassesControl.SelectRowById(e);
+                        apexClassesControl.SetSelectedEntity(e);
                     }
                 }
             }

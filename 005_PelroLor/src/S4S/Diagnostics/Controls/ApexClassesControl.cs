@@ -11,6 +11,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Soql = PelroLor.G4S.SalesforceConnector.Soql;
 
 namespace PelroLor.S4S.Diagnostics.Controls
 {

@@ -409,7 +409,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 			}
 			else
 			{
-				ErrorMessage.ShowErrorMessage("Could not find Apex Class Symbol table", "Error finding : "+apexClassName);
+				ErrorMessage.ShowErrorMessage("Could not find Apex Class Symbol table", "Error finding : "+apexClassName, null);
 			}
 		}
 

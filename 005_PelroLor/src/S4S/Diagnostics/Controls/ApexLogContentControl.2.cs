@@ -12,6 +12,7 @@ using static PelroLor.S4S.Diagnostics.Controls.ContractExplorer;
 using PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers;
 using PelroLor.S4S.Diagnostics.Controls.ApexLogs.Timeline;
 using System.ComponentModel;
+using PelroLor.S4S.Diagnostics.Extensions;
 using PelroLor.S4S.Diagnostics.Controls.ApexLogs.ExecutedUnits;
 using static PelroLor.G4S.SalesforceConnector.Services.ApexLogService;
 
@@ -632,7 +633,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                         // Model is assigned on the worker thread before the rows are copied in, so
                         // it briefly refers to an empty table.
                         Model = f;
-                        detailDataTable.CopyToDataTable(f, LoadOption.OverwriteChanges);
+                        detailDataTable.AsEnumerable().CopyToDataTable(f, LoadOption.OverwriteChanges);
 
                     };
 

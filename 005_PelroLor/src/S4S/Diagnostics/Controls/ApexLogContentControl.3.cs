@@ -1,4 +1,3 @@
-using PelroLor.S4S.Common;
 using PropertyGridEx;
 using System;
 using System.Collections.Generic;
@@ -7,7 +6,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using static PelroLor.G4S.SalesforceConnector.Services.ApexLogService;
-using PelroLor.G4S.SalesforceConnector.Models.Apex;
 using PelroLor.G4S.Common;
 
 namespace PelroLor.S4S.Diagnostics.Controls
@@ -332,7 +330,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             {
                 // The line number is only recorded when the grid has focus or the row is already
                 // selected.
-                if (cb92d1c6edbb9c0e88bf9d89e2f62f4cb.Rows[e.RowIndex].Cells["Row"].Value is int num)
+                if (cb92d1c6edbb9c0e88bf9d89e2f62f4cb.Rows[e.RowIndex].Cells["LineNumber"].Value is int num)
                 {
                     SelectedLineNumber = num;
                 }
@@ -493,7 +491,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             var lineFromNext = true;
             foreach (DataGridViewRow row in cb92d1c6edbb9c0e88bf9d89e2f62f4cb.Rows)
             {
-                var logEvent = (string)row.Cells["Event"].Value;
+                var logEvent = (string)row.Cells["APPLICATION"].Value;
                 if (string.IsNullOrEmpty(logEvent))
                 {
                     continue;
@@ -502,29 +500,29 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 // and ends at the next METHOD_EXIT that also contains it.
                 if (lineFromNext && logEvent == "METHOD_ENTRY")
                 {
-                    if (!row.Cells["Description"].Value.ToString().Contains(lineFilter))
+                    if (!row.Cells["LoggingEvent"].Value.ToString().Contains(lineFilter))
                     {
                         continue;
                     }
                     lineFromNext = false;
-                    lineFrom = (int)row.Cells["Row"].Value;
+                    lineFrom = (int)row.Cells["LineNumber"].Value;
                     continue;
                 }
                 if (!lineFromNext)
                 {
                     if (logEvent == "METHOD_EXIT")
                     {
-                        if (!row.Cells["Description"].Value.ToString().Contains(lineFilter))
+                        if (!row.Cells["LoggingEvent"].Value.ToString().Contains(lineFilter))
                         {
                             continue;
                         }
-                        lineTo = (int)row.Cells["Row"].Value;
+                        lineTo = (int)row.Cells["LineNumber"].Value;
                         break;
                     }
                 }
             }
 
-            LineNumberFilter = $"(Row >= {lineFrom} AND Row <= {lineTo})";
+            LineNumberFilter = $"(Line >= {lineFrom} AND Line <= {lineTo})";
             SetFilter();
         }
 
@@ -532,7 +530,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
         {
             // The search text is escaped so it matches literally inside the DataColumn LIKE
             // expression.
-            LoggingTextFilter = $"(Description LIKE '%{EscapeLikeValue(c5aa12f52cf18403a21471511da4bc3fe.Text)}%')";
+            LoggingTextFilter = $"(Message LIKE '%{EscapeLikeValue(c5aa12f52cf18403a21471511da4bc3fe.Text)}%')";
             SetFilter();
         }
 
@@ -581,7 +579,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             // build query
             var fullFilter = string.Empty;
             // The active filters are joined with AND in this order: line range, level, text. For
-            // example, a range and a level give "(Row >= 5 AND Row <= 9) AND <level filter>".
+            // example, a range and a level give "(Line >= 5 AND Line <= 9) AND <level filter>".
             if (!string.IsNullOrEmpty(LineNumberFilter))
             {
                 fullFilter = LineNumberFilter;
@@ -631,7 +629,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             // A single entry shows everything from its row onward. Several entries show only those
             // exact rows.
             if (findLinesForEvents.Count == 1) {
-                var filter = $"(Row >= {findLinesForEvents[0].RowNumber})";
+                var filter = $"(Line >= {findLinesForEvents[0].RowNumber})";
                 SetLogEntries(filter, true);
                 return;
             }
@@ -641,7 +639,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 ids.Add(ale.RowNumber);
             }
 
-            var filter1 = "Row in (" + string.Join(", ", ids) + ")";
+            var filter1 = "Line in (" + string.Join(", ", ids) + ")";
             SetLogEntries(filter1, true);
         }
     }

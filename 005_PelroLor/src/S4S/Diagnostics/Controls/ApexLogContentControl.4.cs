@@ -1,13 +1,11 @@
 using Aga.Controls.Tree;
 using PelroLor.G4S.Diagnostics;
-using PelroLor.G4S.Diagnostics.Dialogs;
 using PelroLor.G4S.SalesforceConnector;
-using PelroLor.G4S.SalesforceConnector.Services.ApexLogService;
-using PelroLor.G4S.SalesforceConnector.Services.ApexLogService.LogMessageAttribute;
+using static PelroLor.G4S.SalesforceConnector.Services.ApexLogService;
+using static PelroLor.G4S.SalesforceConnector.Services.ApexLogService.LogMessageAttribute;
 using PelroLor.S4S.Diagnostics.Controls.ApexLogs.Timeline;
 using PelroLor.S4S.Diagnostics.Dialogs;
 using PelroLor.S4S.Diagnostics.Extensions;
-using PelroLor.S4S.Diagnostics.Forms;
 using Microsoft.Msagl.Drawing;
 using System;
 using System.CodeDom.Compiler;
@@ -111,7 +109,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             if (SelectedLineNumber > 0)
             {
                 var firstOrDefault = (from row in dataGrid.Rows.Cast<DataGridViewRow>()
-                                      where int.TryParse(row.Cells["LineNumber"].Value as string, out var r) && r == SelectedLineNumber
+                                      where row.Cells["LineNumber"].Value is int r && r == SelectedLineNumber
                                       select row).FirstOrDefault();
 
                 if (firstOrDefault != null)

@@ -10,15 +10,14 @@ using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.Soql;
-using PelroLor.S4S.Diagnostics.Commands;
 using PelroLor.S4S.Diagnostics.Controls.ApexLogs;
 using PelroLor.S4S.Diagnostics.Dialogs;
 using PelroLor.S4S.Diagnostics.Formatters;
 using PelroLor.S4S.Diagnostics.Properties;
-using PelroLor.S4S.Diagnostics.Workers;
 
 namespace PelroLor.S4S.Diagnostics.Controls
 {
+    using Resources = PelroLor.S4S.Diagnostics.Properties.Resources;
     public partial class ApexLogContentControl : SalesforceUserControl
     {
         /// <summary>
@@ -191,7 +190,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                         {
                             // The cast assumes the RowNumber column always holds a boxed int. Any
                             // other type throws here while the menu is being built.
-                            var nRowNumber = (int)dataGridView1.Rows[oDataGridView1HitTestInfo.RowIndex].Cells["RowNumber"]
+                            var nRowNumber = (int)dataGridView1.Rows[oDataGridView1HitTestInfo.RowIndex].Cells["LineNumber"]
                                 .Value;
                             oApexLogEntry = Model.FindByRowNumber(nRowNumber);
                             if (oApexLogEntry != null)

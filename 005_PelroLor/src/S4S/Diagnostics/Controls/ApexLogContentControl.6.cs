@@ -1,13 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
-using PelroLor.S4S.Diagnostics.ApexLogs.ApexLogViews.GetApexLogDetail;
-using PelroLor.S4S.Diagnostics.Common;
-using PelroLor.S4S.Diagnostics.Controls.ApexLogs.ApexLogView.GetApexLogView;
-using PelroLor.S4S.Diagnostics.Controls.ApexLogs.ApexLogView.GetApexLogView.Node;
-using PelroLor.S4S.Diagnostics.Controls.Helpers;
-using PelroLor.S4S.Diagnostics.Controls.Nodes;
-using PelroLor.S4S.Diagnostics.Controls.Nodes.SqlQuery;
+using PelroLor.S4S.Diagnostics.Extensions;
 using log4net;
 
 namespace PelroLor.S4S.Diagnostics.Controls

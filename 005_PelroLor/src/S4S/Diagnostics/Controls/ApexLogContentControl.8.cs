@@ -1,7 +1,6 @@
 using PelroLor.G4S.Common;
 using PelroLor.G4S.Common.Cache;
 using PelroLor.G4S.SalesforceConnector;
-using PelroLor.G4S.SalesforceConnector.Services.ApexLogService;
 using PelroLor.S4S.Diagnostics.Controls.ApexLogs;
 using System;
 using System.Windows.Forms;

@@ -9,7 +9,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
     using PelroLor.G4S.SalesforceConnector.Services;
     using PelroLor.S4S.Diagnostics.Controls.ApexLogs;
     using PelroLor.S4S.Diagnostics.Dialogs;
-    using PelroLor.S4S.Diagnostics.Helpers;
+    using PelroLor.S4S.Diagnostics.Formatters;
     using Messages = Common.Messages;
 
     public partial class ApexLogContentControl : SalesforceUserControl
@@ -80,7 +80,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     {
                         Name = "LineNumber",
                         HeaderText = "LineNumber",
-                        DataPropertyName = "LineNumber",
+                        DataPropertyName = ApexLogService.LineNumberColumnName,
                         Width = 50,
                     };
                     int index = _dataGridViewForApexLogContent.Columns.Add(column1);
@@ -90,7 +90,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     {
                         Name = "Time",
                         HeaderText = "RunningTime",
-                        DataPropertyName = "Time",
+                        DataPropertyName = ApexLogService.LoggingTimeColumnName,
                         Width = 75,
                     };
                     column2.DefaultCellStyle.FormatProvider = new TimeSpanFormatter();
@@ -102,7 +102,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     {
                         Name = "ELAPSED",
                         HeaderText = "StepTime",
-                        DataPropertyName = "Elapsed",
+                        DataPropertyName = ApexLogService.TimeElapsedColumnName,
                         Width = 75,
                     };
                     int index4 = _dataGridViewForApexLogContent.Columns.Add(column4);
@@ -112,7 +112,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     {
                         Name = "EXECUTION_UNIT",
                         HeaderText = "EXECUTION_UNIT",
-                        DataPropertyName = "EXECUTIONUNIT",
+                        DataPropertyName = ApexLogService.TimeElapsedTicksColumnName,
                         Width = 75,
                         Visible = false,
                     };
@@ -123,7 +123,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     {
                         Name = "APPLICATION",
                         HeaderText = "Application",
-                        DataPropertyName = "APPLICATION",
+                        DataPropertyName = ApexLogService.LoggingEventColumnName,
                         Width = 130,
                     };
                     int index5 = _dataGridViewForApexLogContent.Columns.Add(applicationColumn);
@@ -133,7 +133,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     {
                         Name = "Operation2",
                         HeaderText = "Operation2",
-                        DataPropertyName = "Operation2",
+                        DataPropertyName = "Info 1",
                         Width = 60,
                     };
                     int index7 = _dataGridViewForApexLogContent.Columns.Add(column5);
@@ -143,7 +143,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     {
                         Name = "Info1",
                         HeaderText = "Info1",
-                        DataPropertyName = "Info1",
+                        DataPropertyName = "Info 2",
                         Width = 70,
                     };
                     int index8 = _dataGridViewForApexLogContent.Columns.Add(column6);
@@ -153,7 +153,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     {
                         Name = "LoggingEvent",
                         HeaderText = "LoggingEvent",
-                        DataPropertyName = "LoggingEvent",
+                        DataPropertyName = ApexLogService.MessageColumnName,
                     };
                     column9.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
                     column9.MinimumWidth = 200;
@@ -207,17 +207,17 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 // differ when the text is filtered to key events.
                 _toolStripStatusLabelLineCount.Text = string.Format(Messages.ApexLogContentControl_HandleWhenSelectedRecord_RowCount, dataSet.Tables[0].Rows.Count, content.Count(i => i == '\n'));
 
-                var dataTable = dataSet.Tables[ApexLogService.LOGINFOTABLE];
-                var lastProcessedStatement = dataTable.Rows.Find(ApexLogService.CPUTIME);
+                var dataTable = dataSet.Tables["metaLog"];
+                var lastProcessedStatement = dataTable.Rows.Find(ApexLogService.LogMessage.CUMULATIVE_LIMIT_USAGE.ToString());
                 _toolStripStatusLabelLastStatementTime.Visible = (lastProcessedStatement != null);
 
-                var lastRowInformation = dataTable.Rows.Find(ApexLogService.LIMIT_USAGE_FORNS);
+                var lastRowInformation = dataTable.Rows.Find(ApexLogService.LogMessage.LIMIT_USAGE_FOR_NS.ToString());
                 _toolStripStatusLabelLastRowInformation.Visible = (lastRowInformation != null);
 
                 if (_toolStripStatusLabelLastRowInformation.Visible)
                 {
                     // If the value is not a string, this becomes null.
-                    string information = lastRowInformation[ApexLogService.Info2ColumnName] as string;
+                    string information = lastRowInformation["Value"] as string;
 
                     if (information.StartsWith("Number"))
                     {
@@ -257,7 +257,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
                     // Using "as int?" gives null for DBNull or a non-int value, so no line is
                     // appended and LastSelectedLineNumber becomes null.
-                    int? lastRowNumber = lastRowInformation["LineNumber"] as int?;
+                    int? lastRowNumber = lastRowInformation[ApexLogService.LineNumberColumnName] as int?;
                     if (lastRowNumber.HasValue)
                     {
                         information = string.Concat(information, "   Line:", lastRowNumber.Value, "   ");
@@ -275,7 +275,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     GetLogContentSID(selectedObjectId);
                 }
 
-                _toolStripToolstripLogLevelsControl.SetLogLevelInfo(dataSet);
+                _toolStripToolstripLogLevelsControl.PopulateLogLevels(dataSet);
             }
             catch (Exception ex)
             {
@@ -477,7 +477,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
         /// The checks run in this order, and the first substring found decides the style. Text
         /// matching none of them returns null.
         /// </summary>
-        private DataGridViewCellStyle StyleForLogMessage(String stringValue)
+        private DataGridViewCellStyle StyleForLogMessageByContent(String stringValue)
         {
             if (stringValue.Contains(".startProcess"))
             {

@@ -21,7 +21,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 {
     public class ApexLogControl : SalesforceUserControl, Cometd.Bayeux.Client.IMessageListener
     {
-        private readonly Dictionary<Id, Image> TimelineImages = new Dictionary<Id, Image>();
+        private readonly Dictionary<Id, System.Drawing.Image> TimelineImages = new Dictionary<Id, System.Drawing.Image>();
 
         private Timer _traceFlagClockTimer;
 
@@ -90,7 +90,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
             _cbCreateTrace.Checked = false;
 
-            _apexLogGrid.Updating();
+            _apexLogGrid.ClearResults();
         }
 
         private async void OnLoggingLevelUpdate(object sender, EventArgs e)
@@ -256,12 +256,12 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 _apexLogGrid.AdditionalColumns.Clear();
                 _apexLogGrid.ColumnNamesToHide.Clear();
                 _apexLogGrid.ColumnNamesToHide.Add(ApexLog.Fields.LogUserId.Name);
-                _apexLogGrid.ColumnNamesToHide.Add(ApexLog.Fields.LogUser.ChildLookupInfo.DependentField.Name);
+                _apexLogGrid.ColumnNamesToHide.Add(ApexLog.Fields.LogUser(User.Fields.Id).Name);
                 _apexLogGrid.ColumnNamesToHide.Add(ApexLog.Fields.Location.Name);
 
 
                 _apexLogGrid.ColumnsToRename.Clear();
-                _apexLogGrid.ColumnsToRename.Add(ApexLog.Fields.LogUser.Name,  new DataGridViewTextBoxColumn { Name = "User", DefaultCellStyle = { Alignment = DataGridViewContentAlignment.MiddleLeft } });
+                _apexLogGrid.ColumnsToRename.Add(ApexLog.Fields.LogUser(User.Fields.Name).Name,  new DataGridViewTextBoxColumn { Name = "User", DefaultCellStyle = { Alignment = DataGridViewContentAlignment.MiddleLeft } });
                 _apexLogGrid.ColumnsToRename.Add(ApexLog.Fields.StartTime.Name, new DataGridViewTextBoxColumn
                 {
                     Name = "Start Time",
@@ -307,7 +307,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 _apexLogGrid.CellDoubleClick += OnApexLogGridCellDoubleClick;
 
 
-                var logFound = _apexLogGrid.DisplaySoqlResult(soql);
+                var logFound = _apexLogGrid.ExecuteQuery(soql);
                 // The column gets its index only once DisplaySoqlResult has added it to the grid,
                 // so this must come after that call.
                 TimelineColumnIndex = timelineImageColumn.Index;
@@ -483,6 +483,16 @@ namespace PelroLor.S4S.Diagnostics.Controls
         {
             FilterDateTime = null;
             RefreshLogs(null, !_tsbRefreshFlag.Checked);
+        }
+
+        /// <summary>
+        /// Lists only the given log, so its row is the selected one, and loads its content.
+        /// </summary>
+        public void LoadLogAndSelect(G4S.SalesforceConnector.Id apexLogId)
+        {
+            RefreshLogs(apexLogId, false);
+            Key = apexLogId;
+            LoadLog(apexLogId);
         }
 
         internal void LoadLog(G4S.SalesforceConnector.Id apexLogId)

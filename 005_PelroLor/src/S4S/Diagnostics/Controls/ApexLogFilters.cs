@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.Common.UI;
 using PelroLor.G4S.SalesforceConnector.Services;
 // ReSharper disable LocalizableElement
 

@@ -6,6 +6,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
     using System.Drawing;
     using System.Text;
     using System.Threading.Tasks;
+    using Task = System.Threading.Tasks.Task;
     using System.Windows.Forms;
     using G4S.Common;
     using G4S.SalesforceConnector;

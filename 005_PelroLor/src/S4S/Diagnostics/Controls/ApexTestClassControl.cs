@@ -7,7 +7,6 @@ using PelroLor.G4S.SalesforceConnector.SalesforceApex;
 using PelroLor.G4S.SalesforceConnector.SalesforceTooling;
 using PelroLor.G4S.Diagnostics;
 using PelroLor.S4S.Diagnostics.Controls.ApexTestControls.ApexTestSelectorTreeView;
-using PelroLor.S4S.Diagnostics.Controls.Logging;
 using PelroLor.S4S.Diagnostics.Dialogs;
 using log4net;
 using System;
@@ -17,8 +16,14 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using ApexClass = PelroLor.G4S.SalesforceConnector.Entities.ApexClass;
+using ApexTestQueueItem = PelroLor.G4S.SalesforceConnector.Entities.ApexTestQueueItem;
+using LogInfo = PelroLor.G4S.SalesforceConnector.SalesforceApex.LogInfo;
+using Image = System.Drawing.Image;
 namespace PelroLor.S4S.Diagnostics.Controls
 {
+    using Resources = PelroLor.S4S.Diagnostics.Properties.Resources;
+
     /// <summary>
     /// Panel for finding an org's Apex test classes, checking classes and methods in a tree, and
     /// running them either synchronously through ApexSynchronousTestResultsInstance or as queued
@@ -290,7 +295,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 				try
 				{
 					this.ApexTestResultsInstance.Show();
-					await this.ApexTestResultsInstance.EnqueueAllTestsAsync(true, this.MaxFailedTests, this.SkipCodeCoverage, selectedTest.Value);
+					await this.ApexTestResultsInstance.EnqueueTestClassesAsync(true, this.MaxFailedTests, this.SkipCodeCoverage, selectedTest.Value);
 				}
 				catch (TaskCanceledException cancelledException)
 				{
@@ -969,6 +974,17 @@ namespace PelroLor.S4S.Diagnostics.Controls
 		internal void CheckTestClasses(List<Id> classIds)
 		{
 			this.testsTreeView.CheckTestClasses(classIds);
+		}
+
+		/// <summary>
+		/// Shows a failed test's stack trace in the synchronous results.
+		/// </summary>
+		internal void ReturnStackTrace(string fullClassName, string stackTrace)
+		{
+			if (this.ApexSynchronousTestResultsInstance != null)
+			{
+				this.ApexSynchronousTestResultsInstance.ShowStackTrace(fullClassName, stackTrace);
+			}
 		}
 		protected override void Dispose(bool disposing)
 		{

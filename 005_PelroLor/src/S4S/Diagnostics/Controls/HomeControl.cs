@@ -175,6 +175,15 @@ namespace PelroLor.S4S.Diagnostics.Controls
             }
         }
 
+        /// <summary>
+        /// A request to close a tab (a middle click on its header): the tab is hidden as when its
+        /// checkbox is cleared, so the choice is saved.
+        /// </summary>
+        internal void RequestClose_Click(TabPage tab)
+        {
+            Hide(tab);
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)

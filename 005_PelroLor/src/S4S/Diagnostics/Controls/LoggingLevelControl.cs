@@ -489,6 +489,49 @@ namespace PelroLor.S4S.Diagnostics.Controls
 			return getLogLevelFromLoggingLevel(categoryLevel);
 		}
 
+		/// <summary>
+		/// The level the log-level menus show as checked for a category: the level chosen in its
+		/// combo box, or NA when the box is blank or the category has none.
+		/// </summary>
+		internal LogLevel LoggingLevelOptionFor(LogMessageCategory category)
+		{
+			return GetLogCategory(category);
+		}
+
+		/// <summary>
+		/// A level picked in a log-level menu: selects it in the category's combo box, which raises
+		/// LoggingLevelChanged for every listener. NA selects None.
+		/// </summary>
+		internal void SetLoggingCategoryMenuLevel(LogMessageCategory category, LogLevel level)
+		{
+			SetLoggingLevel(category, level);
+		}
+
+		/// <summary>
+		/// Takes a level chosen elsewhere (another logging level panel) into this panel's combo box
+		/// for the category. A category without a combo box changes nothing.
+		/// </summary>
+		public void UpdateLogLevels(LogCategory category, LogCategoryLevel level)
+		{
+			ComboBox comboBox = null;
+			foreach (var candidate in new[] {comboBoxApex, comboBoxDatabase, comboBoxWorkflow, comboBoxVisualForce, comboBoxSystem, comboBoxProfiling, comboBoxCallout, comboBoxValidation})
+			{
+				if (getLogCategoryFromCombo(candidate)==category)
+				{
+					comboBox = candidate;
+					break;
+				}
+			}
+			if (comboBox==null) return;
+
+			// Only a different level is set, so levels passed back and forth between panels do not
+			// raise LoggingLevelChanged again.
+			if (!(comboBox.SelectedItem is LogCategoryLevel) || (LogCategoryLevel) comboBox.SelectedItem!=level)
+			{
+				comboBox.SelectedItem = level;
+			}
+		}
+
 		internal void FetchLogLevelFromOrgUsingTooling(SalesforceSession session, DebugLevel dl)
 		{
 			// Reads the debug-level record from the org again by its Id, so the panel shows the
@@ -885,7 +928,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
 		#region Partner log category methods
 
-		internal void SetLoggingLevel(SalesforcePartner.LogCategory category, SalesforcePartner.LogCategoryLevel level)
+		internal void SetLoggingLevel(SalesforceTooling.LogCategory category, SalesforceTooling.LogCategoryLevel level)
 		{
 		}
 
@@ -952,12 +995,12 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
 			if (comboBoxApex.SelectedItem is LogCategoryLevel)
 			{
-				list.Add(new SalesforceTooling.LogInfo() {category = SalesforceTooling.LogCategory.Apex, level = (SalesforceTooling.LogCategoryLevel) comboBoxApex.SelectedItem});
+				list.Add(new SalesforceTooling.LogInfo() {category = SalesforceTooling.LogCategory.Apex_code, level = (SalesforceTooling.LogCategoryLevel) comboBoxApex.SelectedItem});
 			}
 
 			if (comboBoxProfiling.SelectedItem is LogCategoryLevel)
 			{
-				list.Add(new SalesforceTooling.LogInfo() {category = SalesforceTooling.LogCategory.ApexProfiling, level = (SalesforceTooling.LogCategoryLevel) comboBoxProfiling.SelectedItem});
+				list.Add(new SalesforceTooling.LogInfo() {category = SalesforceTooling.LogCategory.Apex_profiling, level = (SalesforceTooling.LogCategoryLevel) comboBoxProfiling.SelectedItem});
 			}
 
 			if (comboBoxSystem.SelectedItem is LogCategoryLevel)

@@ -1,5 +1,5 @@
 using PelroLor.S4S.Diagnostics.Controls.ApexLogs;
-using PelroLor.SFDC.Tooling.Deployment.PackageCreation;
+using static PelroLor.SFDC.Tooling.Deployment.PackageCreation;
 using System;
 using System.Drawing;
 

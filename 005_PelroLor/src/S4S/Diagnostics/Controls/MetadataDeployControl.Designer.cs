@@ -93,7 +93,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 			// 
 			// _btnOpenFile
 			// 
-			this._btnOpenFile.Image = global::PelroLor.S4S.Diagnostics.Controls.Properties.Resources.OpenFile;
+			this._btnOpenFile.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.OpenFile;
 			this._btnOpenFile.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this._btnOpenFile.Name = "_btnOpenFile";
 			this._btnOpenFile.Size = new System.Drawing.Size(116, 22);
@@ -103,7 +103,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 			// 
 			// _btnChooseDirectory
 			// 
-			this._btnChooseDirectory.Image = global::PelroLor.S4S.Diagnostics.Controls.Properties.Resources.OpenSelectedItemHS;
+			this._btnChooseDirectory.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.OpenSelectedItemHS;
 			this._btnChooseDirectory.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this._btnChooseDirectory.Name = "_btnChooseDirectory";
 			this._btnChooseDirectory.Size = new System.Drawing.Size(146, 22);
@@ -115,7 +115,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 			// _btnContinueInteraction
 			// 
 			this._btnContinueInteraction.CheckOnClick = true;
-			this._btnContinueInteraction.Image = global::PelroLor.S4S.Diagnostics.Controls.Properties.Resources.icon_deploy;
+			this._btnContinueInteraction.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.icon_deploy;
 			this._btnContinueInteraction.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this._btnContinueInteraction.Name = "_btnContinueInteraction";
 			this._btnContinueInteraction.Size = new System.Drawing.Size(137, 22);
@@ -135,7 +135,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 			// 
 			// _btnGetLastRecentJob
 			// 
-			this._btnGetLastRecentJob.Image = global::PelroLor.S4S.Diagnostics.Controls.Properties.Resources.RefreshDocViewHS;
+			this._btnGetLastRecentJob.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.RefreshDocViewHS;
 			this._btnGetLastRecentJob.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this._btnGetLastRecentJob.Name = "_btnGetLastRecentJob";
 			this._btnGetLastRecentJob.Size = new System.Drawing.Size(135, 22);
@@ -145,7 +145,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 			// _btnCancelDeploy
 			// 
 			this._btnCancelDeploy.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this._btnCancelDeploy.Image = global::PelroLor.S4S.Diagnostics.Controls.Properties.Resources.DeleteRed;
+			this._btnCancelDeploy.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.DeleteRed;
 			this._btnCancelDeploy.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this._btnCancelDeploy.Name = "_btnCancelDeploy";
 			this._btnCancelDeploy.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
@@ -175,7 +175,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 			// _btnReDeploy
 			// 
 			this._btnReDeploy.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this._btnReDeploy.Image = global::PelroLor.S4S.Diagnostics.Controls.Properties.Resources.CameraOrbit_32x;
+			this._btnReDeploy.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.CameraOrbit_32x;
 			this._btnReDeploy.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this._btnReDeploy.Name = "_btnReDeploy";
 			this._btnReDeploy.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;

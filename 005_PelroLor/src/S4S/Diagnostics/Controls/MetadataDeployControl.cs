@@ -4,7 +4,6 @@ using PelroLor.G4S.SalesforceConnector;
 using PelroLor.G4S.SalesforceConnector.Metadata;
 using PelroLor.G4S.SalesforceConnector.SalesforceMetadata;
 using PelroLor.S4S.Diagnostics.Dialogs;
-using PelroLor.S4S.Diagnostics.Model;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -154,7 +153,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 TestLevel testLevel = TestLevel.NoTestRun;
                 // The combo item text must match a TestLevel name. If parsing fails, testLevel
                 // stays NoTestRun and deployOptions.testLevel is not set.
-                if (EnumHelper<TestLevel>.TryParse(_cmbTestLevel.SelectedItem.ToString(), ref testLevel))
+                if (EnumHelper<TestLevel>.TryParse(_cmbTestLevel.SelectedItem.ToString(), out testLevel))
                 {
                     deployOptions.testLevel = testLevel;
                 }

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ICSharpCode.TextEditor.Gui.CompletionWindow;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.Diagnostics;
 using PelroLor.G4S.Diagnostics.Controls;

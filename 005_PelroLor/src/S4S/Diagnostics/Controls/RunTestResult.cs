@@ -1,5 +1,5 @@
 using System;
-using PelroLor.G4S.SalesforceConnector.SalesforceApex;
+using PelroLor.G4S.SalesforceConnector.SalesforceMetadata;
 
 namespace PelroLor.S4S.Diagnostics.Controls
 {

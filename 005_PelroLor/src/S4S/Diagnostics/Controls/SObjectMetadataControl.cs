@@ -17,6 +17,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
     using System.Xml;
     using System.Xml.Linq;
     using PelroLor.G4S.SalesforceConnector.SalesforceMetadata;
+    using Encoding = System.Text.Encoding;
 
     public partial class SObjectMetadataControl
         : SalesforceUserControl
@@ -413,6 +414,47 @@ namespace PelroLor.S4S.Diagnostics.Controls
             }
 
             this.SObjectToRetrieveToolStripTextBox.Text = sObjectName;
+        }
+
+        /// <summary>
+        /// Lists the org's components of the chosen metadata type (all types when none is
+        /// chosen) as a tree of their file properties.
+        /// </summary>
+        private void ListTypes_Click(object sender, EventArgs e)
+        {
+            var packageName = GetPackageName();
+            Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+            try
+            {
+                MetadataServiceWrapper metadataService = SalesforceSession.GetMetadataService();
+                var types = string.IsNullOrWhiteSpace(packageName)
+                    ? metadataService.MetadataTypes(false)
+                    : new List<string> { packageName };
+
+                var fileProperties = new List<FileProperties>();
+                // listMetadata takes at most three queries per call.
+                for (int i = 0; i < types.Count; i += 3)
+                {
+                    var queries = types.Skip(i).Take(3).Select(t => new ListMetadataQuery { type = t }).ToArray();
+                    var items = metadataService.listMetadata(queries, SalesforceSession.ApiVersion);
+                    if (items != null)
+                    {
+                        fileProperties.AddRange(items);
+                    }
+                }
+
+                this.FillTreeFromList(fileProperties.OrderBy(f => f.fullName ?? f.fileName).ToArray());
+            }
+            catch (Exception exception)
+            {
+                string message = "Failed to list the metadata" + (string.IsNullOrWhiteSpace(packageName) ? string.Empty : " of type " + packageName) + Environment.NewLine + exception.Message;
+                Logging.Error(this, message, exception);
+                ErrorMessage.ShowErrorMessage("Error Message", message, exception, null, null, false);
+            }
+            finally
+            {
+                Cursor.Current = System.Windows.Forms.Cursors.Default;
+            }
         }
 
         private void SObjectToRetrieveToolStripTextBox_KeyPress(object sender, KeyPressEventArgs e)

@@ -2,16 +2,13 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.Controls.Extensions;
 using PelroLor.G4S.Diagnostics;
 using PelroLor.G4S.SalesforceConnector;
-using PelroLor.G4S.SalesforceConnector.MetaData;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.SalesforceTooling;
 using PelroLor.G4S.SalesforceConnector.ToolingServiceWrappers;
 using ICSharpCode.TextEditor;
 using ICSharpCode.TextEditor.Document;
-using PelroLor.G4S.Common.Helpers;
 using PelroLor.G4S.SalesforceConnector.Data;
 using DeleteResult = PelroLor.G4S.SalesforceConnector.SalesforcePartner.DeleteResult;
 

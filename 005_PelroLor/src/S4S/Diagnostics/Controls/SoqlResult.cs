@@ -15,9 +15,9 @@ using PelroLor.G4S.Diagnostics;
 using PelroLor.G4S.SalesforceConnector;
 using PelroLor.G4S.SalesforceConnector.DataSource;
 using PelroLor.G4S.SalesforceConnector.Entities;
-using PelroLor.G4S.SalesforceConnector.PartnerWrappers;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.Soql;
+using PelroLor.G4S.SalesforceConnector.Soql.Parsing;
 using PelroLor.G4S.SalesforceConnector.Sosl;
 using PelroLor.G4S.SalesforceConnector.SalesforcePartner;
 using PelroLor.G4S.SalesforceConnector.ToolingServiceWrappers;
@@ -25,6 +25,7 @@ using PelroLor.S4S.Diagnostics.Controls.SoqlControls;
 using PelroLor.S4S.Diagnostics.Dialogs;
 using PelroLor.S4S.Diagnostics.Formatters;
 using Tooling = PelroLor.G4S.SalesforceConnector.SalesforceTooling;
+using StringTable = A.EncryptedStrings;
 
 namespace PelroLor.S4S.Diagnostics.Controls
 {
@@ -144,6 +145,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     message = ex.Message;
                 }
                 message += string.Format(StringTable.Get(62588), Environment.NewLine, query.Query);
+                message = AppendParseErrors(message, query);
                 SetErrorText(message);
                 Logging.Error(this, StringTable.Get(62625) + ex.SalesforceCode, ex);
                 additionalColumnGrid.DataSource = new DataTable();
@@ -152,6 +154,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             catch (Exception ex)
             {
                 string message = string.Format(StringTable.Get(62690), ex.Message, Environment.NewLine, query.Query);
+                message = AppendParseErrors(message, query);
                 SetErrorText(message);
                 Logging.Error(this, StringTable.Get(62733) + query.Query, ex);
                 additionalColumnGrid.DataSource = new DataTable();
@@ -217,6 +220,44 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 additionalColumnGrid.DataSource = new DataTable();
                 return false;
             }
+        }
+
+        /// <summary>
+        /// A query that failed and that the SOQL parser also rejects gets the parser's messages
+        /// below the error, so a syntax slip shows where it is.
+        /// </summary>
+        private static string AppendParseErrors(string message, SoqlQuery query)
+        {
+            if (query == null || query.SuccessfullyParsed)
+            {
+                return message;
+            }
+            string parseErrors = DescribeParseErrors(query.Query);
+            return parseErrors == null ? message : message + Environment.NewLine + parseErrors;
+        }
+
+        /// <summary>
+        /// The SOQL parser's errors for a query text, one a line with the position each stands at,
+        /// or null when the text parses.
+        /// </summary>
+        internal static string DescribeParseErrors(string queryText)
+        {
+            if (string.IsNullOrWhiteSpace(queryText))
+            {
+                return null;
+            }
+            string text = queryText.Trim();
+            ParseTree tree = new Parser(new Scanner()).Parse(text);
+            if (tree.Errors.Count == 0)
+            {
+                return null;
+            }
+            List<string> lines = new List<string>();
+            foreach (ParseError error in tree.Errors)
+            {
+                lines.Add(string.Format("SOQL parse error at position {0}: {1}", error.Position, error.Message));
+            }
+            return string.Join(Environment.NewLine, lines.ToArray());
         }
 
         public void SetErrorText(string errorMessage)
@@ -385,7 +426,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     // The object and field are then rejoined.
                     if (columnName.Contains(StringTable.Get(13028)))
                     {
-                        if (FieldService.FieldNameParts(field, ref objectName, ref fieldName))
+                        if (FieldService.FieldNameParts(field, out objectName, out fieldName))
                         {
                             fieldName = RemoveNamespacePrefix(session, fieldName);
                             columnName = objectName + StringTable.Get(13028) + fieldName;

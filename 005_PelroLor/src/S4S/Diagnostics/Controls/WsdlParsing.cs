@@ -585,7 +585,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                         Exception exc = (Exception)ev.UserState;
                         Logging.Error(this, "Error encountered in generating classes, " + exc.Message, exc);
                         sMsg = Diagnostics.Dialogs.ErrorMessage.ErrorMsgPreamble + Environment.NewLine + Environment.NewLine + exc.Message;
-                        m_WsdlParsingApexClasses.InsertResult(ev.ProgressPercentage, sMsg, false);
+                        m_WsdlParsingApexClasses.UpdateProgress(ev.ProgressPercentage, sMsg, false);
                         ErrorMessage.ShowWsdl2ApexErrorMessage("Error", sMsg, exc);
                         m_WsdlParsingApexClasses.Busy = false;
                         if (ToolstrpGenerateApcClses != null) ToolstrpGenerateApcClses.Enabled = true;
@@ -603,7 +603,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                             m_WsdlParsingApexClasses.SourceWsdlUrl = null;
                         }
 
-                        m_WsdlParsingApexClasses.InsertResult(ev.ProgressPercentage, string.Empty, true);
+                        m_WsdlParsingApexClasses.UpdateProgress(ev.ProgressPercentage, string.Empty, true);
                         m_WsdlParsingApexClasses.AddApexClass(anApexClass);
                     
                     }
@@ -613,7 +613,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     if (ev.ProgressPercentage == 100)
                     {
                         // end of processing...
-                        m_WsdlParsingApexClasses.InsertResult(ev.ProgressPercentage, string.Empty, false);
+                        m_WsdlParsingApexClasses.UpdateProgress(ev.ProgressPercentage, string.Empty, false);
                         m_WsdlParsingApexClasses.Busy = false;
                         if (ToolstrpGenerateApcClses != null) ToolstrpGenerateApcClses.Enabled = true;
                     }

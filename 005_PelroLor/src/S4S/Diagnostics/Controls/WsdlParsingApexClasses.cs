@@ -161,7 +161,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 {
                     if (control is ApexControl)
                     {
-                        ApexClass apexClass = ((ApexControl)control).GetApexClass();
+                        ApexClass apexClass = ((ApexControl)control).GetCurrentApexClass();
                         apexClases.Add(apexClass);
                         // The bar was set to 0 just above, and it gains one step per class
                         // collected.
@@ -297,7 +297,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 {
                     if (control is ApexControl)
                     {
-                        var apexClass = ((ApexControl)control).GetApexClass();
+                        var apexClass = ((ApexControl)control).GetCurrentApexClass();
                         apexClasses.Add(apexClass);
                     }
                 }

@@ -8,7 +8,6 @@ using System.Threading;
 using System.Web;
 using System.Windows.Forms;
 using PelroLor.SFDC.Explorer;
-using PelroLor.SFDC.Explorer.Controls;
 using System.IO;
 
 namespace PelroLor.S4S.Diagnostics.Dialogs
@@ -22,6 +21,7 @@ namespace PelroLor.S4S.Diagnostics.Dialogs
         public const string SFDCEXPLORER_HELP_URL = "https://help.example/wiki/display/FSE/PelroLor+SFDC+Explorer+Home";
         public const string DEFAULT_HELP_URL = "https://help.example/wiki/spaces/FSE/overview";
         public const string WSD2APEX_HELP_URL = "https://help.example/wiki/spaces/FSE/pages/5341188/WSDL+Parser+Help";
+        public const string ErrorMsgPreamble = "The WSDL could not be turned into Apex classes.";
         public const string SFDCEXPLORER_DATAEXPORT_HELP_URL = "https://help.example/wiki/spaces/FSE/pages/40828931/Data+Export+Help";
         public static void ShowErrorMessage(string title, string errorMessage, Exception ex, string helpUrl = null, string helpFilePath = null, bool disallowEmail = false) => ShowErrorMessageModel(title, errorMessage, ex, false, helpUrl, helpFilePath, disallowEmail);
 

@@ -36,7 +36,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexExecutionOverlay
         {
             SoqlQuery testQuery = new SoqlQuery(Soql.GetApexDebugLogAndSnapshotQuery);
             // The returned flag is not used; the grid shows the outcome itself.
-            bool result = SoqlResultUi.ExecuteSoqlQuery(testQuery, refresh:true,forToolingApi:false ,showProgressOnChange:false);
+            bool result = SoqlResultUi.ExecuteQuery(testQuery);
         }
 
         private void SoqlResultUi_OnApexLogSelected(object sender, SoqlResult.SoqlResultSelectedEventArg e)
@@ -74,7 +74,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexExecutionOverlay
         /// </summary>
         private void InitializeComponent()
         {
-            this.SoqlResultUi = new PelroLor.S4S.Diagnostics.Controls.ApexExecutionOverlay.SoqlResult();
+            this.SoqlResultUi = new PelroLor.S4S.Diagnostics.Controls.SoqlResult();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.toolStripRunTestQuery = new System.Windows.Forms.ToolStripButton();
             this.toolStrip1.SuspendLayout();
@@ -102,7 +102,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexExecutionOverlay
             // toolStripRunTestQuery
             // 
             this.toolStripRunTestQuery.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripRunTestQuery.Image = global::PelroLor.S4S.Diagnostics.Controls.Properties.Resources.RefreshDocViewHS;
+            this.toolStripRunTestQuery.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.RefreshDocViewHS;
             this.toolStripRunTestQuery.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripRunTestQuery.Name = "toolStripRunTestQuery";
             this.toolStripRunTestQuery.Size = new System.Drawing.Size(23, 22);

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.SalesforceTooling;
+using ListView = System.Windows.Forms.ListView;
 using PelroLor.S4S.Diagnostics.Controls.ApexExecutionOverlay;
 
 namespace PelroLor.S4S.Diagnostics.Controls.ApexExecutionOverlay

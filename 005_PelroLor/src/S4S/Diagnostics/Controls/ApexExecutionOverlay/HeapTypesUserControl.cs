@@ -65,7 +65,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexExecutionOverlay
             }
 
             TypeExtent extent = (TypeExtent)_TypesListView.SelectedItems[0].Tag;
-            InstanceControl.LoadHeapTypeInstances(extent, null);
+            InstanceControl.ViewInstanceSummary(extent, null);
         }
 
         internal void TryExpandHeapAddress(string heapAddress)
@@ -85,7 +85,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexExecutionOverlay
                     // Selecting the row raises SelectedIndexChanged, which loads the instances
                     // with no address; the following call then reloads them with the address.
                     item.Selected = true;
-                    InstanceControl.LoadHeapTypeInstances(address.Parent, address);
+                    InstanceControl.ViewInstanceSummary(address.Parent, address);
                     break;
                 }
             }

@@ -6,13 +6,14 @@ using System.Text;
 using System.Windows.Forms;
 using Aga.Controls.Tree;
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Factories;
+using PelroLor.S4S.Diagnostics.Extensions;
 using PelroLor.S4S.Diagnostics.Controls.ApexLogs;
 using PelroLor.S4S.Diagnostics.Controls.RichTextBoxContol;
 using PelroLor.S4S.Diagnostics.Properties;
 
 namespace PelroLor.S4S.Diagnostics.Controls.ApexLogs
 {
+    using Resources = PelroLor.S4S.Diagnostics.Properties.Resources;
     public partial class ApexLogTreeViewUserControl : UserControl
     {
         private bool _loading;

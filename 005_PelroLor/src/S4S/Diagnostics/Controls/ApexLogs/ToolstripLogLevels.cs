@@ -1,5 +1,5 @@
 using PelroLor.G4S.Common;
-using PelroLor.G4S.SalesforceConnector.Services.ApexLogService;
+using static PelroLor.G4S.SalesforceConnector.Services.ApexLogService;
 using System.ComponentModel;
 using System;
 using System.Windows.Forms;

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using PelroLor.G4S.SalesforceConnector;
 using PelroLor.SFDC.Explorer;
+using SFDCResources = PelroLor.S4S.Diagnostics.Properties.Resources;
 
 namespace PelroLor.S4S.Diagnostics.Controls.Authentication
 {

@@ -56,7 +56,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.EventLogs
             // The date column is typed DateTime so it sorts and formats as a date rather than as
             // text.
             var logDateColumn = new DataGridViewTextBoxColumn { ReadOnly = true, ValueType = typeof(DateTime), Name = "Last Modified Date" };
-            logDateColumn.DefaultCellStyle.FormatProvider = new SystemDateTimeFormat();
+            logDateColumn.DefaultCellStyle.FormatProvider = new DateTimeFormatProvider();
             logDateColumn.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             logDateColumn.DefaultCellStyle.Format = SalesforceDisplayFormat.DisplayDateTimeFormat;
             soqlResult1.ColumnsToRename.Add(EventLogFile.Fields.LogDate.Name, logDateColumn);
@@ -64,7 +64,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.EventLogs
             // Size is typed double and shown with "N0", so a length of 1234567 displays with group
             // separators and no decimals.
             var logLengthColumn = new DataGridViewTextBoxColumn { ValueType = typeof(double), ReadOnly = true, Name = "Size" };
-            logLengthColumn.DefaultCellStyle.FormatProvider = new NumberFormat();
+            logLengthColumn.DefaultCellStyle.FormatProvider = new global::Resources.DecimalFormatter();
             logLengthColumn.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             logLengthColumn.DefaultCellStyle.Format = "N0";
             soqlResult1.ColumnsToRename.Add(EventLogFile.Fields.LogFileLength.Name, logLengthColumn);
@@ -75,7 +75,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.EventLogs
             var soql = sobjectDataSource.GetSoqlQuery(EventLogFile.Fields.Id,
                 EventLogFile.Fields.EventType, EventLogFile.Fields.LogDate, EventLogFile.Fields.LogFileLength);
 
-            soqlResult1.RunSoqlQuery(soql);
+            soqlResult1.ExecuteQuery(soql);
         }
 
         private void soqlResult1_ApexLogSelected(object sender, SoqlResult.SoqlResultSelectedEventArg e)
@@ -118,7 +118,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.EventLogs
             // 
             // appEventLogsToolStripButton
             // 
-            this.appEventLogsToolStripButton.Image = global::PelroLor.SFDC.Explorer.Properties.Resources.RefreshDocViewHS;
+            this.appEventLogsToolStripButton.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.RefreshDocViewHS;
             this.appEventLogsToolStripButton.ImageTransparentColor = Color.Magenta;
             this.appEventLogsToolStripButton.Name = "appEventLogsToolStripButton";
             this.appEventLogsToolStripButton.Size = new Size(126, 22);

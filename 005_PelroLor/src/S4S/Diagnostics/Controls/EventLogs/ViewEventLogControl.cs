@@ -10,7 +10,6 @@ using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using PelroLor.SFDC.Explorer.Util;
 using PelroLor.G4S.SalesforceConnector;
 using PelroLor.G4S.SalesforceConnector.DataSource.ResultTypes;
 using PelroLor.G4S.SalesforceConnector.Soql;
@@ -296,7 +295,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.EventLogs
             // 
             this.toolStripDropDownButton1.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.toolStripDropDownButton1.DropDownItems.AddRange(new ToolStripItem[] { this.exportToCsvToolStripMenuItem });
-            this.toolStripDropDownButton1.Image = global::PelroLor.SFDC.Explorer.Properties.Resources.TableHS;
+            this.toolStripDropDownButton1.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.TableHS;
             this.toolStripDropDownButton1.ImageTransparentColor = Color.Magenta;
             this.toolStripDropDownButton1.Name = "toolStripDropDownButton1";
             this.toolStripDropDownButton1.Size = new Size(29, 20);
@@ -304,7 +303,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.EventLogs
             // 
             // exportToCsvToolStripMenuItem
             // 
-            this.exportToCsvToolStripMenuItem.Image = global::PelroLor.SFDC.Explorer.Properties.Resources.OpenFile;
+            this.exportToCsvToolStripMenuItem.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.OpenFile;
             this.exportToCsvToolStripMenuItem.Name = "exportToCsvToolStripMenuItem";
             this.exportToCsvToolStripMenuItem.Size = new Size(175, 22);
             this.exportToCsvToolStripMenuItem.Text = "Export to CSV";

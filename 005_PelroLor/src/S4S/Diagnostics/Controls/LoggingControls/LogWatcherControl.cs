@@ -1,5 +1,6 @@
 using PelroLor.S4S.Diagnostics.Controls.DataGridViewControls;
 using PelroLor.G4S.Common;
+using PelroLor.S4S.Diagnostics.Extensions;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -168,7 +169,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.LoggingControls
             // toggleBottomPanel
             // 
             this.toggleBottomPanel.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toggleBottomPanel.Image = global::PelroLor.SFDC.Explorer.Properties.Resources.Collapse;
+            this.toggleBottomPanel.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.Collapse;
             this.toggleBottomPanel.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toggleBottomPanel.Name = "toggleBottomPanel";
             this.toggleBottomPanel.Size = new System.Drawing.Size(23, 22);
@@ -183,7 +184,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.LoggingControls
             // Watch
             // 
             this.Watch.CheckOnClick = true;
-            this.Watch.Image = global::PelroLor.SFDC.Explorer.Properties.Resources.PlayHS;
+            this.Watch.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.PlayHS;
             this.Watch.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.Watch.Name = "Watch";
             this.Watch.Size = new System.Drawing.Size(92, 22);
@@ -193,7 +194,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.LoggingControls
             // btnClear
             // 
             this.btnClear.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.btnClear.Image = global::PelroLor.SFDC.Explorer.Properties.Resources.Erase;
+            this.btnClear.Image = global::PelroLor.S4S.Diagnostics.Properties.Resources.Erase;
             this.btnClear.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnClear.Name = "btnClear";
             this.btnClear.Size = new System.Drawing.Size(23, 22);

@@ -2,6 +2,7 @@ using PelroLor.S4S.Diagnostics.Properties;
 
 namespace PelroLor.S4S.Diagnostics.Controls.ApexLogs.ExecutedUnits
 {
+    using Resources = PelroLor.S4S.Diagnostics.Properties.Resources;
     partial class ExecutedUnitsControl
     {
         private System.ComponentModel.IContainer components = null;

@@ -5,10 +5,12 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using PelroLor.S4S.Diagnostics.Extensions;
 using PelroLor.S4S.Diagnostics.Properties;
 
 namespace PelroLor.S4S.Diagnostics.Controls.ApexLogs.ExecutedUnits
 {
+    using Resources = PelroLor.S4S.Diagnostics.Properties.Resources;
     public partial class ExecutedUnitsControl : UserControl
     {
         private ApexLogMetrics metrics;

@@ -11,11 +11,12 @@ using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.S4S.Diagnostics.Properties;
 namespace PelroLor.S4S.Diagnostics.Controls.ApexLogs.Timeline
 {
+    using Resources = PelroLor.S4S.Diagnostics.Properties.Resources;
     /// <summary>
     /// Each log entry becomes a bookmark on a horizontal enhanced scroll bar, positioned by its
     /// elapsed ticks. Bookmarks that carry a LogEvent tag drive tooltips and navigation.
     /// </summary>
-    public class ApexLogBasicTimelineControl : UserControl
+    public partial class ApexLogBasicTimelineControl : UserControl
     {
 
         private long _maximum = 0;

@@ -34,6 +34,14 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexTestControls.ApexTestSelectorTre
 
     public override Id ApexClassId => Parent.ApexClassId;
 
+    /// <summary>
+    /// A further result for this method updates the node.
+    /// </summary>
+    internal void AddApexTestResult(ApexTestResult result)
+    {
+      UpdateChildResult(result);
+    }
+
     internal void UpdateChildResult(ApexTestResult result)
     {
       // A result must belong to the parent's class; a mismatch throws instead of attaching it to

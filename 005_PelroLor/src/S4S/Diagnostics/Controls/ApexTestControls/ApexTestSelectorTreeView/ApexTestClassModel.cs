@@ -109,7 +109,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexTestControls.ApexTestSelectorTre
         internal void AddApexTestResult(ApexTestResult apexTestResult)
         {
             // A result for another class is rejected before any child is looked up or created.
-            if (apexTestResult.ApexClassId != ApexClassId)
+            if (new Id(apexTestResult.ApexClassId) != ApexClassId)
             {
                 throw new ArgumentOutOfRangeException();
             }
@@ -287,6 +287,39 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexTestControls.ApexTestSelectorTre
             }
 
             return status;
+        }
+
+        /// <summary>
+        /// Sets the status and moves the class under the category of that status.
+        /// </summary>
+        internal void OnTestStatusChanged(TestStatusEnum status)
+        {
+            Status = status;
+            QueueItem(status);
+        }
+
+        /// <summary>
+        /// Sets the status from a queue item and moves the class under that category.
+        /// </summary>
+        internal void OnTestStatusChanged(ApexTestQueueItem apexTestQueueItem)
+        {
+            QueueItem(apexTestQueueItem);
+        }
+
+        /// <summary>
+        /// The status that the method results give the class.
+        /// </summary>
+        internal TestStatusEnum CalculateStatus()
+        {
+            return GetPolledStatus();
+        }
+
+        /// <summary>
+        /// A method result for this class: creates or updates the method node.
+        /// </summary>
+        internal void OnIndividualTestUpdated(ApexTestResult apexTestResult)
+        {
+            AddApexTestResult(apexTestResult);
         }
     }
 }

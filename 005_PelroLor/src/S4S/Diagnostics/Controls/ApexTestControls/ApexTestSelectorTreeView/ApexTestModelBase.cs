@@ -5,6 +5,7 @@ using System.Linq;
 using Aga.Controls.Tree;
 using PelroLor.G4S.SalesforceConnector;
 using PelroLor.G4S.SalesforceConnector.Entities;
+using Image = System.Drawing.Image;
 
 namespace PelroLor.S4S.Diagnostics.Controls.ApexTestControls.ApexTestSelectorTreeView
 {
@@ -623,6 +624,14 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexTestControls.ApexTestSelectorTre
             // Failing results stay checked and passing ones are unchecked, so a rerun picks up
             // only the failures.
             Checked = !testResult.Passed;
+        }
+
+        /// <summary>
+        /// Clears the children of this node.
+        /// </summary>
+        public void Clear()
+        {
+            RemoveAllChildren();
         }
 
         /// <summary>

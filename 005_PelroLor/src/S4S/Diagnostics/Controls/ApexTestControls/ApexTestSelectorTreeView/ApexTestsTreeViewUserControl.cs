@@ -345,5 +345,63 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexTestControls.ApexTestSelectorTre
                     modelForClass.RemoveAllChildren();
             }
         }
+
+        /// <summary>
+        /// A new session: the classes of the earlier org are dropped.
+        /// </summary>
+        internal void ResetTestClasses()
+        {
+            InitializeModel();
+        }
+
+        /// <summary>
+        /// True while no test class is listed yet.
+        /// </summary>
+        internal bool NeedsTestClasses()
+        {
+            return IsModelMissing() || !Model.GetAllTestClasses().Any();
+        }
+
+        /// <summary>
+        /// The classes that are checked, or that have a checked method.
+        /// </summary>
+        internal IList<ApexClass> GetCheckedApexClasses()
+        {
+            var selectedClasses = new List<ApexClass>();
+            foreach (var testClass in Model.GetAllTestClasses())
+            {
+                if (testClass.Checked || testClass.Children.Any(c => c.Checked))
+                {
+                    selectedClasses.Add(testClass.ApexClass);
+                }
+            }
+            return selectedClasses;
+        }
+
+        /// <summary>
+        /// The checked methods by class id; a class mapped to null runs all its tests.
+        /// </summary>
+        internal Dictionary<Id, List<string>> GetSelectedTestMethods(bool useAllTest)
+        {
+            return GetCheckedTestMethods(useAllTest);
+        }
+
+        internal void ShowTestResults(List<ApexTestResult> testResults)
+        {
+            UpdateTestExecutionResults(testResults);
+        }
+
+        internal void ShowTestResults(List<ApexTestQueueItem> queueItems, Dictionary<Id, List<ApexTestResult>> testResultsByClassId)
+        {
+            UpdateTestExecutionResults(queueItems, testResultsByClassId);
+        }
+
+        /// <summary>
+        /// Checks the listed classes again, clearing their earlier results.
+        /// </summary>
+        internal void CheckTestClasses(List<Id> classIds)
+        {
+            ResetTestHistory(classIds);
+        }
     }
 }

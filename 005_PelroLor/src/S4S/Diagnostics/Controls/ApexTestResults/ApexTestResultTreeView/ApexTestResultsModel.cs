@@ -4,6 +4,7 @@ using PelroLor.G4S.SalesforceConnector.Entities;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using Image = System.Drawing.Image;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
