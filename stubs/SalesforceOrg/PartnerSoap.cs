@@ -47,7 +47,7 @@ namespace SalesforceOrg
                     var batchSize = batchNode == null ? DefaultBatchSize : int.Parse(batchNode.InnerText, CultureInfo.InvariantCulture);
                     result = Dispatch(call, user, sessionId, batchSize);
                 }
-                Send(context, 200, "text/xml; charset=utf-8", Envelope(Api.Partner, "<" + call.LocalName + "Response>" + result + "</" + call.LocalName + "Response>"));
+                Send(context, 200, "text/xml; charset=utf-8", Envelope(Api.Partner, "<" + call.LocalName + "Response>" + result + "</" + call.LocalName + "Response>").Replace("<soapenv:Body>", LimitInfoHeader() + "<soapenv:Body>"));
             }
             catch (OrgFault fault)
             {
@@ -67,6 +67,20 @@ namespace SalesforceOrg
         }
 
         /// <summary>The SOAP envelope of an answer: the API's namespace by default, sf: for its sObject namespace.</summary>
+        /// <summary>
+        /// The org's use of its daily API requests, which the partner API reports with every answer.
+        /// </summary>
+        private string LimitInfoHeader()
+        {
+            var current = System.Threading.Interlocked.Increment(ref _apiRequests);
+            return string.Format(CultureInfo.InvariantCulture,
+                "<soapenv:Header><LimitInfoHeader><limitInfo><current>{0}</current><limit>{1}</limit><type>API REQUESTS</type></limitInfo></LimitInfoHeader></soapenv:Header>",
+                current, DailyApiRequestLimit);
+        }
+
+        private const int DailyApiRequestLimit = 15000;
+        private int _apiRequests;
+
         private static string Envelope(string api, string body)
         {
             return "<?xml version=\"1.0\" encoding=\"UTF-8\"?><soapenv:Envelope xmlns:soapenv=\"" + SoapEnvelopeNs + "\" xmlns=\"urn:" + api
@@ -93,6 +107,13 @@ namespace SalesforceOrg
                 case "query":
                 case "queryAll": return Query(Api.Partner, Child(call, "queryString"), batchSize);
                 case "queryMore": return QueryMore(Api.Partner, Child(call, "queryLocator"), batchSize);
+                case "retrieve":
+                    var fields = SoqlQuery.Parse(Org, "SELECT " + Child(call, "fieldList") + " FROM " + Child(call, "sObjectType"), Api.Partner);
+                    return string.Concat(call.ChildNodes.OfType<XmlElement>().Where(e => e.LocalName == "ids").Select(e =>
+                    {
+                        var record = Org.Find(e.InnerText);
+                        return record == null ? "<result xsi:nil=\"true\"/>" : "<result xsi:type=\"sf:sObject\">" + Row(fields, record)["__xml"] + "</result>";
+                    }));
                 case "create":
                 case "update":
                 case "upsert":

@@ -628,6 +628,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceApex
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         ApexProfiling = Apex_profiling,
 
+        /// <summary>
+        /// No category: what the logging level panel gives a control it has no category for.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        NA = -1,
+
     }
 
     /// <remarks/>

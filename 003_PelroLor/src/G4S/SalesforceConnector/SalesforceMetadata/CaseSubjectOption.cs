@@ -3,6 +3,14 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum CaseSubjectOption {
-
+        
+        /// <remarks/>
+        SocialPostSource,
+        
+        /// <remarks/>
+        SocialPostContent,
+        
+        /// <remarks/>
+        BuiltIn,
     }
 }

@@ -3,5 +3,11 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum CommunityTemplateBundleInfoType {
+        
+        /// <remarks/>
+        Highlight,
+        
+        /// <remarks/>
+        PreviewImage,
     }
 }

@@ -3,5 +3,8 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ComponentInstancePropertyTypeEnum {
+        
+        /// <remarks/>
+        decorator,
     }
 }

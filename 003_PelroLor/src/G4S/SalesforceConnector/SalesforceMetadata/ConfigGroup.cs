@@ -3,6 +3,9 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum ConfigGroup {
-
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 }

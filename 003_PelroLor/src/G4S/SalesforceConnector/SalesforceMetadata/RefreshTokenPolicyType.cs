@@ -3,6 +3,17 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public enum RefreshTokenPolicyType {
-
+        
+        /// <remarks/>
+        infinite,
+        
+        /// <remarks/>
+        immediately,
+        
+        /// <remarks/>
+        zero,
+        
+        /// <remarks/>
+        specific_lifetime,
     }
 }

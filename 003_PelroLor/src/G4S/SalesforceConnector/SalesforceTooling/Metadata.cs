@@ -446,6 +446,7 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
         private string fullNameField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string fullName {
             get {
                 return this.fullNameField;

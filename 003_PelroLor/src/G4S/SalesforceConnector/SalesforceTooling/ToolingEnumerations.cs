@@ -6,6 +6,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ACPStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -13,6 +17,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum AIScoringModelDefVersionMode {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -34,6 +42,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum AccessMethod {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -41,6 +53,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum AccountingType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -48,6 +64,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum AccumulateResultCondInputType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -55,6 +75,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum AccumulateResultOperator {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -62,6 +86,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ActionForNoRecordFound {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -69,6 +97,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ActionForSingleRecordFound {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -76,6 +108,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ActionLinkExecutionsAllowed {
+        
+        Once,
+        
+        OncePerUser,
+        
+        Unlimited,
     }
 
     /// <remarks/>
@@ -83,6 +121,18 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ActionLinkHttpMethod {
+        
+        HttpDelete,
+        
+        HttpHead,
+        
+        HttpGet,
+        
+        HttpPatch,
+        
+        HttpPost,
+        
+        HttpPut,
     }
 
     /// <remarks/>
@@ -90,6 +140,14 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ActionLinkType {
+        
+        API,
+        
+        APIAsync,
+        
+        Download,
+        
+        Ui,
     }
 
     /// <remarks/>
@@ -97,6 +155,18 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ActionLinkUserVisibility {
+        
+        Everyone,
+        
+        Creator,
+        
+        Everyone_But_Creator,
+        
+        Manager,
+        
+        CustomUser,
+        
+        CustomExcludedUser,
     }
 
     /// <remarks/>
@@ -104,6 +174,18 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ActionOverrideType {
+        
+        Default,
+        
+        Standard,
+        
+        Scontrol,
+        
+        Visualforce,
+        
+        Flexipage,
+        
+        LightningComponent,
     }
 
     /// <remarks/>
@@ -111,6 +193,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ActivationPlatformConnectorType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -118,6 +204,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ActivationPlatformFieldDataType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -125,6 +215,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ActivationPlatformFileOutputFormat {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -132,6 +226,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ActivationPlatformFileOutputGrouping {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -139,6 +237,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ActivationPlatformIdentifierHashMethod {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -146,6 +248,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ActivationPlatformIdentifierType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -153,6 +259,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ActivationPlatformPeriodicFullRefresh {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -160,6 +270,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ActivationPlatformRefreshFrequency {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -167,6 +281,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ActivationPlatformRefreshMode {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -174,6 +292,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ActivationPlatformType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -181,6 +303,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ActualsCalculationMode {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -188,6 +314,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum AdvAccForecastSetStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -195,6 +325,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum AdvAcctFcstAggregationType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -202,6 +336,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum AdvAcctFcstCalcFrequency {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -209,6 +347,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum AdvAcctFcstComputationMethod {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -216,6 +358,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum AdvAcctFcstFormulaType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -223,6 +369,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum AdvAcctFcstMeasureType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -230,6 +380,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum AdvAcctFrcstDisplayGroupType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -237,6 +391,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CalculationFrequency {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -244,6 +402,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CalloutStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -251,6 +413,42 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CanvasLocationOptions {
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        Chatter,
+        
+        /// <remarks/>
+        UserProfile,
+        
+        /// <remarks/>
+        Visualforce,
+        
+        /// <remarks/>
+        Aura,
+        
+        /// <remarks/>
+        Publisher,
+        
+        /// <remarks/>
+        ChatterFeed,
+        
+        /// <remarks/>
+        ServiceDesk,
+        
+        /// <remarks/>
+        OpenCTI,
+        
+        /// <remarks/>
+        AppLauncher,
+        
+        /// <remarks/>
+        MobileNav,
+        
+        /// <remarks/>
+        PageLayout,
     }
 
     /// <remarks/>
@@ -258,6 +456,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CanvasOptions {
+        
+        /// <remarks/>
+        HideShare,
+        
+        /// <remarks/>
+        HideHeader,
+        
+        /// <remarks/>
+        PersonalEnabled,
     }
 
     /// <remarks/>
@@ -265,6 +472,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CapacityType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -272,6 +483,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CareLimitTypeMetricType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -279,6 +494,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CareProviderAfflType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -286,6 +505,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CaseSubjectOption {
+        
+        /// <remarks/>
+        SocialPostSource,
+        
+        /// <remarks/>
+        SocialPostContent,
+        
+        /// <remarks/>
+        BuiltIn,
     }
 
     /// <remarks/>
@@ -293,6 +521,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CaseSubjectParticleType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -300,6 +532,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CategoryGroupVisibility {
+        
+        /// <remarks/>
+        ALL,
+        
+        /// <remarks/>
+        NONE,
+        
+        /// <remarks/>
+        CUSTOM,
     }
 
     /// <remarks/>
@@ -307,6 +548,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ChannelPlatformType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -314,6 +559,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ChannelProviderStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -321,6 +570,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ChannelType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -328,6 +581,18 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ChartAxis {
+        
+        /// <remarks/>
+        x,
+        
+        /// <remarks/>
+        y,
+        
+        /// <remarks/>
+        y2,
+        
+        /// <remarks/>
+        r,
     }
 
     /// <remarks/>
@@ -335,6 +600,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ChartBackgroundDirection {
+        
+        /// <remarks/>
+        TopToBottom,
+        
+        /// <remarks/>
+        LeftToRight,
+        
+        /// <remarks/>
+        Diagonal,
     }
 
     /// <remarks/>
@@ -342,6 +616,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ChartColorPalettes {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -349,6 +627,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ChartLegendPosition {
+        
+        Right,
+        
+        Bottom,
+        
+        OnChart,
     }
 
     /// <remarks/>
@@ -356,6 +640,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ChartPosition {
+        
+        /// <remarks/>
+        Right,
+        
+        /// <remarks/>
+        Bottom,
     }
 
     /// <remarks/>
@@ -363,6 +653,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ChartRangeType {
+        
+        Auto,
+        
+        Manual,
     }
 
     /// <remarks/>
@@ -370,6 +664,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ChartTheme {
+        
+        light,
+        
+        dark,
     }
 
     /// <remarks/>
@@ -377,6 +675,78 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ChartType {
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        Scatter,
+        
+        /// <remarks/>
+        ScatterGrouped,
+        
+        /// <remarks/>
+        Bubble,
+        
+        /// <remarks/>
+        BubbleGrouped,
+        
+        /// <remarks/>
+        HorizontalBar,
+        
+        /// <remarks/>
+        HorizontalBarGrouped,
+        
+        /// <remarks/>
+        HorizontalBarStacked,
+        
+        /// <remarks/>
+        HorizontalBarStackedTo100,
+        
+        /// <remarks/>
+        VerticalColumn,
+        
+        /// <remarks/>
+        VerticalColumnGrouped,
+        
+        /// <remarks/>
+        VerticalColumnStacked,
+        
+        /// <remarks/>
+        VerticalColumnStackedTo100,
+        
+        /// <remarks/>
+        Line,
+        
+        /// <remarks/>
+        LineGrouped,
+        
+        /// <remarks/>
+        LineCumulative,
+        
+        /// <remarks/>
+        LineCumulativeGrouped,
+        
+        /// <remarks/>
+        Pie,
+        
+        /// <remarks/>
+        Donut,
+        
+        /// <remarks/>
+        Funnel,
+        
+        /// <remarks/>
+        VerticalColumnLine,
+        
+        /// <remarks/>
+        VerticalColumnGroupedLine,
+        
+        /// <remarks/>
+        VerticalColumnStackedLine,
+        
+        /// <remarks/>
+        Plugin,
     }
 
     /// <remarks/>
@@ -384,6 +754,20 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ChartUnits {
+        
+        Auto,
+        
+        Integer,
+        
+        Hundreds,
+        
+        Thousands,
+        
+        Millions,
+        
+        Billions,
+        
+        Trillions,
     }
 
     /// <remarks/>
@@ -391,6 +775,9 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ChatterExtensionType {
+        
+        /// <remarks/>
+        Lightning,
     }
 
     /// <remarks/>
@@ -398,6 +785,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ClassificationType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -405,6 +796,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CleanRuleStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -412,6 +807,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ClientAuthMode {
+        
+        None,
+        
+        Tls,
     }
 
     /// <remarks/>
@@ -419,6 +818,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ClmCategoryUsageType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -426,6 +829,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CloudServiceProviderApiType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -433,6 +840,18 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum Complexity {
+        
+        NoRestriction,
+        
+        AlphaNumeric,
+        
+        SpecialCharacters,
+        
+        UpperLowerCaseNumeric,
+        
+        UpperLowerCaseNumericSpecialCharacters,
+        
+        Any3UpperLowerCaseNumericSpecialCharacters,
     }
 
     /// <remarks/>
@@ -440,6 +859,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ComponentInstanceType {
+        
+        standardComponent,
+        
+        customComponent,
     }
 
     /// <remarks/>
@@ -447,6 +870,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConditionAggregationFunction {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -454,6 +881,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConditionFilterInputValueType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -461,6 +892,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConditionFilterOperator {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -468,6 +903,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConditionLogic {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -475,6 +914,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConditionType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -482,6 +925,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConfigGroup {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -489,6 +936,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConfigType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -503,6 +954,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConvDefBlockVersionStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -510,6 +965,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConvMsgExternalTemplateVersionStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -517,6 +976,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationDataType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -524,6 +987,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationDefinitionLogicalOperatorType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -531,6 +998,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationDefinitionNlpProviderType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -538,6 +1009,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationInvocableTargetType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -545,6 +1020,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationMappingType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -552,6 +1031,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationMessageCollectionType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -559,6 +1042,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationMessageConstantType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -566,6 +1053,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationMessageConstantValueType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -573,6 +1064,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationMessageDefinitionType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -580,6 +1075,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationMessageExecutionType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -587,6 +1086,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationMessageFormatType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -594,6 +1097,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationMessageHandlerType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -601,6 +1108,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationMessageLayoutValueType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -608,6 +1119,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationMessageMergeFieldType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -615,6 +1130,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationMessageOptionsParameterType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -622,6 +1141,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationMessageType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -629,6 +1152,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationSystemDialogType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -636,6 +1163,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationSystemMessageParamType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -643,6 +1174,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationSystemMessageType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -650,6 +1185,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationVariableCollectionType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -657,6 +1196,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationVariableOperandSourceType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -664,6 +1207,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationVariableType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -671,6 +1218,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ConversationVendorType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -678,6 +1229,756 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CountryIsoCode {
+        
+        /// <remarks/>
+        AD,
+        
+        /// <remarks/>
+        AE,
+        
+        /// <remarks/>
+        AF,
+        
+        /// <remarks/>
+        AG,
+        
+        /// <remarks/>
+        AI,
+        
+        /// <remarks/>
+        AL,
+        
+        /// <remarks/>
+        AM,
+        
+        /// <remarks/>
+        AO,
+        
+        /// <remarks/>
+        AQ,
+        
+        /// <remarks/>
+        AR,
+        
+        /// <remarks/>
+        AS,
+        
+        /// <remarks/>
+        AT,
+        
+        /// <remarks/>
+        AU,
+        
+        /// <remarks/>
+        AW,
+        
+        /// <remarks/>
+        AX,
+        
+        /// <remarks/>
+        AZ,
+        
+        /// <remarks/>
+        BA,
+        
+        /// <remarks/>
+        BB,
+        
+        /// <remarks/>
+        BD,
+        
+        /// <remarks/>
+        BE,
+        
+        /// <remarks/>
+        BF,
+        
+        /// <remarks/>
+        BG,
+        
+        /// <remarks/>
+        BH,
+        
+        /// <remarks/>
+        BI,
+        
+        /// <remarks/>
+        BJ,
+        
+        /// <remarks/>
+        BL,
+        
+        /// <remarks/>
+        BM,
+        
+        /// <remarks/>
+        BN,
+        
+        /// <remarks/>
+        BO,
+        
+        /// <remarks/>
+        BQ,
+        
+        /// <remarks/>
+        BR,
+        
+        /// <remarks/>
+        BS,
+        
+        /// <remarks/>
+        BT,
+        
+        /// <remarks/>
+        BV,
+        
+        /// <remarks/>
+        BW,
+        
+        /// <remarks/>
+        BY,
+        
+        /// <remarks/>
+        BZ,
+        
+        /// <remarks/>
+        CA,
+        
+        /// <remarks/>
+        CC,
+        
+        /// <remarks/>
+        CD,
+        
+        /// <remarks/>
+        CF,
+        
+        /// <remarks/>
+        CG,
+        
+        /// <remarks/>
+        CH,
+        
+        /// <remarks/>
+        CI,
+        
+        /// <remarks/>
+        CK,
+        
+        /// <remarks/>
+        CL,
+        
+        /// <remarks/>
+        CM,
+        
+        /// <remarks/>
+        CN,
+        
+        /// <remarks/>
+        CO,
+        
+        /// <remarks/>
+        CR,
+        
+        /// <remarks/>
+        CU,
+        
+        /// <remarks/>
+        CV,
+        
+        /// <remarks/>
+        CW,
+        
+        /// <remarks/>
+        CX,
+        
+        /// <remarks/>
+        CY,
+        
+        /// <remarks/>
+        CZ,
+        
+        /// <remarks/>
+        DE,
+        
+        /// <remarks/>
+        DJ,
+        
+        /// <remarks/>
+        DK,
+        
+        /// <remarks/>
+        DM,
+        
+        /// <remarks/>
+        DO,
+        
+        /// <remarks/>
+        DZ,
+        
+        /// <remarks/>
+        EC,
+        
+        /// <remarks/>
+        EE,
+        
+        /// <remarks/>
+        EG,
+        
+        /// <remarks/>
+        EH,
+        
+        /// <remarks/>
+        ER,
+        
+        /// <remarks/>
+        ES,
+        
+        /// <remarks/>
+        ET,
+        
+        /// <remarks/>
+        FI,
+        
+        /// <remarks/>
+        FJ,
+        
+        /// <remarks/>
+        FK,
+        
+        /// <remarks/>
+        FM,
+        
+        /// <remarks/>
+        FO,
+        
+        /// <remarks/>
+        FR,
+        
+        /// <remarks/>
+        GA,
+        
+        /// <remarks/>
+        GB,
+        
+        /// <remarks/>
+        GD,
+        
+        /// <remarks/>
+        GE,
+        
+        /// <remarks/>
+        GF,
+        
+        /// <remarks/>
+        GG,
+        
+        /// <remarks/>
+        GH,
+        
+        /// <remarks/>
+        GI,
+        
+        /// <remarks/>
+        GL,
+        
+        /// <remarks/>
+        GM,
+        
+        /// <remarks/>
+        GN,
+        
+        /// <remarks/>
+        GP,
+        
+        /// <remarks/>
+        GQ,
+        
+        /// <remarks/>
+        GR,
+        
+        /// <remarks/>
+        GS,
+        
+        /// <remarks/>
+        GT,
+        
+        /// <remarks/>
+        GU,
+        
+        /// <remarks/>
+        GW,
+        
+        /// <remarks/>
+        GY,
+        
+        /// <remarks/>
+        HK,
+        
+        /// <remarks/>
+        HM,
+        
+        /// <remarks/>
+        HN,
+        
+        /// <remarks/>
+        HR,
+        
+        /// <remarks/>
+        HT,
+        
+        /// <remarks/>
+        HU,
+        
+        /// <remarks/>
+        ID,
+        
+        /// <remarks/>
+        IE,
+        
+        /// <remarks/>
+        IL,
+        
+        /// <remarks/>
+        IM,
+        
+        /// <remarks/>
+        IN,
+        
+        /// <remarks/>
+        IO,
+        
+        /// <remarks/>
+        IQ,
+        
+        /// <remarks/>
+        IR,
+        
+        /// <remarks/>
+        IS,
+        
+        /// <remarks/>
+        IT,
+        
+        /// <remarks/>
+        JE,
+        
+        /// <remarks/>
+        JM,
+        
+        /// <remarks/>
+        JO,
+        
+        /// <remarks/>
+        JP,
+        
+        /// <remarks/>
+        KE,
+        
+        /// <remarks/>
+        KG,
+        
+        /// <remarks/>
+        KH,
+        
+        /// <remarks/>
+        KI,
+        
+        /// <remarks/>
+        KM,
+        
+        /// <remarks/>
+        KN,
+        
+        /// <remarks/>
+        KP,
+        
+        /// <remarks/>
+        KR,
+        
+        /// <remarks/>
+        KW,
+        
+        /// <remarks/>
+        KY,
+        
+        /// <remarks/>
+        KZ,
+        
+        /// <remarks/>
+        LA,
+        
+        /// <remarks/>
+        LB,
+        
+        /// <remarks/>
+        LC,
+        
+        /// <remarks/>
+        LI,
+        
+        /// <remarks/>
+        LK,
+        
+        /// <remarks/>
+        LR,
+        
+        /// <remarks/>
+        LS,
+        
+        /// <remarks/>
+        LT,
+        
+        /// <remarks/>
+        LU,
+        
+        /// <remarks/>
+        LV,
+        
+        /// <remarks/>
+        LY,
+        
+        /// <remarks/>
+        MA,
+        
+        /// <remarks/>
+        MC,
+        
+        /// <remarks/>
+        MD,
+        
+        /// <remarks/>
+        ME,
+        
+        /// <remarks/>
+        MF,
+        
+        /// <remarks/>
+        MG,
+        
+        /// <remarks/>
+        MH,
+        
+        /// <remarks/>
+        MK,
+        
+        /// <remarks/>
+        ML,
+        
+        /// <remarks/>
+        MM,
+        
+        /// <remarks/>
+        MN,
+        
+        /// <remarks/>
+        MO,
+        
+        /// <remarks/>
+        MP,
+        
+        /// <remarks/>
+        MQ,
+        
+        /// <remarks/>
+        MR,
+        
+        /// <remarks/>
+        MS,
+        
+        /// <remarks/>
+        MT,
+        
+        /// <remarks/>
+        MU,
+        
+        /// <remarks/>
+        MV,
+        
+        /// <remarks/>
+        MW,
+        
+        /// <remarks/>
+        MX,
+        
+        /// <remarks/>
+        MY,
+        
+        /// <remarks/>
+        MZ,
+        
+        /// <remarks/>
+        NA,
+        
+        /// <remarks/>
+        NC,
+        
+        /// <remarks/>
+        NE,
+        
+        /// <remarks/>
+        NF,
+        
+        /// <remarks/>
+        NG,
+        
+        /// <remarks/>
+        NI,
+        
+        /// <remarks/>
+        NL,
+        
+        /// <remarks/>
+        NO,
+        
+        /// <remarks/>
+        NP,
+        
+        /// <remarks/>
+        NR,
+        
+        /// <remarks/>
+        NU,
+        
+        /// <remarks/>
+        NZ,
+        
+        /// <remarks/>
+        OM,
+        
+        /// <remarks/>
+        PA,
+        
+        /// <remarks/>
+        PE,
+        
+        /// <remarks/>
+        PF,
+        
+        /// <remarks/>
+        PG,
+        
+        /// <remarks/>
+        PH,
+        
+        /// <remarks/>
+        PK,
+        
+        /// <remarks/>
+        PL,
+        
+        /// <remarks/>
+        PM,
+        
+        /// <remarks/>
+        PN,
+        
+        /// <remarks/>
+        PR,
+        
+        /// <remarks/>
+        PS,
+        
+        /// <remarks/>
+        PT,
+        
+        /// <remarks/>
+        PW,
+        
+        /// <remarks/>
+        PY,
+        
+        /// <remarks/>
+        QA,
+        
+        /// <remarks/>
+        RE,
+        
+        /// <remarks/>
+        RO,
+        
+        /// <remarks/>
+        RS,
+        
+        /// <remarks/>
+        RU,
+        
+        /// <remarks/>
+        RW,
+        
+        /// <remarks/>
+        SA,
+        
+        /// <remarks/>
+        SB,
+        
+        /// <remarks/>
+        SC,
+        
+        /// <remarks/>
+        SD,
+        
+        /// <remarks/>
+        SE,
+        
+        /// <remarks/>
+        SG,
+        
+        /// <remarks/>
+        SH,
+        
+        /// <remarks/>
+        SI,
+        
+        /// <remarks/>
+        SJ,
+        
+        /// <remarks/>
+        SK,
+        
+        /// <remarks/>
+        SL,
+        
+        /// <remarks/>
+        SM,
+        
+        /// <remarks/>
+        SN,
+        
+        /// <remarks/>
+        SO,
+        
+        /// <remarks/>
+        SR,
+        
+        /// <remarks/>
+        SS,
+        
+        /// <remarks/>
+        ST,
+        
+        /// <remarks/>
+        SV,
+        
+        /// <remarks/>
+        SX,
+        
+        /// <remarks/>
+        SY,
+        
+        /// <remarks/>
+        SZ,
+        
+        /// <remarks/>
+        TC,
+        
+        /// <remarks/>
+        TD,
+        
+        /// <remarks/>
+        TF,
+        
+        /// <remarks/>
+        TG,
+        
+        /// <remarks/>
+        TH,
+        
+        /// <remarks/>
+        TJ,
+        
+        /// <remarks/>
+        TK,
+        
+        /// <remarks/>
+        TL,
+        
+        /// <remarks/>
+        TM,
+        
+        /// <remarks/>
+        TN,
+        
+        /// <remarks/>
+        TO,
+        
+        /// <remarks/>
+        TR,
+        
+        /// <remarks/>
+        TT,
+        
+        /// <remarks/>
+        TV,
+        
+        /// <remarks/>
+        TW,
+        
+        /// <remarks/>
+        TZ,
+        
+        /// <remarks/>
+        UA,
+        
+        /// <remarks/>
+        UG,
+        
+        /// <remarks/>
+        UM,
+        
+        /// <remarks/>
+        US,
+        
+        /// <remarks/>
+        UY,
+        
+        /// <remarks/>
+        UZ,
+        
+        /// <remarks/>
+        VA,
+        
+        /// <remarks/>
+        VC,
+        
+        /// <remarks/>
+        VE,
+        
+        /// <remarks/>
+        VG,
+        
+        /// <remarks/>
+        VI,
+        
+        /// <remarks/>
+        VN,
+        
+        /// <remarks/>
+        VU,
+        
+        /// <remarks/>
+        WF,
+        
+        /// <remarks/>
+        WS,
+        
+        /// <remarks/>
+        XK,
+        
+        /// <remarks/>
+        YE,
+        
+        /// <remarks/>
+        YT,
+        
+        /// <remarks/>
+        ZA,
+        
+        /// <remarks/>
+        ZM,
+        
+        /// <remarks/>
+        ZW,
     }
 
     /// <remarks/>
@@ -685,6 +1986,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CreatorType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -692,6 +1997,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CspTrustedSiteContext {
+        
+        /// <remarks/>
+        All,
+        
+        /// <remarks/>
+        LEX,
+        
+        /// <remarks/>
+        Communities,
     }
 
     /// <remarks/>
@@ -699,6 +2013,633 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CurrencyIsoCode {
+        
+        /// <remarks/>
+        ADP,
+        
+        /// <remarks/>
+        AED,
+        
+        /// <remarks/>
+        AFA,
+        
+        /// <remarks/>
+        AFN,
+        
+        /// <remarks/>
+        ALL,
+        
+        /// <remarks/>
+        AMD,
+        
+        /// <remarks/>
+        ANG,
+        
+        /// <remarks/>
+        AOA,
+        
+        /// <remarks/>
+        ARS,
+        
+        /// <remarks/>
+        ATS,
+        
+        /// <remarks/>
+        AUD,
+        
+        /// <remarks/>
+        AWG,
+        
+        /// <remarks/>
+        AZM,
+        
+        /// <remarks/>
+        AZN,
+        
+        /// <remarks/>
+        BAM,
+        
+        /// <remarks/>
+        BBD,
+        
+        /// <remarks/>
+        BDT,
+        
+        /// <remarks/>
+        BEF,
+        
+        /// <remarks/>
+        BGL,
+        
+        /// <remarks/>
+        BGN,
+        
+        /// <remarks/>
+        BHD,
+        
+        /// <remarks/>
+        BIF,
+        
+        /// <remarks/>
+        BMD,
+        
+        /// <remarks/>
+        BND,
+        
+        /// <remarks/>
+        BOB,
+        
+        /// <remarks/>
+        BOV,
+        
+        /// <remarks/>
+        BRB,
+        
+        /// <remarks/>
+        BRL,
+        
+        /// <remarks/>
+        BSD,
+        
+        /// <remarks/>
+        BTN,
+        
+        /// <remarks/>
+        BWP,
+        
+        /// <remarks/>
+        BYB,
+        
+        /// <remarks/>
+        BYN,
+        
+        /// <remarks/>
+        BYR,
+        
+        /// <remarks/>
+        BZD,
+        
+        /// <remarks/>
+        CAD,
+        
+        /// <remarks/>
+        CDF,
+        
+        /// <remarks/>
+        CHF,
+        
+        /// <remarks/>
+        CLF,
+        
+        /// <remarks/>
+        CLP,
+        
+        /// <remarks/>
+        CNY,
+        
+        /// <remarks/>
+        COP,
+        
+        /// <remarks/>
+        CRC,
+        
+        /// <remarks/>
+        CSD,
+        
+        /// <remarks/>
+        CUC,
+        
+        /// <remarks/>
+        CUP,
+        
+        /// <remarks/>
+        CVE,
+        
+        /// <remarks/>
+        CYP,
+        
+        /// <remarks/>
+        CZK,
+        
+        /// <remarks/>
+        DEM,
+        
+        /// <remarks/>
+        DJF,
+        
+        /// <remarks/>
+        DKK,
+        
+        /// <remarks/>
+        DOP,
+        
+        /// <remarks/>
+        DZD,
+        
+        /// <remarks/>
+        ECS,
+        
+        /// <remarks/>
+        EEK,
+        
+        /// <remarks/>
+        EGP,
+        
+        /// <remarks/>
+        ERN,
+        
+        /// <remarks/>
+        ESP,
+        
+        /// <remarks/>
+        ETB,
+        
+        /// <remarks/>
+        EUR,
+        
+        /// <remarks/>
+        FIM,
+        
+        /// <remarks/>
+        FJD,
+        
+        /// <remarks/>
+        FKP,
+        
+        /// <remarks/>
+        FRF,
+        
+        /// <remarks/>
+        GBP,
+        
+        /// <remarks/>
+        GEL,
+        
+        /// <remarks/>
+        GHC,
+        
+        /// <remarks/>
+        GHS,
+        
+        /// <remarks/>
+        GIP,
+        
+        /// <remarks/>
+        GMD,
+        
+        /// <remarks/>
+        GNF,
+        
+        /// <remarks/>
+        GRD,
+        
+        /// <remarks/>
+        GTQ,
+        
+        /// <remarks/>
+        GWP,
+        
+        /// <remarks/>
+        GYD,
+        
+        /// <remarks/>
+        HKD,
+        
+        /// <remarks/>
+        HNL,
+        
+        /// <remarks/>
+        HRD,
+        
+        /// <remarks/>
+        HRK,
+        
+        /// <remarks/>
+        HTG,
+        
+        /// <remarks/>
+        HUF,
+        
+        /// <remarks/>
+        IDR,
+        
+        /// <remarks/>
+        IEP,
+        
+        /// <remarks/>
+        ILS,
+        
+        /// <remarks/>
+        INR,
+        
+        /// <remarks/>
+        IQD,
+        
+        /// <remarks/>
+        IRR,
+        
+        /// <remarks/>
+        ISK,
+        
+        /// <remarks/>
+        ITL,
+        
+        /// <remarks/>
+        JMD,
+        
+        /// <remarks/>
+        JOD,
+        
+        /// <remarks/>
+        JPY,
+        
+        /// <remarks/>
+        KES,
+        
+        /// <remarks/>
+        KGS,
+        
+        /// <remarks/>
+        KHR,
+        
+        /// <remarks/>
+        KMF,
+        
+        /// <remarks/>
+        KPW,
+        
+        /// <remarks/>
+        KRW,
+        
+        /// <remarks/>
+        KWD,
+        
+        /// <remarks/>
+        KYD,
+        
+        /// <remarks/>
+        KZT,
+        
+        /// <remarks/>
+        LAK,
+        
+        /// <remarks/>
+        LBP,
+        
+        /// <remarks/>
+        LKR,
+        
+        /// <remarks/>
+        LRD,
+        
+        /// <remarks/>
+        LSL,
+        
+        /// <remarks/>
+        LTL,
+        
+        /// <remarks/>
+        LUF,
+        
+        /// <remarks/>
+        LVL,
+        
+        /// <remarks/>
+        LYD,
+        
+        /// <remarks/>
+        MAD,
+        
+        /// <remarks/>
+        MDL,
+        
+        /// <remarks/>
+        MGA,
+        
+        /// <remarks/>
+        MGF,
+        
+        /// <remarks/>
+        MKD,
+        
+        /// <remarks/>
+        MMK,
+        
+        /// <remarks/>
+        MNT,
+        
+        /// <remarks/>
+        MOP,
+        
+        /// <remarks/>
+        MRO,
+        
+        /// <remarks/>
+        MRU,
+        
+        /// <remarks/>
+        MTL,
+        
+        /// <remarks/>
+        MUR,
+        
+        /// <remarks/>
+        MVR,
+        
+        /// <remarks/>
+        MWK,
+        
+        /// <remarks/>
+        MXN,
+        
+        /// <remarks/>
+        MXV,
+        
+        /// <remarks/>
+        MYR,
+        
+        /// <remarks/>
+        MZM,
+        
+        /// <remarks/>
+        MZN,
+        
+        /// <remarks/>
+        NAD,
+        
+        /// <remarks/>
+        NGN,
+        
+        /// <remarks/>
+        NIO,
+        
+        /// <remarks/>
+        NLG,
+        
+        /// <remarks/>
+        NOK,
+        
+        /// <remarks/>
+        NPR,
+        
+        /// <remarks/>
+        NZD,
+        
+        /// <remarks/>
+        OMR,
+        
+        /// <remarks/>
+        PAB,
+        
+        /// <remarks/>
+        PEN,
+        
+        /// <remarks/>
+        PGK,
+        
+        /// <remarks/>
+        PHP,
+        
+        /// <remarks/>
+        PKR,
+        
+        /// <remarks/>
+        PLN,
+        
+        /// <remarks/>
+        PTE,
+        
+        /// <remarks/>
+        PYG,
+        
+        /// <remarks/>
+        QAR,
+        
+        /// <remarks/>
+        RMB,
+        
+        /// <remarks/>
+        ROL,
+        
+        /// <remarks/>
+        RON,
+        
+        /// <remarks/>
+        RSD,
+        
+        /// <remarks/>
+        RUB,
+        
+        /// <remarks/>
+        RUR,
+        
+        /// <remarks/>
+        RWF,
+        
+        /// <remarks/>
+        SAR,
+        
+        /// <remarks/>
+        SBD,
+        
+        /// <remarks/>
+        SCR,
+        
+        /// <remarks/>
+        SDD,
+        
+        /// <remarks/>
+        SDG,
+        
+        /// <remarks/>
+        SEK,
+        
+        /// <remarks/>
+        SGD,
+        
+        /// <remarks/>
+        SHP,
+        
+        /// <remarks/>
+        SIT,
+        
+        /// <remarks/>
+        SKK,
+        
+        /// <remarks/>
+        SLL,
+        
+        /// <remarks/>
+        SOS,
+        
+        /// <remarks/>
+        SRD,
+        
+        /// <remarks/>
+        SRG,
+        
+        /// <remarks/>
+        SSP,
+        
+        /// <remarks/>
+        STD,
+        
+        /// <remarks/>
+        STN,
+        
+        /// <remarks/>
+        SVC,
+        
+        /// <remarks/>
+        SYP,
+        
+        /// <remarks/>
+        SZL,
+        
+        /// <remarks/>
+        THB,
+        
+        /// <remarks/>
+        TJR,
+        
+        /// <remarks/>
+        TJS,
+        
+        /// <remarks/>
+        TMM,
+        
+        /// <remarks/>
+        TMT,
+        
+        /// <remarks/>
+        TND,
+        
+        /// <remarks/>
+        TOP,
+        
+        /// <remarks/>
+        TPE,
+        
+        /// <remarks/>
+        TRL,
+        
+        /// <remarks/>
+        TRY,
+        
+        /// <remarks/>
+        TTD,
+        
+        /// <remarks/>
+        TWD,
+        
+        /// <remarks/>
+        TZS,
+        
+        /// <remarks/>
+        UAH,
+        
+        /// <remarks/>
+        UGX,
+        
+        /// <remarks/>
+        USD,
+        
+        /// <remarks/>
+        UYU,
+        
+        /// <remarks/>
+        UZS,
+        
+        /// <remarks/>
+        VEB,
+        
+        /// <remarks/>
+        VEF,
+        
+        /// <remarks/>
+        VES,
+        
+        /// <remarks/>
+        VND,
+        
+        /// <remarks/>
+        VUV,
+        
+        /// <remarks/>
+        WST,
+        
+        /// <remarks/>
+        XAF,
+        
+        /// <remarks/>
+        XCD,
+        
+        /// <remarks/>
+        XOF,
+        
+        /// <remarks/>
+        XPF,
+        
+        /// <remarks/>
+        YER,
+        
+        /// <remarks/>
+        YUM,
+        
+        /// <remarks/>
+        ZAR,
+        
+        /// <remarks/>
+        ZMK,
+        
+        /// <remarks/>
+        ZMW,
+        
+        /// <remarks/>
+        ZWD,
+        
+        /// <remarks/>
+        ZWL,
     }
 
     /// <remarks/>
@@ -706,6 +2647,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum CustomSettingsType {
+        
+        List,
+        
+        Hierarchy,
     }
 
     /// <remarks/>
@@ -713,6 +2658,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DashboardComponentColumnType {
+        
+        label,
+        
+        value,
     }
 
     /// <remarks/>
@@ -720,6 +2669,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DashboardComponentSize {
+        
+        Narrow,
+        
+        Medium,
+        
+        Wide,
     }
 
     /// <remarks/>
@@ -727,6 +2682,52 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DashboardComponentType {
+        
+        Bar,
+        
+        BarGrouped,
+        
+        BarStacked,
+        
+        BarStacked100,
+        
+        Column,
+        
+        ColumnGrouped,
+        
+        ColumnStacked,
+        
+        ColumnStacked100,
+        
+        Line,
+        
+        LineGrouped,
+        
+        Pie,
+        
+        Table,
+        
+        Metric,
+        
+        Gauge,
+        
+        LineCumulative,
+        
+        LineGroupedCumulative,
+        
+        Scontrol,
+        
+        VisualforcePage,
+        
+        Donut,
+        
+        Funnel,
+        
+        ScatterGrouped,
+        
+        Scatter,
+        
+        FlexTable,
     }
 
     /// <remarks/>
@@ -734,6 +2735,42 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DashboardFilterOperation {
+        
+        /// <remarks/>
+        equals,
+        
+        /// <remarks/>
+        notEqual,
+        
+        /// <remarks/>
+        lessThan,
+        
+        /// <remarks/>
+        greaterThan,
+        
+        /// <remarks/>
+        lessOrEqual,
+        
+        /// <remarks/>
+        greaterOrEqual,
+        
+        /// <remarks/>
+        contains,
+        
+        /// <remarks/>
+        notContain,
+        
+        /// <remarks/>
+        startsWith,
+        
+        /// <remarks/>
+        includes,
+        
+        /// <remarks/>
+        excludes,
+        
+        /// <remarks/>
+        between,
     }
 
     /// <remarks/>
@@ -741,6 +2778,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DashboardType {
+        
+        /// <remarks/>
+        SpecifiedUser,
+        
+        /// <remarks/>
+        LoggedInUser,
+        
+        /// <remarks/>
+        MyTeamUser,
     }
 
     /// <remarks/>
@@ -748,6 +2794,18 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DataCategoryFilterOperation {
+        
+        /// <remarks/>
+        above,
+        
+        /// <remarks/>
+        below,
+        
+        /// <remarks/>
+        at,
+        
+        /// <remarks/>
+        aboveOrBelow,
     }
 
     /// <remarks/>
@@ -755,6 +2813,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DataConnectionStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -762,6 +2824,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DataConnectorType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -769,6 +2835,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DecisionTableCollectOperator {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -776,6 +2846,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DecisionTableConditionType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -783,6 +2857,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DecisionTableDataSourceType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -790,6 +2868,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DecisionTableHitPolicy {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -797,6 +2879,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DecisionTableStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -804,6 +2890,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DecisionTableType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -811,6 +2901,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DecisionTableUsageType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -818,6 +2912,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DefaultLicenseStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -825,6 +2923,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DefinitionCreationType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -832,6 +2934,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DefinitionType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -839,6 +2945,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DeleteConstraint {
+        
+        Cascade,
+        
+        Restrict,
+        
+        SetNull,
     }
 
     /// <remarks/>
@@ -846,6 +2958,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DeploymentStatus {
+        
+        InDevelopment,
+        
+        Deployed,
     }
 
     /// <remarks/>
@@ -853,6 +2969,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DevicePlatformType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -860,6 +2980,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DeviceType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -867,6 +2991,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DiscoveryAIModelStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -874,6 +3002,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DiscoveryAlgorithmType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -881,6 +3013,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum DiscoveryFieldMapSourceType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1262,6 +3398,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EmbeddedServiceQuickActionType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1276,6 +3416,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EmbeddedServiceScenario {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1283,6 +3427,33 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum Encoding {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("UTF-8")]
+        UTF8,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("ISO-8859-1")]
+        ISO88591,
+        
+        Shift_JIS,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("ISO-2022-JP")]
+        ISO2022JP,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("EUC-JP")]
+        EUCJP,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("ks_c_5601-1987")]
+        ksc56011987,
+        
+        Big5,
+        
+        GB2312,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Big5-HKSCS")]
+        Big5HKSCS,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("x-SJIS_0213")]
+        x_SJIS_0213,
     }
 
     /// <remarks/>
@@ -1290,6 +3461,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EncryptedFieldMaskChar {
+        
+        asterisk,
+        
+        X,
     }
 
     /// <remarks/>
@@ -1297,6 +3472,18 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EncryptedFieldMaskType {
+        
+        all,
+        
+        creditCard,
+        
+        ssn,
+        
+        lastFour,
+        
+        sin,
+        
+        nino,
     }
 
     /// <remarks/>
@@ -1304,6 +3491,14 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EncryptionScheme {
+        
+        None,
+        
+        ProbabilisticEncryption,
+        
+        CaseSensitiveDeterministicEncryption,
+        
+        CaseInsensitiveDeterministicEncryption,
     }
 
     /// <remarks/>
@@ -1311,6 +3506,18 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EnforcementType {
+        
+        Block,
+        
+        FieldRestrict,
+        
+        Freeze,
+        
+        Restrict,
+        
+        ReportBlock,
+        
+        Monitor,
     }
 
     /// <remarks/>
@@ -1318,6 +3525,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EscalationStartTimeType {
+        
+        CaseCreation,
+        
+        CaseLastModified,
     }
 
     /// <remarks/>
@@ -1325,6 +3536,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum EventDeliveryType {
+        
+        StartFlow,
+        
+        ResumeFlow,
     }
 
     /// <remarks/>
@@ -1339,6 +3554,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExecutionPlatformType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1346,6 +3565,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExecutionStageOfPriceRule {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1353,6 +3576,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExpFeedbackCollType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1360,6 +3587,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExpectedCashFlowGrouping {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1367,6 +3598,18 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum Expiration {
+        
+        ThirtyDays,
+        
+        SixtyDays,
+        
+        NinetyDays,
+        
+        SixMonths,
+        
+        OneYear,
+        
+        Never,
     }
 
     /// <remarks/>
@@ -1374,6 +3617,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExpressionSetAggregation {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1381,6 +3628,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExpsSetDataType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1388,6 +3639,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExpsSetObjectDataType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1395,6 +3650,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExpsSetProcessType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1402,6 +3661,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExpsSetStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1409,6 +3672,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExpsSetStepType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1416,6 +3683,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExtensionPointName {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1423,6 +3694,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExternalConnectionStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1430,6 +3705,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExternalConnectionType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1437,6 +3716,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExternalCredentialParamType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1444,6 +3727,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExternalDataSourceType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1451,6 +3738,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExternalDataSrcDescSubtype {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1458,6 +3749,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExternalDataSrcDescType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1465,6 +3760,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExternalModelStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1472,6 +3771,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExternalPrincipalType {
+        
+        /// <remarks/>
+        NamedPrincipal,
+        
+        /// <remarks/>
+        PerUserPrincipal,
+        
+        /// <remarks/>
+        AwsStsPrincipal,
     }
 
     /// <remarks/>
@@ -1479,6 +3787,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExternalServiceRegistrationProviderType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1486,6 +3798,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExtlClntAppDistState {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1493,6 +3809,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ExtractorType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1500,6 +3820,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FTestOnOffSelection {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1507,6 +3831,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FTestSeasonSelection {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1514,6 +3842,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FTestTopLevelSelection {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1521,6 +3853,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FeatureInputType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1563,6 +3899,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FieldMappingClient {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1570,6 +3910,64 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FieldType {
+        
+        AutoNumber,
+        
+        Lookup,
+        
+        MasterDetail,
+        
+        MetadataRelationship,
+        
+        Checkbox,
+        
+        Currency,
+        
+        Date,
+        
+        DateTime,
+        
+        Email,
+        
+        EncryptedText,
+        
+        Note,
+        
+        ExternalLookup,
+        
+        IndirectLookup,
+        
+        Number,
+        
+        Percent,
+        
+        Phone,
+        
+        Picklist,
+        
+        MultiselectPicklist,
+        
+        Summary,
+        
+        Text,
+        
+        TextArea,
+        
+        LongTextArea,
+        
+        Url,
+        
+        Hierarchy,
+        
+        File,
+        
+        CustomDataType,
+        
+        Html,
+        
+        Location,
+        
+        Time,
     }
 
     /// <remarks/>
@@ -1577,6 +3975,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FileDownloadBehavior {
+        
+        DOWNLOAD,
+        
+        EXECUTE_IN_BROWSER,
+        
+        HYBRID,
     }
 
     /// <remarks/>
@@ -1584,6 +3988,164 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FileType {
+        
+        UNKNOWN,
+        
+        PDF,
+        
+        POWER_POINT,
+        
+        POWER_POINT_X,
+        
+        POWER_POINT_M,
+        
+        POWER_POINT_T,
+        
+        WORD,
+        
+        WORD_X,
+        
+        WORD_M,
+        
+        WORD_T,
+        
+        PPS,
+        
+        PPSX,
+        
+        EXCEL,
+        
+        EXCEL_X,
+        
+        EXCEL_M,
+        
+        EXCEL_T,
+        
+        GOOGLE_DOCUMENT,
+        
+        GOOGLE_PRESENTATION,
+        
+        GOOGLE_SPREADSHEET,
+        
+        GOOGLE_DRAWING,
+        
+        GOOGLE_FORM,
+        
+        GOOGLE_SCRIPT,
+        
+        LINK,
+        
+        SLIDE,
+        
+        AAC,
+        
+        ACGI,
+        
+        AI,
+        
+        AVI,
+        
+        BMP,
+        
+        BOXNOTE,
+        
+        CSV,
+        
+        CSS,
+        
+        DOC,
+        
+        DOCX,
+        
+        DOT,
+        
+        DOTX,
+        
+        DWG,
+        
+        EPS,
+        
+        EXE,
+        
+        FLV,
+        
+        GIF,
+        
+        GZIP,
+        
+        HTM,
+        
+        HTML,
+        
+        HTX,
+        
+        ICS,
+        
+        JPG,
+        
+        JPEG,
+        
+        JS,
+        
+        JSON,
+        
+        M4A,
+        
+        M4V,
+        
+        MOV,
+        
+        MP3,
+        
+        MP4,
+        
+        MPEG,
+        
+        MPG,
+        
+        ODP,
+        
+        ODS,
+        
+        ODT,
+        
+        OGG,
+        
+        PNG,
+        
+        PPT,
+        
+        PPTX,
+        
+        PSD,
+        
+        RTF,
+        
+        SVG,
+        
+        SWF,
+        
+        TAR,
+        
+        TIF,
+        
+        TIFF,
+        
+        TXT,
+        
+        WAV,
+        
+        WMV,
+        
+        XHTML,
+        
+        XLS,
+        
+        XLSX,
+        
+        XML,
+        
+        ZIP,
     }
 
     /// <remarks/>
@@ -1591,6 +4153,42 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FilterOperation {
+        
+        /// <remarks/>
+        equals,
+        
+        /// <remarks/>
+        notEqual,
+        
+        /// <remarks/>
+        lessThan,
+        
+        /// <remarks/>
+        greaterThan,
+        
+        /// <remarks/>
+        lessOrEqual,
+        
+        /// <remarks/>
+        greaterOrEqual,
+        
+        /// <remarks/>
+        contains,
+        
+        /// <remarks/>
+        notContain,
+        
+        /// <remarks/>
+        startsWith,
+        
+        /// <remarks/>
+        includes,
+        
+        /// <remarks/>
+        excludes,
+        
+        /// <remarks/>
+        within,
     }
 
     /// <remarks/>
@@ -1598,6 +4196,28 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FilterScope {
+        
+        Everything,
+        
+        Mine,
+        
+        MineAndMyGroups,
+        
+        Queue,
+        
+        Delegated,
+        
+        MyTerritory,
+        
+        MyTeamTerritory,
+        
+        Team,
+        
+        SalesTeam,
+        
+        AssignedToMe,
+        
+        ScopingRule,
     }
 
     /// <remarks/>
@@ -1605,6 +4225,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum Fit {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1612,6 +4236,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlexiPageRegionMode {
+        
+        Append,
+        
+        Prepend,
+        
+        Replace,
     }
 
     /// <remarks/>
@@ -1619,6 +4249,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlexiPageRegionType {
+        
+        Region,
+        
+        Facet,
+        
+        Background,
     }
 
     /// <remarks/>
@@ -1626,6 +4262,44 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlexiPageType {
+        
+        AppPage,
+        
+        ObjectPage,
+        
+        RecordPage,
+        
+        HomePage,
+        
+        MailAppAppPage,
+        
+        CommAppPage,
+        
+        CommForgotPasswordPage,
+        
+        CommLoginPage,
+        
+        CommObjectPage,
+        
+        CommQuickActionCreatePage,
+        
+        CommRecordPage,
+        
+        CommRelatedListPage,
+        
+        CommSearchResultPage,
+        
+        CommGlobalSearchResultPage,
+        
+        CommSelfRegisterPage,
+        
+        CommThemeLayoutPage,
+        
+        UtilityBar,
+        
+        RecordPreview,
+        
+        EmbeddedServicePage,
     }
 
     /// <remarks/>
@@ -1633,6 +4307,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlexipageEventSourceTypeEnum {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1640,6 +4318,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlexipageEventTargetTypeEnum {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1647,6 +4329,42 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowAssignmentOperator {
+        
+        /// <remarks/>
+        Assign,
+        
+        /// <remarks/>
+        Add,
+        
+        /// <remarks/>
+        Subtract,
+        
+        /// <remarks/>
+        AddItem,
+        
+        /// <remarks/>
+        RemoveFirst,
+        
+        /// <remarks/>
+        RemoveBeforeFirst,
+        
+        /// <remarks/>
+        RemoveAfterFirst,
+        
+        /// <remarks/>
+        RemoveAll,
+        
+        /// <remarks/>
+        AddAtStart,
+        
+        /// <remarks/>
+        RemoveUncommon,
+        
+        /// <remarks/>
+        AssignCount,
+        
+        /// <remarks/>
+        RemovePosition,
     }
 
     /// <remarks/>
@@ -1654,6 +4372,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowCollectionProcessorType {
+        
+        SortCollectionProcessor,
+        
+        FilterCollectionProcessor,
+        
+        RecommendationMapCollectionProcessor,
     }
 
     /// <remarks/>
@@ -1661,6 +4385,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowCollectionSortOption {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1668,6 +4396,42 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowComparisonOperator {
+        
+        EqualTo,
+        
+        NotEqualTo,
+        
+        GreaterThan,
+        
+        LessThan,
+        
+        GreaterThanOrEqualTo,
+        
+        LessThanOrEqualTo,
+        
+        StartsWith,
+        
+        EndsWith,
+        
+        Contains,
+        
+        IsNull,
+        
+        IsBlank,
+        
+        HasError,
+        
+        WasSet,
+        
+        WasSelected,
+        
+        WasVisited,
+        
+        IsChanged,
+        
+        In,
+        
+        NotIn,
     }
 
     /// <remarks/>
@@ -1675,6 +4439,28 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowDataType {
+        
+        Currency,
+        
+        Date,
+        
+        Number,
+        
+        String,
+        
+        Boolean,
+        
+        SObject,
+        
+        DateTime,
+        
+        Picklist,
+        
+        Multipicklist,
+        
+        Apex,
+        
+        Time,
     }
 
     /// <remarks/>
@@ -1682,6 +4468,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowElementSubtype {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1689,6 +4479,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowElementType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1696,6 +4490,9 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowEntryType {
+        
+        /// <remarks/>
+        AfterSave,
     }
 
     /// <remarks/>
@@ -1703,6 +4500,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowEnvironment {
+        
+        /// <remarks/>
+        Default,
+        
+        /// <remarks/>
+        Slack,
     }
 
     /// <remarks/>
@@ -1710,6 +4513,68 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowProcessType {
+        
+        AutoLaunchedFlow,
+        
+        Flow,
+        
+        Workflow,
+        
+        CustomEvent,
+        
+        InvocableProcess,
+        
+        LoginFlow,
+        
+        ActionPlan,
+        
+        JourneyBuilderIntegration,
+        
+        UserProvisioningFlow,
+        
+        Survey,
+        
+        SurveyEnrich,
+        
+        Appointments,
+        
+        FSCLending,
+        
+        DigitalForm,
+        
+        FieldServiceMobile,
+        
+        OrchestrationFlow,
+        
+        FieldServiceWeb,
+        
+        TransactionSecurityFlow,
+        
+        ContactRequestFlow,
+        
+        ActionCadenceFlow,
+        
+        ManagedContentFlow,
+        
+        CheckoutFlow,
+        
+        CartAsyncFlow,
+        
+        CustomerLifecycle,
+        
+        Journey,
+        
+        RecommendationStrategy,
+        
+        Orchestrator,
+        
+        RoutingFlow,
+        
+        ServiceCatalogItemFlow,
+        
+        EvaluationFlow,
+        
+        LoyaltyManagementFlow,
     }
 
     /// <remarks/>
@@ -1717,6 +4582,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowProgressStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1724,6 +4593,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowRegionContainerType {
+        
+        SectionWithHeader,
+        
+        SectionWithoutHeader,
     }
 
     /// <remarks/>
@@ -1731,6 +4604,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowRunInMode {
+        
+        DefaultMode,
+        
+        SystemModeWithSharing,
+        
+        SystemModeWithoutSharing,
     }
 
     /// <remarks/>
@@ -1738,6 +4617,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowScheduledPathOffsetUnit {
+        
+        /// <remarks/>
+        Minutes,
+        
+        /// <remarks/>
+        Hours,
+        
+        /// <remarks/>
+        Days,
     }
 
     /// <remarks/>
@@ -1745,6 +4633,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowScheduledPathTimeSource {
+        
+        /// <remarks/>
+        RecordTriggerEvent,
+        
+        /// <remarks/>
+        RecordField,
     }
 
     /// <remarks/>
@@ -1752,6 +4646,9 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowScheduledPathType {
+        
+        /// <remarks/>
+        AsyncAfterCommit,
     }
 
     /// <remarks/>
@@ -1759,6 +4656,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowScreenFieldInputsRevisited {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1766,6 +4667,38 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowScreenFieldType {
+        
+        DisplayText,
+        
+        InputField,
+        
+        LargeTextArea,
+        
+        PasswordField,
+        
+        RadioButtons,
+        
+        DropdownBox,
+        
+        MultiSelectCheckboxes,
+        
+        MultiSelectPicklist,
+        
+        ComponentInstance,
+        
+        ComponentChoice,
+        
+        ComponentInput,
+        
+        ComponentMultiChoice,
+        
+        ComponentDisplay,
+        
+        ObjectProvided,
+        
+        RegionContainer,
+        
+        Region,
     }
 
     /// <remarks/>
@@ -1773,6 +4706,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowScreenTrigger {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1780,6 +4717,14 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowStartFrequency {
+        
+        OnActivate,
+        
+        Once,
+        
+        Daily,
+        
+        Weekly,
     }
 
     /// <remarks/>
@@ -1787,6 +4732,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowTestParameterType {
+        
+        /// <remarks/>
+        InputTriggeringRecordInitial,
+        
+        /// <remarks/>
+        InputTriggeringRecordUpdated,
     }
 
     /// <remarks/>
@@ -1794,6 +4745,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowTransactionModel {
+        
+        Automatic,
+        
+        NewTransaction,
+        
+        CurrentTransaction,
     }
 
     /// <remarks/>
@@ -1801,6 +4758,28 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowTriggerType {
+        
+        None,
+        
+        Scheduled,
+        
+        RecordBeforeSave,
+        
+        RecordBeforeDelete,
+        
+        RecordAfterSave,
+        
+        PlatformEvent,
+        
+        Capability,
+        
+        EventDrivenJourney,
+        
+        Segment,
+        
+        DataCloudDataChange,
+        
+        AutomationEvent,
     }
 
     /// <remarks/>
@@ -1808,6 +4787,14 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FlowVersionStatus {
+        
+        Active,
+        
+        Draft,
+        
+        Obsolete,
+        
+        InvalidDraft,
     }
 
     /// <remarks/>
@@ -1815,6 +4802,18 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FolderAccessTypes {
+        
+        /// <remarks/>
+        Shared,
+        
+        /// <remarks/>
+        Public,
+        
+        /// <remarks/>
+        Hidden,
+        
+        /// <remarks/>
+        PublicInternal,
     }
 
     /// <remarks/>
@@ -1822,6 +4821,16 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ForecastCategories {
+        
+        Omitted,
+        
+        Pipeline,
+        
+        BestCase,
+        
+        Forecast,
+        
+        Closed,
     }
 
     /// <remarks/>
@@ -1829,6 +4838,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ForecastFrequency {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1836,6 +4849,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ForecastPeriodGroupStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1843,6 +4860,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ForecastingDateType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1850,6 +4871,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FormFactor {
+        
+        Small,
+        
+        Medium,
+        
+        Large,
     }
 
     /// <remarks/>
@@ -1857,6 +4884,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FormulaFilterType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1864,6 +4895,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum FormulaType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1871,6 +4906,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum GatewayType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1878,6 +4917,38 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum Gender {
+        
+        Neuter,
+        
+        Masculine,
+        
+        Feminine,
+        
+        AnimateMasculine,
+        
+        ClassI,
+        
+        ClassIII,
+        
+        ClassV,
+        
+        ClassVII,
+        
+        ClassVIII,
+        
+        ClassIX,
+        
+        ClassXI,
+        
+        ClassXIV,
+        
+        ClassXV,
+        
+        ClassXVI,
+        
+        ClassXVII,
+        
+        ClassXVIII,
     }
 
     /// <remarks/>
@@ -1885,6 +4956,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum HorizontalAlignment {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1899,6 +4974,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum IPAddressFeature {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1906,6 +4985,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum IPAddressUsageScope {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1913,6 +4996,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum IconUsageType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1920,6 +5007,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum IdempotencySupportStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1927,6 +5018,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum IdentityVerificationDataSourceType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1934,6 +5029,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum IdentityVerificationProcFldDataSourceType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1941,6 +5040,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum IdentityVerificationProcFldFieldDataType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1948,6 +5051,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum IdentityVerificationProcFldFieldType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1955,6 +5062,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum IdentityVerificationSearchLayoutType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1962,6 +5073,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum IdentityVerificationSearchType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1969,6 +5084,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum InboundConnPropertyName {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1976,6 +5095,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum InputValueType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1983,6 +5106,38 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum InvocableActionType {
+        
+        apex,
+        
+        chatterPost,
+        
+        contentWorkspaceEnableFolders,
+        
+        emailAlert,
+        
+        emailSimple,
+        
+        flow,
+        
+        metricRefresh,
+        
+        quickAction,
+        
+        submit,
+        
+        thanks,
+        
+        thunderResponse,
+        
+        createServiceReport,
+        
+        deployOrchestration,
+        
+        createDraftFromOnlineKnowledgeArticle,
+        
+        component,
+        
+        externalService,
     }
 
     /// <remarks/>
@@ -1990,6 +5145,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ItemActionType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -1997,6 +5156,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ItemCategory {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2004,6 +5167,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ItemType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2011,6 +5178,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum IterationOrder {
+        
+        Asc,
+        
+        Desc,
     }
 
     /// <remarks/>
@@ -2018,6 +5189,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum KnowledgeCaseEditor {
+        
+        /// <remarks/>
+        simple,
+        
+        /// <remarks/>
+        standard,
     }
 
     /// <remarks/>
@@ -2025,6 +5202,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum KnowledgeLanguageLookupValueType {
+        
+        /// <remarks/>
+        User,
+        
+        /// <remarks/>
+        Queue,
     }
 
     /// <remarks/>
@@ -2032,6 +5215,366 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum Language {
+        
+        en_US,
+        
+        de,
+        
+        es,
+        
+        fr,
+        
+        it,
+        
+        ja,
+        
+        sv,
+        
+        ko,
+        
+        zh_TW,
+        
+        zh_CN,
+        
+        pt_BR,
+        
+        nl_NL,
+        
+        da,
+        
+        th,
+        
+        fi,
+        
+        ru,
+        
+        es_MX,
+        
+        no,
+        
+        hu,
+        
+        pl,
+        
+        cs,
+        
+        tr,
+        
+        @in,
+        
+        ro,
+        
+        vi,
+        
+        uk,
+        
+        iw,
+        
+        el,
+        
+        bg,
+        
+        en_GB,
+        
+        ar,
+        
+        sk,
+        
+        pt_PT,
+        
+        hr,
+        
+        sl,
+        
+        fr_CA,
+        
+        ka,
+        
+        sr,
+        
+        sh,
+        
+        en_AU,
+        
+        en_MY,
+        
+        en_IN,
+        
+        en_PH,
+        
+        en_CA,
+        
+        ro_MD,
+        
+        bs,
+        
+        mk,
+        
+        lv,
+        
+        lt,
+        
+        et,
+        
+        sq,
+        
+        sh_ME,
+        
+        mt,
+        
+        ga,
+        
+        eu,
+        
+        cy,
+        
+        @is,
+        
+        ms,
+        
+        tl,
+        
+        lb,
+        
+        rm,
+        
+        hy,
+        
+        hi,
+        
+        ur,
+        
+        bn,
+        
+        de_AT,
+        
+        de_CH,
+        
+        ta,
+        
+        ar_DZ,
+        
+        ar_BH,
+        
+        ar_EG,
+        
+        ar_IQ,
+        
+        ar_JO,
+        
+        ar_KW,
+        
+        ar_LB,
+        
+        ar_LY,
+        
+        ar_MA,
+        
+        ar_OM,
+        
+        ar_QA,
+        
+        ar_SA,
+        
+        ar_SD,
+        
+        ar_SY,
+        
+        ar_TN,
+        
+        ar_AE,
+        
+        ar_YE,
+        
+        zh_SG,
+        
+        zh_HK,
+        
+        en_HK,
+        
+        en_IE,
+        
+        en_SG,
+        
+        en_ZA,
+        
+        fr_BE,
+        
+        fr_LU,
+        
+        fr_CH,
+        
+        de_BE,
+        
+        de_LU,
+        
+        it_CH,
+        
+        nl_BE,
+        
+        es_AR,
+        
+        es_BO,
+        
+        es_CL,
+        
+        es_CO,
+        
+        es_CR,
+        
+        es_DO,
+        
+        es_EC,
+        
+        es_SV,
+        
+        es_GT,
+        
+        es_HN,
+        
+        es_NI,
+        
+        es_PA,
+        
+        es_PY,
+        
+        es_PE,
+        
+        es_PR,
+        
+        es_US,
+        
+        es_UY,
+        
+        es_VE,
+        
+        ca,
+        
+        af,
+        
+        sw,
+        
+        zu,
+        
+        xh,
+        
+        te,
+        
+        ml,
+        
+        kn,
+        
+        mr,
+        
+        gu,
+        
+        mi,
+        
+        my,
+        
+        fa,
+        
+        km,
+        
+        ka_GE,
+        
+        kk,
+        
+        ky,
+        
+        uz,
+        
+        az,
+        
+        ha,
+        
+        yo,
+        
+        ig,
+        
+        am,
+        
+        ne,
+        
+        si,
+        
+        ps,
+        
+        ht,
+        
+        so,
+        
+        haw,
+        
+        sm,
+        
+        to,
+        
+        fj,
+        
+        jv,
+        
+        su,
+        
+        mg,
+        
+        ny,
+        
+        sn,
+        
+        st,
+        
+        sd,
+        
+        pa,
+        
+        or,
+        
+        @as,
+        
+        lo,
+        
+        bo,
+        
+        dz,
+        
+        ug,
+        
+        tt,
+        
+        ba,
+        
+        cv,
+        
+        be,
+        
+        yi,
+        
+        fy,
+        
+        gd,
+        
+        gl,
+        
+        ast,
+        
+        oc,
+        
+        co,
+        
+        br,
+        
+        fo,
+        
+        kl,
+        
+        se,
+        
+        eo,
+        
+        la,
+        
+        en_NZ,
     }
 
     /// <remarks/>
@@ -2046,6 +5589,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum LearningAchievementType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2053,6 +5600,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum LicenseExpirationPolicy {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2060,6 +5611,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum LightningBoltCategory {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2067,6 +5622,33 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum LiveChatButtonInviteEndPosition {
+        
+        /// <remarks/>
+        TopLeft,
+        
+        /// <remarks/>
+        Top,
+        
+        /// <remarks/>
+        TopRight,
+        
+        /// <remarks/>
+        Left,
+        
+        /// <remarks/>
+        Center,
+        
+        /// <remarks/>
+        Right,
+        
+        /// <remarks/>
+        BottomLeft,
+        
+        /// <remarks/>
+        Bottom,
+        
+        /// <remarks/>
+        BottomRight,
     }
 
     /// <remarks/>
@@ -2074,6 +5656,54 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum LiveChatButtonInviteStartPosition {
+        
+        /// <remarks/>
+        TopLeft,
+        
+        /// <remarks/>
+        TopLeftTop,
+        
+        /// <remarks/>
+        Top,
+        
+        /// <remarks/>
+        TopRightTop,
+        
+        /// <remarks/>
+        TopRight,
+        
+        /// <remarks/>
+        TopRightRight,
+        
+        /// <remarks/>
+        Right,
+        
+        /// <remarks/>
+        BottomRightRight,
+        
+        /// <remarks/>
+        BottomRight,
+        
+        /// <remarks/>
+        BottomRightBottom,
+        
+        /// <remarks/>
+        Bottom,
+        
+        /// <remarks/>
+        BottomLeftBottom,
+        
+        /// <remarks/>
+        BottomLeft,
+        
+        /// <remarks/>
+        BottomLeftLeft,
+        
+        /// <remarks/>
+        Left,
+        
+        /// <remarks/>
+        TopLeftLeft,
     }
 
     /// <remarks/>
@@ -2081,6 +5711,18 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum LiveChatButtonPresentation {
+        
+        /// <remarks/>
+        Slide,
+        
+        /// <remarks/>
+        Fade,
+        
+        /// <remarks/>
+        Appear,
+        
+        /// <remarks/>
+        Custom,
     }
 
     /// <remarks/>
@@ -2088,6 +5730,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum LiveChatButtonRoutingType {
+        
+        /// <remarks/>
+        Choice,
+        
+        /// <remarks/>
+        LeastActive,
+        
+        /// <remarks/>
+        MostAvailable,
     }
 
     /// <remarks/>
@@ -2095,6 +5746,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum LiveChatButtonType {
+        
+        /// <remarks/>
+        Standard,
+        
+        /// <remarks/>
+        Invite,
     }
 
     /// <remarks/>
@@ -2102,6 +5759,14 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum LockoutInterval {
+        
+        FifteenMinutes,
+        
+        ThirtyMinutes,
+        
+        SixtyMinutes,
+        
+        Forever,
     }
 
     /// <remarks/>
@@ -2109,6 +5774,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum LoginFlowType {
+        
+        /// <remarks/>
+        VisualForce,
+        
+        /// <remarks/>
+        Flow,
     }
 
     /// <remarks/>
@@ -2161,6 +5832,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum MappedFieldType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2168,6 +5843,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum MappingOperation {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2175,6 +5854,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum MappingType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2182,6 +5865,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum MappingUsageType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2189,6 +5876,14 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum MaxLoginAttempts {
+        
+        ThreeAttempts,
+        
+        FiveAttempts,
+        
+        TenAttempts,
+        
+        NoLimit,
     }
 
     /// <remarks/>
@@ -2196,6 +5891,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum MessageType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2203,6 +5902,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum MessagingChannelRoutingType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2210,6 +5913,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum MilestoneTimeUnits {
+        
+        Minutes,
+        
+        Hours,
+        
+        Days,
     }
 
     /// <remarks/>
@@ -2217,6 +5926,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum MobileSecurityCertPinType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2224,6 +5937,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum MobileSecurityMobilePlatform {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2231,6 +5948,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum MobileSecurityPolicyRuleValueType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2238,6 +5959,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum MobileSecurityPolicySeverityLevel {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2245,6 +5970,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum MobileSecurityPolicyType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2252,6 +5981,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ModelEntityType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2259,6 +5992,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ModelStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2266,6 +6003,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum MuleSoftControlPlane {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2273,6 +6014,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum NamedCredentialParamType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2280,6 +6025,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum NamedCredentialType {
+        
+        /// <remarks/>
+        Legacy,
+        
+        /// <remarks/>
+        SecuredEndpoint,
+        
+        /// <remarks/>
+        PrivateEndpoint,
     }
 
     /// <remarks/>
@@ -2287,6 +6041,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum NavType {
+        
+        /// <remarks/>
+        Standard,
+        
+        /// <remarks/>
+        Console,
     }
 
     /// <remarks/>
@@ -2294,6 +6054,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum NetworkPageOverrideSetting {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2301,6 +6065,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum NetworkStatus {
+        
+        UnderConstruction,
+        
+        Live,
+        
+        DownForMaintenance,
     }
 
     /// <remarks/>
@@ -2308,6 +6078,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum OAuthProviderType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2315,6 +6089,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ODTItemFilterDataType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2322,6 +6100,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ObjHierarchyMappingType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2329,6 +6111,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ObjectFilterOperator {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2336,6 +6122,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ObjectiveParameterKey {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2343,6 +6133,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum OcrApplicationType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2350,6 +6144,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum OcrMappingType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2357,6 +6155,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum OmniDataTransformInputType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2364,6 +6166,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum OmniProcessType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2371,6 +6177,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum OmniSuperSkillVisibilityType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2378,6 +6188,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum OmniSupervisorActionName {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2385,6 +6199,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum OmniSupervisorActionTab {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2392,6 +6210,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum OmniUiCardType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2399,6 +6221,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum OrderLifeCycleType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2406,6 +6232,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum OrgDomainProdSuffix {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2413,6 +6243,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum OrgDomainRedirectOption {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2420,6 +6254,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum OrgDomainShard {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2427,6 +6265,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum OutboundConnPropertyName {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2434,6 +6276,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PaidCashFlowGrouping {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2441,6 +6287,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ParticipantRoleAccessLevel {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2448,6 +6298,14 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PeriodTypes {
+        
+        Month,
+        
+        Quarter,
+        
+        Week,
+        
+        Year,
     }
 
     /// <remarks/>
@@ -2455,6 +6313,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PermissionSetTabVisibility {
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        Available,
+        
+        /// <remarks/>
+        Visible,
     }
 
     /// <remarks/>
@@ -2469,6 +6336,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PermittedUsersPolicyType {
+        
+        /// <remarks/>
+        AllSelfAuthorized,
+        
+        /// <remarks/>
+        AdminApprovedPreAuthorized,
     }
 
     /// <remarks/>
@@ -2476,6 +6349,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PipelineInspectionMetric {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2483,6 +6360,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PlatformActionGroupCategory {
+        
+        Primary,
+        
+        Overflow,
     }
 
     /// <remarks/>
@@ -2490,6 +6371,63 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PlatformActionListContext {
+        
+        /// <remarks/>
+        ListView,
+        
+        /// <remarks/>
+        RelatedList,
+        
+        /// <remarks/>
+        ListViewRecord,
+        
+        /// <remarks/>
+        RelatedListRecord,
+        
+        /// <remarks/>
+        Record,
+        
+        /// <remarks/>
+        FeedElement,
+        
+        /// <remarks/>
+        Chatter,
+        
+        /// <remarks/>
+        Global,
+        
+        /// <remarks/>
+        Flexipage,
+        
+        /// <remarks/>
+        MruList,
+        
+        /// <remarks/>
+        MruRow,
+        
+        /// <remarks/>
+        RecordEdit,
+        
+        /// <remarks/>
+        Photo,
+        
+        /// <remarks/>
+        BannerPhoto,
+        
+        /// <remarks/>
+        ObjectHomeChart,
+        
+        /// <remarks/>
+        ListViewDefinition,
+        
+        /// <remarks/>
+        Dockable,
+        
+        /// <remarks/>
+        Lookup,
+        
+        /// <remarks/>
+        Assistant,
     }
 
     /// <remarks/>
@@ -2497,6 +6435,24 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PlatformActionType {
+        
+        /// <remarks/>
+        QuickAction,
+        
+        /// <remarks/>
+        StandardButton,
+        
+        /// <remarks/>
+        CustomButton,
+        
+        /// <remarks/>
+        ProductivityAction,
+        
+        /// <remarks/>
+        ActionLink,
+        
+        /// <remarks/>
+        InvocableAction,
     }
 
     /// <remarks/>
@@ -2504,6 +6460,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PlatformCacheType {
+        
+        Session,
+        
+        Organization,
     }
 
     /// <remarks/>
@@ -2511,6 +6471,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PlatformEventChannelType {
+        
+        @event,
+        
+        data,
     }
 
     /// <remarks/>
@@ -2518,6 +6482,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PlatformEventPublishBehavior {
+        
+        PublishAfterCommit,
+        
+        PublishImmediately,
     }
 
     /// <remarks/>
@@ -2525,6 +6493,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PlatformEventType {
+        
+        StandardVolume,
+        
+        HighVolume,
+        
+        ExternalEvent,
     }
 
     /// <remarks/>
@@ -2532,6 +6506,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PolicyAction {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2539,6 +6517,14 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PortalRoles {
+        
+        Executive,
+        
+        Manager,
+        
+        Worker,
+        
+        PersonAccount,
     }
 
     /// <remarks/>
@@ -2546,6 +6532,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PortalType {
+        
+        CustomerSuccess,
+        
+        Partner,
+        
+        Network,
     }
 
     /// <remarks/>
@@ -2553,6 +6545,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PredictionPlatform {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2560,6 +6556,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PriceSheetColumnType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2567,6 +6567,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PriceSheetDefinitionStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2574,6 +6578,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PricingStrategy {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2581,6 +6589,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ProductGrouping {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2588,6 +6600,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PromptDisplayPosition {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2595,6 +6611,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PromptDisplayType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2602,6 +6622,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PromptElementRelativePosition {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2609,6 +6633,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PromptExperience {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2616,6 +6644,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PromptImageLocation {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2623,6 +6655,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PromptThemeColor {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2630,6 +6666,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PromptThemeSaturation {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2637,6 +6677,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PromptUserAccess {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2644,6 +6688,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PromptUserProfileAccess {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2651,6 +6699,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ProvisioningAutomationType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2658,6 +6710,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum PublicFolderAccess {
+        
+        /// <remarks/>
+        ReadOnly,
+        
+        /// <remarks/>
+        ReadWrite,
     }
 
     /// <remarks/>
@@ -2665,6 +6723,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum QuestionRestriction {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2672,6 +6734,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum RcmdSourceType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2679,6 +6745,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum RecommendationChannel {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2686,6 +6756,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum RecordAggregationDefinitionAggregationType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2693,6 +6767,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum RecordAggregationDefinitionStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2700,6 +6778,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum RecordAlertDataSourceType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2707,6 +6789,16 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum RecordTriggerType {
+        
+        Update,
+        
+        Create,
+        
+        CreateAndUpdate,
+        
+        Delete,
+        
+        None,
     }
 
     /// <remarks/>
@@ -2714,6 +6806,18 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum RefreshTokenPolicyType {
+        
+        /// <remarks/>
+        infinite,
+        
+        /// <remarks/>
+        immediately,
+        
+        /// <remarks/>
+        zero,
+        
+        /// <remarks/>
+        specific_lifetime,
     }
 
     /// <remarks/>
@@ -2721,6 +6825,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum RegionFlagStatus {
+        
+        disabled,
+        
+        enabled,
     }
 
     /// <remarks/>
@@ -2728,6 +6836,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum RegistryProviderType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2735,6 +6847,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ReportAggrType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2742,6 +6858,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ReportAggregateDatatype {
+        
+        /// <remarks/>
+        currency,
+        
+        /// <remarks/>
+        number,
+        
+        /// <remarks/>
+        percent,
     }
 
     /// <remarks/>
@@ -2749,6 +6874,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ReportBucketFieldType {
+        
+        /// <remarks/>
+        text,
+        
+        /// <remarks/>
+        number,
+        
+        /// <remarks/>
+        picklist,
     }
 
     /// <remarks/>
@@ -2763,6 +6897,21 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ReportChartSize {
+        
+        /// <remarks/>
+        Tiny,
+        
+        /// <remarks/>
+        Small,
+        
+        /// <remarks/>
+        Medium,
+        
+        /// <remarks/>
+        Large,
+        
+        /// <remarks/>
+        Huge,
     }
 
     /// <remarks/>
@@ -2770,6 +6919,18 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ReportFormat {
+        
+        /// <remarks/>
+        Matrix,
+        
+        /// <remarks/>
+        Summary,
+        
+        /// <remarks/>
+        Tabular,
+        
+        /// <remarks/>
+        MultiBlock,
     }
 
     /// <remarks/>
@@ -2777,6 +6938,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ReportFormulaNullTreatment {
+        
+        /// <remarks/>
+        n,
+        
+        /// <remarks/>
+        z,
     }
 
     /// <remarks/>
@@ -2791,6 +6958,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ReportSortType {
+        
+        /// <remarks/>
+        Column,
+        
+        /// <remarks/>
+        Aggregate,
+        
+        /// <remarks/>
+        CustomSummaryFormula,
     }
 
     /// <remarks/>
@@ -2798,6 +6974,16 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ReportSummaryType {
+        
+        Sum,
+        
+        Average,
+        
+        Maximum,
+        
+        Minimum,
+        
+        None,
     }
 
     /// <remarks/>
@@ -2805,6 +6991,57 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ReportTypeCategory {
+        
+        /// <remarks/>
+        accounts,
+        
+        /// <remarks/>
+        opportunities,
+        
+        /// <remarks/>
+        forecasts,
+        
+        /// <remarks/>
+        cases,
+        
+        /// <remarks/>
+        leads,
+        
+        /// <remarks/>
+        campaigns,
+        
+        /// <remarks/>
+        activities,
+        
+        /// <remarks/>
+        busop,
+        
+        /// <remarks/>
+        products,
+        
+        /// <remarks/>
+        admin,
+        
+        /// <remarks/>
+        territory,
+        
+        /// <remarks/>
+        other,
+        
+        /// <remarks/>
+        content,
+        
+        /// <remarks/>
+        usage_entitlement,
+        
+        /// <remarks/>
+        wdc,
+        
+        /// <remarks/>
+        calibration,
+        
+        /// <remarks/>
+        territory2,
     }
 
     /// <remarks/>
@@ -2812,6 +7049,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum RetentionJobStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2819,6 +7060,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum RiskType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2826,6 +7071,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum RoutingModel {
+        
+        /// <remarks/>
+        MostAvailable,
+        
+        /// <remarks/>
+        LeastActive,
+        
+        /// <remarks/>
+        ExternalRouting,
     }
 
     /// <remarks/>
@@ -2833,6 +7087,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum RuleStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2840,6 +7098,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SamlIdentityLocationType {
+        
+        /// <remarks/>
+        SubjectNameId,
+        
+        /// <remarks/>
+        Attribute,
     }
 
     /// <remarks/>
@@ -2847,6 +7111,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SamlIdentityType {
+        
+        /// <remarks/>
+        Username,
+        
+        /// <remarks/>
+        FederationId,
+        
+        /// <remarks/>
+        UserId,
     }
 
     /// <remarks/>
@@ -2854,6 +7127,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SamlInitiationMethod {
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        IdpInitiated,
+        
+        /// <remarks/>
+        SpInitiated,
     }
 
     /// <remarks/>
@@ -2861,6 +7143,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SamlSpSLOBinding {
+        
+        /// <remarks/>
+        RedirectBinding,
+        
+        /// <remarks/>
+        PostBinding,
     }
 
     /// <remarks/>
@@ -2868,6 +7156,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SamlType {
+        
+        /// <remarks/>
+        SAML1_1,
+        
+        /// <remarks/>
+        SAML2_0,
     }
 
     /// <remarks/>
@@ -2875,6 +7169,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SchedulingCategory {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2882,6 +7180,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SchedulingObjectiveType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2889,6 +7191,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SchedulingParameterKey {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2896,6 +7202,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SchedulingRuleType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2903,6 +7213,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SearchResultActionScope {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2910,6 +7224,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SearchResultActionType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2917,6 +7235,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SemanticDataObjectType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2924,6 +7246,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SensitiveDataActionType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2931,13 +7257,19 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum ServerAuthMode {
+        
+        None,
+        
+        Tls,
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
-    public enum ServiceDataType {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.tooling.soap.sforce.com")]
+    public partial class ServiceDataType : sObject {
     }
 
     /// <remarks/>
@@ -2945,6 +7277,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SessionSecurityLevel {
+        
+        LOW,
+        
+        STANDARD,
+        
+        HIGH_ASSURANCE,
     }
 
     /// <remarks/>
@@ -2952,6 +7290,22 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SessionTimeout {
+        
+        TwentyFourHours,
+        
+        TwelveHours,
+        
+        EightHours,
+        
+        FourHours,
+        
+        TwoHours,
+        
+        SixtyMinutes,
+        
+        ThirtyMinutes,
+        
+        FifteenMinutes,
     }
 
     /// <remarks/>
@@ -2959,6 +7313,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SettingRiskCategory {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -2966,6 +7324,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SetupObjectVisibility {
+        
+        Protected,
+        
+        Public,
+        
+        PackageProtected,
     }
 
     /// <remarks/>
@@ -2980,6 +7344,24 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SharingModel {
+        
+        Private,
+        
+        Read,
+        
+        ReadSelect,
+        
+        ReadWrite,
+        
+        ReadWriteTransfer,
+        
+        FullAccess,
+        
+        ControlledByParent,
+        
+        ControlledByLeadOrContact,
+        
+        ControlledByCampaign,
     }
 
     /// <remarks/>
@@ -2987,6 +7369,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SiteClickjackProtectionLevel {
+        
+        AllowAllFraming,
+        
+        SameOriginOnly,
+        
+        NoFraming,
     }
 
     /// <remarks/>
@@ -2994,6 +7382,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SiteRedirect {
+        
+        Permanent,
+        
+        Temporary,
     }
 
     /// <remarks/>
@@ -3001,6 +7393,16 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SiteType {
+        
+        Siteforce,
+        
+        Visualforce,
+        
+        User,
+        
+        ChatterNetwork,
+        
+        ChatterNetworkPicasso,
     }
 
     /// <remarks/>
@@ -3008,6 +7410,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SitesArchiveStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -3015,6 +7421,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SortOrder {
+        
+        Asc,
+        
+        Desc,
     }
 
     /// <remarks/>
@@ -3022,6 +7432,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SourceSystemFieldRole {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -3029,6 +7443,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum StartsWith {
+        
+        Consonant,
+        
+        Vowel,
+        
+        Special,
     }
 
     /// <remarks/>
@@ -3036,6 +7456,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum StorageDriveType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -3050,6 +7474,14 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SummaryOperations {
+        
+        count,
+        
+        sum,
+        
+        min,
+        
+        max,
     }
 
     /// <remarks/>
@@ -3057,6 +7489,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SupervisorAgentStatusFilter {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -3064,6 +7500,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum SurveyQuestionType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -3071,6 +7511,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum TabSetType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -3078,6 +7522,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum TargetEntityMatchType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -3085,6 +7533,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum TargetTokenItemObject {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -3092,6 +7544,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum TargetTokenObject {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -3099,6 +7555,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum TaxLocaleType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -3106,6 +7566,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum TeamMemberHierarchyType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -3113,6 +7577,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum TokenMappingMethodType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -3120,6 +7588,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum TokenMappingType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -3127,6 +7599,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum TreatBlanksAs {
+        
+        BlankAsBlank,
+        
+        BlankAsZero,
     }
 
     /// <remarks/>
@@ -3134,6 +7610,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum TypeOfAction {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -3148,6 +7628,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum UiLoginFlowType {
+        
+        /// <remarks/>
+        VisualForce,
+        
+        /// <remarks/>
+        Flow,
     }
 
     /// <remarks/>
@@ -3155,6 +7641,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum UiType {
+        
+        /// <remarks/>
+        Aloha,
+        
+        /// <remarks/>
+        Lightning,
     }
 
     /// <remarks/>
@@ -3162,6 +7654,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum UsageTag {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -3169,6 +7665,42 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum UserDateGranularity {
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        Day,
+        
+        /// <remarks/>
+        Week,
+        
+        /// <remarks/>
+        Month,
+        
+        /// <remarks/>
+        Quarter,
+        
+        /// <remarks/>
+        Year,
+        
+        /// <remarks/>
+        FiscalQuarter,
+        
+        /// <remarks/>
+        FiscalYear,
+        
+        /// <remarks/>
+        MonthInYear,
+        
+        /// <remarks/>
+        DayInMonth,
+        
+        /// <remarks/>
+        FiscalPeriod,
+        
+        /// <remarks/>
+        FiscalWeek,
     }
 
     /// <remarks/>
@@ -3176,6 +7708,198 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum UserDateInterval {
+        
+        /// <remarks/>
+        INTERVAL_CURRENT,
+        
+        /// <remarks/>
+        INTERVAL_CURNEXT1,
+        
+        /// <remarks/>
+        INTERVAL_CURPREV1,
+        
+        /// <remarks/>
+        INTERVAL_NEXT1,
+        
+        /// <remarks/>
+        INTERVAL_PREV1,
+        
+        /// <remarks/>
+        INTERVAL_CURNEXT3,
+        
+        /// <remarks/>
+        INTERVAL_CURFY,
+        
+        /// <remarks/>
+        INTERVAL_PREVFY,
+        
+        /// <remarks/>
+        INTERVAL_PREV2FY,
+        
+        /// <remarks/>
+        INTERVAL_AGO2FY,
+        
+        /// <remarks/>
+        INTERVAL_NEXTFY,
+        
+        /// <remarks/>
+        INTERVAL_PREVCURFY,
+        
+        /// <remarks/>
+        INTERVAL_PREVCUR2FY,
+        
+        /// <remarks/>
+        INTERVAL_CURNEXTFY,
+        
+        /// <remarks/>
+        INTERVAL_CUSTOM,
+        
+        /// <remarks/>
+        INTERVAL_YESTERDAY,
+        
+        /// <remarks/>
+        INTERVAL_TODAY,
+        
+        /// <remarks/>
+        INTERVAL_TOMORROW,
+        
+        /// <remarks/>
+        INTERVAL_LASTWEEK,
+        
+        /// <remarks/>
+        INTERVAL_THISWEEK,
+        
+        /// <remarks/>
+        INTERVAL_NEXTWEEK,
+        
+        /// <remarks/>
+        INTERVAL_LASTMONTH,
+        
+        /// <remarks/>
+        INTERVAL_THISMONTH,
+        
+        /// <remarks/>
+        INTERVAL_NEXTMONTH,
+        
+        /// <remarks/>
+        INTERVAL_LASTTHISMONTH,
+        
+        /// <remarks/>
+        INTERVAL_THISNEXTMONTH,
+        
+        /// <remarks/>
+        INTERVAL_CURRENTQ,
+        
+        /// <remarks/>
+        INTERVAL_CURNEXTQ,
+        
+        /// <remarks/>
+        INTERVAL_CURPREVQ,
+        
+        /// <remarks/>
+        INTERVAL_NEXTQ,
+        
+        /// <remarks/>
+        INTERVAL_PREVQ,
+        
+        /// <remarks/>
+        INTERVAL_CURNEXT3Q,
+        
+        /// <remarks/>
+        INTERVAL_CURY,
+        
+        /// <remarks/>
+        INTERVAL_PREVY,
+        
+        /// <remarks/>
+        INTERVAL_PREV2Y,
+        
+        /// <remarks/>
+        INTERVAL_AGO2Y,
+        
+        /// <remarks/>
+        INTERVAL_NEXTY,
+        
+        /// <remarks/>
+        INTERVAL_PREVCURY,
+        
+        /// <remarks/>
+        INTERVAL_PREVCUR2Y,
+        
+        /// <remarks/>
+        INTERVAL_CURNEXTY,
+        
+        /// <remarks/>
+        INTERVAL_LAST7,
+        
+        /// <remarks/>
+        INTERVAL_LAST30,
+        
+        /// <remarks/>
+        INTERVAL_LAST60,
+        
+        /// <remarks/>
+        INTERVAL_LAST90,
+        
+        /// <remarks/>
+        INTERVAL_LAST120,
+        
+        /// <remarks/>
+        INTERVAL_NEXT7,
+        
+        /// <remarks/>
+        INTERVAL_NEXT30,
+        
+        /// <remarks/>
+        INTERVAL_NEXT60,
+        
+        /// <remarks/>
+        INTERVAL_NEXT90,
+        
+        /// <remarks/>
+        INTERVAL_NEXT120,
+        
+        /// <remarks/>
+        LAST_FISCALWEEK,
+        
+        /// <remarks/>
+        THIS_FISCALWEEK,
+        
+        /// <remarks/>
+        NEXT_FISCALWEEK,
+        
+        /// <remarks/>
+        LAST_FISCALPERIOD,
+        
+        /// <remarks/>
+        THIS_FISCALPERIOD,
+        
+        /// <remarks/>
+        NEXT_FISCALPERIOD,
+        
+        /// <remarks/>
+        LASTTHIS_FISCALPERIOD,
+        
+        /// <remarks/>
+        THISNEXT_FISCALPERIOD,
+        
+        /// <remarks/>
+        CURRENT_ENTITLEMENT_PERIOD,
+        
+        /// <remarks/>
+        PREVIOUS_ENTITLEMENT_PERIOD,
+        
+        /// <remarks/>
+        PREVIOUS_TWO_ENTITLEMENT_PERIODS,
+        
+        /// <remarks/>
+        TWO_ENTITLEMENT_PERIODS_AGO,
+        
+        /// <remarks/>
+        CURRENT_AND_PREVIOUS_ENTITLEMENT_PERIOD,
+        
+        /// <remarks/>
+        CURRENT_AND_PREVIOUS_TWO_ENTITLEMENT_PERIODS,
     }
 
     /// <remarks/>
@@ -3183,6 +7907,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum Vendor {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -3190,6 +7918,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum VerticalAlignment {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -3197,6 +7929,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum VirtualVisitComprehendServiceType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -3204,6 +7940,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum VirtualVisitUsageType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -3211,6 +7951,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum VirtualVisitVisitRegion {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -3218,6 +7962,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum VisibleOrRequired {
+        
+        /// <remarks/>
+        VisibleOptional,
+        
+        /// <remarks/>
+        VisibleRequired,
+        
+        /// <remarks/>
+        NotVisible,
     }
 
     /// <remarks/>
@@ -3225,6 +7978,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum WebLinkAvailability {
+        
+        /// <remarks/>
+        online,
+        
+        /// <remarks/>
+        offline,
     }
 
     /// <remarks/>
@@ -3232,6 +7991,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum WebLinkDisplayType {
+        
+        /// <remarks/>
+        link,
+        
+        /// <remarks/>
+        button,
+        
+        /// <remarks/>
+        massActionButton,
     }
 
     /// <remarks/>
@@ -3239,6 +8007,15 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum WebLinkPosition {
+        
+        /// <remarks/>
+        fullScreen,
+        
+        /// <remarks/>
+        none,
+        
+        /// <remarks/>
+        topLeft,
     }
 
     /// <remarks/>
@@ -3246,6 +8023,21 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum WebLinkType {
+        
+        /// <remarks/>
+        url,
+        
+        /// <remarks/>
+        sControl,
+        
+        /// <remarks/>
+        javascript,
+        
+        /// <remarks/>
+        page,
+        
+        /// <remarks/>
+        flow,
     }
 
     /// <remarks/>
@@ -3253,6 +8045,21 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum WebLinkWindowType {
+        
+        /// <remarks/>
+        newWindow,
+        
+        /// <remarks/>
+        sidebar,
+        
+        /// <remarks/>
+        noSidebar,
+        
+        /// <remarks/>
+        replace,
+        
+        /// <remarks/>
+        onClickJavaScript,
     }
 
     /// <remarks/>
@@ -3260,6 +8067,10 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum WebStoreType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
@@ -3267,12 +8078,18 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
     public enum WorkOrderDurationSource {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:metadata.tooling.soap.sforce.com")]
-    public enum WsdlDataType {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sobject.tooling.soap.sforce.com")]
+    public partial class WsdlDataType : sObject {
     }
 }

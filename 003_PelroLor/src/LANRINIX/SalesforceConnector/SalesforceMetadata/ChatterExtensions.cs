@@ -40,6 +40,7 @@ public partial class ChatterExtensions : Metadata {
     private ChatterExtensionType typeField;
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=0)]
     public string compComponent {
         get {
             return this.compComponentField;
@@ -50,6 +51,7 @@ public partial class ChatterExtensions : Metadata {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=1)]
     public string description {
         get {
             return this.descriptionField;
@@ -60,6 +62,7 @@ public partial class ChatterExtensions : Metadata {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=2)]
     public string extensionName {
         get {
             return this.extensionNameField;
@@ -70,6 +73,7 @@ public partial class ChatterExtensions : Metadata {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=3)]
     public string headerText {
         get {
             return this.headerTextField;
@@ -80,6 +84,7 @@ public partial class ChatterExtensions : Metadata {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=4)]
     public string hoverText {
         get {
             return this.hoverTextField;
@@ -90,6 +95,7 @@ public partial class ChatterExtensions : Metadata {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=5)]
     public string icon {
         get {
             return this.iconField;
@@ -100,6 +106,7 @@ public partial class ChatterExtensions : Metadata {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=6)]
     public bool isBlocked {
         get {
             return this.isBlockedField;
@@ -121,6 +128,7 @@ public partial class ChatterExtensions : Metadata {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=7)]
     public bool isEnabled {
         get {
             return this.isEnabledField;
@@ -142,6 +150,7 @@ public partial class ChatterExtensions : Metadata {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=8)]
     public bool isProtected {
         get {
             return this.isProtectedField;
@@ -163,6 +172,7 @@ public partial class ChatterExtensions : Metadata {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=9)]
     public string masterLabel {
         get {
             return this.masterLabelField;
@@ -173,6 +183,7 @@ public partial class ChatterExtensions : Metadata {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=10)]
     public string rendComponent {
         get {
             return this.rendComponentField;
@@ -183,6 +194,7 @@ public partial class ChatterExtensions : Metadata {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=11)]
     public ChatterExtensionType type {
         get {
             return this.typeField;

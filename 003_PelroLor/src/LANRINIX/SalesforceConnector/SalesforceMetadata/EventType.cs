@@ -16,6 +16,7 @@ public partial class EventType : Metadata {
     private string labelField;
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=0)]
     public string description {
         get {
             return this.descriptionField;
@@ -26,7 +27,7 @@ public partial class EventType : Metadata {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute("fields")]
+    [System.Xml.Serialization.XmlElementAttribute("fields", Order=1)]
     public EventTypeParameter[] fields {
         get {
             return this.fieldsField;
@@ -37,6 +38,7 @@ public partial class EventType : Metadata {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=2)]
     public string label {
         get {
             return this.labelField;

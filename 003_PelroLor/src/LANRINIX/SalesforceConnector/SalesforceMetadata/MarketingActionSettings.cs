@@ -12,6 +12,7 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
         
         private bool enableMarketingActionField;
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool enableMarketingAction {
             get {
                 return this.enableMarketingActionField;

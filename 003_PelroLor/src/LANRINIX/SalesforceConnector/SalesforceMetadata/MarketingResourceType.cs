@@ -18,6 +18,7 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
         
         private string providerField;
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string description {
             get {
                 return this.descriptionField;
@@ -27,6 +28,7 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string masterLabel {
             get {
                 return this.masterLabelField;
@@ -36,6 +38,7 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public string @object {
             get {
                 return this.objectField;
@@ -45,6 +48,7 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public string provider {
             get {
                 return this.providerField;

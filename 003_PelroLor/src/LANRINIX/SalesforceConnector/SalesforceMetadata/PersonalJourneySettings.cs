@@ -12,6 +12,7 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
         
         private bool enableExactTargetForSalesforceAppsField;
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool enableExactTargetForSalesforceApps {
             get {
                 return this.enableExactTargetForSalesforceAppsField;

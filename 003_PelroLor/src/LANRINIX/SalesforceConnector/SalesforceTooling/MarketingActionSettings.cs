@@ -12,6 +12,7 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceTooling {
         
         private bool enableMarketingActionField;
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool enableMarketingAction {
             get {
                 return this.enableMarketingActionField;

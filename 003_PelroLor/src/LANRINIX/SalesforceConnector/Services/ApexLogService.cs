@@ -512,7 +512,133 @@ namespace PelroLor.G4S.SalesforceConnector.Services
             /// This is the event name given to "*** Skipped" marker rows. It has no attribute, so
             /// it sorts last.
             /// </summary>
-            Skipped
+            Skipped,
+
+            // The events below come after Skipped so that every member above keeps its value.
+            [LogMessageAttribute(LogCategory.Visualforce, LogLevel.Info)]
+            VF_SERIALIZE_VIEW_STATE,
+            [LogMessageAttribute(LogCategory.Visualforce, LogLevel.Info)]
+            VF_SERIALIZE_CONTROLLER_TO_JSON,
+            [LogMessageAttribute(LogCategory.Visualforce, LogLevel.Fine)]
+            VF_APEX_METHOD,
+            [LogMessageAttribute(LogCategory.Visualforce, LogLevel.Finer)]
+            VF_EVALUATE,
+            [LogMessageAttribute(LogCategory.Visualforce, LogLevel.Error)]
+            VF_DUPLICATE_FIELD_ERROR,
+            [LogMessageAttribute(LogCategory.Visualforce, LogLevel.Fine)]
+            VF_TAG_COUNTER,
+            [LogMessageAttribute(LogCategory.Visualforce, LogLevel.Info)]
+            VISUALFORCE,
+            [LogMessageAttribute(LogCategory.Visualforce, LogLevel.Info, LogMessage.VFPAGE_BLOCK_END, true)]
+            VFPAGE_BLOCK_START,
+            [LogMessageAttribute(LogCategory.Visualforce, LogLevel.Info, LogMessage.VFPAGE_BLOCK_START, false)]
+            VFPAGE_BLOCK_END,
+            [LogMessageAttribute(LogCategory.Visualforce, LogLevel.Finer)]
+            VFPAGE_EVALUATE_EXPRESSION_BEGIN,
+            [LogMessageAttribute(LogCategory.Visualforce, LogLevel.Info)]
+            VFPAGE_MESSAGE,
+            [LogMessageAttribute(LogCategory.Visualforce, LogLevel.Error)]
+            VFPAGE_ERROR,
+            [LogMessageAttribute(LogCategory.Visualforce, LogLevel.Info, LogMessage.JS_END_HEADER, true)]
+            JS_START_HEADER,
+            [LogMessageAttribute(LogCategory.Visualforce, LogLevel.Info, LogMessage.JS_START_HEADER, false)]
+            JS_END_HEADER,
+            [LogMessageAttribute(LogCategory.Visualforce, LogLevel.Info)]
+            JS_VISUALFORCE_REQUEST,
+            [LogMessageAttribute(LogCategory.Visualforce, LogLevel.Info)]
+            JS_VISUALFORCE_RESPONSE,
+            [LogMessageAttribute(LogCategory.Callout, LogLevel.Finer)]
+            CALLOUT_PAYLOAD,
+            [LogMessageAttribute(LogCategory.Callout, LogLevel.Finer)]
+            CALLOUT_SETTINGS,
+            [LogMessageAttribute(LogCategory.Callout, LogLevel.Error)]
+            EXTERNAL_CALLOUT_COMPLETED_FAILURE,
+            [LogMessageAttribute(LogCategory.Database, LogLevel.Finer)]
+            DML_PAYLOAD,
+            [LogMessageAttribute(LogCategory.Workflow, LogLevel.Finer)]
+            FLOW_ACTION_CALL_RUNS,
+            [LogMessageAttribute(LogCategory.Workflow, LogLevel.Finer)]
+            FLOW_ACTION_RUNS,
+            [LogMessageAttribute(LogCategory.Workflow, LogLevel.Finer)]
+            FLOW_BULK_ELEMENT_LIMIT,
+            [LogMessageAttribute(LogCategory.Workflow, LogLevel.Finer)]
+            FLOW_CREDIT_USAGE,
+            [LogMessageAttribute(LogCategory.Workflow, LogLevel.Info)]
+            WORKFLOW_ADD_TASK,
+            [LogMessageAttribute(LogCategory.Workflow, LogLevel.Info)]
+            WORKFLOW_ALERT,
+            [LogMessageAttribute(LogCategory.Workflow, LogLevel.Info)]
+            WORKFLOW_EMAIL_SENT,
+            [LogMessageAttribute(LogCategory.Workflow, LogLevel.Info)]
+            WORKFLOW_ENQUEUE_ACTION,
+            [LogMessageAttribute(LogCategory.Workflow, LogLevel.Info)]
+            WORKFLOW_FIELD_UPDATE,
+            [LogMessageAttribute(LogCategory.Workflow, LogLevel.Info)]
+            WORKFLOW_OUTBOUND_MSG,
+            [LogMessageAttribute(LogCategory.Workflow, LogLevel.Info)]
+            WORKFLOW_FORMULA,
+            [LogMessageAttribute(LogCategory.Workflow, LogLevel.Info)]
+            WORKFLOW_FIELD_UPDATE_LOOKUP,
+            [LogMessageAttribute(LogCategory.Workflow, LogLevel.Info)]
+            WORKFLOW_FIELD_UPDATE_LOOKUP_NULL,
+            [LogMessageAttribute(LogCategory.Workflow, LogLevel.Info)]
+            WORKFLOW_RULE_EVAL_BEGIN,
+            [LogMessageAttribute(LogCategory.Validation, LogLevel.Info)]
+            VALIDATION_RULE_OTHER_ERROR,
+            [LogMessageAttribute(LogCategory.Validation, LogLevel.Info)]
+            FUNCTION_END,
+            [LogMessageAttribute(LogCategory.ApexProfiling, LogLevel.Info)]
+            NAMESPACE,
+            [LogMessageAttribute(LogCategory.ApexProfiling, LogLevel.Info)]
+            CUMULATIVE_TRIGGER_METRICS,
+            [LogMessageAttribute(LogCategory.ApexProfiling, LogLevel.Info)]
+            CUMULATIVE_TRIGGER_METRICS_DML,
+            [LogMessageAttribute(LogCategory.ApexProfiling, LogLevel.Info)]
+            CUMULATIVE_TRIGGER_METRICS_SOQL,
+            [LogMessageAttribute(LogCategory.ApexProfiling, LogLevel.Info)]
+            CUMULATIVE_TRIGGER_METRICS_START,
+            [LogMessageAttribute(LogCategory.ApexProfiling, LogLevel.Info)]
+            CUMULATIVE_TRIGGER_METRICS_END,
+            [LogMessageAttribute(LogCategory.ApexProfiling, LogLevel.Error)]
+            CUMULATIVE_TRIGGER_METRICS_EXCEEDED,
+            [LogMessageAttribute(LogCategory.ApexProfiling, LogLevel.Warn)]
+            CUMULATIVE_TRIGGER_METRICS_EXCEEDED_WARNING,
+            [LogMessageAttribute(LogCategory.ApexCode, LogLevel.Info, LogMessage.DATAWEAVE_END, true)]
+            DATAWEAVE_START,
+            [LogMessageAttribute(LogCategory.ApexCode, LogLevel.Info, LogMessage.DATAWEAVE_START, false)]
+            DATAWEAVE_END,
+            [LogMessageAttribute(LogCategory.ApexCode, LogLevel.Fine)]
+            DATAWEAVE_EXTERNAL_POINT,
+            [LogMessageAttribute(LogCategory.ApexCode, LogLevel.Finer)]
+            DATAWEAVE_HEAP,
+            [LogMessageAttribute(LogCategory.ApexCode, LogLevel.Error)]
+            DATAWEAVE_ERROR,
+            [LogMessageAttribute(LogCategory.ApexCode, LogLevel.Info)]
+            ENQUEUE_ASYNC,
+            [LogMessageAttribute(LogCategory.ApexCode, LogLevel.Info)]
+            ENQUEUE_FUTURE,
+            [LogMessageAttribute(LogCategory.ApexCode, LogLevel.Info)]
+            ENQUEUE_TEST_ASYNC,
+            [LogMessageAttribute(LogCategory.ApexCode, LogLevel.Info)]
+            STACK_TRACE,
+            [LogMessageAttribute(LogCategory.ApexCode, LogLevel.Error)]
+            FATAL_ERROR_PACKAGE,
+            [LogMessageAttribute(LogCategory.ApexCode, LogLevel.Warn)]
+            WARNING_MESSAGE,
+            [LogMessageAttribute(LogCategory.ApexCode, LogLevel.Debug)]
+            PN_TOKENS,
+            [LogMessageAttribute(LogCategory.ApexCode, LogLevel.Debug)]
+            PN_CHANNEL_REG,
+            [LogMessageAttribute(LogCategory.ApexCode, LogLevel.Debug)]
+            PN_CHANNEL_DEREG,
+            [LogMessageAttribute(LogCategory.System, LogLevel.Info)]
+            SAVEPOINT_RESET,
+            [LogMessageAttribute(LogCategory.System, LogLevel.Info)]
+            HEAP_DUMP_DATA,
+            [LogMessageAttribute(LogCategory.System, LogLevel.Info)]
+            TWO_FACTOR_END,
+            [LogMessageAttribute(LogCategory.System, LogLevel.Error)]
+            TWO_FACTOR_FAILURE
         }
 
         /// <summary>
@@ -524,7 +650,30 @@ namespace PelroLor.G4S.SalesforceConnector.Services
             public enum LogCategory
             {
                 Database, Workflow, Validation, Callout, ApexCode,
-                ApexProfiling, Visualforce, System, Wave, Nba
+                ApexProfiling, Visualforce, System, Wave, Nba,
+
+                // The names the logging level panel and the log-level menus give the categories
+                // above. Each has the value of the category it names, so a menu item set to one of
+                // them acts on that category's level.
+                Apex = ApexCode,
+                Code__includes_Visualforce_ = ApexCode,
+                Db = Database,
+                Performance_Timings = ApexProfiling,
+
+                /// <summary>
+                /// Every category: the menu that retrieves all logs.
+                /// </summary>
+                All = 10,
+                // Groups the log views colour and filter by. No event carries one of these yet, and
+                // none has a level of its own in the org's debug levels.
+                CodeUnit = 11,
+                MethodEntry = 12,
+                Method = 13,
+                Code = 14,
+                Analytics = 15,
+                ANALYTICS = 16,
+                NBA = 17,
+                CUMULATIVE_LIMIT_USAGE = 18
             }
 
             /// <summary>
@@ -533,6 +682,11 @@ namespace PelroLor.G4S.SalesforceConnector.Services
             /// </summary>
             public enum LogLevel
             {
+                /// <summary>
+                /// No level chosen (a blank selection, or a category without a level). It is not
+                /// None, so the level lists can hold both.
+                /// </summary>
+                NA = -2,
                 None = -1,
                 Error = 0,
                 Warn = 1,

@@ -1,0 +1,24 @@
+using System;
+using PelroLor.G4S.SalesforceConnector.Entities;
+using PelroLor.G4S.SalesforceConnector.DataSource;
+
+namespace PelroLor.G4S.SalesforceConnector.Services
+{
+    /// <summary>
+    /// Service for EventLogFile records; it only names its data source type, key prefix and object
+    /// type.
+    /// </summary>
+    public class EventLogFileService : SalesforceServiceBase<EventLogFile>
+    {
+        protected override Type DataSourceType { get { return typeof(EventLogFileDataSource); } }
+
+        public EventLogFileService(SalesforceSession session) : base(session) { }
+
+        protected override void RegisterKeyPrefixObjectType(out string keyPrefix, out string objectType)
+        {
+            // Three-character ID prefix that the base class registers for this object type.
+            keyPrefix = "0AT";
+            objectType = "EventLogFile";
+        }
+    }
+}

@@ -1,0 +1,75 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using PelroLor.G4S.Diagnostics;
+using PelroLor.G4S.Diagnostics.Controls;
+using PelroLor.G4S.SalesforceConnector;
+using PelroLor.S4S.Diagnostics.Controls.Authentication;
+
+namespace PelroLor.Tests.Explorer
+{
+  /// <summary>
+  /// The Explorer form as Program.Main creates it, logged in through its own login control to the
+  /// org stand-in. Its controls are reached by the names the form gives them.
+  /// </summary>
+  public sealed class ExplorerSession : IDisposable
+  {
+    public OrgStandIn Org { get; private set; }
+    public PelroLor.G4S.Diagnostics.Explorer Form { get; private set; }
+
+    public ExplorerSession()
+    {
+      Org = new OrgStandIn();
+      Form = new PelroLor.G4S.Diagnostics.Explorer();
+      Form.Show();
+      Application.DoEvents();
+    }
+
+    public static T Field<T>(object owner, string name)
+    {
+      var field = owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+      return (T)field.GetValue(owner);
+    }
+
+    public static object Call(object owner, string name, params object[] args)
+    {
+      var method = owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+      return method.Invoke(owner, args);
+    }
+
+    /// <summary>Logs in as a user of the stand-in through the Credentials tab, environment Other.</summary>
+    public void LogIn(string userName, string password)
+    {
+      var login = Field<LoginDetailsControl>(Form, "loginDetailsControl");
+      var credentials = Field<DirectCredentialsControl>(login, "directCreds");
+      credentials.UserName = userName;
+      credentials.Password = password;
+      credentials.SecurityToken = string.Empty;
+      credentials.BindingEnvironment = LoginDetails.BindingEnvironment.Other;
+      credentials.OtherEnvironmentUrl = Org.Url;
+      Call(login, "LoginButton_Click", login, EventArgs.Empty);
+      Application.DoEvents();
+    }
+
+    /// <summary>Waits for work the form runs in the background, keeping its messages flowing.</summary>
+    public static void Await(System.Threading.Tasks.Task task)
+    {
+      var until = DateTime.Now.AddSeconds(60);
+      while (!task.IsCompleted && DateTime.Now < until)
+      {
+        Application.DoEvents();
+        System.Threading.Thread.Sleep(10);
+      }
+      task.Wait();
+      Application.DoEvents();
+    }
+
+    public void Dispose()
+    {
+      Form.Close();
+      Form.Dispose();
+      ExplorerSalesforceSessionSingleton.SessionInstance = null;
+      Org.Dispose();
+    }
+  }
+}
