@@ -11,17 +11,26 @@ using Xunit;
 namespace PelroLor.Tests.Explorer
 {
   /// <summary>
-  /// The Explorer's login and entity tree jobs, driven through its own controls against
+  /// The Explorer's login, entity tree and query jobs, driven through its own controls against
   /// the org stand-in.
   /// </summary>
-  public class ExplorerEntityJobsTests
+  public class ExplorerEntityJobsTests : IClassFixture<ExplorerSession>
   {
+    private readonly ExplorerSession explorer;
+
+    public ExplorerEntityJobsTests(ExplorerSession explorer)
+    {
+      this.explorer = explorer;
+      if (ExplorerSalesforceSessionSingleton.SessionInstance == null)
+      {
+        explorer.LogIn("admin@standin.example", "Standin1!");
+      }
+    }
+
     [Fact]
     public void LoggingInShowsTheUserAndOrgAndTheEntityTreeListsTheOrgsObjects()
     {
-      using (var explorer = new ExplorerSession())
       {
-        explorer.LogIn("admin@standin.example", "Standin1!");
 
         var session = ExplorerSalesforceSessionSingleton.SessionInstance;
         Assert.NotNull(session);
@@ -34,6 +43,21 @@ namespace PelroLor.Tests.Explorer
         var names = treeView.Nodes.Cast<TreeNode>().SelectMany(g => g.Nodes.Cast<TreeNode>()).Select(n => n.Text).ToList();
         Assert.Contains("Account", names);
         Assert.Contains("Invoice__c", treeView.Nodes["Custom"].Nodes.Cast<TreeNode>().Select(n => n.Text));
+      }
+    }
+
+    [Fact]
+    public void QueryWindowShowsTheRowsOfAQuery()
+    {
+      {
+
+        var query = ExplorerSession.Field<SoqlQueryControlAndResult>(explorer.Form, "crudControlAndResult");
+        query.SoqlText = "SELECT Id, Name, Industry FROM Account WHERE AnnualRevenue > 1000000 ORDER BY Name";
+        ExplorerSession.Call(query, "Run");
+        var result = ExplorerSession.Field<SoqlResult>(query, "soqlResult");
+        var grid = ExplorerSession.Field<DataGridViewExtension>(result, "additionalColumnGrid");
+        var names = grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => System.Convert.ToString(r.Cells["Name"].Value)).ToList();
+        Assert.Equal(new[] { "Acme Corporation", "Initech Bank" }, names);
       }
     }
   }
