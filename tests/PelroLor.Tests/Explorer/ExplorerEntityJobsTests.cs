@@ -38,8 +38,13 @@ namespace PelroLor.Tests.Explorer
         Assert.Equal("00D5S000000StdIUAS", session.SalesforceOrganizationId);
 
         var tree = ExplorerSession.Field<EntityTree>(explorer.Form, "entityTree");
-        ExplorerSession.Await(tree.LoadEntities());
         var treeView = ExplorerSession.Field<TreeView>(tree, "entityTreeView");
+        ExplorerSession.Await(System.Threading.Tasks.Task.Run(() =>
+        {
+          var until = System.DateTime.Now.AddSeconds(30);
+          while (System.DateTime.Now < until && !(bool)treeView.Invoke((System.Func<bool>)(() => treeView.Nodes.Count == 2 && treeView.Nodes[0].Nodes.Count > 0)))
+            System.Threading.Thread.Sleep(50);
+        }));
         var names = treeView.Nodes.Cast<TreeNode>().SelectMany(g => g.Nodes.Cast<TreeNode>()).Select(n => n.Text).ToList();
         Assert.Contains("Account", names);
         Assert.Contains("Invoice__c", treeView.Nodes["Custom"].Nodes.Cast<TreeNode>().Select(n => n.Text));

@@ -44,7 +44,12 @@ namespace PelroLor.G4S.Diagnostics.Controls
         public EntityTree()
         {
             InitializeComponent();
-            NewSalesforceSession += (s, e) => ClearEntities();
+            // A new session clears the tree and lists the objects of the org it reaches.
+            NewSalesforceSession += async (s, e) =>
+            {
+                ClearEntities();
+                await LoadEntities();
+            };
         }
 
         private void ClearEntities()
