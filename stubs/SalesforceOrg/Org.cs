@@ -1,5 +1,5 @@
 // Stand-in for the Salesforce org: the org kept in memory, loaded from plain JSON files
-// (organization.json, objects.json, records.json, tooling.json), a folder of data export files
+// (organization.json, objects.json, records.json, tooling.json and tooling-*.json), a folder of data export files
 // (exports/) and a folder of Apex debug log files (logs/).
 using System;
 using System.Collections.Generic;
@@ -74,13 +74,10 @@ namespace SalesforceOrg
             org.OrganizationName = (string)info["Name"];
             org.AddObjects((object[])json.DeserializeObject(File.ReadAllText(Path.Combine(folder, "objects.json"))), false);
             org.AddRecords((Dictionary<string, object>)json.DeserializeObject(File.ReadAllText(Path.Combine(folder, "records.json"))));
-            var toolingFile = Path.Combine(folder, "tooling.json");
-            if (File.Exists(toolingFile))
-            {
-                var tooling = (Dictionary<string, object>)json.DeserializeObject(File.ReadAllText(toolingFile));
-                org.AddObjects((object[])tooling["objects"], true);
-                org.AddRecords((Dictionary<string, object>)tooling["records"]);
-            }
+            var toolingFiles = Directory.GetFiles(folder, "tooling*.json").OrderBy(f => f, StringComparer.Ordinal)
+                .Select(f => (Dictionary<string, object>)json.DeserializeObject(File.ReadAllText(f))).ToList();
+            foreach (var tooling in toolingFiles) org.AddObjects((object[])tooling["objects"], true);
+            foreach (var tooling in toolingFiles) org.AddRecords((Dictionary<string, object>)tooling["records"]);
             org.ExportFolder = Path.Combine(folder, "exports");
             org.LogFolder = Path.Combine(folder, "logs");
             org.DescribeSchemaAsMetadata();

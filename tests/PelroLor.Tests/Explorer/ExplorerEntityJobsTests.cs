@@ -14,17 +14,15 @@ namespace PelroLor.Tests.Explorer
   /// The Explorer's login, entity tree and query jobs, driven through its own controls against
   /// the org stand-in.
   /// </summary>
-  public class ExplorerEntityJobsTests : IClassFixture<ExplorerSession>
+  [Collection("Explorer")]
+  public class ExplorerEntityJobsTests
   {
     private readonly ExplorerSession explorer;
 
     public ExplorerEntityJobsTests(ExplorerSession explorer)
     {
       this.explorer = explorer;
-      if (ExplorerSalesforceSessionSingleton.SessionInstance == null)
-      {
-        explorer.LogIn("admin@standin.example", "Standin1!");
-      }
+      explorer.EnsureLoggedIn();
     }
 
     [Fact]

@@ -8,6 +8,12 @@ using PelroLor.S4S.Diagnostics.Controls.Authentication;
 
 namespace PelroLor.Tests.Explorer
 {
+  /// <summary>All Explorer tests share the one form: the Explorer runs once in a process.</summary>
+  [Xunit.CollectionDefinition("Explorer")]
+  public class ExplorerCollection : Xunit.ICollectionFixture<ExplorerSession>
+  {
+  }
+
   /// <summary>
   /// The Explorer form as Program.Main creates it, logged in through its own login control to the
   /// org stand-in. Its controls are reached by the names the form gives them.
@@ -23,6 +29,15 @@ namespace PelroLor.Tests.Explorer
       Form = new PelroLor.G4S.Diagnostics.Explorer();
       Form.Show();
       Application.DoEvents();
+    }
+
+    /// <summary>Logs in as the stand-in's admin where no session is open (a test may have ended it).</summary>
+    public void EnsureLoggedIn()
+    {
+      if (ExplorerSalesforceSessionSingleton.SessionInstance == null)
+      {
+        LogIn("admin@standin.example", "Standin1!");
+      }
     }
 
     public static T Field<T>(object owner, string name)
