@@ -89,6 +89,9 @@ namespace SalesforceOrg
                         record["LogLength"] = (int)new FileInfo(Path.Combine(LogFolder, file)).Length;
                     }
                     break;
+                case "EventLogFile":
+                    DeriveEventLogFile(record);
+                    break;
                 case "MetadataComponentDependency":
                     foreach (var side in new[] { "", "Ref" })
                     {

@@ -75,13 +75,40 @@ namespace SalesforceOrg
                 {
                     AnswerTooling(context);
                 }
+                else if (path.StartsWith("/services/Soap/s/", StringComparison.Ordinal))
+                {
+                    AnswerApex(context);
+                }
+                else if (path.StartsWith("/services/Soap/m/", StringComparison.Ordinal))
+                {
+                    AnswerMetadataApi(context);
+                }
+                else if (AnswerApexTests(context, path))
+                {
+                }
                 else if (LogBodyPath.IsMatch(path) && context.Request.HttpMethod == "GET")
                 {
                     AnswerLogBody(context, LogBodyPath.Match(path).Groups[1].Value);
                 }
+                else if (OverlayActionPath.IsMatch(path) && context.Request.HttpMethod == "POST")
+                {
+                    AnswerOverlayActionCreate(context);
+                }
                 else if (path.Equals("/apexdebug/traceDownload.apexp", StringComparison.OrdinalIgnoreCase))
                 {
                     AnswerTraceDownload(context);
+                }
+                else if (path.StartsWith("/services/data/", StringComparison.Ordinal) && path.Contains("/analytics/"))
+                {
+                    AnswerAnalytics(context);
+                }
+                else if (path.StartsWith("/services/async/", StringComparison.Ordinal))
+                {
+                    AnswerBulk(context);
+                }
+                else if (path.StartsWith("/cometd/", StringComparison.Ordinal) || path.Equals("/isvalidserver", StringComparison.OrdinalIgnoreCase))
+                {
+                    AnswerStreaming(context);
                 }
                 else if (path.StartsWith("/ui/setup/export/DataExportPage", StringComparison.OrdinalIgnoreCase))
                 {

@@ -112,7 +112,7 @@ namespace SalesforceOrg
                     return string.Concat(call.ChildNodes.OfType<XmlElement>().Where(e => e.LocalName == "ids").Select(e =>
                     {
                         var record = Org.Find(e.InnerText);
-                        return record == null ? "<result xsi:nil=\"true\"/>" : "<result xsi:type=\"sf:sObject\">" + Row(fields, record)["__xml"] + "</result>";
+                        return record == null ? "<result xsi:nil=\"true\"/>" : "<result" + ((string)Row(fields, record)["__xml"]).Substring("<records".Length).Replace("</records>", "</result>");
                     }));
                 case "create":
                 case "update":
@@ -192,7 +192,7 @@ namespace SalesforceOrg
                 }
             }
             sb.AppendFormat("<createable>true</createable><custom>{0}</custom><customSetting>false</customSetting><deletable>true</deletable><deprecatedAndHidden>false</deprecatedAndHidden><feedEnabled>false</feedEnabled>", Format(o.Custom));
-            foreach (var f in o.Fields.Where(f => !Org.SecretFields.Contains(f.Name) && (api == Api.Tooling || !f.ToolingOnly)))
+            foreach (var f in o.Fields.Where(f => (!Org.SecretFields.Contains(f.Name) || f.Type == "base64") && (api == Api.Tooling || !f.ToolingOnly)))
             {
                 sb.AppendFormat(CultureInfo.InvariantCulture,
                     "<fields><autoNumber>false</autoNumber><byteLength>{0}</byteLength><calculated>false</calculated><caseSensitive>false</caseSensitive><createable>{1}</createable><custom>{2}</custom><defaultedOnCreate>{3}</defaultedOnCreate><deprecatedAndHidden>false</deprecatedAndHidden><digits>0</digits><externalId>{4}</externalId><filterable>true</filterable><groupable>true</groupable><idLookup>{5}</idLookup><label>{6}</label><length>{7}</length><name>{8}</name><nameField>{9}</nameField><nillable>{10}</nillable><precision>0</precision>",

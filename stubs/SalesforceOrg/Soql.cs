@@ -141,7 +141,7 @@ namespace SalesforceOrg
             }
             var name = parts[parts.Length - 1];
             var field = defs.Select(d => d.Field(name)).FirstOrDefault(f => f != null);
-            if (field == null || Org.SecretFields.Contains(name, StringComparer.OrdinalIgnoreCase) || (field.ToolingOnly && _api != Api.Tooling))
+            if (field == null || (Org.SecretFields.Contains(name, StringComparer.OrdinalIgnoreCase) && field.Type != "base64") || (field.ToolingOnly && _api != Api.Tooling))
             {
                 throw new OrgFault("INVALID_FIELD", string.Format("No such column '{0}' on entity '{1}'.", path, From.Name));
             }

@@ -140,16 +140,19 @@ namespace SalesforceOrg
             return string.Format("<sf:{0}>{1}</sf:{0}>", name, Escape(value));
         }
 
-        /// <summary>A structured value (dictionary of values, lists and dictionaries) as elements in the tooling namespace.</summary>
+        /// <summary>A structured value (dictionary of values, lists and dictionaries) as elements in the tooling namespace.
+        /// A dictionary's "xsi:type" entry becomes its element's type attribute (a heap dump's StringValue, MapValue ...).</summary>
         private static string Structure(IDictionary value)
         {
             var sb = new StringBuilder();
             foreach (DictionaryEntry entry in value)
             {
+                if (Equals(entry.Key, "xsi:type")) continue;
                 var items = entry.Value is IList ? ((IList)entry.Value).Cast<object>() : new[] { entry.Value };
                 foreach (var item in items.Where(i => i != null))
                 {
-                    sb.AppendFormat("<{0}>{1}</{0}>", entry.Key, item is IDictionary ? Structure((IDictionary)item) : Escape(item));
+                    var type = item is IDictionary && ((IDictionary)item).Contains("xsi:type") ? " xsi:type=\"" + Escape(((IDictionary)item)["xsi:type"]) + "\"" : "";
+                    sb.AppendFormat("<{0}{2}>{1}</{0}>", entry.Key, item is IDictionary ? Structure((IDictionary)item) : Escape(item), type);
                 }
             }
             return sb.ToString();

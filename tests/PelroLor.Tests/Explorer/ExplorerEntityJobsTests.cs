@@ -1,5 +1,6 @@
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using PelroLor.G4S.Diagnostics;
 using PelroLor.G4S.Diagnostics.Controls;
@@ -35,14 +36,7 @@ namespace PelroLor.Tests.Explorer
         Assert.Equal("admin@standin.example", session.SalesforceUserName);
         Assert.Equal("00D5S000000StdIUAS", session.SalesforceOrganizationId);
 
-        var tree = ExplorerSession.Field<EntityTree>(explorer.Form, "entityTree");
-        var treeView = ExplorerSession.Field<TreeView>(tree, "entityTreeView");
-        ExplorerSession.Await(System.Threading.Tasks.Task.Run(() =>
-        {
-          var until = System.DateTime.Now.AddSeconds(30);
-          while (System.DateTime.Now < until && !(bool)treeView.Invoke((System.Func<bool>)(() => treeView.Nodes.Count == 2 && treeView.Nodes[0].Nodes.Count > 0)))
-            System.Threading.Thread.Sleep(50);
-        }));
+        var treeView = LoadedEntityTree();
         var names = treeView.Nodes.Cast<TreeNode>().SelectMany(g => g.Nodes.Cast<TreeNode>()).Select(n => n.Text).ToList();
         Assert.Contains("Account", names);
         Assert.Contains("Invoice__c", treeView.Nodes["Custom"].Nodes.Cast<TreeNode>().Select(n => n.Text));
@@ -62,6 +56,92 @@ namespace PelroLor.Tests.Explorer
         var names = grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => System.Convert.ToString(r.Cells["Name"].Value)).ToList();
         Assert.Equal(new[] { "Acme Corporation", "Initech Bank" }, names);
       }
+    }
+
+    [Fact]
+    public void AWrongPasswordShowsTheInvalidLoginErrorAndTheFormStaysUsable()
+    {
+      string shown = null;
+      var timer = new Timer { Interval = 100 };
+      timer.Tick += (s, e) =>
+      {
+        // Under Mono the error box is a form of its own; its text is a field of it.
+        foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f != explorer.Form && f.Modal).ToList())
+        {
+          shown = shown ?? dialog.Text + "\n" + dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(dialog);
+          dialog.DialogResult = DialogResult.No;
+        }
+      };
+      timer.Start();
+      try
+      {
+        explorer.LogIn("admin@standin.example", "NotThePassword1!");
+      }
+      finally
+      {
+        // Back as admin for the other tests (the timer still closes any dialog meanwhile).
+        explorer.LogIn("admin@standin.example", "Standin1!");
+        timer.Stop();
+        timer.Dispose();
+      }
+
+      Assert.Contains("Login Failure", shown);
+      Assert.Contains("INVALID_LOGIN: Invalid username, password, security token; or user locked out.", shown);
+      Assert.Equal("admin@standin.example", ExplorerSalesforceSessionSingleton.SessionInstance.SalesforceUserName);
+    }
+
+    [Fact]
+    public void QueryWindowShowsTheParsersMessageForAQueryWithASyntaxError()
+    {
+      var query = ExplorerSession.Field<SoqlQueryControlAndResult>(explorer.Form, "crudControlAndResult");
+      query.SoqlText = "SELECT Id, Name FROM Account WHERE";
+      ExplorerSession.Field<ToolStripButton>(query, "runToolStripButton").PerformClick();
+      var result = ExplorerSession.Field<SoqlResult>(query, "soqlResult");
+      var error = ExplorerSession.Field<DataGridViewExtension>(result, "additionalColumnGrid").ErrorText;
+      Assert.Contains("unexpected end of query", error);
+      Assert.Contains("SOQL parse error at position 34", error);
+    }
+
+    [Fact]
+    public void ChoosingAnObjectInTheEntityTreeShowsItsDetailsFieldsAndRelationships()
+    {
+      var tree = ExplorerSession.Field<EntityTree>(explorer.Form, "entityTree");
+      var node = LoadedEntityTree().Nodes["Custom"].Nodes["Invoice__c"];
+      // A click selects the object; a double click opens its query, whose fields the field list shows.
+      node.TreeView.SelectedNode = node;
+      ExplorerSession.Call(tree, "entityTreeView_NodeMouseDoubleClick", node.TreeView, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 2, 0, 0));
+      Application.DoEvents();
+
+      var details = ExplorerSession.Field<PropertyGrid>(ExplorerSession.Field<EntityDetails>(explorer.Form, "entityDetailsControl"), "pgDetails");
+      Assert.Equal("a00", ((SalesforceDescribeSObjectResult)details.SelectedObject).keyPrefix);
+      var fields = ExplorerSession.Field<ListView>(ExplorerSession.Field<EntityFields>(explorer.Form, "entityFieldsControl"), "fieldsListView");
+      Assert.Contains("Amount__c", fields.Items.Cast<ListViewItem>().Select(i => i.Name));
+      var lookups = ExplorerSession.Field<BindingSource>(ExplorerSession.Field<EntityRelationships>(explorer.Form, "entityRelationships"), "lookupRelationshipsBindingList");
+      Assert.Contains(lookups.Cast<LookupRelationship>(), l => l.ReferenceField.name == "Account__c" && l.ReferenceSObjectType == "Account");
+    }
+
+    [Fact]
+    public void RecordViewerShowsTheFieldsOfTheRecordWithTheIdGiven()
+    {
+      var viewer = ExplorerSession.Field<EntityViewer>(explorer.Form, "entityViewer");
+      ExplorerSession.Field<ToolStripTextBox>(viewer, "idTextBox").Text = "0015S000001Acm1QAC";
+      ExplorerSession.Field<ToolStripButton>(viewer, "showButton").PerformClick();
+      var grid = ExplorerSession.Field<PropertyGridEx.PropertyGridEx>(ExplorerSession.Field<EntityView>(viewer, "entityView"), "propEditor");
+      Assert.Contains(grid.Item, p => p.Name == "Name" && (string)p.Value == "Acme Corporation");
+      Assert.Contains(grid.Item, p => p.Name == "Industry" && (string)p.Value == "Technology");
+    }
+
+    /// <summary>The entity tree once it lists the org's objects (it loads them in the background).</summary>
+    private TreeView LoadedEntityTree()
+    {
+      var treeView = ExplorerSession.Field<TreeView>(ExplorerSession.Field<EntityTree>(explorer.Form, "entityTree"), "entityTreeView");
+      var until = System.DateTime.Now.AddSeconds(30);
+      while (System.DateTime.Now < until && !(treeView.Nodes.Count == 2 && treeView.Nodes[0].Nodes.Count > 0))
+      {
+        Application.DoEvents();
+        System.Threading.Thread.Sleep(20);
+      }
+      return treeView;
     }
   }
 }

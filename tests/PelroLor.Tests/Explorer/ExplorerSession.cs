@@ -26,14 +26,19 @@ namespace PelroLor.Tests.Explorer
     public ExplorerSession()
     {
       Org = new OrgStandIn();
+      // As Program.Main does: an exception in a window's event is logged, not the end of the program.
+      Application.ThreadException += (sender, e) => Console.Error.WriteLine(e.Exception);
+      Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
       Form = new PelroLor.G4S.Diagnostics.Explorer();
       Form.Show();
       Application.DoEvents();
     }
 
-    /// <summary>Logs in as the stand-in's admin where no session is open (a test may have ended it).</summary>
+    /// <summary>Logs in as the stand-in's admin where no session is open (a test may have ended it), on the form's context.</summary>
     public void EnsureLoggedIn()
     {
+      // Background workers report back through the thread's context, the form's messages, as under Application.Run.
+      System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
       if (ExplorerSalesforceSessionSingleton.SessionInstance == null)
       {
         LogIn("admin@standin.example", "Standin1!");

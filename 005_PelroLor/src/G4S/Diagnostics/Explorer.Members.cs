@@ -35,11 +35,9 @@ namespace PelroLor.G4S.Diagnostics
         private ExtendedTabPage tabPageRelationships => entityRelationshipsPage;
         private ExtendedTabPage tabPageT4 => tabT4Templates;
         private SessionDetails statusStrip1 => sessionDetails;
-        private ToolStripMenuItem toolboxToolStripMenuItem => toolsToolStripMenuItem;
         private ToolStripMenuItem toolStripLabelHelp => onlineLinkToolStripMenuItem;
         private ToolStripButton toolBtnCache => ToolStripExpandAllButton;
         private ToolStripButton toolStripButtonCollapseLeft => collapseLeftButton;
-        private ToolStripButton toolStripButtonCollapseRight => collapseRightButton;
         private ToolStripButton toolStripButtonCollapseRightPanel => collapseRightButton;
         private PelroLorNewsTicker ctrlV4CollaborationToolsLink => pelroLorNewsPanel;
         private SplitContainerExtension split2c => splitContainerExtension2;
@@ -59,6 +57,12 @@ namespace PelroLor.G4S.Diagnostics
         private ApexLogControl toolingClient => apexLogControl1;
         private ApexLogControl c241c5d419a70ae82be88dfcddf7da359 => apexLogControl1;
         private HomeControl cd8d025128dc08188f11c2ef4f7a2c5a3 => homeControl1;
+
+        // The login panel hides a toolbox menu item and a right-hand collapse button that the
+        // Designer no longer builds and that nothing shows again; they stand apart from the menus,
+        // so hiding them leaves the Tools menu and the log watcher's button in place.
+        private readonly ToolStripMenuItem toolboxToolStripMenuItem = new ToolStripMenuItem();
+        private readonly ToolStripButton toolStripButtonCollapseRight = new ToolStripButton();
 
         /// <summary>
         /// Folds the log watcher at the bottom of the form away and back.

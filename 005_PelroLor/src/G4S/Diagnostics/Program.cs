@@ -18,8 +18,9 @@ namespace PelroLor.G4S.Diagnostics
         static void Main()
         {
             // Exceptions on the UI thread go to the log instead of the default error dialog;
-            // CatchException on the next line makes this handler receive them.
-            Application.ThreadException += (sender, e) => Logging.Error(sender, $"Thread Exception.. " , e.Exception);
+            // CatchException on the next line makes this handler receive them. Mono raises the
+            // event with no sender (.NET Framework: the current thread).
+            Application.ThreadException += (sender, e) => Logging.Error(sender ?? Thread.CurrentThread, $"Thread Exception.. " , e.Exception);
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
             // Only logs; when IsTerminating is true the process still exits after this handler
             // returns.

@@ -28,5 +28,17 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceMetadata {
         Nba,
         
         All,
+        
+        /// <summary>
+        /// The apex API's name for Apex, which its log levels carry into LogInfo(SalesforceApex.LogInfo).
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Apex_code = Apex,
+        
+        /// <summary>
+        /// The apex API's name for ApexProfiling.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Apex_profiling = ApexProfiling,
     }
 }

@@ -332,7 +332,7 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforcePartner
         [System.Web.Services.Protocols.SoapHeaderAttribute("QueryOptionsValue")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("LimitInfoHeaderValue", Direction = System.Web.Services.Protocols.SoapHeaderDirection.Out)]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace = "urn:partner.soap.sforce.com", ResponseNamespace = "urn:partner.soap.sforce.com", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("result")]
+        [return: System.Xml.Serialization.XmlElementAttribute("result", IsNullable = true)]
         public sObject[] retrieve(string fieldList, string sObjectType, [System.Xml.Serialization.XmlElementAttribute("ids")] string[] ids)
         {
             object[] results = this.Invoke("retrieve", new object[] {fieldList, sObjectType, ids});

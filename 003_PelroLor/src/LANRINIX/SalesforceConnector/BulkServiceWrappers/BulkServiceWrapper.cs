@@ -534,7 +534,8 @@ namespace PelroLor.G4S.SalesforceConnector.BulkServiceWrappers
             {
                 // Errors starts empty and is only replaced when the reply contains error elements.
                 Errors = new List<ResultError>();
-                Id = new Id(result.id);
+                // A row that failed has no id.
+                Id = string.IsNullOrEmpty(result.id) ? null : new Id(result.id);
                 Success = result.success;
                 Created = result.created;
                 if (result.errors != null)

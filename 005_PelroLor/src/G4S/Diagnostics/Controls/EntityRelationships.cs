@@ -12,6 +12,14 @@ namespace PelroLor.G4S.Diagnostics.Controls
         public EntityRelationships()
         {
             InitializeComponent();
+            // Mono's BindingSource turns a list type given as DataSource into a list of that list
+            // type (.NET: of its item type), so Add would refuse the relationships; under Mono each
+            // gets an instance of its list here. On .NET Framework nothing is done here.
+            if (System.Type.GetType("Mono.Runtime") != null)
+            {
+                masterDetailRelationshipsBindingList.DataSource = new MasterDetailRelationshipsBindingList();
+                lookupRelationshipsBindingList.DataSource = new LookupRelationshipsBindingList();
+            }
             
             // Takes the current session now and follows later replacements, so a null session at
             // construction is not permanent.

@@ -44,6 +44,10 @@ namespace PelroLor.G4S.Diagnostics.Controls
         public EntityTree()
         {
             InitializeComponent();
+            // Mono lays a tool strip text box out at its text box's preferred width, which is 0 there;
+            // a minimum size keeps the Designer's width (160). On .NET Framework nothing is done.
+            if (Type.GetType("Mono.Runtime") != null)
+                filterTextBox.TextBox.MinimumSize = new System.Drawing.Size(160, 0);
             // A new session clears the tree and lists the objects of the org it reaches.
             NewSalesforceSession += async (s, e) =>
             {

@@ -19,6 +19,10 @@ namespace PelroLor.G4S.Diagnostics.Controls
         public EntityViewer()
         {
             InitializeComponent();
+            // Mono lays a tool strip text box out at its text box's preferred width, which is 0 there;
+            // a minimum size keeps the Designer's width (160). On .NET Framework nothing is done.
+            if (Type.GetType("Mono.Runtime") != null)
+                idTextBox.TextBox.MinimumSize = new System.Drawing.Size(160, 0);
         }
 
         /// <summary>

@@ -21,6 +21,9 @@ namespace PelroLor.G4S.Diagnostics.Controls
         private readonly Parser _parser;
         private readonly Timer _timer;
         private bool _highlighting;
+        // The rich text box keeps the font it is given (Mono draws the text with it later), so the
+        // underlined font lives as long as the highlighter.
+        private Font _underlined;
 
         public TextHighlighter(RichTextBox textBox, Scanner scanner, Parser parser)
         {
@@ -136,16 +139,15 @@ namespace PelroLor.G4S.Diagnostics.Controls
             if (Tree.Errors.Count == 0)
                 return;
 
-            using (Font underlined = new Font(regular, regular.Style | FontStyle.Underline))
+            if (_underlined == null)
+                _underlined = new Font(regular, regular.Style | FontStyle.Underline);
+            foreach (ParseError error in Tree.Errors)
             {
-                foreach (ParseError error in Tree.Errors)
-                {
-                    int start = Math.Max(0, Math.Min(error.Position, text.Length - 1));
-                    int length = Math.Max(1, Math.Min(error.Length, text.Length - start));
-                    _textBox.Select(start, length);
-                    _textBox.SelectionColor = Color.Red;
-                    _textBox.SelectionFont = underlined;
-                }
+                int start = Math.Max(0, Math.Min(error.Position, text.Length - 1));
+                int length = Math.Max(1, Math.Min(error.Length, text.Length - start));
+                _textBox.Select(start, length);
+                _textBox.SelectionColor = Color.Red;
+                _textBox.SelectionFont = _underlined;
             }
         }
 
@@ -220,6 +222,8 @@ namespace PelroLor.G4S.Diagnostics.Controls
             _timer.Stop();
             _timer.Dispose();
             _textBox.TextChanged -= TextBox_TextChanged;
+            if (_underlined != null)
+                _underlined.Dispose();
         }
     }
 }

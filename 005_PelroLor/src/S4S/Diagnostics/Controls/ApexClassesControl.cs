@@ -22,7 +22,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 		private event RowWithIdSelectedHandler RowSelected;
 		public event RowWithIdSelectedHandler RecordSelected;
 
-		const string GridColumn_ApiVersion = "Api Ver.";
+		const string GridColumn_ApiVersion = "Name";
 		private Id LastSelectedId { get; set; }
 
 		public ApexClassesControl()
@@ -59,7 +59,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 				return;
 			}
 			var cellValue = ApexClassDataGridView.SelectedRows[0].Cells[GridColumn_ApiVersion].Value.ToString();
-			LastSelectedId = new Id(cellValue);
+			LastSelectedId = ((ExtendedApexCodeCoverageAggregate)ApexClassDataGridView.SelectedRows[0].DataBoundItem).Id;
 			if (this.RowSelected != null)
 			{
 				this.RowSelected(this, LastSelectedId);

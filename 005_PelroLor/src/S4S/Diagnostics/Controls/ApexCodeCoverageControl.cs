@@ -61,7 +61,10 @@ namespace PelroLor.S4S.Diagnostics.Controls
             try
             {
                 apexClassesControl.SetSelectedEntity(classId);
-                classCodeCoverageControl.RefreshCodeCoverage(classId);
+                if (classCodeCoverageControl.TryDisplayEntity(classId))
+                {
+                    classCodeCoverageControl.RefreshCodeCoverage(classId);
+                }
             }
             catch (Exception ex)
             {

@@ -612,13 +612,13 @@ namespace PelroLor.S4S.Diagnostics.Controls
                         DataTable detailDataTable;
                         if (apexLogId == null)
                         {
-                            // Rows are grouped by log id and only the first row of each group is
+                            // Rows are grouped by log id and every row of each group is
                             // kept. CopyToDataTable throws when no row matches, which surfaces as
                             // args.Error in the completion handler.
                             detailDataTable = (from d in finalDataTable.AsEnumerable()
                                                where !d.Field<object>(LogColumn_ApexLog).AsString().StartsWith("|User")
                                                group d by new { AppLogId = d.Field<object>(LogColumn_ApexLog) } into dataFields
-                                               let fd = dataFields.First()
+                                               from fd in dataFields
                                                select fd).CopyToDataTable();
                         }
                         else
@@ -626,7 +626,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                             detailDataTable = (from d in finalDataTable.AsEnumerable()
                                                where d.Field<object>(LogColumn_ApexLog).AsString() == apexLogId.ToString()
                                                group d by new { AppLogId = d.Field<object>(LogColumn_ApexLog) } into dataFields
-                                               let fd = dataFields.First()
+                                               from fd in dataFields
                                                select fd).CopyToDataTable();
                         }
                         var f = new ContractExplorer.ApexLogsDataTable();

@@ -150,7 +150,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                         {
                             levels.Append(",");
                         }
-                        levels.AppendFormat("{0}~{1}", "\b", name);
+                        levels.AppendFormat("'{0}'", name);
 
                         distinctFilters.Add(name);
                     }
@@ -160,8 +160,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
             if (levels.Length > 0)
             {
-                levels.Insert(0,"LoggingLevel:");
-                levels.Append(";");
+                levels.Insert(0, "[" + ApexLogService.LoggingEventColumnName + "] IN (");
+                levels.Append(")");
             }
 
             if (LogGridViewControls != null)

@@ -29,7 +29,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             imageList.Images.Add(Properties.Resources.hash);
             imageList.Images.Add(Properties.Resources.testPass);
             imageList.Images.Add(Properties.Resources.testFail);
-            imageList.Images.Add(global::Resources.ImageResources.testStackTrace);
+            imageList.Images.Add(Properties.Resources.lines_Text_code_16xLG);
             imageList.Images.Add(Properties.Resources.exception);
             imageList.Images.Add(Properties.Resources.testCompile);
             imageList.Images.Add(Properties.Resources.testClock);

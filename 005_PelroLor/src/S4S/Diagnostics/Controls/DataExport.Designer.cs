@@ -65,6 +65,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
             // 
             this.folderTextBox.Name = "folderTextBox";
             this.folderTextBox.Size = new System.Drawing.Size(300, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.folderTextBox.TextBox.MinimumSize = new System.Drawing.Size(300, 0);
             // 
             // browseButton
             // 

@@ -73,6 +73,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
             // 
             this.tbObject.Name = "tbObject";
             this.tbObject.Size = new System.Drawing.Size(150, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.tbObject.TextBox.MinimumSize = new System.Drawing.Size(150, 0);
             // 
             // lblField
             // 
@@ -84,6 +86,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
             // 
             this.tbField.Name = "tbField";
             this.tbField.Size = new System.Drawing.Size(150, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.tbField.TextBox.MinimumSize = new System.Drawing.Size(150, 0);
             this.tbField.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tbField_KeyDown);
             // 
             // btnShow

@@ -241,6 +241,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 return;
             }
 
+            // A check box still being edited (Mono commits it only when the cell is left) is taken too.
+            gridAccess.EndEdit();
             var changed = gridAccess.Rows.Cast<DataGridViewRow>().Select(r => r.Tag as FieldAccessRow).Where(r => r != null && r.IsChanged).ToList();
             if (changed.Count == 0)
             {

@@ -125,12 +125,23 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 }
             }
 
-            // Re-read after writing, since RefreshSection has made the new values visible to
-            // AppSettings.
-            Settings = ConfigurationManager.AppSettings;
+            // Re-read after writing. RefreshSection makes the new values visible to AppSettings on
+            // .NET but not under Mono, so they are read back from the file just saved.
+            Settings = ReadSavedAppSettings();
             // Raised without a null check, so a handler must be attached before any checkbox or
             // menu item changes.
             RefreshTabs(sender, e);
+        }
+
+        private static NameValueCollection ReadSavedAppSettings()
+        {
+            var settings = new NameValueCollection();
+            var configFile = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            foreach (KeyValueConfigurationElement element in configFile.AppSettings.Settings)
+            {
+                settings.Add(element.Key, element.Value);
+            }
+            return settings;
         }
 
         protected void AddUpdateAppSettings(string key, string value)

@@ -59,6 +59,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
             // 
             this.filterTextBox.Name = "filterTextBox";
             this.filterTextBox.Size = new System.Drawing.Size(180, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.filterTextBox.TextBox.MinimumSize = new System.Drawing.Size(180, 0);
             this.filterTextBox.TextChanged += new System.EventHandler(this.filterTextBox_TextChanged);
             // 
             // loadButton

@@ -115,13 +115,13 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
         private void Find_Click(object sender, EventArgs e)
         {
-            string originFolder = GetDirectory(cbxMetadataType.SelectedText, SalesforceSession);
+            string originFolder = GetDirectory(cbxMetadataType.Text, SalesforceSession);
             linkLblOriginDirectory.Text = originFolder;
             // Each Diff click adds another handler, so after several clicks one label click opens
             // the folder once per earlier click.
             linkLblOriginDirectory.Click += (s, ee) => Process.Start(originFolder);
 
-            string destinationFolder = GetDirectory(cbxMetadataType.SelectedText, SecondarySalesforceSession);
+            string destinationFolder = GetDirectory(cbxMetadataType.Text, SecondarySalesforceSession);
             linkLblDestinationDirectory.Text = destinationFolder;
             linkLblDestinationDirectory.Click += (s, ee) => Process.Start(destinationFolder);
 

@@ -117,6 +117,8 @@ namespace PelroLor.G4S.SalesforceConnector.BulkServiceWrappers.SalesforceBulkApi
         
         INVALID_TYPE,
         
+        INVALID_TYPE_ON_FIELD_IN_RECORD,
+        
         MALFORMED_ID,
         
         NUMBER_OUTSIDE_VALID_RANGE,

@@ -89,6 +89,8 @@ namespace PelroLor.S4S.Diagnostics.Controls.CsvLoad
             this.tbFile.Name = "tbFile";
             this.tbFile.ReadOnly = true;
             this.tbFile.Size = new System.Drawing.Size(250, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.tbFile.TextBox.MinimumSize = new System.Drawing.Size(250, 0);
             // 
             // toolStripSeparator1
             // 
@@ -105,6 +107,8 @@ namespace PelroLor.S4S.Diagnostics.Controls.CsvLoad
             // 
             this.tbObject.Name = "tbObject";
             this.tbObject.Size = new System.Drawing.Size(140, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.tbObject.TextBox.MinimumSize = new System.Drawing.Size(140, 0);
             // 
             // cmbOperation
             // 
@@ -124,6 +128,8 @@ namespace PelroLor.S4S.Diagnostics.Controls.CsvLoad
             // 
             this.tbExternalId.Name = "tbExternalId";
             this.tbExternalId.Size = new System.Drawing.Size(120, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.tbExternalId.TextBox.MinimumSize = new System.Drawing.Size(120, 0);
             this.tbExternalId.Visible = false;
             // 
             // btnUpload

@@ -5,6 +5,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.CsvLoad
     using PelroLor.G4S.SalesforceConnector.BulkServiceWrappers;
     using PelroLor.G4S.SalesforceConnector.BulkServiceWrappers.SalesforceBulkApi;
     using PelroLor.S4S.Diagnostics.Dialogs;
+    using LumenWorks.Framework.IO.Csv;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -108,78 +109,26 @@ namespace PelroLor.S4S.Diagnostics.Controls.CsvLoad
         }
 
         /// <summary>
-        /// Splits CSV text into records: fields are separated by commas, a field in double quotes
-        /// may hold commas, line breaks and doubled quotes.
+        /// Splits CSV text into records with the CSV reader: fields are separated by commas, a field
+        /// in double quotes may hold commas, line breaks and doubled quotes. Every record has the
+        /// field count of the first; a record with more or fewer fields is an error.
         /// </summary>
         internal static List<string[]> ParseCsv(string text)
         {
             var records = new List<string[]>();
-            var fields = new List<string>();
-            var field = new StringBuilder();
-            bool inQuotes = false;
-            bool fieldStarted = false;
-
-            for (int i = 0; i < text.Length; i++)
+            // A byte order mark at the start is not part of the first field.
+            using (var csv = new CsvReader(new StringReader(text.TrimStart('\uFEFF')), false))
             {
-                char c = text[i];
-                if (inQuotes)
+                csv.DefaultParseErrorAction = ParseErrorAction.ThrowException;
+                while (csv.ReadNextRecord())
                 {
-                    if (c == '"')
+                    var record = new string[csv.FieldCount];
+                    for (int i = 0; i < record.Length; i++)
                     {
-                        if (i + 1 < text.Length && text[i + 1] == '"')
-                        {
-                            field.Append('"');
-                            i++;
-                        }
-                        else
-                        {
-                            inQuotes = false;
-                        }
+                        record[i] = csv[i];
                     }
-                    else
-                    {
-                        field.Append(c);
-                    }
-                    continue;
+                    records.Add(record);
                 }
-
-                switch (c)
-                {
-                    case '"':
-                        inQuotes = true;
-                        fieldStarted = true;
-                        break;
-                    case ',':
-                        fields.Add(field.ToString());
-                        field.Clear();
-                        fieldStarted = true;
-                        break;
-                    case '\r':
-                        break;
-                    case '\n':
-                        fields.Add(field.ToString());
-                        field.Clear();
-                        records.Add(fields.ToArray());
-                        fields.Clear();
-                        fieldStarted = false;
-                        break;
-                    case '\uFEFF':
-                        // A byte order mark at the start is not part of the first field.
-                        if (i != 0)
-                        {
-                            field.Append(c);
-                        }
-                        break;
-                    default:
-                        field.Append(c);
-                        fieldStarted = true;
-                        break;
-                }
-            }
-            if (fieldStarted || field.Length > 0 || fields.Count > 0)
-            {
-                fields.Add(field.ToString());
-                records.Add(fields.ToArray());
             }
             return records;
         }

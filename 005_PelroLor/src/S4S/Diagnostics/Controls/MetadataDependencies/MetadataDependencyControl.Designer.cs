@@ -89,6 +89,8 @@ namespace PelroLor.S4S.Diagnostics.Controls.MetadataDependencies
             // 
             this.tbComponentName.Name = "tbComponentName";
             this.tbComponentName.Size = new System.Drawing.Size(200, 25);
+            // Mono lays a ToolStripTextBox out at its text box's preferred width (none when empty).
+            this.tbComponentName.TextBox.MinimumSize = new System.Drawing.Size(200, 0);
             this.tbComponentName.ToolTipText = "Name or id of a metadata component";
             this.tbComponentName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TbComponentName_KeyDown);
             // 

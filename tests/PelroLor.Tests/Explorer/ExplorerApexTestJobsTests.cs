@@ -1,0 +1,111 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using PelroLor.S4S.Diagnostics.Controls;
+using PelroLor.S4S.Diagnostics.Controls.ApexTestControls.ApexTestSelectorTreeView;
+using Xunit;
+
+namespace PelroLor.Tests.Explorer
+{
+  /// <summary>
+  /// The Explorer's Apex test jobs (test classes, queued and synchronous runs) and its class
+  /// coverage job, driven through its own controls against the org stand-in.
+  /// </summary>
+  [Collection("Explorer")]
+  public class ExplorerApexTestJobsTests
+  {
+    private readonly ExplorerSession explorer;
+
+    public ExplorerApexTestJobsTests(ExplorerSession explorer)
+    {
+      this.explorer = explorer;
+      explorer.EnsureLoggedIn();
+    }
+
+    [Fact]
+    public void TestClassesAreListedAndRunQueuedAndSynchronously()
+    {
+      var testClasses = ExplorerSession.Field<ApexTestClassControl>(explorer.Form, "apexTestClassControl");
+      var tree = ExplorerSession.Field<ApexTestsTreeViewUserControl>(testClasses, "testsTreeView");
+      ExplorerSession.Call(testClasses, "FindTestClasses", testClasses, EventArgs.Empty);
+      Assert.Equal(new[] { "InvoiceCalculatorTest", "InvoiceServiceTest" }, ((System.Collections.Generic.IEnumerable<ApexTestClassModel>)ExplorerSession.Call(tree.Model, "GetAllTestClasses")).Select(c => c.ApexClass.Name).OrderBy(n => n));
+
+      // Running the checked results again before any run: the results panel says none are checked.
+      var queued = ExplorerSession.Field<ApexTestAsynchronousResults>(explorer.Form, "apexTestAsynchronousResults");
+      Assert.Equal("Run Checked Tests", CloseDialogDuring(() => ExplorerSession.Call(queued, "RunCheckedTestClasses")));
+
+      ExplorerSession.Call(testClasses, "EnqueueSelectedTests", null, EventArgs.Empty);
+      var items = ExplorerSession.Field<ApexTestQueueItemControl>(queued, "apexTestQueueItemControl");
+      var message = ExplorerSession.Field<TextBox>(items, "txtSelectionMessage");
+      PumpUntil(() => message.Text.StartsWith("2 classes"));
+      Assert.Equal("2 classes, 4 methods run, 1 failed", message.Text);
+      var jobId = testClasses.LastTestRunApexJobId.CaseSafeID;
+      Assert.Equal(2, explorer.Org.Server.Org.Records["ApexTestQueueItem"].Count(q => (string)q["ParentJobId"] == jobId));
+
+      var synchronous = ExplorerSession.Field<ApexSynchronousTestsControl>(explorer.Form, "testSuites");
+      ExplorerSession.Call(testClasses, "RunSelectedTestsSynchronously", null, EventArgs.Empty);
+      PumpUntil(() => synchronous.LastResult != null);
+      var grid = ExplorerSession.Field<DataGridView>(synchronous, "gridResults");
+      Assert.Equal(4, grid.Rows.Count);
+      var failed = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[2].Value == "Fail");
+      Assert.Equal("draftInvoicesCountAsPaid", failed.Cells[1].Value);
+      Assert.Equal("System.AssertException: Assertion Failed: Expected: Paid, Actual: Draft", failed.Cells[4].Value);
+      Assert.Contains("|CODE_UNIT_STARTED|[EXTERNAL]|01p5S000000Tst2|InvoiceCalculatorTest.draftInvoicesCountAsPaid", synchronous.LastResult.DebugLog);
+    }
+
+    [Fact]
+    public void ClassCoverageShowsTheSummaryAndAClassesLinesPerTest()
+    {
+      var coverage = ExplorerSession.Field<ApexCodeCoverageControl>(explorer.Form, "apexCodeCoverageResults");
+      ExplorerSession.Await((System.Threading.Tasks.Task)ExplorerSession.Call(coverage, "RefreshSummary"));
+      Assert.Equal("Lines covered 17 of 24 (70.8%); org wide 70%", ExplorerSession.Field<ToolStripLabel>(coverage, "lblSummary").Text);
+
+      var details = ExplorerSession.Field<ApexClassCodeCoverageControl>(coverage, "classCodeCoverageControl");
+      var editor = ExplorerSession.Field<ICSharpCode.TextEditor.TextEditorControl>(details, "codeTextEditor");
+      coverage.ShowCodeCoverageFromClassId("01p5S000000Clc1QAC");
+      Assert.StartsWith("public class InvoiceCalculator {", editor.Text);
+      var tests = ExplorerSession.Field<ToolStripDropDownItem>(details, "toolStripMethodNameDropDown");
+      Assert.Equal(new[] { "-- ALL", "createsInvoice", "totalsTheAmounts", "appliesNoDefaultsToAnEmptyList" }, tests.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+
+      // The details of an id that is no class of the org: the control says so and keeps the class shown.
+      Assert.NotNull(CloseDialogDuring(() => coverage.ShowCodeCoverageFromClassId("01p5S000000Nop1QAC")));
+      Assert.StartsWith("public class InvoiceCalculator {", editor.Text);
+    }
+
+    /// <summary>Runs the action, closing the dialog it shows; gives the dialog's title (null for none).</summary>
+    private string CloseDialogDuring(Action action)
+    {
+      string title = null;
+      var timer = new Timer { Interval = 200 };
+      timer.Tick += (s, e) =>
+      {
+        foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f != explorer.Form && f.Modal).ToList())
+        {
+          title = dialog.Text;
+          dialog.Close();
+        }
+      };
+      timer.Start();
+      try
+      {
+        action();
+      }
+      finally
+      {
+        timer.Stop();
+        timer.Dispose();
+      }
+      return title;
+    }
+
+    private static void PumpUntil(Func<bool> done)
+    {
+      var until = DateTime.Now.AddSeconds(60);
+      while (!done() && DateTime.Now < until)
+      {
+        Application.DoEvents();
+        System.Threading.Thread.Sleep(20);
+      }
+    }
+  }
+}
