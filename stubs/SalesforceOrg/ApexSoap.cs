@@ -45,7 +45,6 @@ namespace SalesforceOrg
             switch (call.LocalName)
             {
                 case "executeAnonymous": return ExecuteAnonymous(call, user, request, ns, out header);
-                case "runTests": return RunTests(call, user, request, ns, out header);
                 default:
                     throw new OrgFault("UNKNOWN_EXCEPTION", "This org does not answer " + call.LocalName);
             }

@@ -108,7 +108,7 @@ namespace SalesforceOrg
             catch (OrgFault fault)
             {
                 Send(context, 500, "text/xml; charset=utf-8", MetadataEnvelope(null, string.Format(CultureInfo.InvariantCulture,
-                    "<soapenv:Fault xmlns=\"\"><faultcode>sf:{0}</faultcode><faultstring>{0}: {1}</faultstring></soapenv:Fault>", fault.Code, Escape(fault.Message))));
+                    "<soapenv:Fault xmlns=\"\" xmlns:sf=\"" + MetadataNs + "\"><faultcode>sf:{0}</faultcode><faultstring>{0}: {1}</faultstring></soapenv:Fault>", fault.Code, Escape(fault.Message))));
             }
         }
 
