@@ -16,8 +16,7 @@ namespace PelroLor.Tests.Tooling
       {
         var session = new SalesforceSession(new LoginDetails("admin@standin.example", "Standin1!", "TOKENADA", LoginDetails.BindingEnvironment.Other) { BindingEnvironmentUrlHost = org.Url }, true, true);
         var classes = org.Server.Org.Records["ApexClass"].ToDictionary(r => (string)r["Name"], r => (string)r["Body"]);
-        var folder = Path.Combine(Path.GetTempPath(), "PackageCreationTests");
-        if (Directory.Exists(folder)) Directory.Delete(folder, true);
+        var folder = Path.Combine(Path.GetTempPath(), "PackageCreationTests-" + System.Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(Path.Combine(folder, "classes"));
         File.WriteAllText(Path.Combine(folder, "package.xml"), "<Package xmlns=\"http://soap.sforce.com/2006/04/metadata\"><version>59.0</version></Package>");
         File.WriteAllText(Path.Combine(folder, "classes", "InvoiceService.cls"), classes["InvoiceService"]);
@@ -29,6 +28,7 @@ namespace PelroLor.Tests.Tooling
         Assert.Equal(new[] { "InvoiceCalculator.cls", "NewThing.cls" }, changed.Select(f => f.Name).OrderBy(n => n));
         Assert.NotNull(changed.Single(f => f.Name == "InvoiceCalculator.cls").SalesforceHash);
         Assert.Null(changed.Single(f => f.Name == "NewThing.cls").SalesforceHash);
+        Directory.Delete(folder, true);
       }
     }
   }

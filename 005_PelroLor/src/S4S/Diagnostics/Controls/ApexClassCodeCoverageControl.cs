@@ -586,6 +586,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
             // 
             this.entityIdTextBox.Name = "entityIdTextBox";
             this.entityIdTextBox.Size = new System.Drawing.Size(120, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.entityIdTextBox.TextBox.MinimumSize = new System.Drawing.Size(120, 0);
             this.entityIdTextBox.KeyPress += new KeyPressEventHandler(this.entityIdTextBox_KeyPress);
             // 
             // parseUseridBtn

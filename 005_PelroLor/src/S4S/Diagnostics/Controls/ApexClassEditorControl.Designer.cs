@@ -117,6 +117,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
             // 
             this.textSearch.Name = "textSearch";
             this.textSearch.Size = new System.Drawing.Size(100, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.textSearch.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             // 
             // toolStripSeparator2
             // 

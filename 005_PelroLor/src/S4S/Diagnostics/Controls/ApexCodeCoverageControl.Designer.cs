@@ -48,10 +48,14 @@ namespace PelroLor.S4S.Diagnostics.Controls
             this.lblNamespace.Text = "Namespace:";
             this.txtNamespace.Name = "txtNamespace";
             this.txtNamespace.Size = new System.Drawing.Size(80, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.txtNamespace.TextBox.MinimumSize = new System.Drawing.Size(80, 0);
             this.txtNamespace.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFilter_KeyPress);
             this.lblClassName.Text = "Name:";
             this.txtClassName.Name = "txtClassName";
             this.txtClassName.Size = new System.Drawing.Size(150, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.txtClassName.TextBox.MinimumSize = new System.Drawing.Size(150, 0);
             this.txtClassName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFilter_KeyPress);
             this.tsbRefresh.Image = Properties.Resources.RefreshDocViewHS;
             this.tsbRefresh.Name = "tsbRefresh";

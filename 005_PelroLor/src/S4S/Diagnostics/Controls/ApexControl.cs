@@ -1664,6 +1664,8 @@ public class ApexControl : SalesforceUserControl
         // 
         this.toolClassName.Name = "toolClassName";
         this.toolClassName.Size = new System.Drawing.Size(120, 27);
+        // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+        this.toolClassName.TextBox.MinimumSize = new System.Drawing.Size(120, 0);
         this.toolClassName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.toolClassName_KeyPress);
         // 
         // separator4

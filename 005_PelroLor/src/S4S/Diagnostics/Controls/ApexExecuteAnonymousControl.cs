@@ -763,6 +763,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
 			// 
 			this.txtSelectedApexClassName.Name = "txtSelectedApexClassName";
 			this.txtSelectedApexClassName.Size = new System.Drawing.Size(100, 25);
+			// Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+			this.txtSelectedApexClassName.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
 			// 
 			// btnGetApexClassSymbols
 			// 

@@ -586,6 +586,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
             this.toolStripTextBoxClassIdFilter.Font = new System.Drawing.Font("Segoe UI", 9F);
             this.toolStripTextBoxClassIdFilter.Name = "toolStripTextBoxClassIdFilter";
             this.toolStripTextBoxClassIdFilter.Size = new System.Drawing.Size(200, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.toolStripTextBoxClassIdFilter.TextBox.MinimumSize = new System.Drawing.Size(200, 0);
             this.toolStripTextBoxClassIdFilter.Visible = false;
             this.toolStripTextBoxClassIdFilter.Leave += new System.EventHandler(this.OnTextBoxClassIdFilterLeave);
             this.toolStripTextBoxClassIdFilter.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnTextBoxClassIdFilterKeyUp);
@@ -606,6 +608,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
             this.toolStripMenuFilter.Font = new System.Drawing.Font("Segoe UI", 9F);
             this.toolStripMenuFilter.Name = "toolStripMenuFilter";
             this.toolStripMenuFilter.Size = new System.Drawing.Size(200, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.toolStripMenuFilter.TextBox.MinimumSize = new System.Drawing.Size(200, 0);
             this.toolStripMenuFilter.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnToolStripMenuFilterKeyUp);
             // 
             // toolStripButtonFindPrevious

@@ -1087,6 +1087,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
             this.maxFailuresLabel.Text = Strings.c0378b553b0fea941f2b756b86e801355;
             this.maxFailuresTextBox.Name   = Resources.c0c98c3e26b8a4b1d355e6fd3ed259a5e;
             this.maxFailuresTextBox.Size  = new Size(30, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.maxFailuresTextBox.TextBox.MinimumSize = new System.Drawing.Size(30, 0);
             this.maxFailuresTextBox.Text = Resources.c88f33f745fab5f4ef48017ab2ba85147;
             this.maxFailuresTextBox.ToolTipText = Strings.ApexTestClass_ApexTestClassControl_cca96b6032d793db2c3f734cc7280a3c2;
             this.maxFailuresTextBox.KeyPress += this.OnMaxFailuresKeyPress;

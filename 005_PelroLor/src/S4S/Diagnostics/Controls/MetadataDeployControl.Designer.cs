@@ -132,6 +132,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
 			// 
 			this._tbJobId.Name = "_tbJobId";
 			this._tbJobId.Size = new System.Drawing.Size(125, 25);
+			// Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+			this._tbJobId.TextBox.MinimumSize = new System.Drawing.Size(125, 0);
 			// 
 			// _btnGetLastRecentJob
 			// 

@@ -830,6 +830,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
             // 
             this.SObjectToRetrieveToolStripTextBox.Name = "SObjectToRetrieveToolStripTextBox";
             this.SObjectToRetrieveToolStripTextBox.Size = new System.Drawing.Size(200, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.SObjectToRetrieveToolStripTextBox.TextBox.MinimumSize = new System.Drawing.Size(200, 0);
             this.SObjectToRetrieveToolStripTextBox.Text = "*";
             this.SObjectToRetrieveToolStripTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.SObjectToRetrieveToolStripTextBox_KeyPress);
             // 

@@ -252,6 +252,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
             // 
             this.tstxFilterList.Name = "tstxFilterList";
             this.tstxFilterList.Size = new System.Drawing.Size(200, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.tstxFilterList.TextBox.MinimumSize = new System.Drawing.Size(200, 0);
             this.tstxFilterList.Visible = false;
             this.tstxFilterList.KeyUp += new System.Windows.Forms.KeyEventHandler(this.FilterByClassName);
             // 
@@ -270,6 +272,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
             // 
             this.tstbUrlFilterList.Name = "tstbUrlFilterList";
             this.tstbUrlFilterList.Size = new System.Drawing.Size(200, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.tstbUrlFilterList.TextBox.MinimumSize = new System.Drawing.Size(200, 0);
             this.tstbUrlFilterList.Visible = false;
             this.tstbUrlFilterList.KeyUp += new System.Windows.Forms.KeyEventHandler(this.FilterByUrlList);
             // 
@@ -367,6 +371,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
             // 
             this.edtWsdlUrl.Name = "edtWsdlUrl";
             this.edtWsdlUrl.Size = new System.Drawing.Size(250, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.edtWsdlUrl.TextBox.MinimumSize = new System.Drawing.Size(250, 0);
             // 
             // tsbGoWsdlFromUrl
             // 

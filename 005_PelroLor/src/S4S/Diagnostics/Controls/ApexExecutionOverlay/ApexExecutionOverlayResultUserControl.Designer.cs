@@ -65,18 +65,26 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexExecutionOverlay
             this.lblEntityName.Text = "Class/Trigger:";
             this.txtEntityName.Name = "txtEntityName";
             this.txtEntityName.Size = new System.Drawing.Size(150, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.txtEntityName.TextBox.MinimumSize = new System.Drawing.Size(150, 0);
             this.lblLine.Text = "Line:";
             this.txtLine.Name = "txtLine";
             this.txtLine.Size = new System.Drawing.Size(40, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.txtLine.TextBox.MinimumSize = new System.Drawing.Size(40, 0);
             this.lblIteration.Text = "Iteration:";
             this.txtIteration.Name = "txtIteration";
             this.txtIteration.Size = new System.Drawing.Size(30, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.txtIteration.TextBox.MinimumSize = new System.Drawing.Size(30, 0);
             this.txtIteration.Text = "1";
             this.cmbActionScriptType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbActionScriptType.Name = "cmbActionScriptType";
             this.cmbActionScriptType.Size = new System.Drawing.Size(70, 25);
             this.txtActionScript.Name = "txtActionScript";
             this.txtActionScript.Size = new System.Drawing.Size(200, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            this.txtActionScript.TextBox.MinimumSize = new System.Drawing.Size(200, 0);
             this.txtActionScript.ToolTipText = "Action script";
             this.chkDumpHeap.Checked = true;
             this.chkDumpHeap.Text = "Dump heap";
