@@ -2,8 +2,8 @@
 // /cometd/VERSION, signed in by the session id as an "OAuth" (or "Bearer") Authorization header. Each POST carries a
 // JSON array of messages: /meta/handshake, /meta/subscribe, /meta/unsubscribe, /meta/connect (the long poll that
 // brings the channels' events) and /meta/disconnect. The org's system channel /systemTopic/Logging sends an event
-// for every debug log (ApexLog record) that the org gets after the client shook hands, however it got it; a
-// /topic/NAME channel takes events handed to Publish. Also /isvalidserver, the page the log monitor checks its
+// for every debug log (ApexLog record) that the org gets after the client shook hands, however it got it; other
+// channels are refused. Also /isvalidserver, the page the log monitor checks its
 // connection with (session cookie).
 using System;
 using System.Collections.Generic;
@@ -137,25 +137,6 @@ namespace SalesforceOrg
         }
 
         /// <summary>
-        /// Sends an event on a channel to every client subscribed to it: data as the client reads it (dictionaries,
-        /// lists, strings and numbers).
-        /// </summary>
-        public void Publish(string channel, object data)
-        {
-            List<StreamingClient> clients;
-            lock (_streamingClients) clients = _streamingClients.Values.ToList();
-            foreach (var client in clients)
-            {
-                lock (client)
-                {
-                    if (!client.Channels.Contains(channel)) continue;
-                    client.Pending.Add(new Dictionary<string, object> { { "channel", channel }, { "data", data } });
-                    Monitor.PulseAll(client);
-                }
-            }
-        }
-
-        /// <summary>
         /// The events for the client: what is pending, else what comes within the wait. New debug logs of the org
         /// become events of the logging channel as they are seen.
         /// </summary>
@@ -211,17 +192,10 @@ namespace SalesforceOrg
             lock (Org) return Org.Records["ApexLog"].Select(r => (string)r["Id"]).ToList();
         }
 
-        /// <summary>The system channel of the debug logs, or a PushTopic of the org (/topic/NAME).</summary>
+        /// <summary>The system channel of the debug logs, the one channel this org serves.</summary>
         private bool KnownChannel(string channel)
         {
-            if (channel == LoggingChannel) return true;
-            if (channel == null || !channel.StartsWith("/topic/", StringComparison.Ordinal)) return false;
-            var name = channel.Substring("/topic/".Length);
-            lock (Org)
-            {
-                List<Dictionary<string, object>> topics;
-                return Org.Records.TryGetValue("PushTopic", out topics) && topics.Any(t => string.Equals(t.ContainsKey("Name") ? t["Name"] as string : null, name, StringComparison.Ordinal));
-            }
+            return channel == LoggingChannel;
         }
 
         private static Dictionary<string, object> Advice()
