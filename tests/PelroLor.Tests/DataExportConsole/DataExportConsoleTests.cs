@@ -52,10 +52,10 @@ namespace PelroLor.Tests.DataExportConsole
     private void AssertExportFilesDownloaded()
     {
       var names = Directory.GetFiles(_saveFolder).Select(Path.GetFileName).OrderBy(n => n).ToArray();
-      Assert.Equal(new[] { "00D5S000000StdIUAS.json", "WE_00D5S000000StdIn_1.ZIP", "WE_00D5S000000StdIn_2.ZIP" }, names);
-      var expected = File.ReadAllBytes(Path.Combine(OrgStandIn.RepositoryRoot(), "stubs", "SalesforceOrg", "data", "exports", "WE_00D5S000000StdIn_2.ZIP"));
-      Assert.Equal(expected, File.ReadAllBytes(Path.Combine(_saveFolder, "WE_00D5S000000StdIn_2.ZIP")));
-      Assert.Contains("\"Downloaded\": true", File.ReadAllText(Path.Combine(_saveFolder, "00D5S000000StdIUAS.json")));
+      Assert.Equal(new[] { "00D5A000000StdIUAS.json", "WE_00D5A000000StdIn_1.ZIP", "WE_00D5A000000StdIn_2.ZIP" }, names);
+      var expected = File.ReadAllBytes(Path.Combine(OrgStandIn.RepositoryRoot(), "stubs", "SalesforceOrg", "data", "exports", "WE_00D5A000000StdIn_2.ZIP"));
+      Assert.Equal(expected, File.ReadAllBytes(Path.Combine(_saveFolder, "WE_00D5A000000StdIn_2.ZIP")));
+      Assert.Contains("\"Downloaded\": true", File.ReadAllText(Path.Combine(_saveFolder, "00D5A000000StdIUAS.json")));
     }
 
     [Fact]

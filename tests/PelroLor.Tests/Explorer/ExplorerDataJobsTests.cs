@@ -148,7 +148,7 @@ namespace PelroLor.Tests.Explorer
         WaitFor(() => files.Items.Count == 2 && ExplorerSession.Field<ToolStripButton>(control, "downloadButton").Enabled);
         Click(control, "downloadButton_Click");
         WaitFor(() => status.Text.StartsWith("Downloaded to", StringComparison.Ordinal));
-        Assert.Equal(new[] { "WE_00D5S000000StdIn_1.ZIP", "WE_00D5S000000StdIn_2.ZIP" }, files.Items.Cast<ListViewItem>().Select(i => i.Text));
+        Assert.Equal(new[] { "WE_00D5A000000StdIn_1.ZIP", "WE_00D5A000000StdIn_2.ZIP" }, files.Items.Cast<ListViewItem>().Select(i => i.Text));
         Assert.True(files.Items.Cast<ListViewItem>().All(i => File.Exists(Path.Combine(folder, i.Text))));
       }
       finally

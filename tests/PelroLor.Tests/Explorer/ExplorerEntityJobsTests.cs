@@ -34,7 +34,7 @@ namespace PelroLor.Tests.Explorer
         var session = ExplorerSalesforceSessionSingleton.SessionInstance;
         Assert.NotNull(session);
         Assert.Equal("admin@standin.example", session.SalesforceUserName);
-        Assert.Equal("00D5S000000StdIUAS", session.SalesforceOrganizationId);
+        Assert.Equal("00D5A000000StdIUAS", session.SalesforceOrganizationId);
 
         var treeView = LoadedEntityTree();
         var names = treeView.Nodes.Cast<TreeNode>().SelectMany(g => g.Nodes.Cast<TreeNode>()).Select(n => n.Text).ToList();

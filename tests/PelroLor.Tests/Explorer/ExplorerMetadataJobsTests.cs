@@ -123,7 +123,7 @@ namespace PelroLor.Tests.Explorer
         Assert.Equal("00D5S000000OthAUAS", diff.SecondarySalesforceSession.SalesforceOrganizationId);
         ExplorerSession.Field<ToolStripComboBox>(diff, "cbxMetadataType").Text = "ApexClass";
         ExplorerSession.Call(diff, "Find_Click", diff, EventArgs.Empty);
-        Assert.EndsWith(Path.Combine("MetadataDownload", "ApexClass", "00D5S000000StdIUAS"), ExplorerSession.Field<LinkLabel>(diff, "linkLblOriginDirectory").Text);
+        Assert.EndsWith(Path.Combine("MetadataDownload", "ApexClass", "00D5A000000StdIUAS"), ExplorerSession.Field<LinkLabel>(diff, "linkLblOriginDirectory").Text);
 
         var compare = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Compare folders");
         var rows = compare.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Select(i => i.SubItems[0].Text.Replace('\\', '/') + ": " + i.SubItems[1].Text).ToList();
@@ -134,7 +134,7 @@ namespace PelroLor.Tests.Explorer
       finally
       {
         otherServer.Stop();
-        Assert.Equal("00D5S000000StdIUAS", ExplorerSalesforceSessionSingleton.SessionInstance.SalesforceOrganizationId);
+        Assert.Equal("00D5A000000StdIUAS", ExplorerSalesforceSessionSingleton.SessionInstance.SalesforceOrganizationId);
       }
     }
 

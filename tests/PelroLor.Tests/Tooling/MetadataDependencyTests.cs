@@ -30,7 +30,7 @@ namespace PelroLor.Tests.Tooling
       Assert.Contains(gexf.Descendants(ns + "edge"), e => (string)e.Attribute("source") == service01p && (string)e.Attribute("target") == calculator);
 
       var dot = service.ToGraphVizGotFormat();
-      Assert.StartsWith("digraph \"00D5S000000StdIUASgraph\"", dot);
+      Assert.StartsWith("digraph \"00D5A000000StdIUASgraph\"", dot);
       Assert.Contains("\"" + service01p + "\"->\"" + calculator + "\"", dot);
     }
 
