@@ -29,6 +29,8 @@ namespace PelroLor.Tests.DataExportConsole
         File.Copy(file, Path.Combine(_programFolder, Path.GetFileName(file)));
       }
       var config = File.ReadAllText(Path.Combine(OrgStandIn.RepositoryRoot(), "004_DataExportConsole", "App.config"));
+      // A second connection string, whose password the org refuses.
+      config = config.Replace("</connectionStrings>", "<add name=\"WrongPassword\" connectionString=\"G4S:User=admin@standin.example;Password=wrong;Environment=http://127.0.0.1:18555\" /></connectionStrings>");
       File.WriteAllText(Path.Combine(_programFolder, "PelroLor.G4S.DataExportConsole.exe.config"), config.Replace("http://127.0.0.1:18555", _org.Url));
     }
 
@@ -65,6 +67,10 @@ namespace PelroLor.Tests.DataExportConsole
       Assert.Equal((int)ExitCode.NoArgs, Run(out output));
       Assert.Contains("Note: You will receive this screen", output);
       Assert.Contains("Exit Code: 4 = AuthenticationFailed", output);
+      Assert.Contains("### Argument Keys" + Environment.NewLine + "/c:NAME ", output);
+      Assert.Contains("/e:ENV         Prod, Test (a sandbox) or Custom", output);
+      Assert.Contains("G4S:User=USER;Password=PASSWORD;SecurityToken=TOKEN;Environment=ENV", output);
+      Assert.Contains("connectionString=\"G4S:TypeID=OAuth;RefreshToken=YOUR_REFRESH_TOKEN", output);
 
       Assert.Equal((int)ExitCode.NoArgs, Run(out output, "/?"));
       Assert.DoesNotContain("Note: You will receive this screen", output);
@@ -94,6 +100,8 @@ namespace PelroLor.Tests.DataExportConsole
       string output;
       Assert.Equal((int)ExitCode.AuthenticationFailed, Run(out output, "/u:admin@standin.example", "/p:wrong", "/t:TOKENADA", "/e:Custom", _saveFolder));
       Assert.Contains("INVALID_LOGIN", output);
+      Assert.Equal((int)ExitCode.AuthenticationFailed, Run(out output, "/c:WrongPassword", _saveFolder));
+      Assert.Contains("INVALID_LOGIN", output);
       Assert.False(Directory.Exists(_saveFolder));
     }
 
@@ -105,6 +113,8 @@ namespace PelroLor.Tests.DataExportConsole
       Assert.Contains("### Argument Keys", output);
       Assert.Equal((int)ExitCode.Exception, Run(out output, "/x:1", _saveFolder));
       Assert.Contains("Unknown oAuth command argument was given: /x", output);
+      Assert.Equal((int)ExitCode.Exception, Run(out output, "/c:NoSuchName", _saveFolder));
+      Assert.Contains("No connection string of the config is named NoSuchName", output);
       Assert.False(Directory.Exists(_saveFolder));
     }
 

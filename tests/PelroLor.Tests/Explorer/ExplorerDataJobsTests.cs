@@ -125,6 +125,8 @@ namespace PelroLor.Tests.Explorer
         ExplorerSession.Call(result, "additionalColumnGrid_RowEnter", grid, new DataGridViewCellEventArgs(0, i));
       }
       var log = ((DataSet)ExplorerSession.Field<DataGridView>(control.LogViewer, "dgvLog").DataSource).Tables["Logs"];
+      // Export to CSV names its file by the log's event type.
+      Assert.Equal("Login", control.LogViewer.EventLog.EventType);
       Assert.Equal(3, log.Rows.Count);
       Assert.Equal("dev@standin.example", log.Rows[1]["USER_NAME"]);
       Assert.Equal(DBNull.Value, log.Rows[1]["CPU_TIME"]);

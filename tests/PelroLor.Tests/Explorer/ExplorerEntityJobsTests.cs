@@ -118,6 +118,43 @@ namespace PelroLor.Tests.Explorer
       Assert.Contains("Amount__c", fields.Items.Cast<ListViewItem>().Select(i => i.Name));
       var lookups = ExplorerSession.Field<BindingSource>(ExplorerSession.Field<EntityRelationships>(explorer.Form, "entityRelationships"), "lookupRelationshipsBindingList");
       Assert.Contains(lookups.Cast<LookupRelationship>(), l => l.ReferenceField.name == "Account__c" && l.ReferenceSObjectType == "Account");
+      // The grid shows each lookup's object and the object it refers to.
+      var grid = ExplorerSession.Field<DataGridView>(ExplorerSession.Field<EntityRelationships>(explorer.Form, "entityRelationships"), "dgLookupRelationships");
+      var row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((LookupRelationship)r.DataBoundItem).ReferenceField.name == "Account__c");
+      Assert.Equal("Invoice__c", row.Cells["colReferenceChildLook"].Value);
+      Assert.Equal("Account", row.Cells["colActionLook"].Value);
+    }
+
+    [Fact]
+    public void TickingAnObjectInTheEntityTreeListsItForTheT4TemplatesAtOnce()
+    {
+      // The list keeps its entries from run to run (settings): the Delete key takes Opportunity off first.
+      var t4 = ExplorerSession.Field<T4Templates>(explorer.Form, "t4Templates");
+      var listed = ExplorerSession.Field<ListBox>(t4, "selectedEntities_lb");
+      listed.SelectedItem = "Opportunity";
+      if (listed.SelectedItem != null)
+        ExplorerSession.Call(t4, "selectedEntities_lb_KeyDown", listed, new KeyEventArgs(Keys.Delete));
+      Assert.DoesNotContain("Opportunity", listed.Items.Cast<string>());
+
+      // A tick with no object selected.
+      var treeView = LoadedEntityTree();
+      treeView.SelectedNode = null;
+      var node = treeView.Nodes["Standard"].Nodes["Opportunity"];
+      node.Checked = true;
+      ExplorerSession.Call(ExplorerSession.Field<EntityTree>(explorer.Form, "entityTree"), "entityTreeView_AfterCheck", treeView, new TreeViewEventArgs(node, TreeViewAction.ByMouse));
+      node.Checked = false;
+      Assert.Contains("Opportunity", listed.Items.Cast<string>());
+    }
+
+    [Fact]
+    public void CollapseClosesTheEntityTreeThatExpandAllOpens()
+    {
+      var treeView = LoadedEntityTree();
+      ExplorerSession.Field<ToolStripButton>(explorer.Form, "ToolStripExpandAllButton").PerformClick();
+      Assert.True(treeView.Nodes["Custom"].IsExpanded);
+      ExplorerSession.Field<ToolStripButton>(explorer.Form, "collapseAllButton").PerformClick();
+      Assert.DoesNotContain(treeView.Nodes.Cast<TreeNode>(), n => n.IsExpanded);
+      Assert.False(ExplorerSession.Field<Control>(explorer.Form, "loginDetailsControl").Visible);
     }
 
     [Fact]
@@ -129,6 +166,12 @@ namespace PelroLor.Tests.Explorer
       var grid = ExplorerSession.Field<PropertyGridEx.PropertyGridEx>(ExplorerSession.Field<EntityView>(viewer, "entityView"), "propEditor");
       Assert.Contains(grid.Item, p => p.Name == "Name" && (string)p.Value == "Acme Corporation");
       Assert.Contains(grid.Item, p => p.Name == "Industry" && (string)p.Value == "Technology");
+
+      // An 18-character value that fails the Id's checksum is refused in the status text; the record stays.
+      ExplorerSession.Field<ToolStripTextBox>(viewer, "idTextBox").Text = "0015S000009ZZZZQAC";
+      ExplorerSession.Field<ToolStripButton>(viewer, "showButton").PerformClick();
+      Assert.Equal("0015S000009ZZZZQAC is not a valid record Id", ExplorerSession.Field<ToolStripStatusLabel>(viewer, "statusLabel").Text);
+      Assert.Contains(grid.Item, p => p.Name == "Name" && (string)p.Value == "Acme Corporation");
     }
 
     /// <summary>The entity tree once it lists the org's objects (it loads them in the background).</summary>

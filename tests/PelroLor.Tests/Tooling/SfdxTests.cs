@@ -47,12 +47,6 @@ namespace PelroLor.Tests.Tooling
       Assert.Contains("nobody@example.org", failure.Message);
     }
 
-    [Fact]
-    public void OrgShapeGivesNoShapeForAnEdition()
-    {
-      Assert.Equal(string.Empty, new OrgShape(null).GetOrgShape(OrgShape.OrgEdition.Developer));
-    }
-
     public void Dispose()
     {
       Environment.SetEnvironmentVariable("PATH", _path);

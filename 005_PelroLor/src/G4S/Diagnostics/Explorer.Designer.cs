@@ -257,7 +257,7 @@ namespace PelroLor.G4S.Diagnostics
             this.collapseAllButton.Name = "collapseAllButton";
             this.collapseAllButton.Size = new System.Drawing.Size(49, 22);
             this.collapseAllButton.Text = "Collapse";
-            this.collapseAllButton.Click += new System.EventHandler(this.ChangeLoginDetailsClick);
+            this.collapseAllButton.Click += new System.EventHandler(this.CollapseAll);
             // 
             // menuStrip1
             // 

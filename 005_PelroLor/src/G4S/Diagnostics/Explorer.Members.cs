@@ -184,6 +184,11 @@ namespace PelroLor.G4S.Diagnostics
             entityTree.ExpandAll();
         }
 
+        private void CollapseAll(object sender, EventArgs e)
+        {
+            entityTree.CollapseAll();
+        }
+
         private void ChangeLoginDetailsClick(object sender, EventArgs e)
         {
             ShowLoginPanel();

@@ -94,6 +94,9 @@ namespace PelroLor.G4S.DataExportConsole
 
             StringBuilder header = debugCommands.AppendLine("Data Export Console Commands");
             StringBuilder examples = debugCommands.AppendLine("For example the following works with connected apps:" + Environment.NewLine);
+            debugCommands.AppendLine("PelroLor.G4S.DataExportConsole.exe " + ARGUMENT_KEY_CONNECTIONSTRING_CLIENT + ":MyConnectedApp FOLDER");
+            debugCommands.AppendLine("where PelroLor.G4S.DataExportConsole.exe.config holds the app's refresh token:");
+            debugCommands.AppendLine("<add name=\"MyConnectedApp\" connectionString=\"G4S:TypeID=OAuth;RefreshToken=YOUR_REFRESH_TOKEN;Environment=Production\" />" + Environment.NewLine);
             AppendShowInformationAboutArgumentKeys(debugCommands);
             AppendShowInformationAboutConnectionStrings(debugCommands);
             StringBuilder exitcodes = debugCommands.AppendLine(Environment.NewLine + "### Exit Codes");
@@ -199,8 +202,8 @@ namespace PelroLor.G4S.DataExportConsole
                     break;
                 }
             }
-            // With no matching name the method only logs at debug level and returns, so Main ends
-            // without calling Environment.Exit and the process exit code is 0.
+            // With no matching name the run ends as an unknown argument does, with
+            // ExitCode.Exception.
             if (!string.IsNullOrEmpty(connnectionString))
             {
 
@@ -240,17 +243,29 @@ namespace PelroLor.G4S.DataExportConsole
                 // credentials is only non-null for refresh-token login details, so it selects
                 // which session constructor is used. The refresh-token path identifies the org by
                 // the connection string name.
-                if (credentials == null)
+                try
                 {
-                    session = new SalesforceSession(loginDetails, true, true);
+                    if (credentials == null)
+                    {
+                        session = new SalesforceSession(loginDetails, true, true);
+                    }
+                    else
+                    {
+                        session = new SalesforceSession(loginDetailsConnectionStringName, credentials, true, true);
+                    }
                 }
-                else
+                catch (System.Net.WebException wex)
                 {
-                    session = new SalesforceSession(loginDetailsConnectionStringName, credentials, true, true);
+                    Logging.Error(typeof(Program), "Web Exception.", wex);
+                    Environment.Exit((int)ExitCode.WebException);
+                }
+                catch (Exception ex)
+                {
+                    Logging.Error(typeof(Program), "The Salesforce login failed.", ex);
                 }
 
-                // A constructor call never yields null, so a failed login surfaces as an exception
-                // that Main logs with ExitCode.Exception.
+                // A failed login leaves session null, which ends with ExitCode.AuthenticationFailed
+                // as the user and password login does.
                 if (session != null)
                 {
                     Logging.Debug(typeof(Program), "The account was logged in successfully and the data will be extracted.");
@@ -267,6 +282,7 @@ namespace PelroLor.G4S.DataExportConsole
             else
             {
                 Logging.DebugFormat(typeof(Program), "Could not find the matching case-insensitive connection string for the given key");
+                throw new ApplicationException("No connection string of the config is named " + loginDetailsConnectionStringName + ". See help /? for details.");
             }
         }
 
@@ -365,13 +381,26 @@ namespace PelroLor.G4S.DataExportConsole
         /// <param name="debugCommandsBuilder"></param>
         private static void AppendShowInformationAboutConnectionStrings(StringBuilder debugCommandsBuilder)
         {
-            // Only a heading is appended here; the help text has no body under it.
             StringBuilder connectioninfo = debugCommandsBuilder.AppendLine("### Connection Info");
+            // The forms that LoginDetails.InstanceFromConnectionString reads.
+            debugCommandsBuilder.AppendLine("A connection string of the config's connectionStrings starts with G4S: and holds Key=Value pairs separated by ';':");
+            debugCommandsBuilder.AppendLine("G4S:User=USER;Password=PASSWORD;SecurityToken=TOKEN;Environment=ENV    user and password (no TypeID, or TypeID=UserAndPass)");
+            debugCommandsBuilder.AppendLine("G4S:TypeID=OAuth;RefreshToken=REFRESH_TOKEN;Environment=ENV    the refresh token of a connected app");
+            debugCommandsBuilder.AppendLine("G4S:TypeID=JWT;User=USER;ConsumerKey=KEY;CertificateName=CERTIFICATE;Endpoint=ADDRESS    a JWT bearer token signed with the certificate");
+            debugCommandsBuilder.AppendLine("G4S:TypeID=SfdxCli;User=USER    an org that the sfdx CLI is logged in to");
+            debugCommandsBuilder.AppendLine("ENV is Production (also when left out), Sandbox, DeveloperEdition or Pre_release, or the login address itself (https://HOST).");
         }
 
         private static void AppendShowInformationAboutArgumentKeys(StringBuilder debugCommandsBuilder)
         {
             StringBuilder argumentkeys = debugCommandsBuilder.AppendLine("### Argument Keys");
+            debugCommandsBuilder.AppendLine(ARGUMENT_KEY_CONNECTIONSTRING_CLIENT + ":NAME        the name of a connection string in the config (in any case), see Connection Info");
+            debugCommandsBuilder.AppendLine(ARGUMENT_KEY_USER + ":USER        the user name");
+            debugCommandsBuilder.AppendLine(ARGUMENT_KEY_PASSWORD + ":PASSWORD    the user's password");
+            debugCommandsBuilder.AppendLine(ARGUMENT_KEY_TOKEN + ":TOKEN       the user's security token (" + ARGUMENT_KEY_TOKEN + ": when there is none)");
+            debugCommandsBuilder.AppendLine(ARGUMENT_KEY_ENV + ":ENV         Prod, Test (a sandbox) or Custom (the address of the customEnvironment setting); anything else is Prod");
+            debugCommandsBuilder.AppendLine("The one argument without a key is the folder the export files are saved in. Give " + ARGUMENT_KEY_CONNECTIONSTRING_CLIENT +
+                                            " and the folder, or " + ARGUMENT_KEY_USER + ", " + ARGUMENT_KEY_PASSWORD + ", " + ARGUMENT_KEY_TOKEN + ", " + ARGUMENT_KEY_ENV + " and the folder.");
         }
         #endregion
 

@@ -76,7 +76,7 @@ namespace PelroLor.G4S.Diagnostics.Controls
             // 
             // colReferenceChild
             // 
-            this.colReferenceChild.DataPropertyName = "ReferenceChild";
+            this.colReferenceChild.DataPropertyName = "ReferencingSObjectType";
             this.colReferenceChild.HeaderText = "ReferenceChild";
             this.colReferenceChild.Name = "colReferenceChild";
             this.colReferenceChild.ReadOnly = true;
@@ -90,21 +90,21 @@ namespace PelroLor.G4S.Diagnostics.Controls
             // 
             // colAction
             // 
-            this.colAction.DataPropertyName = "Action";
+            this.colAction.DataPropertyName = "ReferenceSObjectType";
             this.colAction.HeaderText = "Action";
             this.colAction.Name = "colAction";
             this.colAction.ReadOnly = true;
             // 
             // colCascade
             // 
-            this.colCascade.DataPropertyName = "Cascade";
+            this.colCascade.DataPropertyName = "MasterRelationshipName";
             this.colCascade.HeaderText = "Cascade";
             this.colCascade.Name = "colCascade";
             this.colCascade.ReadOnly = true;
             // 
             // colDelete
             // 
-            this.colDelete.DataPropertyName = "Delete";
+            this.colDelete.DataPropertyName = "CascadeDelete";
             this.colDelete.HeaderText = "Delete";
             this.colDelete.Name = "colDelete";
             this.colDelete.ReadOnly = true;
@@ -144,7 +144,7 @@ namespace PelroLor.G4S.Diagnostics.Controls
             // 
             // colReferenceChildLook
             // 
-            this.colReferenceChildLook.DataPropertyName = "ReferenceChild";
+            this.colReferenceChildLook.DataPropertyName = "ReferencingSObjectType";
             this.colReferenceChildLook.HeaderText = "ReferenceChild";
             this.colReferenceChildLook.Name = "colReferenceChildLook";
             this.colReferenceChildLook.ReadOnly = true;
@@ -158,7 +158,7 @@ namespace PelroLor.G4S.Diagnostics.Controls
             // 
             // colActionLook
             // 
-            this.colActionLook.DataPropertyName = "Action";
+            this.colActionLook.DataPropertyName = "ReferenceSObjectType";
             this.colActionLook.HeaderText = "Action";
             this.colActionLook.Name = "colActionLook";
             this.colActionLook.ReadOnly = true;

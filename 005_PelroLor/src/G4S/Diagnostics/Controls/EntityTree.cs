@@ -12,7 +12,8 @@ namespace PelroLor.G4S.Diagnostics.Controls
 {
     /// <summary>
     /// The org's objects (from describeGlobal), standard and custom, with a filter box. Selecting an
-    /// object raises EntitySelected with it and the checked objects.
+    /// object (or ticking one while none is selected) raises EntitySelected with it and the checked
+    /// objects.
     /// </summary>
     public partial class EntityTree : SalesforceUserControl
     {
@@ -135,6 +136,14 @@ namespace PelroLor.G4S.Diagnostics.Controls
             entityTreeView.ExpandAll();
         }
 
+        /// <summary>
+        /// Closes every group and object node of the tree.
+        /// </summary>
+        public void CollapseAll()
+        {
+            entityTreeView.CollapseAll();
+        }
+
         private string SelectedEntityName
         {
             get
@@ -158,9 +167,9 @@ namespace PelroLor.G4S.Diagnostics.Controls
             return names;
         }
 
-        private void RaiseEntitySelected()
+        private void RaiseEntitySelected(string checkedEntityName = null)
         {
-            var entityName = SelectedEntityName;
+            var entityName = SelectedEntityName ?? checkedEntityName;
             if (entityName == null || EntitySelected == null)
                 return;
             var names = CheckedEntityNames();
@@ -184,7 +193,9 @@ namespace PelroLor.G4S.Diagnostics.Controls
                 foreach (TreeNode child in e.Node.Nodes)
                     child.Checked = e.Node.Checked;
             }
-            RaiseEntitySelected();
+            // With no object selected, the ticked object (else the first checked one) stands for
+            // it, so the checked objects are passed on at once.
+            RaiseEntitySelected(e.Node.Checked && e.Node.Tag is DescribeGlobalSObjectResult ? e.Node.Name : CheckedEntityNames().FirstOrDefault());
         }
 
         private void entityTreeView_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)

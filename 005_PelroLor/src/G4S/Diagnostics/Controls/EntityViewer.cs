@@ -80,7 +80,13 @@ namespace PelroLor.G4S.Diagnostics.Controls
                 statusLabel.Text = "A record Id has 15 or 18 characters";
                 return;
             }
-            ShowEntity(new Id(text));
+            Id id;
+            if (!Id.TryParse(text, out id))
+            {
+                statusLabel.Text = text + " is not a valid record Id";
+                return;
+            }
+            ShowEntity(id);
         }
 
         private void saveButton_Click(object sender, EventArgs e)

@@ -47,7 +47,8 @@ namespace PelroLor.S4S.Diagnostics.Controls.EventLogs
             var eventLogService = new EventLogFileService(SalesforceSession);
             // The body, field names and field types are all fetched here because the parser needs
             // the names and types to build typed columns.
-            EventLog = eventLogService.GetByEntityId(eventLogId, EventLogFile.Fields.Id, EventLogFile.Fields.LogFile, EventLogFile.Fields.LogFileFieldNames, EventLogFile.Fields.LogFileFieldTypes, EventLogFile.Fields.LogFileContentType);
+            // The event type names the file that Export to CSV writes.
+            EventLog = eventLogService.GetByEntityId(eventLogId, EventLogFile.Fields.Id, EventLogFile.Fields.EventType, EventLogFile.Fields.LogFile, EventLogFile.Fields.LogFileFieldNames, EventLogFile.Fields.LogFileFieldTypes, EventLogFile.Fields.LogFileContentType);
 
             const string tableName = "Logs";
             // Passing true means the first CSV line is taken as the column headers.
