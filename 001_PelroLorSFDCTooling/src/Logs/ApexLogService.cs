@@ -683,7 +683,6 @@ namespace PelroLor.SFDC.Tooling.Logs {
                                     existingMessage = line;
                                 }
                                 lastApexLogRow[messageColumn] = existingMessage;
-                                lineIndex++;
                             } else {
                                 var dataRow = apexLogDataTable.NewRow();
                                 dataRow[lineNumberColumn] = lineIndex;

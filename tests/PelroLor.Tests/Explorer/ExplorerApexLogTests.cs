@@ -75,6 +75,23 @@ namespace PelroLor.Tests.Explorer
       grid.CurrentCell = grid.Rows[ids.IndexOf("07L5S000000Log7UAC")].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
       load.PerformClick();
       Assert.True(WaitFor(() => LogText(control.LogContentControl).Text.Length == 0));
+
+      // The User column shows each log's user (LogUser.Name). A double-click on a cell (which opens it
+      // for editing) loads its log, and leaving the cell unchanged saves nothing.
+      Assert.All(ids.Select(id => grid.Rows[ids.IndexOf(id)].Cells["User"].Value), name => Assert.Equal("Ada Admin", name));
+      var user = grid.Rows[ids.IndexOf("07L5S000000Log4UAC")].Cells["User"];
+      grid.CurrentCell = user;
+      grid.BeginEdit(true);
+      ExplorerSession.Call(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(user.ColumnIndex, user.RowIndex));
+      Assert.True(WaitFor(() => LogText(control.LogContentControl).Text.Contains("InvoiceReminderJob.execute(SchedulableContext)")));
+      grid.CurrentCell = grid.Rows[ids.IndexOf("07L5S000000Log5UAC")].Cells["User"];
+      Assert.Equal(string.Empty, user.ErrorText);
+      // A changed cell is saved: the org refuses a field of the log's user, and the cell tells why.
+      grid.CurrentCell = user;
+      grid.BeginEdit(true);
+      grid.EditingControl.Text = "Someone Else";
+      grid.CurrentCell = grid.Rows[ids.IndexOf("07L5S000000Log5UAC")].Cells["User"];
+      Assert.Contains("No such column 'LogUser.Name' on sobject of type ApexLog", user.ErrorText);
     }
   
 
@@ -131,36 +148,49 @@ namespace PelroLor.Tests.Explorer
       return row.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == logEvent);
     }
 
+    /// <summary>Clicks an item of the log view's View menu, by the text it shows.</summary>
+    private static void ViewMenu(ApexLogContentControl content, string item)
+    {
+      ExplorerSession.Field<ToolStripDropDownButton>(content, "toolStripDropDownButton1").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == item).PerformClick();
+    }
+
     [Fact]
     public void OpenLoadsADebugLogFileAndShowsItParsed()
     {
       var content = LogControl.LogContentControl;
       var file = Path.GetTempFileName();
       var empty = Path.GetTempFileName();
-      File.Copy(Path.Combine(OrgStandIn.RepositoryRoot(), "stubs", "SalesforceOrg", "data", "logs", "07L5S000000Log6UAC.log"), file, true);
+      File.Copy(Path.Combine(OrgStandIn.RepositoryRoot(), "stubs", "SalesforceOrg", "data", "logs", "07L5S000000Log1UAC.log"), file, true);
       try
       {
+        ShowParsedViews(content, false);
         ExplorerSession.Field<ToolStripButton>(explorer.Form, "OpenApexLogButton").PerformClick();
         var open = ExplorerSession.Field<ToolStripButton>(content, "toolStripOpenSelection");
         using (AnswerFileDialog(file)) open.PerformClick();
-        Assert.Contains("InvoiceActions.markApproved(List<Id>)", LogText(content).Text);
-        Assert.Contains(GridRows(content), r => ShowsEvent(r, "WF_RULE_EVAL_BEGIN"));
+        Assert.Contains("InvoiceService.createInvoice(Id, Decimal)", LogText(content).Text);
+        var rows = GridRows(content);
+        Assert.Contains(rows, r => ShowsEvent(r, "SOQL_EXECUTE_BEGIN"));
+        // Each row's line number is the line of the file it starts on, past the lines that continue a message.
+        var lines = LogText(content).Lines;
+        Assert.All(rows, r => Assert.Contains(Convert.ToString(r.Cells["APPLICATION"].Value), lines[(int)r.Cells["LineNumber"].Value]));
+        // The status strip shows the levels of the log's first line.
+        var levels = ExplorerSession.Field<PelroLor.S4S.Diagnostics.Controls.ApexLogs.ToolStripToolstripLogLevelsControl>(content, "toolstrip").ToolstripLogLevelsControl;
+        Assert.StartsWith("APEX_CODE:", ExplorerSession.Field<Label>(levels, "lblError").Text);
+        Assert.Equal(System.Drawing.Color.Blue, ExplorerSession.Field<Label>(levels, "lblError").BackColor);
+        Assert.Equal(System.Drawing.Color.Yellow, ExplorerSession.Field<Label>(levels, "lblDebug").BackColor);
 
-        // The tree, the timeline and the executed units of the log.
-        if (!ExplorerSession.Field<ToolStripButton>(content, "toolStripMenuItemTreeViewCheckbox").Checked)
-          ExplorerSession.Call(content, "OnClickToggleTreeView", content, EventArgs.Empty);
+        // The View menu shows the tree, the timeline and the executed units of the log.
+        ViewMenu(content, "TreeView");
         var tree = ExplorerSession.Field<Aga.Controls.Tree.TreeViewAdv>(ExplorerSession.Field<ApexLogTreeViewUserControl>(content, "apexLogTreeViewUserControl"), "treeView1");
         Func<Aga.Controls.Tree.TreeNodeAdv, IEnumerable<Aga.Controls.Tree.TreeNodeAdv>> all = null;
         all = node => node.Children.SelectMany(n => new[] { n }.Concat(all(n)));
-        Assert.True(WaitFor(() => all(tree.Root).Any(n => n.Tag.ToString().Contains("InvoiceActions.markApproved"))));
-        var timeline = ExplorerSession.Field<ToolStripButton>(content, "toolStripMenuItemTextLinesChart");
-        if (!timeline.Checked) timeline.PerformClick();
+        Assert.True(WaitFor(() => all(tree.Root).Any(n => n.Tag.ToString().Contains("InvoiceService.createInvoice"))));
+        ViewMenu(content, "View");
         var bar = ExplorerSession.Field<ICSharpCode.Controls.ScrollBarEnhanced.ScrollBarEnhanced>(ExplorerSession.Field<PelroLor.S4S.Diagnostics.Controls.ApexLogs.Timeline.ApexLogBasicTimelineControl>(content, "apexLogTimelineControl"), "scrollBarEnhanced");
         Assert.True(WaitFor(() => bar.Bookmarks.Count > 0));
-        var units = ExplorerSession.Field<ToolStripButton>(content, "toolStripMenuItemWordWrapCheckbox");
-        if (!units.Checked) units.PerformClick();
+        ViewMenu(content, "Outline");
         var unitsGrid = ExplorerSession.Field<DataGridView>(ExplorerSession.Field<PelroLor.S4S.Diagnostics.Controls.ApexLogs.ExecutedUnits.ExecutedUnitsControl>(content, "executedUnitsControl1"), "dataGridView");
-        Assert.True(WaitFor(() => unitsGrid.Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value).Contains("InvoiceActions")))));
+        Assert.True(WaitFor(() => unitsGrid.Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value).Contains("InvoiceService")))));
 
         // An empty file leaves the view empty.
         using (AnswerFileDialog(empty)) open.PerformClick();
@@ -210,6 +240,48 @@ namespace PelroLor.Tests.Explorer
         ExplorerSession.Field<ToolStripButton>(filters, "_tsbRestore").PerformClick();
       }
       Assert.True(GridRows(logs.LogContentControl).Count > 20);
+
+      // The menu of a row of the log view filters by the row's event.
+      var mainTabs = ExplorerSession.Field<TabControl>(explorer.Form, "tabControlMain");
+      var shownTab = mainTabs.SelectedTab;
+      mainTabs.SelectedTab = ExplorerSession.Field<TabPage>(explorer.Form, "tabPageOpenLogFiles");
+      var grid = ExplorerSession.Field<DataGridView>(logs.LogContentControl, "virtualModeDataGridView");
+      try
+      {
+        var debug = GridRows(logs.LogContentControl).First(r => ShowsEvent(r, "USER_DEBUG"));
+        grid.CurrentCell = debug.Cells["LoggingEvent"];
+        var cell = grid.GetCellDisplayRectangle(grid.CurrentCell.ColumnIndex, debug.Index, false);
+        ExplorerSession.Call(logs.LogContentControl, "OnDataGridViewMouseClick", grid, new MouseEventArgs(MouseButtons.Right, 1, cell.X + 2, cell.Y + 2, 0));
+        ShownMenu().Items.Cast<ToolStripItem>().Single(i => i.Text == "Add filter: USER_DEBUG").PerformClick();
+        Assert.Single(GridRows(logs.LogContentControl), r => ShowsEvent(r, "USER_DEBUG"));
+        Assert.Single(GridRows(logs.LogContentControl));
+        ExplorerSession.Field<ToolStripButton>(filters, "_tsbRestore").PerformClick();
+
+        // Focus On Class keeps the lines of the method its own text box names; unticked, every line
+        // shows again and the Filter box stays.
+        var content = logs.LogContentControl;
+        var focus = ExplorerSession.Field<ToolStripButton>(content, "toolStripMenuItemClassIdCheckbox");
+        var method = ExplorerSession.Field<ToolStripTextBox>(content, "toolStripTextBoxClassIdFilter");
+        focus.PerformClick();
+        method.Text = "InvoiceCalculator.applyDefaults";
+        ExplorerSession.Call(content, "OnTextBoxClassIdFilterKeyUp", method, new KeyEventArgs(Keys.Return));
+        Assert.Equal(new[] { "METHOD_ENTRY", "METHOD_EXIT" }, GridRows(content).Select(r => Convert.ToString(r.Cells["APPLICATION"].Value)));
+        focus.PerformClick();
+        Assert.True(GridRows(content).Count > 20);
+        Assert.True(ExplorerSession.Field<ToolStripTextBox>(content, "toolStripMenuFilter").Available);
+      }
+      finally
+      {
+        ExplorerSession.Field<ToolStripButton>(filters, "_tsbRestore").PerformClick();
+        mainTabs.SelectedTab = shownTab;
+      }
+    }
+
+    /// <summary>The context menu on show (Mono's ToolStripManager keeps every tool strip).</summary>
+    private static ContextMenuStrip ShownMenu()
+    {
+      var strips = (List<WeakReference>)typeof(ToolStripManager).GetField("toolstrips", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+      return strips.Select(s => s.Target).OfType<ContextMenuStrip>().Last(m => m.Visible);
     }
 
     [Fact]
@@ -244,6 +316,23 @@ namespace PelroLor.Tests.Explorer
         }));
       }
       lock (org) Assert.Single(org.Records["DebugLevel"], d => (string)d["DeveloperName"] == "PelroLorSfdcExplorer");
+
+      // Retrieve All Logs sets the level of every category, Show Workflow Logs the workflow level.
+      ExplorerSession.Field<ToolstripLogLevels>(explorer.Form, "ApexLogsButton").DropDownItems.Cast<ToolStripMenuItem>().First(i => i.Tag.ToString() == "Fine").Checked = true;
+      Assert.Equal("Fine", checkedLevel(database));
+      var workflow = ExplorerSession.Field<ToolstripLogLevels>(explorer.Form, "ShowWorkflowLogsButton");
+      workflow.DropDownItems.Cast<ToolStripMenuItem>().First(i => i.Tag.ToString() == "Finer").Checked = true;
+      Assert.Equal("Finer", checkedLevel(workflow));
+      monitor.PerformClick();
+      Assert.True(WaitFor(() =>
+      {
+        lock (org)
+        {
+          var debugLevel = org.Records["DebugLevel"].Single(d => (string)d["DeveloperName"] == "PelroLorSfdcExplorer");
+          return new[] { "ApexCode", "ApexProfiling", "Callout", "Database", "System", "Validation", "Visualforce" }.All(c => (string)debugLevel[c] == "FINE")
+            && (string)debugLevel["Workflow"] == "FINER";
+        }
+      }));
     }
 
     [Fact]

@@ -55,6 +55,13 @@ namespace PelroLor.Tests.Explorer
         var grid = ExplorerSession.Field<DataGridViewExtension>(result, "additionalColumnGrid");
         var names = grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => System.Convert.ToString(r.Cells["Name"].Value)).ToList();
         Assert.Equal(new[] { "Acme Corporation", "Initech Bank" }, names);
+
+        // A field of the related record.
+        query.SoqlText = "SELECT Id, LastName, Account.Name FROM Contact ORDER BY LastName";
+        ExplorerSession.Call(query, "Run");
+        var accounts = grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToDictionary(r => System.Convert.ToString(r.Cells["LastName"].Value), r => r.Cells["Account.Name"].Value);
+        Assert.Equal("Acme Corporation", accounts["Runner"]);
+        Assert.Equal("Globex Energy", accounts["Scorpio"]);
       }
     }
 

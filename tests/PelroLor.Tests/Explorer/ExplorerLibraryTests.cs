@@ -109,11 +109,12 @@ namespace PelroLor.Tests.Explorer
     {
       var logs = explorer.Form.ApexLogControlInstance;
       var content = logs.LogContentControl;
+      // The log view's View menu: TreeView and View (the timeline).
+      var view = ExplorerSession.Field<ToolStripDropDownButton>(content, "toolStripDropDownButton1").DropDownItems.Cast<ToolStripItem>();
       if (!ExplorerSession.Field<ToolStripButton>(content, "toolStripMenuItemTreeViewCheckbox").Checked)
-        ExplorerSession.Call(content, "OnClickToggleTreeView", content, EventArgs.Empty);
-      var timelineButton = ExplorerSession.Field<ToolStripButton>(content, "toolStripMenuItemTextLinesChart");
-      if (!timelineButton.Checked)
-        timelineButton.PerformClick();
+        view.Single(i => i.Text == "TreeView").PerformClick();
+      if (!ExplorerSession.Field<ToolStripButton>(content, "toolStripMenuItemTextLinesChart").Checked)
+        view.Single(i => i.Text == "View").PerformClick();
       var tree = ExplorerSession.Field<TreeViewAdv>(ExplorerSession.Field<ApexLogTreeViewUserControl>(content, "apexLogTreeViewUserControl"), "treeView1");
       var bar = ExplorerSession.Field<ScrollBarEnhanced>(ExplorerSession.Field<ApexLogBasicTimelineControl>(content, "apexLogTimelineControl"), "scrollBarEnhanced");
 

@@ -38,6 +38,8 @@ namespace PelroLor.Tests.Tooling
       Assert.Contains("second line of the same message", (string)debug[ApexLogService.MessageColumnName]);
       Assert.Equal(2000000L, debug[ApexLogService.TimeElapsedTicksColumnName]);
       Assert.Equal("Rows:3", Rows(dataSet, "SOQL_EXECUTE_END")[0][ApexLogService.MessageColumnName]);
+      // A row's line is its line of the log, past the line that continues the message before it.
+      Assert.Equal(5, Rows(dataSet, "SOQL_EXECUTE_BEGIN")[0][ApexLogService.LineNumberColumnName]);
       Assert.NotNull(dataSet.Tables["metaLog"]);
     }
 

@@ -446,7 +446,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services
                         else
                         {
                             var refObj = fieldForObject.referenceTo[0];
-                            break;
+                            return refObj;
                         }
                     }
                 }
@@ -815,6 +815,15 @@ namespace PelroLor.G4S.SalesforceConnector.Services
 
         private static XmlElement GetFieldXml(string fieldName, XmlElement[] fields)
         {
+            // A relationship field such as "LogUser.Name" is read from the related record's
+            // element, which holds that record's fields.
+            string relationshipName, restOfFieldName;
+            if (FieldNameParts(fieldName, out relationshipName, out restOfFieldName))
+            {
+                var relationship = GetFieldXml(relationshipName, fields);
+                return relationship == null ? null : GetFieldXml(restOfFieldName, relationship.ChildNodes.OfType<XmlElement>().ToArray());
+            }
+
             for (var i = 0; i < fields.Length; i++)
             {
                 if (fields[i].LocalName.Equals(fieldName, StringComparison.InvariantCultureIgnoreCase))

@@ -993,9 +993,6 @@ namespace PelroLor.G4S.SalesforceConnector.Services
                                     existingMessage = line;
                                 }
                                 lastRow[messageColumn] = existingMessage;
-                                // This increment comes on top of the one at the end of the loop,
-                                // so a continuation line advances lineNumber by two.
-                                lineNumber++;
                             }
                             else
                             {

@@ -65,10 +65,10 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 // row-based items.
                 if (oDataGridView1HitTestInfo.RowIndex >= 0)
                 {
-                    // The filter, category and navigation items all key off the Info1 column of
-                    // this row, whichever column was clicked. A row with no Info1 value gets only
-                    // the copy item.
-                    var value = dataGridView1.Rows[oDataGridView1HitTestInfo.RowIndex].Cells["Info1"].Value;
+                    // The filter, category and navigation items all key off the event name (the
+                    // APPLICATION column) of this row, whichever column was clicked. A row with no
+                    // event name gets only the copy item.
+                    var value = dataGridView1.Rows[oDataGridView1HitTestInfo.RowIndex].Cells["APPLICATION"].Value;
                     if (value != null)
                     {
                         var info2 = value.ToString();

@@ -98,14 +98,13 @@ namespace PelroLor.S4S.Diagnostics.Controls
         private ToolStripButton c020a37fa339b316029a65770946cd6dc => toolStripMenuItemTreeViewCheckbox;
         private ToolStripButton showExecutedUnitsToolStripButton => toolStripMenuItemWordWrapCheckbox;
         private ToolStripButton showTimelineToolStripButton => toolStripMenuItemTextLinesChart;
-        private ToolStripButton showLogMessagePaneToolStripButton => toolStripEditorsFilter;
         private ToolStripButton LogLinesButton => toolStripEditorsFilter;
         private ToolStripButton keepFilterDynamically => toolStripClickPins;
 
         // The filter buttons and the filter text.
         private ToolStripButton c26c0e177717a3b275496e768c4b92f34 => toolStripMenuItemClassIdCheckbox;
         private ToolStripButton c0b24791554fd800249971b8509570aeb => toolStripGlobalFilter;
-        private ToolStripTextBox c5aa12f52cf18403a21471511da4bc3fe => toolStripMenuFilter;
+        private ToolStripTextBox c5aa12f52cf18403a21471511da4bc3fe => toolStripTextBoxClassIdFilter;
         private ToolStripTextBox tstbFind => toolStripMenuFilter;
 
         // The status labels.
@@ -117,6 +116,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
         private readonly ToolStripButton splitScreenHorizontalOrVerticalToolStripButton = new ToolStripButton { CheckOnClick = true };
         private readonly ToolStripButton splitScreenSideToSideToolStripButton = new ToolStripButton { CheckOnClick = true };
+        private readonly ToolStripButton showLogMessagePaneToolStripButton = new ToolStripButton { CheckOnClick = true };
         private readonly ToolStripButton _toolStripButtonWatchLogs = new ToolStripButton { CheckOnClick = true };
         private readonly ToolStripButton _toolStripButtonGetLatestLogDetails = new ToolStripButton { CheckOnClick = true };
         private readonly ToolStripButton _toolStripButtonDisplayGroupResults = new ToolStripButton { CheckOnClick = true };
@@ -569,34 +569,39 @@ namespace PelroLor.S4S.Diagnostics.Controls
             HidePanelCover();
         }
 
-        private void OnViewMenuItemClick(object sender, EventArgs e)
+        /// <summary>
+        /// The View menu's items, by the text each shows: Line numbers, Word wrap, Bookmarks,
+        /// Outline (the executed units), TreeView and View (the timeline).
+        /// </summary>
+        private void OnViewMenuItemClick(object sender, ToolStripItemClickedEventArgs e)
         {
-            var item = sender as ToolStripMenuItem;
-            if (item == null)
-            {
-                return;
-            }
-            if (item == treeViewToolStripMenuItem)
+            var item = e.ClickedItem;
+            if (item == outlineToolStripMenuItem)
             {
                 showTreeToolStripButton.Checked = !showTreeToolStripButton.Checked;
                 showTreeToolStripButton_Click(sender, e);
             }
-            else if (item == outlineToolStripMenuItem)
+            else if (item == bookmarksToolStripMenuItem)
             {
                 showExecutedUnitsToolStripButton.Checked = !showExecutedUnitsToolStripButton.Checked;
                 showExecutionUnitToolStripButton_Click(sender, e);
             }
-            else if (item == wordWrapToolStripMenuItem)
+            else if (item == treeViewToolStripMenuItem)
+            {
+                showTimelineToolStripButton.Checked = !showTimelineToolStripButton.Checked;
+                showTimelineToolStripButton_Click(sender, e);
+            }
+            else if (item == lineNumbersToolStripMenuItem)
             {
                 txtTextbox.WordWrap = !txtTextbox.WordWrap;
             }
-            else if (item == bookmarksToolStripMenuItem)
+            else if (item == wordWrapToolStripMenuItem)
             {
                 contextMenuBookmarks.Show(this, PointToClient(Cursor.Position));
             }
-            else if (item == lineNumbersToolStripMenuItem && LastSelectedLineNumber.HasValue)
+            else if (item == toolStripMenuItem1)
             {
-                NavigateToLine(LastSelectedLineNumber.Value);
+                tsbShowSelectedLogLine_Click(sender, e);
             }
         }
 
@@ -766,7 +771,6 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
         private void OnTextBoxClassIdFilterLeave(object sender, EventArgs e)
         {
-            toolStripMenuFilter.Text = toolStripTextBoxClassIdFilter.Text;
             SudoInvokeSqlQueryAsync();
         }
 
@@ -782,15 +786,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
         {
             if (e.KeyCode == Keys.Return)
             {
-                if (toolStripMenuItemClassIdCheckbox.Checked || toolStripGlobalFilter.Checked)
-                {
-                    SudoInvokeSqlQueryAsync();
-                }
-                else
-                {
-                    dataGridViewFind1.SetDataGridView(virtualModeDataGridView, virtualModeDataGridView.Columns[Math.Max(0, GridColumnOf(ApexLogService.MessageColumnName))]);
-                    _oDataGridViewFind.Find(toolStripMenuFilter.Text);
-                }
+                dataGridViewFind1.SetDataGridView(virtualModeDataGridView, virtualModeDataGridView.Columns[Math.Max(0, GridColumnOf(ApexLogService.MessageColumnName))]);
+                _oDataGridViewFind.Find(toolStripMenuFilter.Text);
             }
         }
 

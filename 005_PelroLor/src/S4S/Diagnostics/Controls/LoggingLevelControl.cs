@@ -489,22 +489,38 @@ namespace PelroLor.S4S.Diagnostics.Controls
 			return getLogLevelFromLoggingLevel(categoryLevel);
 		}
 
+		/// <summary>The categories that have a combo box: All stands for these.</summary>
+		private static readonly LogMessageCategory[] AllCategories =
+		{
+			LogMessageCategory.Apex, LogMessageCategory.ApexProfiling, LogMessageCategory.Callout, LogMessageCategory.Db,
+			LogMessageCategory.System, LogMessageCategory.Validation, LogMessageCategory.Visualforce, LogMessageCategory.Workflow
+		};
+
 		/// <summary>
 		/// The level the log-level menus show as checked for a category: the level chosen in its
-		/// combo box, or NA when the box is blank or the category has none.
+		/// combo box, or NA when the box is blank or the category has none. For All, the level every
+		/// category has, else NA.
 		/// </summary>
 		internal LogLevel LoggingLevelOptionFor(LogMessageCategory category)
 		{
+			if (category==LogMessageCategory.All)
+			{
+				var levels = AllCategories.Select(GetLogCategory).Distinct().ToList();
+				return levels.Count==1 ? levels[0] : LogLevel.NA;
+			}
 			return GetLogCategory(category);
 		}
 
 		/// <summary>
-		/// A level picked in a log-level menu: selects it in the category's combo box, which raises
-		/// LoggingLevelChanged for every listener. NA selects None.
+		/// A level picked in a log-level menu: selects it in the category's combo box (for All, in
+		/// every one), which raises LoggingLevelChanged for every listener. NA selects None.
 		/// </summary>
 		internal void SetLoggingCategoryMenuLevel(LogMessageCategory category, LogLevel level)
 		{
-			SetLoggingLevel(category, level);
+			foreach (var each in category==LogMessageCategory.All ? AllCategories : new[] {category})
+			{
+				SetLoggingLevel(each, level);
+			}
 		}
 
 		/// <summary>
@@ -829,6 +845,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
 					break;
 				}
 				case LogMessageCategory.Workflow:
+				// The NBA menu is "Show Workflow Logs"; NBA has no level of its own in a debug level.
+				case LogMessageCategory.NBA:
 				{
 					comboBox = comboBoxWorkflow;
 					break;

@@ -842,6 +842,12 @@ namespace PelroLor.S4S.Diagnostics.Controls
             {
                 Logging.DebugFormat(this, StringTable.Get(63645), new object[] { e.ColumnIndex, e.RowIndex });
                 DataGridViewCell cell = ((DataGridView)sender).Rows[e.RowIndex].Cells[e.ColumnIndex];
+                // Mono's grid ends every edit with a value change, one that changed nothing too
+                // (a double-click that only opened the cell); Windows raises it for a change alone.
+                if (Type.GetType("Mono.Runtime") != null && Equals(cell.EditedFormattedValue, cell.FormattedValue))
+                {
+                    return;
+                }
                 if (Pager != null)
                 {
                     QueryResult queryResult = Pager.GetRecords(ExplorerSalesforceSessionSingleton.SessionInstance, e.RowIndex, e.RowIndex);

@@ -13,6 +13,8 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexLogs
 	{
 		private LoggingLevelControl _loggingLevelControl;
 		private IContainer components;
+		// Set while the menu shows the control's level: that check is not a level picked here.
+		private bool _showingControlLevel;
 
 		[Category("Salesforce"), Description("The Salesforce Logging Category")]
 		public LogCategory Category { get; set; }
@@ -81,6 +83,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexLogs
 				}
 			}
 
+			if (_showingControlLevel) { return; }
 			LoggingLevelControl?.SetLoggingCategoryMenuLevel(Category, selectedLevel);
 		}
 
@@ -93,6 +96,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexLogs
 
 		private void SetLoggingCategoryMenuLevel(LogLevel level)
 		{
+			_showingControlLevel = true;
 			foreach (ToolStripMenuItem item in DropDownItems)
 			{
 				// Tags hold the LogLevel set in BuildLevelsMenu, so the cast holds for every item
@@ -112,6 +116,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexLogs
 					}
 				}
 			}
+			_showingControlLevel = false;
 		}
 
 		protected override void Dispose(bool disposing)

@@ -170,7 +170,9 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexLogs
             // The strip stays hidden unless parsing finishes. It becomes visible again only after
             // every pair has been handled without an exception.
             Visible = false;
-            var logLevels = result.Tables["LogLevels"];
+            // The parser's metaLog table: row 0 is the log's first line, the rows after it count
+            // the rows of each event.
+            var logLevels = result.Tables["metaLog"];
             if (logLevels == null)
             {
                 return;
@@ -178,10 +180,10 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexLogs
             try
             {
                 var levels = GetLogLevels(logLevels);
-                // Row 0's Duration holds the total duration, then a space, then "category,level"
-                // pairs joined by ';'. If there is no space, IndexOf returns -1 and Substring
-                // throws, which the catch turns into a hidden strip.
-                var origTicks = logLevels.Rows[0]["Duration"].ToString();
+                // Row 0's Value holds the log's first line: the API version, then a space, then
+                // "category,level" pairs joined by ';'. If there is no space, IndexOf returns -1
+                // and Substring throws, which the catch turns into a hidden strip.
+                var origTicks = logLevels.Rows[0]["Value"].ToString();
                 var space = origTicks.IndexOf(' ');
                 var durationNanoSecondsString = origTicks.Substring(0, space);
                 var durationNanoSeconds = 0D;
@@ -229,14 +231,17 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexLogs
         private static Dictionary<LogCategory, int> GetLogLevels(DataTable logLevels)
         {
             var levels = new Dictionary<LogCategory, int>();
-            // The first three rows of the LogLevels table are skipped, and only the rows from
-            // index 3 on count. Each row's Duration must parse as an integer, or int.Parse throws
-            // and PopulateLogLevels hides the strip.
-            for (var idx = 3; idx < logLevels.Rows.Count; idx++)
+            // Row 0, the log's first line, is skipped. Of the rows after it only those holding an
+            // event's row count are used: a marker row (Skipped, maximum log size) holds its line.
+            for (var idx = 1; idx < logLevels.Rows.Count; idx++)
             {
                 var row = logLevels.Rows[idx];
-                var category = row["Category"].ToString();
-                var rowCount = int.Parse(row["Duration"].ToString());
+                var category = row["Event"].ToString();
+                int rowCount;
+                if (!int.TryParse(row["Value"].ToString(), out rowCount))
+                {
+                    continue;
+                }
                 // Several raw category names can map to the same LogCategory, so their counts are
                 // added together instead of replaced.
                 var cat = ApexLogService.ToolingLogCategory(ApexLogService.GetLogCategory(category));
