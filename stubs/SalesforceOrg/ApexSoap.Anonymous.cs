@@ -1,8 +1,10 @@
-// Stand-in for the Salesforce org: the apex API's executeAnonymous. The org neither compiles nor runs
-// the code here: it keeps what it is sent (AnonymousApex) and answers compiled=true, success=true,
-// with a debug log in the DebuggingInfo header where a DebuggingHeader was sent. The log records the
-// levels asked for and the code sent, each line as "Execute Anonymous: ...", and the execution's
-// start and end. Two plain rules stand for the compiler, outside string literals and comments:
+// Stand-in for the Salesforce org: executeAnonymous, of the apex API and of the tooling API alike. The
+// org neither compiles nor runs the code here: it keeps what it is sent (AnonymousApex) and answers
+// compiled=true, success=true, with a debug log in the DebuggingInfo header where a DebuggingHeader was
+// sent. The log records the levels asked for and the code sent, each line as "Execute Anonymous: ...",
+// and the execution's start and end. Where the user has an active trace flag, the org also keeps such a
+// log (at the levels of the flag's debug level) as a new ApexLog, which the logging channel then
+// announces. Two plain rules stand for the compiler, outside string literals and comments:
 // brackets ( [ { must pair, and the code must end with ';' or '}'. Code that breaks one answers
 // compiled=false with the problem, its line and column, as the org does.
 using System;
@@ -24,7 +26,8 @@ namespace SalesforceOrg
             get { lock (_anonymousApex) return _anonymousApex.ToList(); }
         }
 
-        private string ExecuteAnonymous(XmlElement call, Dictionary<string, object> user, XmlDocument request, XmlNamespaceManager ns, out string header)
+        /// <summary>The call of the apex API, or of the tooling API (ns binds "a" to the API's namespace); operation is the address it came to.</summary>
+        private string ExecuteAnonymous(XmlElement call, Dictionary<string, object> user, XmlDocument request, XmlNamespaceManager ns, string operation, out string header)
         {
             header = null;
             var code = Child(call, "String") ?? "";
@@ -36,8 +39,13 @@ namespace SalesforceOrg
             var debugging = request.SelectSingleNode("/env:Envelope/env:Header/a:DebuggingHeader", ns);
             if (debugging != null)
             {
-                header = "<DebuggingInfo><debugLog>" + Escape(AnonymousDebugLog(code, problem, line, column, debugging, ns, user)) + "</debugLog></DebuggingInfo>";
+                var levels = debugging.SelectNodes("a:categories", ns).Cast<XmlNode>()
+                    .Select(c => new { Category = NodeText(c, "a:category", ns), Level = NodeText(c, "a:level", ns) })
+                    .Where(c => c.Category != null && c.Level != null)
+                    .Select(c => c.Category.ToUpperInvariant() + "," + c.Level.ToUpperInvariant());
+                header = "<DebuggingInfo><debugLog>" + Escape(AnonymousDebugLog(code, problem, line, column, levels, user)) + "</debugLog></DebuggingInfo>";
             }
+            if (problem == null) RecordTracedLog(code, user, operation);
             return string.Format(CultureInfo.InvariantCulture,
                 "<result><column>{0}</column>{1}<compiled>{2}</compiled><exceptionMessage xsi:nil=\"true\"/><exceptionStackTrace xsi:nil=\"true\"/><line>{3}</line><success>{2}</success></result>",
                 column, problem == null ? "<compileProblem xsi:nil=\"true\"/>" : "<compileProblem>" + Escape(problem) + "</compileProblem>",
@@ -108,13 +116,44 @@ namespace SalesforceOrg
             column = index - (index == 0 ? 0 : code.LastIndexOf('\n', index - 1) + 1) + 1;
         }
 
-        /// <summary>The debug log of the run: the levels asked for, the code sent, and its start and end (or its compile problem).</summary>
-        private string AnonymousDebugLog(string code, string problem, int line, int column, XmlNode debugging, XmlNamespaceManager ns, Dictionary<string, object> user)
+        /// <summary>The log categories of a debug level's fields, as a log's first line names them.</summary>
+        private static readonly Dictionary<string, string> DebugLevelCategories = new Dictionary<string, string>
         {
-            var levels = debugging.SelectNodes("a:categories", ns).Cast<XmlNode>()
-                .Select(c => new { Category = NodeText(c, "a:category", ns), Level = NodeText(c, "a:level", ns) })
-                .Where(c => c.Category != null && c.Level != null)
-                .Select(c => c.Category.ToUpperInvariant() + "," + c.Level.ToUpperInvariant());
+            { "ApexCode", "APEX_CODE" }, { "ApexProfiling", "APEX_PROFILING" }, { "Callout", "CALLOUT" }, { "Database", "DB" }, { "System", "SYSTEM" },
+            { "Validation", "VALIDATION" }, { "Visualforce", "VISUALFORCE" }, { "Wave", "WAVE" }, { "Workflow", "WORKFLOW" }
+        };
+
+        /// <summary>
+        /// Where the user has an active trace flag (started, not expired), the org keeps a debug log of
+        /// the run at the levels of the flag's debug level: a new ApexLog with its body.
+        /// </summary>
+        private void RecordTracedLog(string code, Dictionary<string, object> user, string operation)
+        {
+            lock (Org)
+            {
+                var flag = Org.Records["TraceFlag"].FirstOrDefault(t => SoqlQuery.Compare(t["TracedEntityId"], user["Id"]) == 0
+                    && (!t.ContainsKey("StartDate") || t["StartDate"] == null || SoqlQuery.Compare(t["StartDate"], Now()) <= 0)
+                    && t.ContainsKey("ExpirationDate") && SoqlQuery.Compare(t["ExpirationDate"], Now()) > 0);
+                if (flag == null) return;
+                var debugLevel = Org.Find(flag["DebugLevelId"] as string) ?? new Dictionary<string, object>();
+                var body = AnonymousDebugLog(code, null, -1, -1, DebugLevelCategories.Where(c => debugLevel.ContainsKey(c.Key)).Select(c => c.Value + "," + debugLevel[c.Key]), user);
+                var log = NewRecord("ApexLog", user, Now());
+                log["LogUserId"] = user["Id"];
+                log["Application"] = "Unknown";
+                log["DurationMilliseconds"] = 1;
+                log["Location"] = "SystemLog";
+                log["Operation"] = operation;
+                log["Request"] = "Api";
+                log["StartTime"] = log["LastModifiedDate"] = log["CreatedDate"];
+                log["Status"] = "Success";
+                log["LogLength"] = Encoding.UTF8.GetByteCount(body);
+                log["LogBody"] = body;
+            }
+        }
+
+        /// <summary>The debug log of the run: the levels, the code sent, and its start and end (or its compile problem).</summary>
+        private string AnonymousDebugLog(string code, string problem, int line, int column, IEnumerable<string> levels, Dictionary<string, object> user)
+        {
             var log = new StringBuilder();
             log.Append("59.0 ").Append(string.Join(";", levels)).Append('\n');
             foreach (var codeLine in code.Replace("\r\n", "\n").Split('\n'))

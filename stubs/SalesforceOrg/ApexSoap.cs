@@ -28,7 +28,7 @@ namespace SalesforceOrg
                     throw new OrgFault("INVALID_SESSION_ID", "Invalid Session ID found in SessionHeader: Illegal Session");
                 }
                 string header;
-                var result = DispatchApex(call, user, request, ns, out header);
+                var result = DispatchApex(call, user, request, ns, context.Request.Url.AbsolutePath, out header);
                 Send(context, 200, "text/xml; charset=utf-8", ApexEnvelope(header, "<" + call.LocalName + "Response>" + result + "</" + call.LocalName + "Response>"));
             }
             catch (OrgFault fault)
@@ -39,12 +39,12 @@ namespace SalesforceOrg
         }
 
         /// <summary>The answer of an apex call; header is the SOAP header to send with it (DebuggingInfo), or null.</summary>
-        private string DispatchApex(XmlElement call, Dictionary<string, object> user, XmlDocument request, XmlNamespaceManager ns, out string header)
+        private string DispatchApex(XmlElement call, Dictionary<string, object> user, XmlDocument request, XmlNamespaceManager ns, string path, out string header)
         {
             header = null;
             switch (call.LocalName)
             {
-                case "executeAnonymous": return ExecuteAnonymous(call, user, request, ns, out header);
+                case "executeAnonymous": return ExecuteAnonymous(call, user, request, ns, path, out header);
                 default:
                     throw new OrgFault("UNKNOWN_EXCEPTION", "This org does not answer " + call.LocalName);
             }

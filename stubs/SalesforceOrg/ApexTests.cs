@@ -6,16 +6,21 @@
 // literals that differ, System.assertNotEquals of two equal literals; the failure's message and
 // stack trace name that assertion and its line. A method's run time is 10 ms per line of its source.
 // It answers:
-// - the test queue page (/_ui/common/apex/test/ApexTestQueueServlet, action GET_TESTS): the org's test classes;
+// - the test queue page (/_ui/common/apex/test/ApexTestQueueServlet): action GET_TESTS lists the org's test
+//   classes, action IS_TEST tells whether the class of classid is one;
 // - the tooling REST call runTestsAsynchronous: it records an AsyncApexJob, an ApexTestRunResult, one
 //   ApexTestQueueItem per class queued and one ApexTestResult per test method run, completed at once;
 // - the metadata API's deploy and checkDeployStatus as a synchronous test run uses them (a deploy that
-//   names tests in runTests, handed here by MetadataSoap.cs; the package's components are not read): the result
-//   per test method, the coverage of the ApexCodeCoverage records of the test classes run, and,
-//   where the deploy carried a DebuggingHeader, a debug log of the run in the DebuggingInfo header.
+//   names tests in runTests, handed here by MetadataSoap.cs): the result per test method, the coverage of
+//   the ApexCodeCoverage records of the test classes run, and, where the deploy carried a DebuggingHeader,
+//   a debug log of the run in the DebuggingInfo header. Of the package only its Apex classes are read, and
+//   not kept: runTests may name one of them, and one that does not compile is a component failure (then
+//   no test runs).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Net;
 using System.Text;
@@ -162,7 +167,8 @@ namespace SalesforceOrg
 
         #region Test queue page
 
-        /// <summary>POST of the test queue page, authenticated by the session cookie; action GET_TESTS lists the test classes.</summary>
+        /// <summary>POST of the test queue page, authenticated by the session cookie: action GET_TESTS lists the
+        /// test classes, IS_TEST tells whether a class is one; any other action (or an unknown class) answers success false.</summary>
         private void AnswerTestQueueServlet(HttpListenerContext context)
         {
             if (SessionUser(CookieSession(context)) == null)
@@ -172,8 +178,18 @@ namespace SalesforceOrg
             }
             var form = (context.Request.HttpMethod == "POST" ? ReadBody(context) : context.Request.Url.Query.TrimStart('?')).Split('&')
                 .Select(p => p.Split(new[] { '=' }, 2)).ToDictionary(p => Uri.UnescapeDataString(p[0]), p => p.Length > 1 ? Uri.UnescapeDataString(p[1].Replace('+', ' ')) : "");
-            string action;
-            if (!form.TryGetValue("action", out action) || action != "GET_TESTS")
+            string action, classId = null;
+            Dictionary<string, object> apexClass = null;
+            if (form.TryGetValue("action", out action) && action == "IS_TEST" && form.TryGetValue("classid", out classId))
+            {
+                lock (Org) apexClass = Org.Find(classId);
+            }
+            if (apexClass != null && Org.ObjectOfId(classId).Name == "ApexClass")
+            {
+                Send(context, 200, "application/json;charset=UTF-8", "while(1);" + new JavaScriptSerializer().Serialize(new Dictionary<string, object> { { "isTest", IsTestClass(apexClass) }, { "success", true } }));
+                return;
+            }
+            if (action != "GET_TESTS")
             {
                 Send(context, 200, "application/json;charset=UTF-8", "while(1);" + new JavaScriptSerializer().Serialize(new Dictionary<string, object> { { "success", false } }));
                 return;
@@ -333,9 +349,11 @@ namespace SalesforceOrg
             var now = Now();
             var outcomes = new List<ApexTestOutcome>();
             var unknown = new List<string>();
-            foreach (var name in runTests)
+            var failures = new List<string>();
+            var packageClasses = PackageClasses(Convert.FromBase64String(Child(call, "ZipFile") ?? ""), failures);
+            foreach (var name in failures.Count > 0 ? new List<string>() : runTests)
             {
-                var apexClass = ClassByName(name);
+                var apexClass = packageClasses.FirstOrDefault(c => string.Equals((string)c["Name"], name, StringComparison.OrdinalIgnoreCase)) ?? ClassByName(name);
                 if (apexClass == null) unknown.Add(name);
                 else outcomes.AddRange(RunTestClass(apexClass, null));
             }
@@ -343,7 +361,7 @@ namespace SalesforceOrg
             lock (_deploys) id = Org.ToId18("0Af5S" + (++_deployCounter).ToString("D10", CultureInfo.InvariantCulture));
             var deploy = new Dictionary<string, object>
             {
-                { "Id", id }, { "User", user }, { "Date", now }, { "Outcomes", outcomes }, { "Unknown", unknown },
+                { "Id", id }, { "User", user }, { "Date", now }, { "Outcomes", outcomes }, { "Unknown", unknown }, { "Failures", failures }, { "Components", packageClasses.Count + failures.Count },
                 { "CheckOnly", options != null && Child(options, "checkOnly") == "true" },
                 { "Categories", debuggingHeader == null ? null : debuggingHeader.ChildNodes.OfType<XmlElement>().Where(e => e.LocalName == "categories")
                     .Select(e => (Child(e, "category") ?? "").ToUpperInvariant() + "," + (Child(e, "level") ?? "").ToUpperInvariant()).ToList() }
@@ -352,7 +370,37 @@ namespace SalesforceOrg
             return "<done>false</done><id>" + id + "</id><state>Queued</state>";
         }
 
-        /// <summary>The deploy's result: done, with the test results in its details where asked for.</summary>
+        /// <summary>The Apex classes of a deploy's zip (classes/NAME.cls) as class records a test run reads; a class that does not compile is a component failure instead.</summary>
+        private List<Dictionary<string, object>> PackageClasses(byte[] zip, List<string> failures)
+        {
+            var classes = new List<Dictionary<string, object>>();
+            if (zip.Length == 0) return classes;
+            using (var archive = new ZipArchive(new MemoryStream(zip), ZipArchiveMode.Read))
+            {
+                foreach (var entry in archive.Entries.Where(e => Regex.IsMatch(e.FullName.Replace('\\', '/'), @"(^|/)classes/[^/]+\.cls$")))
+                {
+                    string body;
+                    using (var reader = new StreamReader(entry.Open(), Encoding.UTF8)) body = reader.ReadToEnd().TrimStart('\uFEFF');
+                    var name = Path.GetFileNameWithoutExtension(entry.Name);
+                    var source = new ApexSource(body);
+                    if (source.Problem != null)
+                    {
+                        failures.Add(DeployMessage(false, "ApexClass", "classes/" + entry.Name, name, null, source.ProblemLine, source.Problem));
+                        continue;
+                    }
+                    var existing = ClassByName(name);
+                    List<string> orgClasses;
+                    lock (Org) orgClasses = Org.Records["ApexClass"].Select(c => (string)c["Name"]).ToList();
+                    classes.Add(new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase)
+                    {
+                        { "Id", existing != null ? existing["Id"] : Org.NewId(Org.Object("ApexClass")) }, { "Name", name }, { "Body", body }, { "SymbolTable", source.SymbolTable(orgClasses) }
+                    });
+                }
+            }
+            return classes;
+        }
+
+        /// <summary>The deploy's result: done, with the component failures and test results in its details where asked for.</summary>
         private string CheckDeployStatus(string id, bool includeDetails, out string header)
         {
             Dictionary<string, object> deploy;
@@ -366,15 +414,16 @@ namespace SalesforceOrg
             var outcomes = (List<ApexTestOutcome>)deploy["Outcomes"];
             var unknown = (List<string>)deploy["Unknown"];
             var user = (Dictionary<string, object>)deploy["User"];
+            var componentFailures = (List<string>)deploy["Failures"];
             var failures = outcomes.Count(o => !o.Passed) + unknown.Count;
-            var success = failures == 0;
+            var success = failures == 0 && componentFailures.Count == 0;
             var sb = new StringBuilder();
             sb.AppendFormat(CultureInfo.InvariantCulture,
                 "<checkOnly>{0}</checkOnly><completedDate>{1}</completedDate><createdBy>{2}</createdBy><createdByName>{3}</createdByName><createdDate>{1}</createdDate>",
                 Format(deploy["CheckOnly"]), deploy["Date"], ((string)user["Id"]).Substring(0, 15), Escape(user.ContainsKey("Name") ? user["Name"] : user["Username"]));
             if (includeDetails)
             {
-                sb.Append("<details><runTestResult>");
+                sb.Append("<details>" + string.Concat(componentFailures.Select(f => "<componentFailures>" + f + "</componentFailures>")) + "<runTestResult>");
                 sb.Append(CodeCoverage(outcomes.Select(o => o.ApexClass).Distinct()));
                 foreach (var o in outcomes.Where(o => !o.Passed))
                 {
@@ -395,10 +444,10 @@ namespace SalesforceOrg
                 sb.AppendFormat(CultureInfo.InvariantCulture, "<totalTime>{0}</totalTime></runTestResult></details>", outcomes.Sum(o => o.RunTime));
             }
             sb.AppendFormat(CultureInfo.InvariantCulture,
-                "<done>true</done><id>{0}</id><ignoreWarnings>false</ignoreWarnings><lastModifiedDate>{1}</lastModifiedDate><numberComponentErrors>0</numberComponentErrors><numberComponentsDeployed>0</numberComponentsDeployed><numberComponentsTotal>0</numberComponentsTotal>"
+                "<done>true</done><id>{0}</id><ignoreWarnings>false</ignoreWarnings><lastModifiedDate>{1}</lastModifiedDate><numberComponentErrors>{7}</numberComponentErrors><numberComponentsDeployed>0</numberComponentsDeployed><numberComponentsTotal>{8}</numberComponentsTotal>"
                 + "<numberTestErrors>{2}</numberTestErrors><numberTestsCompleted>{3}</numberTestsCompleted><numberTestsTotal>{4}</numberTestsTotal><rollbackOnError>true</rollbackOnError><runTestsEnabled>true</runTestsEnabled><startDate>{1}</startDate>"
                 + "<status>{5}</status><success>{6}</success>",
-                deploy["Id"], deploy["Date"], failures, outcomes.Count(o => o.Passed), outcomes.Count + unknown.Count, success ? "Succeeded" : "Failed", Format(success));
+                deploy["Id"], deploy["Date"], failures, outcomes.Count(o => o.Passed), outcomes.Count + unknown.Count, success ? "Succeeded" : "Failed", Format(success), componentFailures.Count, deploy["Components"]);
             var categories = (List<string>)deploy["Categories"];
             header = categories == null ? null : "<DebuggingInfo><debugLog>" + Escape(DebugLog(categories, user, outcomes, unknown)) + "</debugLog></DebuggingInfo>";
             return sb.ToString();

@@ -54,12 +54,14 @@ namespace SalesforceOrg
         }
 
         /// <summary>
-        /// Sets what the org works out from a record rather than keeps as given: for Apex classes and
+        /// Sets what the org works out from a record rather than keeps as given: IsDeleted false for a record
+        /// of an object that has the field (a deleted one is in the recycle bin); for Apex classes and
         /// triggers what their source says, for a debug log its file's length, for a dependency the
         /// names, types and namespaces of the two components. Called at load and after every save.
         /// </summary>
         public void Derive(SObjectDef def, Dictionary<string, object> record)
         {
+            if (def.Field("IsDeleted") != null && !record.ContainsKey("IsDeleted")) record["IsDeleted"] = false;
             switch (def.Name)
             {
                 case "ApexClass":
@@ -136,11 +138,12 @@ namespace SalesforceOrg
             ns = record.TryGetValue("NamespacePrefix", out value) ? value as string : null;
         }
 
-        /// <summary>The text of a debug log, null where the log or its file is missing.</summary>
+        /// <summary>The text of a debug log (the body the org kept, or its file), null where the log or its file is missing.</summary>
         public string LogBody(string apexLogId)
         {
             var log = Find(apexLogId);
             if (log == null || ObjectOfId(apexLogId).Name != "ApexLog") return null;
+            if (log.ContainsKey("LogBody")) return (string)log["LogBody"];
             var file = log.ContainsKey("LogFile") ? log["LogFile"] as string : null;
             return file != null && File.Exists(Path.Combine(LogFolder, file)) ? File.ReadAllText(Path.Combine(LogFolder, file), Encoding.UTF8) : null;
         }

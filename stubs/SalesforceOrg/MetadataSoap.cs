@@ -1,6 +1,6 @@
 // Stand-in for the Salesforce org: the metadata SOAP API (http://soap.sforce.com/2006/04/metadata) on
 // /services/Soap/m/VERSION that the connector's metadata proxy calls: describeMetadata, listMetadata,
-// retrieve + checkRetrieveStatus, deploy + checkDeployStatus. The org's components come from what it
+// retrieve + checkRetrieveStatus, deploy + checkDeployStatus, cancelDeploy. The org's components come from what it
 // holds: Apex classes, triggers, pages and components from their records (body, markup), custom
 // objects and fields from the schema, the other types from their tooling records (permission sets,
 // layouts, custom labels, installed packages, custom metadata records ...), and every file a deploy
@@ -10,7 +10,9 @@
 //   - a file whose name does not end in its type's suffix;
 //   - an Apex class or trigger whose source does not compile here (no class/trigger declaration, or
 //     brackets that don't balance; see ApexSource).
-// Deploys and retrieves finish at once: checkDeployStatus and checkRetrieveStatus report them done.
+// Retrieves finish at once. A deploy is checked at once and taken up (what it deploys is kept) when its
+// status is first asked for, which reports it done; until then it is queued and cancelDeploy cancels it
+// (status Canceled, nothing kept). A finished deploy can't be canceled.
 // A deploy that names tests to run (runTests) is a synchronous test run, answered by ApexTests.cs.
 using System;
 using System.Collections.Generic;
@@ -73,6 +75,9 @@ namespace SalesforceOrg
         private const string MetadataDate = "yyyy-MM-dd'T'HH:mm:ss.fff'Z'";
         /// <summary>The answers of finished deploys and retrieves by their job id.</summary>
         private readonly Dictionary<string, string> _metadataJobs = new Dictionary<string, string>();
+        /// <summary>The deploys the org has not taken up yet, and their answers if canceled by a user, by their job id.</summary>
+        private readonly Dictionary<string, Func<string>> _queuedDeploys = new Dictionary<string, Func<string>>();
+        private readonly Dictionary<string, Func<Dictionary<string, object>, string>> _canceledDeploys = new Dictionary<string, Func<Dictionary<string, object>, string>>();
         private int _metadataJobCounter;
 
         /// <summary>A component of a package: its type, full name and the path of its file in the package.</summary>
@@ -131,13 +136,20 @@ namespace SalesforceOrg
                     var types = call.ChildNodes.OfType<XmlElement>().Where(e => e.LocalName == "queries").Select(q => Child(q, "type")).Where(t => t != null);
                     return string.Concat(types.SelectMany(t => Components(t)).Select(c => "<result>" + FileProperties(c) + "</result>"));
                 case "retrieve": return "<result>" + NewMetadataJob("09S", Retrieve((XmlElement)call.ChildNodes.OfType<XmlElement>().First(e => e.LocalName == "retrieveRequest"))) + "</result>";
-                case "deploy": return "<result>" + NewMetadataJob("0Af", DeployZip(Convert.FromBase64String(Child(call, "ZipFile") ?? ""), options, user)) + "</result>";
+                case "deploy": return "<result>" + QueueDeploy(DeployZip(Convert.FromBase64String(Child(call, "ZipFile") ?? ""), options, user), user, options) + "</result>";
+                case "cancelDeploy": return "<result>" + CancelDeploy(Child(call, "String") ?? "", user) + "</result>";
                 case "checkRetrieveStatus":
                 case "checkDeployStatus":
                     string answer;
                     var id = Child(call, "asyncProcessId") ?? "";
                     lock (_metadataJobs)
                     {
+                        Func<string> work;
+                        if (_queuedDeploys.TryGetValue(id.Substring(0, Math.Min(15, id.Length)), out work))
+                        {
+                            _queuedDeploys.Remove(id.Substring(0, 15));
+                            _metadataJobs[id.Substring(0, 15)] = work();
+                        }
                         if (!_metadataJobs.TryGetValue(id.Substring(0, Math.Min(15, id.Length)), out answer))
                         {
                             answer = null;
@@ -155,6 +167,50 @@ namespace SalesforceOrg
                 default:
                     throw new OrgFault("UNKNOWN_EXCEPTION", "This org does not answer " + call.LocalName);
             }
+        }
+
+        /// <summary>
+        /// Queues a checked deploy: the org takes it up (keeps what it deploys) when its status is first
+        /// asked for, and until then cancelDeploy cancels it.
+        /// </summary>
+        private string QueueDeploy(Func<string, string> deploy, Dictionary<string, object> user, XmlElement options)
+        {
+            var id = Org.ToId18("0Af5M" + System.Threading.Interlocked.Increment(ref _metadataJobCounter).ToString("D10", CultureInfo.InvariantCulture));
+            var queued = DateTime.UtcNow.ToString(MetadataDate, CultureInfo.InvariantCulture);
+            lock (_metadataJobs)
+            {
+                _queuedDeploys[id.Substring(0, 15)] = () => deploy(id);
+                _canceledDeploys[id.Substring(0, 15)] = by => string.Format(CultureInfo.InvariantCulture,
+                    "<canceledBy>{0}</canceledBy><canceledByName>{1}</canceledByName><checkOnly>{2}</checkOnly><completedDate>{3}</completedDate><createdBy>{4}</createdBy><createdByName>{5}</createdByName><createdDate>{6}</createdDate>"
+                    + "<details><runTestResult><numFailures>0</numFailures><numTestsRun>0</numTestsRun><totalTime>0</totalTime></runTestResult></details><done>true</done><id>{7}</id><ignoreWarnings>false</ignoreWarnings><lastModifiedDate>{3}</lastModifiedDate>"
+                    + "<numberComponentErrors>0</numberComponentErrors><numberComponentsDeployed>0</numberComponentsDeployed><numberComponentsTotal>0</numberComponentsTotal><numberTestErrors>0</numberTestErrors><numberTestsCompleted>0</numberTestsCompleted><numberTestsTotal>0</numberTestsTotal>"
+                    + "<rollbackOnError>{8}</rollbackOnError><runTestsEnabled>false</runTestsEnabled><status>Canceled</status><success>false</success>",
+                    Escape(by["Id"]), Escape(by.ContainsKey("Name") ? by["Name"] : by["Username"]), Format(options != null && Child(options, "checkOnly") == "true"),
+                    DateTime.UtcNow.ToString(MetadataDate, CultureInfo.InvariantCulture), Escape(user["Id"]), Escape(user.ContainsKey("Name") ? user["Name"] : user["Username"]), queued, id,
+                    Format(options != null && Child(options, "rollbackOnError") == "true"));
+            }
+            return "<done>false</done><id>" + id + "</id><state>Queued</state>";
+        }
+
+        /// <summary>Cancels a deploy that the org has not taken up yet; one that has finished can't be canceled.</summary>
+        private string CancelDeploy(string id, Dictionary<string, object> user)
+        {
+            var key = id.Substring(0, Math.Min(15, id.Length));
+            lock (_metadataJobs)
+            {
+                if (_queuedDeploys.Remove(key))
+                {
+                    _metadataJobs[key] = _canceledDeploys[key](user);
+                    return "<done>true</done><id>" + Org.ToId18(key) + "</id>";
+                }
+                bool finished;
+                lock (_deploys) finished = key.StartsWith("0Af", StringComparison.Ordinal) && _metadataJobs.ContainsKey(key) || _deploys.Keys.Any(k => k.StartsWith(key, StringComparison.Ordinal));
+                if (finished)
+                {
+                    throw new OrgFault("INVALID_STATUS", "The deployment " + id + " has already finished and can't be canceled");
+                }
+            }
+            throw new OrgFault("INVALID_ID_FIELD", "Invalid id: " + id);
         }
 
         /// <summary>Keeps a finished job's answer (written with its id) and answers the job as queued.</summary>
@@ -328,11 +384,17 @@ namespace SalesforceOrg
             return "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n" + root.ToString() + "\n";
         }
 
+        /// <summary>An API version as the org writes it in a file: 59.0.</summary>
+        private static string ApiVersion(object version)
+        {
+            return version == null ? "" : Convert.ToDouble(version, CultureInfo.InvariantCulture).ToString("0.0", CultureInfo.InvariantCulture);
+        }
+
         /// <summary>The -meta.xml of an Apex class, trigger, page, component or static resource, from its record.</summary>
         private static string MetaFile(MetadataKind kind, Dictionary<string, object> record)
         {
             var root = new XElement(Md + kind.XmlName);
-            if (record.ContainsKey("ApiVersion") && record["ApiVersion"] != null) root.Add(new XElement(Md + "apiVersion", Format(record["ApiVersion"])));
+            if (record.ContainsKey("ApiVersion") && record["ApiVersion"] != null) root.Add(new XElement(Md + "apiVersion", ApiVersion(record["ApiVersion"])));
             if (record.ContainsKey("ContentType")) root.Add(new XElement(Md + "contentType", Format(record["ContentType"])));
             if (record.ContainsKey("MasterLabel")) root.Add(new XElement(Md + "label", Format(record["MasterLabel"])));
             if (record.ContainsKey("Status")) root.Add(new XElement(Md + "status", Format(record["Status"])));
@@ -445,7 +507,7 @@ namespace SalesforceOrg
                     if (component.Meta != null) files.Add(new KeyValuePair<string, byte[]>("unpackaged/" + component.FileName + "-meta.xml", Encoding.UTF8.GetBytes(component.Meta())));
                 }
             }
-            package.Add(new XElement(Md + "version", Child(request, "apiVersion") ?? ""));
+            package.Add(new XElement(Md + "version", ApiVersion(Child(request, "apiVersion"))));
             files.Insert(0, new KeyValuePair<string, byte[]>("unpackaged/package.xml", Encoding.UTF8.GetBytes(XmlFile(package))));
             var zip = Zip(files);
             return id =>
@@ -548,13 +610,15 @@ namespace SalesforceOrg
                 successes.Add(DeployMessage(true, kind.XmlName, path, fullName, id, 0, null));
             }
             var failed = failures.Count > 0;
-            if (!checkOnly && (!failed || !rollbackOnError))
-            {
-                lock (Org) foreach (var action in keep) action();
-            }
             var status = !failed ? "Succeeded" : rollbackOnError ? "Failed" : "SucceededPartial";
             var now = DateTime.UtcNow.ToString(MetadataDate, CultureInfo.InvariantCulture);
-            return id => string.Format(CultureInfo.InvariantCulture,
+            return id =>
+            {
+                if (!checkOnly && (!failed || !rollbackOnError))
+                {
+                    lock (Org) foreach (var action in keep) action();
+                }
+                return string.Format(CultureInfo.InvariantCulture,
                 "<checkOnly>{0}</checkOnly><completedDate>{1}</completedDate><createdBy>{2}</createdBy><createdByName>{3}</createdByName><createdDate>{1}</createdDate>"
                 + "<details>{4}{5}<runTestResult><numFailures>0</numFailures><numTestsRun>0</numTestsRun><totalTime>0</totalTime></runTestResult></details>"
                 + "<done>true</done>{6}<id>{7}</id><ignoreWarnings>false</ignoreWarnings><lastModifiedDate>{1}</lastModifiedDate>"
@@ -565,6 +629,7 @@ namespace SalesforceOrg
                 string.Concat(successes.Select(s => "<componentSuccesses>" + s + "</componentSuccesses>")),
                 failed ? "<errorMessage>" + Escape(failures.Count + " component(s) failed") + "</errorMessage>" : "", id,
                 failures.Count, successes.Count, failures.Count + successes.Count, Format(rollbackOnError), status, Format(status != "Failed"));
+            };
         }
 
         private static string DeployMessage(bool success, string type, string fileName, string fullName, string id, int line, string problem)

@@ -1,5 +1,6 @@
 // Stand-in for the Salesforce org: the org kept in memory, loaded from plain JSON files
-// (organization.json, objects.json, records.json, tooling.json and tooling-*.json), a folder of data export files
+// (organization.json with the org's open sessions, issued refresh tokens and its instance's status;
+// objects.json, records.json, tooling.json and tooling-*.json), a folder of data export files
 // (exports/) and a folder of Apex debug log files (logs/).
 using System;
 using System.Collections.Generic;
@@ -16,6 +17,8 @@ namespace SalesforceOrg
         public bool Nillable = true, Createable = true, Updateable = true, Custom, External, Unique, NameField, ToolingOnly;
         /// <summary>The tooling id of a custom field (CustomField record), from objects.json.</summary>
         public string DurableId, CreatedDate;
+        /// <summary>The value the org gives the field on create where none is sent (defaultValue).</summary>
+        public string DefaultValue;
         public List<string> PicklistValues = new List<string>();
 
         /// <summary>The objects a reference field points at; more than one for a polymorphic field ("ApexClass,ApexTrigger").</summary>
@@ -59,6 +62,8 @@ namespace SalesforceOrg
         public List<SObjectDef> Objects = new List<SObjectDef>();
         public Dictionary<string, List<Dictionary<string, object>>> Records = new Dictionary<string, List<Dictionary<string, object>>>(StringComparer.OrdinalIgnoreCase);
         public string ExportFolder;
+        /// <summary>The deleted records by object: the recycle bin, which queryAll still reads.</summary>
+        private readonly Dictionary<string, List<Dictionary<string, object>>> _deleted = new Dictionary<string, List<Dictionary<string, object>>>(StringComparer.OrdinalIgnoreCase);
         /// <summary>Fields of a user record that the org never hands out.</summary>
         public static readonly string[] SecretFields = { "Password", "SecurityToken", "LogFile" };
         public string LogFolder;
@@ -72,6 +77,9 @@ namespace SalesforceOrg
             var info = (Dictionary<string, object>)json.DeserializeObject(File.ReadAllText(Path.Combine(folder, "organization.json")));
             org.OrganizationId = (string)info["Id"];
             org.OrganizationName = (string)info["Name"];
+            org.Sessions = Strings(info, "Sessions");
+            org.RefreshTokens = Strings(info, "RefreshTokens");
+            org.InstanceStatus = info.ContainsKey("InstanceStatus") ? (Dictionary<string, object>)info["InstanceStatus"] : new Dictionary<string, object>();
             org.AddObjects((object[])json.DeserializeObject(File.ReadAllText(Path.Combine(folder, "objects.json"))), false);
             org.AddRecords((Dictionary<string, object>)json.DeserializeObject(File.ReadAllText(Path.Combine(folder, "records.json"))));
             var toolingFiles = Directory.GetFiles(folder, "tooling*.json").OrderBy(f => f, StringComparer.Ordinal)
@@ -116,6 +124,7 @@ namespace SalesforceOrg
                         ChildRelationshipName = Text(f, "childRelationshipName"),
                         DurableId = Text(f, "durableId"),
                         CreatedDate = Text(f, "createdDate"),
+                        DefaultValue = Text(f, "defaultValue"),
                         Length = f.ContainsKey("length") ? Convert.ToInt32(f["length"]) : 0,
                         Custom = ((string)f["name"]).EndsWith("__c"),
                         External = Flag(f, "externalId"),
@@ -159,6 +168,14 @@ namespace SalesforceOrg
         {
             object v;
             return d.TryGetValue(key, out v) ? v as string : null;
+        }
+
+        /// <summary>The deleted records of an object.</summary>
+        public List<Dictionary<string, object>> Deleted(string objectName)
+        {
+            List<Dictionary<string, object>> records;
+            if (!_deleted.TryGetValue(objectName, out records)) _deleted[objectName] = records = new List<Dictionary<string, object>>();
+            return records;
         }
 
         public SObjectDef Object(string name)

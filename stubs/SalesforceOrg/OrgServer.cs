@@ -1,6 +1,6 @@
 // Stand-in for the Salesforce org: the HTTP side. Partner SOAP calls on /services/Soap/u/..., tooling
 // SOAP calls on /services/Soap/T/..., a debug log's body (REST and download page), the Data Export
-// setup page and its download servlet, all on 127.0.0.1.
+// setup page and its download servlet, all on 127.0.0.1; the other files of this folder add the rest.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -28,6 +28,7 @@ namespace SalesforceOrg
             Org = org;
             BaseUrl = string.Format(CultureInfo.InvariantCulture, "http://127.0.0.1:{0}", port);
             _listener.Prefixes.Add(BaseUrl + "/");
+            foreach (var session in org.Sessions) _sessions[session.Key] = session.Value;
         }
 
         public void Start()
@@ -109,6 +110,22 @@ namespace SalesforceOrg
                 else if (path.StartsWith("/cometd/", StringComparison.Ordinal) || path.Equals("/isvalidserver", StringComparison.OrdinalIgnoreCase))
                 {
                     AnswerStreaming(context);
+                }
+                else if (QueryResourcePath.IsMatch(path) && context.Request.HttpMethod == "GET" && context.Request.QueryString["explain"] != null)
+                {
+                    AnswerQueryPlan(context);
+                }
+                else if (BulkQueryPath.IsMatch(path))
+                {
+                    AnswerBulkQuery(context);
+                }
+                else if (path.Equals("/services/oauth2/token", StringComparison.Ordinal) && context.Request.HttpMethod == "POST")
+                {
+                    AnswerOAuthToken(context);
+                }
+                else if (InstanceStatusPath.IsMatch(path) && context.Request.HttpMethod == "GET")
+                {
+                    AnswerInstanceStatus(context, InstanceStatusPath.Match(path).Groups[1].Value);
                 }
                 else if (path.StartsWith("/ui/setup/export/DataExportPage", StringComparison.OrdinalIgnoreCase))
                 {

@@ -1,6 +1,7 @@
 // Stand-in for the Salesforce org: the partner SOAP API (urn:partner.soap.sforce.com) that the
 // connector's proxies call: login, getUserInfo, describeGlobal, describeSObject(s), query, queryAll,
-// queryMore, create, update, upsert, delete, logout.
+// queryMore, create, update, upsert, delete, logout. A deleted record goes to the recycle bin, where
+// queryAll still finds it with IsDeleted true.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -105,7 +106,7 @@ namespace SalesforceOrg
                 case "describeSObjects":
                     return string.Concat(call.ChildNodes.OfType<XmlElement>().Where(e => e.LocalName == "sObjectType").Select(e => "<result>" + DescribeSObject(Api.Partner, e.InnerText) + "</result>"));
                 case "query":
-                case "queryAll": return Query(Api.Partner, Child(call, "queryString"), batchSize);
+                case "queryAll": return Query(Api.Partner, Child(call, "queryString"), batchSize, call.LocalName == "queryAll");
                 case "queryMore": return QueryMore(Api.Partner, Child(call, "queryLocator"), batchSize);
                 case "retrieve":
                     var fields = SoqlQuery.Parse(Org, "SELECT " + Child(call, "fieldList") + " FROM " + Child(call, "sObjectType"), Api.Partner);
@@ -196,7 +197,7 @@ namespace SalesforceOrg
             {
                 sb.AppendFormat(CultureInfo.InvariantCulture,
                     "<fields><autoNumber>false</autoNumber><byteLength>{0}</byteLength><calculated>false</calculated><caseSensitive>false</caseSensitive><createable>{1}</createable><custom>{2}</custom><defaultedOnCreate>{3}</defaultedOnCreate><deprecatedAndHidden>false</deprecatedAndHidden><digits>0</digits><externalId>{4}</externalId><filterable>true</filterable><groupable>true</groupable><idLookup>{5}</idLookup><label>{6}</label><length>{7}</length><name>{8}</name><nameField>{9}</nameField><nillable>{10}</nillable><precision>0</precision>",
-                    f.Length * 3, Format(f.Createable), Format(f.Custom), Format(f.Type == "id" || f.Type == "boolean"), Format(f.External), Format(f.Type == "id" || f.External), Escape(f.Label), f.Length, f.Name, Format(f.NameField), Format(f.Nillable));
+                    f.Length * 3, Format(f.Createable), Format(f.Custom), Format(f.Type == "id" || f.Type == "boolean" || f.DefaultValue != null), Format(f.External), Format(f.Type == "id" || f.External), Escape(f.Label), f.Length, f.Name, Format(f.NameField), Format(f.Nillable));
                 foreach (var value in f.PicklistValues)
                 {
                     sb.AppendFormat("<picklistValues><active>true</active><defaultValue>false</defaultValue><label>{0}</label><value>{0}</value></picklistValues>", Escape(value));
@@ -211,10 +212,10 @@ namespace SalesforceOrg
             return sb.ToString();
         }
 
-        private string Query(string api, string soql, int batchSize)
+        private string Query(string api, string soql, int batchSize, bool includeDeleted)
         {
             var query = SoqlQuery.Parse(Org, soql, api);
-            var rows = query.Run(false);
+            var rows = query.Run(includeDeleted);
             if (query.IsCount)
             {
                 return string.Format(CultureInfo.InvariantCulture, "<result><done>true</done><queryLocator xsi:nil=\"true\"/><size>{0}</size>{1}</result>",
@@ -260,7 +261,8 @@ namespace SalesforceOrg
         private Dictionary<string, object> Row(SoqlQuery query, Dictionary<string, object> record)
         {
             var sb = new StringBuilder();
-            sb.AppendFormat("<sf:type>{0}</sf:type><sf:Id>{1}</sf:Id>", query.From.Name, Escape(record["Id"]));
+            if (query.GroupBy.Count > 0) sb.Append("<sf:type>AggregateResult</sf:type><sf:Id xsi:nil=\"true\"/>");
+            else sb.AppendFormat("<sf:type>{0}</sf:type><sf:Id>{1}</sf:Id>", query.From.Name, Escape(record["Id"]));
             var written = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             foreach (var field in query.Fields)
             {
@@ -382,6 +384,7 @@ namespace SalesforceOrg
                 var now = DateTime.UtcNow.ToString("yyyy-MM-dd'T'HH:mm:ss.fff'Z'", CultureInfo.InvariantCulture);
                 if (created)
                 {
+                    foreach (var f in def.Fields.Where(f => f.DefaultValue != null && !values.ContainsKey(f.Name))) values[f.Name] = f.DefaultValue;
                     var missing = def.Fields.FirstOrDefault(f => !f.Nillable && f.Createable && f.Type != "boolean" && (!values.ContainsKey(f.Name) || values[f.Name] == null || Format(values[f.Name]) == ""));
                     if (missing != null)
                     {
@@ -411,6 +414,8 @@ namespace SalesforceOrg
                 var record = Org.Find(id);
                 if (record == null || !Org.ObjectOfId(id).VisibleTo(api)) return Error("ENTITY_IS_DELETED", "entity is deleted", null);
                 Org.Records[Org.ObjectOfId(id).Name].Remove(record);
+                record["IsDeleted"] = true;
+                Org.Deleted(Org.ObjectOfId(id).Name).Add(record);
                 return string.Format("<result><id>{0}</id><success>true</success></result>", record["Id"]);
             }
         }

@@ -1,7 +1,9 @@
 // Stand-in for the Salesforce org: a plain SOQL reader over the records in memory.
-// SELECT fields FROM object [WHERE ...] [ORDER BY ...] [LIMIT n] [OFFSET n]; fields may name a parent
-// through its relationship (Owner.Name, or ApexClassOrTrigger.Name where it points at more than one
-// object); conditions take = != <> < > <= >= LIKE IN NOT IN, AND, OR, NOT, and the date literal TODAY.
+// SELECT fields FROM object [WHERE ...] [GROUP BY fields] [ORDER BY ...] [LIMIT n] [OFFSET n]; fields may
+// name a parent through its relationship (Owner.Name, or ApexClassOrTrigger.Name where it points at more
+// than one object); conditions take = != <> < > <= >= LIKE IN NOT IN, AND, OR, NOT, and the date literal
+// TODAY. A GROUP BY query gives one row per distinct value of its fields (an AggregateResult), and every
+// field it selects must be grouped. Deleted records (the recycle bin) are read only where asked for (queryAll).
 // The partner and the tooling API each see their own objects.
 using System;
 using System.Collections.Generic;
@@ -24,7 +26,12 @@ namespace SalesforceOrg
         public SObjectDef From;
         public Func<Dictionary<string, object>, bool> Where = r => true;
         public List<Tuple<string, bool>> OrderBy = new List<Tuple<string, bool>>();
+        public List<string> GroupBy = new List<string>();
         public int? Limit, Offset;
+        /// <summary>The plain conditions of the WHERE clause (field, operator, test), and whether
+        /// they are joined by AND alone, so that each of them narrows the rows.</summary>
+        public List<Tuple<string, string, Func<Dictionary<string, object>, bool>>> Conditions = new List<Tuple<string, string, Func<Dictionary<string, object>, bool>>>();
+        public bool OnlyAnd = true;
 
         private readonly List<string> _tokens;
         private int _pos;
@@ -45,10 +52,18 @@ namespace SalesforceOrg
             return q;
         }
 
-        /// <summary>Runs the query: the matching records of the object, ordered and cut as asked.</summary>
+        /// <summary>
+        /// Runs the query: the matching records of the object (the deleted ones too where asked for),
+        /// grouped, ordered and cut as asked. A group's row holds the values of its fields.
+        /// </summary>
         public List<Dictionary<string, object>> Run(bool includeDeleted)
         {
-            IEnumerable<Dictionary<string, object>> rows = _org.Records[From.Name].Where(Where);
+            IEnumerable<Dictionary<string, object>> rows = _org.Records[From.Name].Concat(includeDeleted ? _org.Deleted(From.Name) : Enumerable.Empty<Dictionary<string, object>>()).Where(Where);
+            if (GroupBy.Count > 0)
+            {
+                rows = rows.GroupBy(r => string.Join("\u0001", GroupBy.Select(f => Convert.ToString(Value(r, f), CultureInfo.InvariantCulture))))
+                    .Select(g => GroupBy.ToDictionary(f => f, f => Value(g.First(), f), StringComparer.OrdinalIgnoreCase)).ToList();
+            }
             foreach (var order in Enumerable.Reverse(OrderBy))
             {
                 var field = order.Item1;
@@ -109,6 +124,18 @@ namespace SalesforceOrg
                 Fields.Add(f);
             }
             if (Accept("WHERE")) Where = ParseOr();
+            if (Accept("GROUP"))
+            {
+                Expect("BY");
+                do
+                {
+                    var f = Next();
+                    CheckField(f);
+                    GroupBy.Add(f);
+                } while (Accept(","));
+                var ungrouped = Fields.FirstOrDefault(f => !GroupBy.Contains(f, StringComparer.OrdinalIgnoreCase));
+                if (ungrouped != null) throw new OrgFault("MALFORMED_QUERY", "Field must be grouped or aggregated: " + ungrouped);
+            }
             if (Accept("ORDER"))
             {
                 Expect("BY");
@@ -152,6 +179,7 @@ namespace SalesforceOrg
             var left = ParseAnd();
             while (Accept("OR"))
             {
+                OnlyAnd = false;
                 var l = left; var r = ParseAnd();
                 left = x => l(x) || r(x);
             }
@@ -173,6 +201,7 @@ namespace SalesforceOrg
         {
             if (Accept("NOT"))
             {
+                OnlyAnd = false;
                 var inner = ParseNot();
                 return x => !inner(x);
             }
@@ -186,6 +215,14 @@ namespace SalesforceOrg
             CheckField(field);
             var op = Next().ToUpperInvariant();
             if (op == "NOT") { Expect("IN"); op = "NOT IN"; }
+            var test = Condition(field, op);
+            Conditions.Add(Tuple.Create(field, op, test));
+            return test;
+        }
+
+        /// <summary>The test of one condition: the field compared by the operator with what follows it.</summary>
+        private Func<Dictionary<string, object>, bool> Condition(string field, string op)
+        {
             if (op == "IN" || op == "NOT IN")
             {
                 Expect("(");

@@ -2,8 +2,10 @@
 // /cometd/VERSION, signed in by the session id as an "OAuth" (or "Bearer") Authorization header. Each POST carries a
 // JSON array of messages: /meta/handshake, /meta/subscribe, /meta/unsubscribe, /meta/connect (the long poll that
 // brings the channels' events) and /meta/disconnect. The org's system channel /systemTopic/Logging sends an event
-// for every debug log (ApexLog record) that the org gets after the client shook hands, however it got it; other
-// channels are refused. Also /isvalidserver, the page the log monitor checks its
+// for every debug log (ApexLog record) that the org gets after the client shook hands, however it got it. A
+// /topic/NAME channel is the org's active PushTopic record of that name: it sends an event for each record that
+// newly matches the topic's query (created) or whose selected fields change (updated) after the client
+// subscribed. Other channels are refused. Also /isvalidserver, the page the log monitor checks its
 // connection with (session cookie).
 using System;
 using System.Collections.Generic;
@@ -32,6 +34,8 @@ namespace SalesforceOrg
             public readonly List<Dictionary<string, object>> Pending = new List<Dictionary<string, object>>();
             /// <summary>The debug logs the client has been told of, or that were there when it shook hands.</summary>
             public HashSet<string> KnownLogs;
+            /// <summary>For each PushTopic channel subscribed to, the rows of its query as last seen (Id -> selected values).</summary>
+            public readonly Dictionary<string, Dictionary<string, string>> TopicRows = new Dictionary<string, Dictionary<string, string>>();
             /// <summary>Set while a connect of this client waits; a newer connect ends the older one.</summary>
             public int PollGeneration;
         }
@@ -113,6 +117,7 @@ namespace SalesforceOrg
                     {
                         if (channel == "/meta/subscribe") client.Channels.Add(subscription);
                         else client.Channels.Remove(subscription);
+                        if (channel == "/meta/subscribe" && subscription != LoggingChannel) client.TopicRows[subscription] = TopicRows(subscription).ToDictionary(r => r.Key, r => r.Value.Key);
                     }
                     reply["successful"] = true;
                     return new[] { reply };
@@ -150,6 +155,7 @@ namespace SalesforceOrg
                 while (true)
                 {
                     LogEvents(client);
+                    TopicEvents(client);
                     bool connected;
                     lock (_streamingClients) connected = _streamingClients.ContainsKey(client.Id);
                     var left = until - DateTime.UtcNow;
@@ -187,15 +193,74 @@ namespace SalesforceOrg
             }
         }
 
+        /// <summary>The PushTopic record of a /topic/NAME channel, null where the org has no active one.</summary>
+        private Dictionary<string, object> PushTopic(string channel)
+        {
+            if (channel == null || !channel.StartsWith("/topic/", StringComparison.Ordinal)) return null;
+            lock (Org)
+            {
+                return Org.Records["PushTopic"].FirstOrDefault(t => string.Equals(t["Name"] as string, channel.Substring("/topic/".Length), StringComparison.Ordinal) && Equals(t["IsActive"], true));
+            }
+        }
+
+        /// <summary>The rows of a topic's query by Id: the text of their selected values and the values.</summary>
+        private Dictionary<string, KeyValuePair<string, Dictionary<string, object>>> TopicRows(string channel)
+        {
+            var topic = PushTopic(channel);
+            var rows = new Dictionary<string, KeyValuePair<string, Dictionary<string, object>>>();
+            if (topic == null) return rows;
+            lock (Org)
+            {
+                var query = SoqlQuery.Parse(Org, (string)topic["Query"]);
+                foreach (var record in query.Run(false))
+                {
+                    var values = query.Fields.ToDictionary(f => f, f => query.Value(record, f));
+                    values["Id"] = record["Id"];
+                    rows[(string)record["Id"]] = new KeyValuePair<string, Dictionary<string, object>>(string.Join("|", values.Select(v => Format(v.Value))), values);
+                }
+            }
+            return rows;
+        }
+
+        /// <summary>An event on each PushTopic channel the client listens to for each record created or changed since it last looked.</summary>
+        private void TopicEvents(StreamingClient client)
+        {
+            foreach (var channel in client.TopicRows.Keys.ToList())
+            {
+                var topic = PushTopic(channel);
+                if (topic == null) continue;
+                var seen = client.TopicRows[channel];
+                var now = TopicRows(channel);
+                foreach (var row in now)
+                {
+                    string before;
+                    var type = !seen.TryGetValue(row.Key, out before) ? "created" : before != row.Value.Key ? "updated" : null;
+                    if (type == null || !Equals(topic[type == "created" ? "NotifyForOperationCreate" : "NotifyForOperationUpdate"], true)) continue;
+                    client.Pending.Add(new Dictionary<string, object>
+                    {
+                        { "channel", channel },
+                        {
+                            "data", new Dictionary<string, object>
+                            {
+                                { "event", new Dictionary<string, object> { { "type", type }, { "createdDate", DateTime.UtcNow.ToString("yyyy-MM-dd'T'HH:mm:ss.fff'Z'", CultureInfo.InvariantCulture) } } },
+                                { "sobject", row.Value.Value }
+                            }
+                        }
+                    });
+                }
+                client.TopicRows[channel] = now.ToDictionary(r => r.Key, r => r.Value.Key);
+            }
+        }
+
         private List<string> ApexLogIds()
         {
             lock (Org) return Org.Records["ApexLog"].Select(r => (string)r["Id"]).ToList();
         }
 
-        /// <summary>The system channel of the debug logs, the one channel this org serves.</summary>
+        /// <summary>The system channel of the debug logs, or an active PushTopic of the org (/topic/NAME).</summary>
         private bool KnownChannel(string channel)
         {
-            return channel == LoggingChannel;
+            return channel == LoggingChannel || PushTopic(channel) != null;
         }
 
         private static Dictionary<string, object> Advice()

@@ -1,6 +1,7 @@
 // Stand-in for the Salesforce org: the tooling SOAP API (urn:tooling.soap.sforce.com) on
 // /services/Soap/T/VERSION that the connector's tooling proxy calls: describeGlobal,
-// describeSObject(s), query, queryAll, queryMore, retrieve, create, update, delete. Records go out
+// describeSObject(s), query, queryAll, queryMore, retrieve, create, update, delete, and executeAnonymous
+// as the apex API answers it (ApexSoap.Anonymous.cs). Records go out
 // typed (xsi:type="sf:ApexClass" in urn:sobject.tooling.soap.sforce.com). A ContainerAsyncRequest
 // compiles the class and trigger members of its MetadataContainer when it is created: their symbol
 // tables are filled in, and where it is no check-only request the classes and triggers take the new
@@ -30,6 +31,7 @@ namespace SalesforceOrg
             var ns = new XmlNamespaceManager(request.NameTable);
             ns.AddNamespace("env", SoapEnvelopeNs);
             ns.AddNamespace("t", ToolingNs);
+            ns.AddNamespace("a", ToolingNs);
             var call = (XmlElement)request.SelectSingleNode("/env:Envelope/env:Body/*", ns);
             try
             {
@@ -40,8 +42,12 @@ namespace SalesforceOrg
                 {
                     throw new OrgFault("INVALID_SESSION_ID", "Invalid Session ID found in SessionHeader: Illegal Session");
                 }
-                var result = DispatchTooling(call, user);
-                Send(context, 200, "text/xml; charset=utf-8", Envelope(Api.Tooling, "<" + call.LocalName + "Response>" + result + "</" + call.LocalName + "Response>"));
+                string header = null;
+                var result = call.LocalName == "executeAnonymous"
+                    ? ExecuteAnonymous(call, user, request, ns, context.Request.Url.AbsolutePath, out header)
+                    : DispatchTooling(call, user);
+                Send(context, 200, "text/xml; charset=utf-8", Envelope(Api.Tooling, "<" + call.LocalName + "Response>" + result + "</" + call.LocalName + "Response>")
+                    .Replace("<soapenv:Body>", (header == null ? "" : "<soapenv:Header>" + header + "</soapenv:Header>") + "<soapenv:Body>"));
             }
             catch (OrgFault fault)
             {
@@ -59,7 +65,7 @@ namespace SalesforceOrg
                 case "describeSObjects":
                     return string.Concat(children.Where(e => e.LocalName == "types" || e.LocalName == "sObjectType").Select(e => "<result>" + DescribeSObject(Api.Tooling, e.InnerText) + "</result>"));
                 case "query":
-                case "queryAll": return Query(Api.Tooling, Child(call, "queryString"), ToolingBatchSize);
+                case "queryAll": return Query(Api.Tooling, Child(call, "queryString"), ToolingBatchSize, call.LocalName == "queryAll");
                 case "queryMore": return QueryMore(Api.Tooling, Child(call, "queryLocator"), ToolingBatchSize);
                 case "retrieve": return Retrieve(Child(call, "select"), Child(call, "type"), children.Where(e => e.LocalName == "ids").Select(e => e.InnerText));
                 case "create":

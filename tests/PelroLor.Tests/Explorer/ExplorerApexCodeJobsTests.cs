@@ -1,9 +1,11 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ICSharpCode.TextEditor;
+using PelroLor.G4S.Diagnostics;
 using PelroLor.G4S.Diagnostics.Controls;
 using PelroLor.S4S.Diagnostics.Controls;
 using PelroLor.S4S.Diagnostics.Controls.ApexExecutionOverlay;
@@ -43,6 +45,29 @@ namespace PelroLor.Tests.Explorer
       editor.Text = "System.debug('no end')";
       ExplorerSession.Call(window, "toolStripButtonExecute_Click", window, EventArgs.Empty);
       Assert.Equal("Missing ';' at '<EOF>' - Error at line: 1", log.Text);
+    }
+
+    [Fact]
+    public void IdeWorkspaceSaveWritesTheApexThatOpenLoadsBack()
+    {
+      ShowTab("tabPageApexWindow");
+      var window = ExplorerSession.Field<ApexExecuteAnonymousControl>(explorer.Form, "ExecuteAnonousWindow");
+      var editor = ExplorerSession.Field<TextEditorControl>(window, "txtApexCode");
+      var file = Path.Combine(Path.GetTempPath(), "apexcode-" + Guid.NewGuid().ToString("N") + ".cmd");
+      try
+      {
+        editor.Text = "System.debug('kept in the workspace');";
+        CloseDialogs(() => ExplorerSession.Field<ToolStripMenuItem>(window, "btnIdeWorkspaceSave").PerformClick(), file);
+        Assert.Equal(editor.Text, File.ReadAllText(file));
+
+        editor.Text = string.Empty;
+        CloseDialogs(() => ExplorerSession.Field<ToolStripButton>(window, "toolStripButtonOpen").PerformClick(), file);
+        Assert.Equal("System.debug('kept in the workspace');", editor.Text);
+      }
+      finally
+      {
+        File.Delete(file);
+      }
     }
 
     [Fact]
@@ -95,7 +120,17 @@ namespace PelroLor.Tests.Explorer
       var classEditor = ExplorerSession.Field<ApexClassEditorControl>(explorer.Form, "classEditor");
       var classes = ExplorerSession.Field<ApexClassesControl>(classEditor, "apexClassesControl");
       var grid = ExplorerSession.Field<DataGridView>(classes, "ApexClassDataGridView");
+
+      // The namespace filter: the org's namespaces, "default" for classes without one; a namespace
+      // no class has leaves only the classes listed from their coverage.
+      var namespaces = ExplorerSession.Field<ToolStripComboBox>(classEditor, "namespaceCombo");
+      WaitFor(() => namespaces.Items.Contains("default"));
+      namespaces.Text = "acme";
+      ExplorerSession.Await((System.Threading.Tasks.Task)ExplorerSession.Call(classEditor, "PopulateClasses"));
+      Assert.DoesNotContain("InvoiceServiceTest", grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["Name"].Value)));
+      namespaces.SelectedItem = "default";
       ExplorerSession.Call(classEditor, "MetadataSearchTool_Click", null, EventArgs.Empty);
+      WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(r => Convert.ToString(r.Cells["Name"].Value) == "InvoiceServiceTest"));
       WaitFor(() => grid.Rows.Count >= 4);
 
       var row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["Name"].Value) == "InvoiceCalculator");
@@ -125,6 +160,32 @@ namespace PelroLor.Tests.Explorer
       var failed = Save(apex);
       Assert.Contains("Save Failed", failed);
       Assert.DoesNotContain("1;{", (string)record["Body"]);
+    }
+
+    [Fact]
+    public void TextEditorCreatesANewClassUnderTheNameItsBodyDeclares()
+    {
+      ShowTab("tabControlClassEditor");
+      var classEditor = ExplorerSession.Field<ApexClassEditorControl>(explorer.Form, "classEditor");
+      ExplorerSession.Call(classEditor, "newToolStripButton_Click", null, EventArgs.Empty);
+      var page = ExplorerSession.Field<TabControl>(classEditor, "tabControl").SelectedTab;
+      var apex = (ApexControl)page.Controls[0];
+      ExplorerSession.Field<TextEditorControl>(apex, "txtBody").Text = "public with sharing class HandMadeGreeter {\n    public static String greet() { return 'hello'; }\n}";
+      var classes = explorer.Org.Server.Org.Records["ApexClass"];
+      try
+      {
+        var saved = string.Empty;
+        CloseDialogs(() => saved = Save(apex));
+        Assert.Contains("Deploy complete", saved);
+        var record = classes.Single(r => (string)r["Name"] == "HandMadeGreeter");
+        Assert.Equal(ExplorerSalesforceSessionSingleton.SessionInstance.ApiVersion, Convert.ToDouble(record["ApiVersion"], CultureInfo.InvariantCulture));
+        WaitFor(() => page.Text == "HandMadeGreeter");
+      }
+      finally
+      {
+        classes.RemoveAll(r => (string)r["Name"] == "HandMadeGreeter");
+        page.Parent.Controls.Remove(page);
+      }
     }
 
     [Fact]
@@ -160,9 +221,28 @@ namespace PelroLor.Tests.Explorer
         var proxy = ((ApexControl)classTabs.First(t => t.Text == "exampleOrgInvoices").Controls[0]).Text;
         Assert.Contains("public class exampleOrgInvoices {", proxy);
         Assert.Contains("http://127.0.0.1/invoices", proxy);
+        // The test class sets the generated mock and calls the port from its static test methods.
+        var test = ((ApexControl)classTabs.First(t => t.Text == "exampleOrgInvoicesWebSvcTest").Controls[0]).Text;
+        Assert.Contains("Test.setMock(WebServiceMock.class, new exampleOrgInvoicesMockImpl());", test);
+        Assert.Contains("static exampleOrgInvoices.InvoicePort testObject = new exampleOrgInvoices.InvoicePort();", test);
+
+        // Deploy all: the classes are created in the org with the session's API version.
+        CloseDialogs(() =>
+        {
+          ExplorerSession.Call(generated, "BtnGenerateClass_Click", ExplorerSession.Field<ToolStripButton>(generated, "tsbDeployApex"), EventArgs.Empty);
+          WaitFor(() => !generated.Busy);
+        });
+        var apiVersion = ExplorerSalesforceSessionSingleton.SessionInstance.ApiVersion;
+        foreach (var tab in classTabs)
+        {
+          Assert.NotNull(((ApexControl)tab.Controls[0]).ApexClassId);
+          var record = explorer.Org.Server.Org.Records["ApexClass"].Single(r => (string)r["Name"] == tab.Text);
+          Assert.Equal(apiVersion, Convert.ToDouble(record["ApiVersion"], CultureInfo.InvariantCulture));
+        }
       }
       finally
       {
+        explorer.Org.Server.Org.Records["ApexClass"].RemoveAll(r => ((string)r["Name"]).StartsWith("exampleOrgInvoices"));
         ExplorerSession.Call(wsdl, "Reset");
         Directory.Delete(folder, true);
       }
@@ -235,7 +315,7 @@ namespace PelroLor.Tests.Explorer
 
     /// <summary>
     /// Runs an action that shows modal dialogs and closes each as it opens; a file dialog is given
-    /// the file to open instead. The text of the dialogs closed.
+    /// the file to open or save instead. The text of the dialogs closed.
     /// </summary>
     private string CloseDialogs(Action action, string fileToOpen = null)
     {
@@ -246,7 +326,7 @@ namespace PelroLor.Tests.Explorer
         foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f != explorer.Form && (f.Modal || f.Visible)).ToList())
         {
           var fileName = Controls(dialog).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
-          var open = Controls(dialog).OfType<Button>().FirstOrDefault(b => b.Text == "Open");
+          var open = Controls(dialog).OfType<Button>().FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
           if (fileToOpen != null && fileName != null && open != null)
           {
             fileName.Text = fileToOpen;

@@ -42,6 +42,27 @@ namespace PelroLor.Tests.Explorer
       var jobId = testClasses.LastTestRunApexJobId.CaseSafeID;
       Assert.Equal(2, explorer.Org.Server.Org.Records["ApexTestQueueItem"].Count(q => (string)q["ParentJobId"] == jobId));
 
+      // The queued tab at the form's size: the job's id in its box, its buttons on the strip or
+      // in its overflow menu, and Results showing each method's outcome over the queue items.
+      var main = ExplorerSession.Field<TabControl>(explorer.Form, "tabControlMain");
+      main.SelectedTab = ExplorerSession.Field<TabPage>(explorer.Form, "tabPageClassTestSuite");
+      Application.DoEvents();
+      var jobIdBox = ExplorerSession.Field<ToolStripTextBox>(queued, "tsbLabelForId");
+      Assert.Equal(jobId, new PelroLor.G4S.SalesforceConnector.Id(jobIdBox.Text).CaseSafeID);
+      Assert.True(jobIdBox.TextBox.Width >= 100);
+      var strip = ExplorerSession.Field<ToolStrip>(queued, "toolStrip1");
+      Func<ToolStripItem, bool> onScreen = item => strip.Left + item.Bounds.Left + item.Width / 2 < strip.Parent.ClientSize.Width;
+      foreach (var button in new[] { "tsbSetupLogging", "tsbShowApexLog", "tsbRunTests" })
+      {
+        var item = ExplorerSession.Field<ToolStripItem>(queued, button);
+        Assert.True(item.Placement == ToolStripItemPlacement.Main ? onScreen(item) : item.Placement == ToolStripItemPlacement.Overflow && onScreen(strip.OverflowButton), button);
+      }
+      ExplorerSession.Field<ToolStripButton>(queued, "tsbMethodResults").PerformClick();
+      var results = ExplorerSession.Field<TextBox>(queued, "txtStatusMessage");
+      PumpUntil(() => results.Text.Contains("InvoiceCalculatorTest:draftInvoicesCountAsPaid:Fail"));
+      var center = results.PointToScreen(new System.Drawing.Point(results.Width / 2, results.Height / 2));
+      Assert.Same(results, ControlAt(explorer.Form, center));
+
       var synchronous = ExplorerSession.Field<ApexSynchronousTestsControl>(explorer.Form, "testSuites");
       ExplorerSession.Call(testClasses, "RunSelectedTestsSynchronously", null, EventArgs.Empty);
       PumpUntil(() => synchronous.LastResult != null);
@@ -70,6 +91,13 @@ namespace PelroLor.Tests.Explorer
       // The details of an id that is no class of the org: the control says so and keeps the class shown.
       Assert.NotNull(CloseDialogDuring(() => coverage.ShowCodeCoverageFromClassId("01p5S000000Nop1QAC")));
       Assert.StartsWith("public class InvoiceCalculator {", editor.Text);
+
+      // Find by a class's name.
+      var find = ExplorerSession.Field<ToolStripTextBox>(details, "entityIdTextBox");
+      find.Text = "InvoiceService";
+      Assert.Null(CloseDialogDuring(() => ExplorerSession.Field<ToolStripButton>(details, "parseUseridBtn").PerformClick()));
+      Assert.StartsWith("public with sharing class InvoiceService {", editor.Text);
+      Assert.Equal("01p5S000000Svc1QAC", find.Text);
     }
 
     /// <summary>Runs the action, closing the dialog it shows; gives the dialog's title (null for none).</summary>
@@ -96,6 +124,13 @@ namespace PelroLor.Tests.Explorer
         timer.Dispose();
       }
       return title;
+    }
+
+    /// <summary>The control a click at that point of the screen reaches: the topmost visible one there.</summary>
+    private static Control ControlAt(Control parent, System.Drawing.Point screenPoint)
+    {
+      var child = parent.GetChildAtPoint(parent.PointToClient(screenPoint), GetChildAtPointSkip.Invisible);
+      return child == null ? parent : ControlAt(child, screenPoint);
     }
 
     private static void PumpUntil(Func<bool> done)

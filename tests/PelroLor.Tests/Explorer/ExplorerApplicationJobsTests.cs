@@ -9,6 +9,7 @@ using PelroLor.G4S.Common;
 using PelroLor.G4S.Diagnostics;
 using PelroLor.G4S.Diagnostics.Controls;
 using PelroLor.G4S.SalesforceConnector;
+using PelroLor.G4S.SalesforceConnector.StatusServiceWrappers;
 using PelroLor.S4S.Diagnostics.Controls;
 using PelroLor.S4S.Diagnostics.Controls.ApexLogs;
 using PelroLor.S4S.Diagnostics.Controls.LoggingControls;
@@ -40,7 +41,7 @@ namespace PelroLor.Tests.Explorer
     }
 
     /// <summary>Answers each dialog the form opens while it runs, keeping the dialogs' titles.</summary>
-    private static List<string> AnswerDialogs(Action action)
+    internal static List<string> AnswerDialogs(Action action)
     {
       var titles = new List<string>();
       var timer = new Timer { Interval = 100 };
@@ -222,6 +223,27 @@ namespace PelroLor.Tests.Explorer
       }
       Assert.Equal("admin@standin.example", ExplorerSalesforceSessionSingleton.SessionInstance.SalesforceUserName);
       Assert.False(login.Visible);
+    }
+
+    [Fact]
+    public void PodStatusItemShowsTheStatusOfTheOrgsInstance()
+    {
+      var podStatus = ExplorerSession.Field<ToolStripMenuItem>(Field<SessionDetails>("sessionDetails"), "podStatusMenuItem");
+      var statusService = StatusServiceWrapper.DefaultUrl;
+      // The status service of the settings: here the org stand-in's.
+      StatusServiceWrapper.DefaultUrl = explorer.Org.Url + "/v1";
+      try
+      {
+        // The org's Id names its pod, NA49; a new session shows that instance's status.
+        explorer.LogIn("admin@standin.example", "Standin1!");
+        Assert.True(podStatus.Available);
+        Assert.StartsWith("Pod: NA49 Sandbox: False", podStatus.Text);
+        Assert.EndsWith("Status - [NA49 OK]", podStatus.Text);
+      }
+      finally
+      {
+        StatusServiceWrapper.DefaultUrl = statusService;
+      }
     }
 
     [Fact]

@@ -41,7 +41,7 @@ namespace PelroLor.Tests.Explorer
 
       type.SelectedItem = "CustomObject";
       name.Text = "Invoice";
-      var dialogs = CloseDialogs(() => ExplorerSession.Call(control, "FindSObject_Click", control, EventArgs.Empty));
+      var dialogs = explorer.CloseDialogs(() => ExplorerSession.Call(control, "FindSObject_Click", control, EventArgs.Empty));
       Assert.Contains("Failed to retrieve SObject Metadata for CustomObject from Invoice", dialogs);
 
       name.Text = "Invoice__c";
@@ -65,7 +65,7 @@ namespace PelroLor.Tests.Explorer
       var select = ExplorerSession.Field<MetadataDeploySelectFilesRichControl>(deploy, "_selectFilesRichControl");
       ExplorerSession.Field<ToolStripButton>(deploy, "_btnContinueInteraction").Checked = true;
       ExplorerSession.Call(deploy, "_btnContinueInteraction_Click", deploy, EventArgs.Empty);
-      Assert.Contains("There are no files to deploy", CloseDialogs(() => select.Deploy(false)));
+      Assert.Contains("There are no files to deploy", explorer.CloseDialogs(() => select.Deploy(false)));
 
       var folder = Path.Combine(Path.GetTempPath(), "ExplorerMetadataDeploy");
       if (Directory.Exists(folder)) Directory.Delete(folder, true);
@@ -81,7 +81,7 @@ namespace PelroLor.Tests.Explorer
       {
         select.Deploy(false);
         var result = ExplorerSession.Field<TextBox>(deploy, "_resultTextBox");
-        WaitFor(() => result.Text.Contains("Deployment Finished"));
+        Assert.True(ExplorerSession.WaitFor(() => result.Text.Contains("Deployment Finished"), 60));
         Assert.Contains("Failure Items: 1", result.Text);
         Assert.Contains("InvoiceBroken", result.Text);
         Assert.Contains("missing closing bracket", result.Text);
@@ -116,14 +116,17 @@ namespace PelroLor.Tests.Explorer
         Application.DoEvents();
         var diff = ExplorerSession.Field<OrgDiffAndDeploy>(explorer.Form, "diffAndDeploy");
         var login = ExplorerSession.Field<LoginDetailsControl>(diff, "loginDetailsControl");
-        Assert.Contains("Select an organization that isn't the same as the Origin org", CloseDialogs(() => LogIn(login, explorer.Org.Url)));
+        Assert.Contains("Select an organization that isn't the same as the Origin org", explorer.CloseDialogs(() => LogIn(login, explorer.Org.Url)));
         Assert.Null(diff.SecondarySalesforceSession);
 
         LogIn(login, otherServer.BaseUrl);
         Assert.Equal("00D5S000000OthAUAS", diff.SecondarySalesforceSession.SalesforceOrganizationId);
         ExplorerSession.Field<ToolStripComboBox>(diff, "cbxMetadataType").Text = "ApexClass";
         ExplorerSession.Call(diff, "Find_Click", diff, EventArgs.Empty);
-        Assert.EndsWith(Path.Combine("MetadataDownload", "ApexClass", "00D5A000000StdIUAS"), ExplorerSession.Field<LinkLabel>(diff, "linkLblOriginDirectory").Text);
+        var origin = ExplorerSession.Field<LinkLabel>(diff, "linkLblOriginDirectory").Text;
+        Assert.EndsWith(Path.Combine("MetadataDownload", "ApexClass", "00D5A000000StdIUAS"), origin);
+        // The org writes a class's API version as 59.0, as a local project has it.
+        Assert.Contains("<apiVersion>59.0</apiVersion>", File.ReadAllText(Path.Combine(origin, "unpackaged", "classes", "InvoiceService.cls-meta.xml")));
 
         var compare = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Compare folders");
         var rows = compare.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Select(i => i.SubItems[0].Text.Replace('\\', '/') + ": " + i.SubItems[1].Text).ToList();
@@ -158,45 +161,6 @@ namespace PelroLor.Tests.Explorer
       credentials.OtherEnvironmentUrl = url;
       ExplorerSession.Call(login, "LoginButton_Click", login, EventArgs.Empty);
       Application.DoEvents();
-    }
-
-    /// <summary>Runs an action that shows modal dialogs, closes each as it opens; the text of the dialogs.</summary>
-    private string CloseDialogs(Action action)
-    {
-      var text = string.Empty;
-      var timer = new Timer { Interval = 100 };
-      timer.Tick += (s, e) =>
-      {
-        foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f != explorer.Form && f.Modal).ToList())
-        {
-          text += dialog.Text + "\n" + string.Join("\n", dialog.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-            .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(dialog) as string)) + "\n";
-          dialog.Close();
-        }
-      };
-      timer.Start();
-      try
-      {
-        action();
-        Application.DoEvents();
-      }
-      finally
-      {
-        timer.Stop();
-        timer.Dispose();
-      }
-      return text;
-    }
-
-    private static void WaitFor(Func<bool> condition)
-    {
-      var until = DateTime.Now.AddSeconds(60);
-      while (!condition() && DateTime.Now < until)
-      {
-        Application.DoEvents();
-        System.Threading.Thread.Sleep(20);
-      }
-      Assert.True(condition());
     }
   }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using PelroLor.G4S.Diagnostics;
@@ -68,7 +69,49 @@ namespace PelroLor.Tests.Explorer
       credentials.BindingEnvironment = LoginDetails.BindingEnvironment.Other;
       credentials.OtherEnvironmentUrl = Org.Url;
       Call(login, "LoginButton_Click", login, EventArgs.Empty);
-      Application.DoEvents();
+      // The form's controls read a new session in the background and report back through the
+      // form's messages; they are let finish.
+      WaitFor(() => false, 2);
+    }
+
+    /// <summary>Pumps the form's messages until the condition holds or the time is up; whether it holds.</summary>
+    public static bool WaitFor(Func<bool> condition, int seconds = 30)
+    {
+      var until = DateTime.Now.AddSeconds(seconds);
+      while (!condition() && DateTime.Now < until)
+      {
+        Application.DoEvents();
+        System.Threading.Thread.Sleep(20);
+      }
+      return condition();
+    }
+
+    /// <summary>Runs an action that shows modal dialogs, closing each as it opens; the text of the dialogs.</summary>
+    public string CloseDialogs(Action action)
+    {
+      var text = string.Empty;
+      var timer = new Timer { Interval = 100 };
+      timer.Tick += (s, e) =>
+      {
+        foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Modal).ToList())
+        {
+          text += dialog.Text + "\n" + string.Join("\n", dialog.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+            .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(dialog) as string)) + "\n";
+          dialog.Close();
+        }
+      };
+      timer.Start();
+      try
+      {
+        action();
+        Application.DoEvents();
+      }
+      finally
+      {
+        timer.Stop();
+        timer.Dispose();
+      }
+      return text;
     }
 
     /// <summary>Waits for work the form runs in the background, keeping its messages flowing.</summary>

@@ -15,8 +15,8 @@ namespace PelroLor.G4S.SalesforceConnector
     public class RefreshTokenLoginDetails : LoginDetails
     {
         /// <summary>
-        /// Only Sandbox uses the test host; every other environment, including Other, posts to the
-        /// production host.
+        /// Sandbox uses the test host and Other the login details' own address; every other
+        /// environment posts to the production host.
         /// </summary>
         const string TokenRequestEndpointUrl = "https://login.salesforce.com/services/oauth2/token";
         const string SandboxTokenRequestEndpointUrl = "https://test.salesforce.com/services/oauth2/token";
@@ -103,6 +103,13 @@ namespace PelroLor.G4S.SalesforceConnector
                 tokenRequestEndpointUrl = string.Format("{0}?grant_type=refresh_token&client_id={1}&client_secret={2}&refresh_token={3}&format=urlencoded",
                                             SandboxTokenRequestEndpointUrl, _connectedAppCredentials.ConsumerKey, _connectedAppCredentials.ConsumerSecret, RefreshToken);
             }
+            else if (SalesforceBindingEnvironment == BindingEnvironment.Other)
+            {
+                // The address is used as given when it has a scheme; a bare host gets https://.
+                var address = BindingEnvironmentUrlHost.Contains("://") ? BindingEnvironmentUrlHost : "https://" + BindingEnvironmentUrlHost;
+                tokenRequestEndpointUrl = string.Format("{0}/services/oauth2/token?grant_type=refresh_token&client_id={1}&client_secret={2}&refresh_token={3}&format=urlencoded",
+                                            address.TrimEnd('/'), _connectedAppCredentials.ConsumerKey, _connectedAppCredentials.ConsumerSecret, RefreshToken);
+            }
             else
             {
                 tokenRequestEndpointUrl = string.Format("{0}?grant_type=refresh_token&client_id={1}&client_secret={2}&refresh_token={3}&format=urlencoded",
@@ -111,6 +118,8 @@ namespace PelroLor.G4S.SalesforceConnector
 
             var webRequest = WebRequest.Create(tokenRequestEndpointUrl);
             webRequest.Method = "POST";
+            // The parameters go in the query string; the empty body is declared, which Mono doesn't do itself.
+            webRequest.ContentLength = 0;
             // GetResponse throws a WebException for error statuses, so the else branch below only
             // sees non-OK success codes.
             var webResponse = webRequest.GetResponse();

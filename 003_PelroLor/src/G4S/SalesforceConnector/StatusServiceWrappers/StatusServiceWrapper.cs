@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Net;
 using Newtonsoft.Json;
@@ -8,11 +9,16 @@ using SalesforceSoap;
 namespace PelroLor.G4S.SalesforceConnector.StatusServiceWrappers
 {
     /// <summary>
-    /// Reads instance status from the public Salesforce status service.
+    /// Reads instance status from the Salesforce status service (the public one is at
+    /// https://api.status.salesforce.com/v1).
     /// </summary>
     public class StatusServiceWrapper
     {
-        const string DefaultStatusServiceUrl = "https://api.status.salesforce.com/v1";
+        /// <summary>
+        /// The base address new wrappers take: the setting statusServiceUrl of the program's
+        /// config file (appSettings).
+        /// </summary>
+        public static string DefaultUrl = ConfigurationManager.AppSettings["statusServiceUrl"];
 
         /// <summary>
         /// The status service's base address.
@@ -21,11 +27,15 @@ namespace PelroLor.G4S.SalesforceConnector.StatusServiceWrappers
 
         public StatusServiceWrapper()
         {
-            Url = DefaultStatusServiceUrl;
+            Url = DefaultUrl;
         }
 
         private T Get<T>(string relativeUrl)
         {
+            if (string.IsNullOrEmpty(Url))
+            {
+                throw new ConfigurationErrorsException("No status service address: the appSettings value statusServiceUrl is not set");
+            }
             var request = (HttpWebRequest)WebRequest.Create(Url.TrimEnd('/') + relativeUrl);
             request.Method = "GET";
             request.Accept = "application/json";

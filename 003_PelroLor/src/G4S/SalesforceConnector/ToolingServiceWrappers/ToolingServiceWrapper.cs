@@ -1794,6 +1794,8 @@ namespace PelroLor.G4S.SalesforceConnector.ToolingServiceWrappers
             {
                 if (string.IsNullOrEmpty(classToUpsert.Id))
                 {
+                    // A new class needs its API version; the session's where it has none.
+                    classToUpsert.ApiVersion = classToUpsert.ApiVersion ?? SalesforceSession.ApiVersion;
                     newApexClasses.Add(classToUpsert);
                 }
                 else

@@ -115,6 +115,9 @@ namespace PelroLor.G4S.Diagnostics.Controls
                 configFile.Save(ConfigurationSaveMode.Modified);
 
                 ConfigurationManager.RefreshSection(section.SectionInformation.SectionName);
+                // Mono's RefreshSection doesn't reload connectionStrings: the saved one joins the loaded list.
+                if (Type.GetType("Mono.Runtime") != null && ConfigurationManager.ConnectionStrings[newConnectionString.Name] == null)
+                    ConfigurationManager.ConnectionStrings.Add(new ConnectionStringSettings(cm.Username, connString));
                 
                 connectionStringControl.SelectConnectionString(newConnectionString);
             }
@@ -261,29 +264,12 @@ namespace PelroLor.G4S.Diagnostics.Controls
         }
 
         /// <summary>
-        /// Saves the current tab's login details, as a connection string, to a file the user picks.
+        /// The JWT tab's "Use JWT" item hands on here: it logs in with the tab's details, through
+        /// CreateSessionFromJWT.
         /// </summary>
         internal void toolStripSaveFile_Click(object sender, EventArgs e)
         {
-            var cm = CreateLoginDetails();
-            if (cm == null)
-                return;
-            using (var saveFileDialog = new SaveFileDialog())
-            {
-                saveFileDialog.Filter = "Connection string (*.txt)|*.txt|All files (*.*)|*.*";
-                saveFileDialog.FileName = (cm.Username ?? "connection") + ".txt";
-                if (saveFileDialog.ShowDialog(this) != DialogResult.OK)
-                    return;
-                try
-                {
-                    System.IO.File.WriteAllText(saveFileDialog.FileName, cm.ConnectionString(false));
-                }
-                catch (Exception ex)
-                {
-                    Logging.Error(this, "Exception saving the connection string to a file.", ex);
-                    ErrorMessage.ShowErrorMessage("Save Error", "Unable to save the connection string: " + ex.Message, ex);
-                }
-            }
+            login_Click(sender, e);
         }
 
         internal void WILEmulation_Click(string sessionId, string url)

@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Reflection;
@@ -36,6 +37,8 @@ namespace PelroLor.G4S.Diagnostics.Controls
         private static bool hasValid(object control)
         {
             var type = control.GetType();
+            // Mono keeps the Validating event's key in the field "ValidatingEvent".
+            var keyField = Type.GetType("Mono.Runtime") != null ? "ValidatingEvent" : "EventCausesValidation";
 
             while (type != null)
             {
@@ -43,7 +46,7 @@ namespace PelroLor.G4S.Diagnostics.Controls
                 // ancestor rather than the control's own type.
                 var fields = type.GetFields(BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance);
                 foreach (var field in fields)
-                    if (field.Name == "EventCausesValidation")
+                    if (field.Name == keyField)
                     {
                         var events = (EventHandlerList)control.GetType()
                             .GetProperty("Events",

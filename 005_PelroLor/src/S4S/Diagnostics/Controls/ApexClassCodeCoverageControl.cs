@@ -322,7 +322,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
         }
 
         /// <summary>
-        /// Looks up a class, then a trigger, by FullName and shows its source. On success,
+        /// Looks up a class, then a trigger, by Name and shows its source. On success,
         /// contentLocationID is set to the record's Id.
         /// </summary>
         private bool _TryDisplayExistingCodeCoverage(string DeveloperName, out Id contentLocationID)
@@ -340,11 +340,11 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 DialogResult dlg = MessageBox.Show("Please supply a valid query.");
                 return false;
             }
-            string fieldName = "FullName";
+            string fieldName = "Name";
             try
             {
                 ApexClass apexClass = this.ApexClassService.GetSingleByFieldEquals(fieldName, DeveloperName);
-                // No class with this FullName was found, so the same name is tried against
+                // No class with this Name was found, so the same name is tried against
                 // triggers.
                 if (apexClass == null)
                 {

@@ -102,7 +102,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
         private async Task PopulateClasses()
         {
             // A null namespace means the list is not filtered by namespace.
-            var nspace = namespaceButton.Checked ? namespaceCombo.SelectedText : null;
+            var nspace = namespaceButton.Checked ? namespaceCombo.Text : null;
             var search = textSearch.Text;
             await apexClassesControl.ShowAllApexClasses(nspace, search);
         }
@@ -190,8 +190,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
             tabControl.TabPages.Add(tabPage);
             tabControl.SelectedTab = tabPage;
 
-            // false marks the editor as a test class, in contrast to the plain class path.
-            apexControl.IsApexClass = false;
+            // A test class is saved as an Apex class.
+            apexControl.IsApexClass = true;
             apexControl.Text = @"Apex Test Class Body";
             apexControl.ApexSaved += MetadataControl_ApexSaved;
 

@@ -236,7 +236,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 			var apexClassDataSource = new ApexClassDataSource(SalesforceSession);
 			if (!string.IsNullOrEmpty(restrictNamespace))
 			{
-				apexClassDataSource.AddDataSourceFilter(ApexClass.Fields.NamespacePrefix, Soql.ComparisonOperator.Equals, restrictNamespace);
+				apexClassDataSource.AddDataSourceFilter(ApexClass.Fields.NamespacePrefix, Soql.ComparisonOperator.Equals, restrictNamespace == "default" ? null : restrictNamespace);
 			}
 			if (!string.IsNullOrEmpty(classToTest))
 			{
@@ -267,7 +267,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 			var apexClassDataSource = new ApexTriggerDataSource(SalesforceSession);
 			if (!string.IsNullOrEmpty(restrictNamespace))
 			{
-				apexClassDataSource.AddDataSourceFilter(ApexTrigger.Fields.NamespacePrefix, Soql.ComparisonOperator.Equals, restrictNamespace);
+				apexClassDataSource.AddDataSourceFilter(ApexTrigger.Fields.NamespacePrefix, Soql.ComparisonOperator.Equals, restrictNamespace == "default" ? null : restrictNamespace);
 			}
 			if (!string.IsNullOrEmpty(classToTest))
 			{

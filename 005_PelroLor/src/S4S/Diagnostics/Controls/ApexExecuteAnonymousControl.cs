@@ -834,6 +834,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 			this.btnIdeWorkspaceSave.Name = "btnIdeWorkspaceSave";
 			this.btnIdeWorkspaceSave.Size = new System.Drawing.Size(203, 22);
 			this.btnIdeWorkspaceSave.Text = "Save Workspace";
+			this.btnIdeWorkspaceSave.Click += new System.EventHandler(this.toolStripButtonSave_Click);
 			// 
 			// debuglogContentControl
 			// 

@@ -832,7 +832,6 @@ namespace PelroLor.S4S.Diagnostics.Controls
             // toolStripContainer1
             // 
             toolStripContainer1.ContentPanel.Controls.Add(splitContainer);
-            toolStripContainer1.ContentPanel.Controls.Add(txtStatusMessage);
             toolStripContainer1.ContentPanel.Controls.Add(apexTestAsyncEntityIdControl);
             toolStripContainer1.ContentPanel.Controls.Add(lblApexJobId);
             toolStripContainer1.ContentPanel.Size = new Size(1209, 388);
@@ -854,6 +853,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
             splitContainer.Panel1Collapsed = true;
             splitContainer.Panel1MinSize = 10;
             splitContainer.Panel2.Controls.Add(apexTestQueueItemControl);
+            // The results text takes the queue items' place when they are hidden.
+            splitContainer.Panel2.Controls.Add(txtStatusMessage);
             splitContainer.Size = new Size(1209, 388);
             splitContainer.SplitterDistance = 100;
             splitContainer.SplitterWidth = 4;
@@ -924,6 +925,12 @@ namespace PelroLor.S4S.Diagnostics.Controls
             toolStrip1.Name = "toolStrip1";
             toolStrip1.Size = new Size(960, 25);
             toolStrip1.TabIndex = 0;
+            // Mono lets a tool strip run on past its panel's edge; stretched to the panel, what
+            // doesn't fit goes to the strip's overflow menu.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                toolStrip1.Stretch = true;
+            }
             // 
             // tsbRecentTestRuns
             // 
@@ -950,6 +957,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
             // 
             tsbLabelForId.Name = "tsbLabelForId";
             tsbLabelForId.Size = new Size(100, 25);
+            // Mono sizes a tool strip text box by its text; the designed width is kept as its least.
+            tsbLabelForId.TextBox.MinimumSize = new Size(100, 0);
             tsbLabelForId.TextChanged += tsbLabelForId_TextChanged;
             // 
             // toolStripSeparator2

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.RegularExpressions;
 using PelroLor.G4S.Common;
 using PelroLor.G4S.SalesforceConnector.Services;
 using PelroLor.G4S.SalesforceConnector.SalesforceTooling;
@@ -40,11 +41,14 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.ApexToToolingService
             var toolingService = SalesforceSessionForTooling.GetToolingService();
             if (apexClassId == null)
             {
+                // A new class takes the name its body declares, and the session's API version.
+                var declaration = Regex.Match(body, @"\b(?:public|global|private)\s+(?:\w+\s+)*?class\s+(\w+)", RegexOptions.IgnoreCase);
                 var apexClass = new ApexClass();
-                apexClass.Name = className;
+                apexClass.Name = declaration.Success ? declaration.Groups[1].Value : className;
                 apexClass.Body = body;
+                apexClass.ApiVersion = SalesforceSessionForTooling.ApiVersion;
                 var results = toolingService.create(new sObject[] { apexClass });
-                ThrowOnFailure(results, className);
+                ThrowOnFailure(results, apexClass.Name);
                 return results[0];
             }
 

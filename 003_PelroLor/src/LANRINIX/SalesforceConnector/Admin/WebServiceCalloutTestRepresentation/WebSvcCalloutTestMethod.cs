@@ -37,9 +37,7 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.WebServiceCalloutTestRepresenta
             Indent(output, level);
             output.AppendLine("@isTest static void coverGeneratedCodeTypes() {");
             Indent(output, level + 1);
-            // The mock name is built from PortClass plus "MockImpl", not from MockTestClassName,
-            // so it does not apply the 32-character cut.
-            output.AppendFormat("Test.setMock(WebServiceMock.class, new {0}MockImpl());", PortClass);
+            output.AppendFormat("Test.setMock(WebServiceMock.class, new {0}());", MockTestClassName);
             output.AppendLine();
             Indent(output, level + 1);
             output.AppendFormat("{0} parentObject = new {0}();", ParentClass);
@@ -52,13 +50,12 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.WebServiceCalloutTestRepresenta
                 output.AppendLine();
             }
             // The method closes here, so the testObject declaration and the operation tests that
-            // follow sit at class level. The operation tests then reference testObject as a static
-            // field, and this only compiles as valid Apex if that field exists.
+            // follow sit at class level; the static operation tests use it as a static field.
             Indent(output, level);
             output.AppendLine("}");
             output.AppendLine();
             Indent(output, level + 1);
-            output.AppendFormat("{0}.{1} testObject = new {0}.{1}();", ParentClass, PortClass);
+            output.AppendFormat("static {0}.{1} testObject = new {0}.{1}();", ParentClass, PortClass);
             output.AppendLine();
             foreach (var testMethod in ListOfMethodData)
             {

@@ -26,7 +26,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.Authentication
         {
             get
             {
-                var name = connectionStringComboBox.SelectedItem as string ?? connectionStringComboBox.Text;
+                var name = connectionStringComboBox.Text;
                 return string.IsNullOrEmpty(name) ? null : name;
             }
             set
@@ -34,7 +34,11 @@ namespace PelroLor.S4S.Diagnostics.Controls.Authentication
                 if (value != null && connectionStringComboBox.Items.Contains(value))
                     connectionStringComboBox.SelectedItem = value;
                 else
+                {
+                    // Mono keeps the selection when the text is set, and then ignores choosing that item again.
+                    connectionStringComboBox.SelectedIndex = -1;
                     connectionStringComboBox.Text = value ?? string.Empty;
+                }
             }
         }
 
@@ -107,7 +111,9 @@ namespace PelroLor.S4S.Diagnostics.Controls.Authentication
             if (string.IsNullOrEmpty(ConnectionStringName) || ConfigurationManager.ConnectionStrings[ConnectionStringName] == null)
             {
                 errorProvider.SetError(connectionStringComboBox, "Choose a saved connection string");
-                e.Cancel = true;
+                // Only Login's check cancels: a focus change (the combo still holds the focus) may
+                // leave, which Mono, heeding no AutoValidate, would otherwise refuse.
+                e.Cancel = !connectionStringComboBox.Focused;
                 return;
             }
             errorProvider.SetError(connectionStringComboBox, string.Empty);

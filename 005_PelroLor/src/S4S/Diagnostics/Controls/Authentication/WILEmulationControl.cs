@@ -48,7 +48,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.Authentication
                 }
                 serverUrl = string.Format("{0}/services/Soap/u/{1:0.0}", serverUrl.TrimEnd('/'), SalesforceSession.MaximumApiVersion);
             }
-            return new SalesforceSession(WilSessionId.Trim(), serverUrl);
+            return new SalesforceSession(WilSessionId.Trim(), serverUrl, true, null);
         }
 
         private void sessionIdTextBox_Validating(object sender, System.ComponentModel.CancelEventArgs e)
