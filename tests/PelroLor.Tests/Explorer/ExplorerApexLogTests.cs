@@ -179,6 +179,9 @@ namespace PelroLor.Tests.Explorer
         Assert.Equal(System.Drawing.Color.Blue, ExplorerSession.Field<Label>(levels, "lblError").BackColor);
         Assert.Equal(System.Drawing.Color.Yellow, ExplorerSession.Field<Label>(levels, "lblDebug").BackColor);
 
+        // The View menu stays clear of the levels beside it.
+        var strip = ExplorerSession.Field<StatusStrip>(content, "statusStrip");
+        Assert.True(strip.Items["toolStripDropDownButton1"].Bounds.Right <= strip.Items["toolstrip"].Bounds.Left);
         // The View menu shows the tree, the timeline and the executed units of the log.
         ViewMenu(content, "TreeView");
         var tree = ExplorerSession.Field<Aga.Controls.Tree.TreeViewAdv>(ExplorerSession.Field<ApexLogTreeViewUserControl>(content, "apexLogTreeViewUserControl"), "treeView1");

@@ -126,6 +126,10 @@ namespace PelroLor.S4S.Diagnostics.Controls
             this.statusStrip.Name = "statusStrip";
             this.statusStrip.Size = new System.Drawing.Size(1222, 24);
             this.statusStrip.SizingGrip = false;
+            // Mono stacks a status strip's items (Windows lays them out as a table), putting the wide
+            // log-level strip over the View menu.
+            if (System.Type.GetType("Mono.Runtime") != null)
+                this.statusStrip.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Table;
             this.statusStrip.TabIndex = 1;
             // 
             // toolstripDebugLevelLabel
