@@ -124,14 +124,14 @@ namespace PelroLor.Tests.Explorer
       // The namespace filter: the org's namespaces, "default" for classes without one; a namespace
       // no class has leaves only the classes listed from their coverage.
       var namespaces = ExplorerSession.Field<ToolStripComboBox>(classEditor, "namespaceCombo");
-      WaitFor(() => namespaces.Items.Contains("default"));
+      Assert.True(ExplorerSession.WaitFor(() => namespaces.Items.Contains("default")));
       namespaces.Text = "acme";
       ExplorerSession.Await((System.Threading.Tasks.Task)ExplorerSession.Call(classEditor, "PopulateClasses"));
       Assert.DoesNotContain("InvoiceServiceTest", grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["Name"].Value)));
       namespaces.SelectedItem = "default";
       ExplorerSession.Call(classEditor, "MetadataSearchTool_Click", null, EventArgs.Empty);
-      WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(r => Convert.ToString(r.Cells["Name"].Value) == "InvoiceServiceTest"));
-      WaitFor(() => grid.Rows.Count >= 4);
+      Assert.True(ExplorerSession.WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(r => Convert.ToString(r.Cells["Name"].Value) == "InvoiceServiceTest")));
+      Assert.True(ExplorerSession.WaitFor(() => grid.Rows.Count >= 4));
 
       var row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["Name"].Value) == "InvoiceCalculator");
       grid.ClearSelection();
@@ -179,7 +179,7 @@ namespace PelroLor.Tests.Explorer
         Assert.Contains("Deploy complete", saved);
         var record = classes.Single(r => (string)r["Name"] == "HandMadeGreeter");
         Assert.Equal(ExplorerSalesforceSessionSingleton.SessionInstance.ApiVersion, Convert.ToDouble(record["ApiVersion"], CultureInfo.InvariantCulture));
-        WaitFor(() => page.Text == "HandMadeGreeter");
+        Assert.True(ExplorerSession.WaitFor(() => page.Text == "HandMadeGreeter"));
       }
       finally
       {
@@ -215,7 +215,7 @@ namespace PelroLor.Tests.Explorer
         ExplorerSession.Field<ToolStripButton>(wsdl, "ckbGenerateTestClasses").Checked = true;
         ExplorerSession.Call(wsdl, "tsbGenerateApexClassesPressed", ExplorerSession.Field<ToolStripButton>(wsdl, "tsbGenerateApexClasses"), EventArgs.Empty);
         var generated = ExplorerSession.Field<WsdlParsingApexClasses>(wsdl, "m_WsdlParsingApexClasses");
-        WaitFor(() => !generated.Busy);
+        Assert.True(ExplorerSession.WaitFor(() => !generated.Busy));
         var classTabs = ExplorerSession.Field<TabControl>(generated, "tabControlApexClasses").TabPages.Cast<TabPage>().ToList();
         Assert.Equal(new[] { "exampleOrgInvoices", "exampleOrgInvoicesMockImpl", "exampleOrgInvoicesWebSvcTest" }, classTabs.Select(t => t.Text).OrderBy(n => n));
         var proxy = ((ApexControl)classTabs.First(t => t.Text == "exampleOrgInvoices").Controls[0]).Text;
@@ -230,7 +230,7 @@ namespace PelroLor.Tests.Explorer
         CloseDialogs(() =>
         {
           ExplorerSession.Call(generated, "BtnGenerateClass_Click", ExplorerSession.Field<ToolStripButton>(generated, "tsbDeployApex"), EventArgs.Empty);
-          WaitFor(() => !generated.Busy);
+          Assert.True(ExplorerSession.WaitFor(() => !generated.Busy));
         });
         var apiVersion = ExplorerSalesforceSessionSingleton.SessionInstance.ApiVersion;
         foreach (var tab in classTabs)
@@ -264,7 +264,7 @@ namespace PelroLor.Tests.Explorer
 
         // The objects chosen in the entity tree join the list of entities to generate.
         var tree = ExplorerSession.Field<TreeView>(ExplorerSession.Field<EntityTree>(explorer.Form, "entityTree"), "entityTreeView");
-        WaitFor(() => tree.Nodes.Count == 2 && tree.Nodes[0].Nodes.Count > 0);
+        Assert.True(ExplorerSession.WaitFor(() => tree.Nodes.Count == 2 && tree.Nodes[0].Nodes.Count > 0));
         foreach (var name in new[] { "Account", "Invoice__c" })
           tree.SelectedNode = tree.Nodes.Cast<TreeNode>().SelectMany(g => g.Nodes.Cast<TreeNode>()).First(n => n.Name == name);
         var listed = ExplorerSession.Field<ListBox>(t4, "selectedEntities_lb").Items.Cast<string>().ToList();
@@ -309,7 +309,7 @@ namespace PelroLor.Tests.Explorer
       var status = ExplorerSession.Field<TextBox>(apex, "txtStatus");
       status.Text = string.Empty;
       ExplorerSession.Call(apex, "ApexSave_Click", save, EventArgs.Empty);
-      WaitFor(() => save.Enabled);
+      Assert.True(ExplorerSession.WaitFor(() => save.Enabled));
       return status.Text;
     }
 
@@ -360,17 +360,6 @@ namespace PelroLor.Tests.Explorer
         foreach (var grandChild in Controls(child))
           yield return grandChild;
       }
-    }
-
-    private static void WaitFor(Func<bool> condition)
-    {
-      var until = DateTime.Now.AddSeconds(30);
-      while (!condition() && DateTime.Now < until)
-      {
-        Application.DoEvents();
-        System.Threading.Thread.Sleep(20);
-      }
-      Assert.True(condition());
     }
 
     private const string InvoicesWsdl = @"<?xml version=""1.0"" encoding=""UTF-8""?>

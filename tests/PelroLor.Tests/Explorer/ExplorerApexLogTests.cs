@@ -30,19 +30,6 @@ namespace PelroLor.Tests.Explorer
       get { return ExplorerSession.Field<ApexLogControl>(explorer.Form, "apexLogControl1"); }
     }
 
-    /// <summary>Pumps the form's messages until the condition holds or the time is up.</summary>
-    private static bool WaitFor(Func<bool> condition, int seconds = 30)
-    {
-      var until = DateTime.Now.AddSeconds(seconds);
-      while (!condition() && DateTime.Now < until)
-      {
-        Application.DoEvents();
-        System.Threading.Thread.Sleep(20);
-      }
-      Application.DoEvents();
-      return condition();
-    }
-
     /// <summary>The ids of the logs the logs tab lists, newest first.</summary>
     private List<string> ListedLogIds()
     {
@@ -69,12 +56,12 @@ namespace PelroLor.Tests.Explorer
       var load = ExplorerSession.Field<ToolStripButton>(control, "_btnLoad");
       grid.CurrentCell = grid.Rows[ids.IndexOf("07L5S000000Log4UAC")].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
       load.PerformClick();
-      Assert.True(WaitFor(() => LogText(control.LogContentControl).Text.Contains("InvoiceReminderJob.execute(SchedulableContext)")));
+      Assert.True(ExplorerSession.WaitFor(() => LogText(control.LogContentControl).Text.Contains("InvoiceReminderJob.execute(SchedulableContext)")));
 
       // An empty log leaves the view empty.
       grid.CurrentCell = grid.Rows[ids.IndexOf("07L5S000000Log7UAC")].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
       load.PerformClick();
-      Assert.True(WaitFor(() => LogText(control.LogContentControl).Text.Length == 0));
+      Assert.True(ExplorerSession.WaitFor(() => LogText(control.LogContentControl).Text.Length == 0));
 
       // The User column shows each log's user (LogUser.Name). A double-click on a cell (which opens it
       // for editing) loads its log, and leaving the cell unchanged saves nothing.
@@ -83,7 +70,7 @@ namespace PelroLor.Tests.Explorer
       grid.CurrentCell = user;
       grid.BeginEdit(true);
       ExplorerSession.Call(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(user.ColumnIndex, user.RowIndex));
-      Assert.True(WaitFor(() => LogText(control.LogContentControl).Text.Contains("InvoiceReminderJob.execute(SchedulableContext)")));
+      Assert.True(ExplorerSession.WaitFor(() => LogText(control.LogContentControl).Text.Contains("InvoiceReminderJob.execute(SchedulableContext)")));
       grid.CurrentCell = grid.Rows[ids.IndexOf("07L5S000000Log5UAC")].Cells["User"];
       Assert.Equal(string.Empty, user.ErrorText);
       // A changed cell is saved: the org refuses a field of the log's user, and the cell tells why.
@@ -187,13 +174,13 @@ namespace PelroLor.Tests.Explorer
         var tree = ExplorerSession.Field<Aga.Controls.Tree.TreeViewAdv>(ExplorerSession.Field<ApexLogTreeViewUserControl>(content, "apexLogTreeViewUserControl"), "treeView1");
         Func<Aga.Controls.Tree.TreeNodeAdv, IEnumerable<Aga.Controls.Tree.TreeNodeAdv>> all = null;
         all = node => node.Children.SelectMany(n => new[] { n }.Concat(all(n)));
-        Assert.True(WaitFor(() => all(tree.Root).Any(n => n.Tag.ToString().Contains("InvoiceService.createInvoice"))));
+        Assert.True(ExplorerSession.WaitFor(() => all(tree.Root).Any(n => n.Tag.ToString().Contains("InvoiceService.createInvoice"))));
         ViewMenu(content, "View");
         var bar = ExplorerSession.Field<ICSharpCode.Controls.ScrollBarEnhanced.ScrollBarEnhanced>(ExplorerSession.Field<PelroLor.S4S.Diagnostics.Controls.ApexLogs.Timeline.ApexLogBasicTimelineControl>(content, "apexLogTimelineControl"), "scrollBarEnhanced");
-        Assert.True(WaitFor(() => bar.Bookmarks.Count > 0));
+        Assert.True(ExplorerSession.WaitFor(() => bar.Bookmarks.Count > 0));
         ViewMenu(content, "Outline");
         var unitsGrid = ExplorerSession.Field<DataGridView>(ExplorerSession.Field<PelroLor.S4S.Diagnostics.Controls.ApexLogs.ExecutedUnits.ExecutedUnitsControl>(content, "executedUnitsControl1"), "dataGridView");
-        Assert.True(WaitFor(() => unitsGrid.Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value).Contains("InvoiceService")))));
+        Assert.True(ExplorerSession.WaitFor(() => unitsGrid.Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value).Contains("InvoiceService")))));
 
         // An empty file leaves the view empty.
         using (AnswerFileDialog(empty)) open.PerformClick();
@@ -217,7 +204,7 @@ namespace PelroLor.Tests.Explorer
       ShowParsedViews(logs.LogContentControl, false);
       ShowParsedViews(testLogs, false);
       logs.LoadLogAndSelect(new Id("07L5S000000Log1UAC"));
-      Assert.True(WaitFor(() => GridRows(logs.LogContentControl).Count > 20));
+      Assert.True(ExplorerSession.WaitFor(() => GridRows(logs.LogContentControl).Count > 20));
       testLogs.SetContent(body, new Id("07L5S000000Log1UAC"));
       Assert.True(GridRows(testLogs).Count > 20);
 
@@ -307,7 +294,7 @@ namespace PelroLor.Tests.Explorer
         database.DropDownItems.Cast<ToolStripMenuItem>().First(i => i.Tag.ToString() == level).Checked = true;
         Assert.Equal(level, checkedLevel(database));
         monitor.PerformClick();
-        Assert.True(WaitFor(() =>
+        Assert.True(ExplorerSession.WaitFor(() =>
         {
           lock (org)
           {
@@ -327,7 +314,7 @@ namespace PelroLor.Tests.Explorer
       workflow.DropDownItems.Cast<ToolStripMenuItem>().First(i => i.Tag.ToString() == "Finer").Checked = true;
       Assert.Equal("Finer", checkedLevel(workflow));
       monitor.PerformClick();
-      Assert.True(WaitFor(() =>
+      Assert.True(ExplorerSession.WaitFor(() =>
       {
         lock (org)
         {
@@ -355,11 +342,11 @@ namespace PelroLor.Tests.Explorer
         live.PerformClick();
         Assert.True(live.Checked);
         var channel = ExplorerSession.Field<PelroLor.G4S.SalesforceConnector.Streaming.MonitorCometDChannel>(control, "_cometdChannel");
-        Assert.True(WaitFor(() => channel.Connected));
+        Assert.True(ExplorerSession.WaitFor(() => channel.Connected));
 
         // The org writes a new log: it arrives on the channel and the list shows it.
         lock (org) org.Records["ApexLog"].Add(log);
-        Assert.True(WaitFor(() => ListedLogIds().FirstOrDefault() == "07L5S000000Log9UAC"));
+        Assert.True(ExplorerSession.WaitFor(() => ListedLogIds().FirstOrDefault() == "07L5S000000Log9UAC"));
       }
       finally
       {

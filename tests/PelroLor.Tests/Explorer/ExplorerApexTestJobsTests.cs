@@ -37,7 +37,7 @@ namespace PelroLor.Tests.Explorer
       ExplorerSession.Call(testClasses, "EnqueueSelectedTests", null, EventArgs.Empty);
       var items = ExplorerSession.Field<ApexTestQueueItemControl>(queued, "apexTestQueueItemControl");
       var message = ExplorerSession.Field<TextBox>(items, "txtSelectionMessage");
-      PumpUntil(() => message.Text.StartsWith("2 classes"));
+      ExplorerSession.WaitFor(() => message.Text.StartsWith("2 classes"), 60);
       Assert.Equal("2 classes, 4 methods run, 1 failed", message.Text);
       var jobId = testClasses.LastTestRunApexJobId.CaseSafeID;
       Assert.Equal(2, explorer.Org.Server.Org.Records["ApexTestQueueItem"].Count(q => (string)q["ParentJobId"] == jobId));
@@ -59,13 +59,13 @@ namespace PelroLor.Tests.Explorer
       }
       ExplorerSession.Field<ToolStripButton>(queued, "tsbMethodResults").PerformClick();
       var results = ExplorerSession.Field<TextBox>(queued, "txtStatusMessage");
-      PumpUntil(() => results.Text.Contains("InvoiceCalculatorTest:draftInvoicesCountAsPaid:Fail"));
+      ExplorerSession.WaitFor(() => results.Text.Contains("InvoiceCalculatorTest:draftInvoicesCountAsPaid:Fail"), 60);
       var center = results.PointToScreen(new System.Drawing.Point(results.Width / 2, results.Height / 2));
       Assert.Same(results, ControlAt(explorer.Form, center));
 
       var synchronous = ExplorerSession.Field<ApexSynchronousTestsControl>(explorer.Form, "testSuites");
       ExplorerSession.Call(testClasses, "RunSelectedTestsSynchronously", null, EventArgs.Empty);
-      PumpUntil(() => synchronous.LastResult != null);
+      ExplorerSession.WaitFor(() => synchronous.LastResult != null, 60);
       var grid = ExplorerSession.Field<DataGridView>(synchronous, "gridResults");
       Assert.Equal(4, grid.Rows.Count);
       var failed = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[2].Value == "Fail");
@@ -131,16 +131,6 @@ namespace PelroLor.Tests.Explorer
     {
       var child = parent.GetChildAtPoint(parent.PointToClient(screenPoint), GetChildAtPointSkip.Invisible);
       return child == null ? parent : ControlAt(child, screenPoint);
-    }
-
-    private static void PumpUntil(Func<bool> done)
-    {
-      var until = DateTime.Now.AddSeconds(60);
-      while (!done() && DateTime.Now < until)
-      {
-        Application.DoEvents();
-        System.Threading.Thread.Sleep(20);
-      }
     }
   }
 }

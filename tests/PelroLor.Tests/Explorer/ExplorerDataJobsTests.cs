@@ -40,18 +40,6 @@ namespace PelroLor.Tests.Explorer
       Application.DoEvents();
     }
 
-    /// <summary>Pumps the form's messages until the condition holds (work the controls run in the background).</summary>
-    private static void WaitFor(Func<bool> condition)
-    {
-      var until = DateTime.Now.AddSeconds(60);
-      while (!condition() && DateTime.Now < until)
-      {
-        Application.DoEvents();
-        System.Threading.Thread.Sleep(20);
-      }
-      Assert.True(condition());
-    }
-
     [Fact]
     public void KeyPrefixFindsTheObjectOfAnId()
     {
@@ -147,9 +135,9 @@ namespace PelroLor.Tests.Explorer
         Assert.Equal("Find the export files and check those to download", status.Text);
 
         Click(control, "findFilesButton_Click");
-        WaitFor(() => files.Items.Count == 2 && ExplorerSession.Field<ToolStripButton>(control, "downloadButton").Enabled);
+        Assert.True(ExplorerSession.WaitFor(() => files.Items.Count == 2 && ExplorerSession.Field<ToolStripButton>(control, "downloadButton").Enabled, 60));
         Click(control, "downloadButton_Click");
-        WaitFor(() => status.Text.StartsWith("Downloaded to", StringComparison.Ordinal));
+        Assert.True(ExplorerSession.WaitFor(() => status.Text.StartsWith("Downloaded to", StringComparison.Ordinal), 60));
         Assert.Equal(new[] { "WE_00D5A000000StdIn_1.ZIP", "WE_00D5A000000StdIn_2.ZIP" }, files.Items.Cast<ListViewItem>().Select(i => i.Text));
         Assert.True(files.Items.Cast<ListViewItem>().All(i => File.Exists(Path.Combine(folder, i.Text))));
       }
@@ -175,7 +163,7 @@ namespace PelroLor.Tests.Explorer
         Assert.Equal("Account", ExplorerSession.Field<ToolStripTextBox>(control, "tbObject").Text);
         Click(control, "btnUpload_Click");
         var status = ExplorerSession.Field<ToolStripStatusLabel>(control, "statusLabel");
-        WaitFor(() => status.Text.EndsWith("failed", StringComparison.Ordinal));
+        Assert.True(ExplorerSession.WaitFor(() => status.Text.EndsWith("failed", StringComparison.Ordinal), 60));
         Assert.EndsWith(": 3 rows, 2 succeeded, 1 failed", status.Text);
         Assert.Contains("Line 3: REQUIRED_FIELD_MISSING: Required fields are missing: [Name] (Name)", ExplorerSession.Field<TextBox>(control, "txtErrors").Text);
         Assert.Contains(accounts, a => (string)a["Name"] == "Soylent, Inc." && (string)a["Industry"] == "Food");

@@ -119,8 +119,8 @@ namespace PelroLor.Tests.Explorer
       var bar = ExplorerSession.Field<ScrollBarEnhanced>(ExplorerSession.Field<ApexLogBasicTimelineControl>(content, "apexLogTimelineControl"), "scrollBarEnhanced");
 
       ExplorerSession.Call(logs, "LoadLog", new Id("07L5S000000Log2UAC"));
-      WaitFor(() => bar.Bookmarks.Count > 0);
-      WaitFor(() => tree.Model is ApexLogModel model && model.GetChildren(TreePath.Empty).Cast<object>().Any());
+      Assert.True(ExplorerSession.WaitFor(() => bar.Bookmarks.Count > 0));
+      Assert.True(ExplorerSession.WaitFor(() => tree.Model is ApexLogModel model && model.GetChildren(TreePath.Empty).Cast<object>().Any()));
 
       // Expanding the execution shows the rows of its children right below it.
       var execution = tree.Root.Children.First(n => n.Children.Count > 0);
@@ -232,17 +232,6 @@ namespace PelroLor.Tests.Explorer
       };
       timer.Start();
       return () => read;
-    }
-
-    private static void WaitFor(Func<bool> condition)
-    {
-      var until = DateTime.Now.AddSeconds(30);
-      while (!condition() && DateTime.Now < until)
-      {
-        Application.DoEvents();
-        System.Threading.Thread.Sleep(20);
-      }
-      Assert.True(condition());
     }
   }
 }

@@ -7,6 +7,10 @@ using PelroLor.G4S.Diagnostics.Controls;
 using PelroLor.G4S.SalesforceConnector;
 using PelroLor.S4S.Diagnostics.Controls.Authentication;
 
+// The test classes run one at a time: Mono's runtime has failed when other tests started processes or
+// loaded System.Web beside the Explorer's.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace PelroLor.Tests.Explorer
 {
   /// <summary>All Explorer tests share the one form: the Explorer runs once in a process.</summary>
@@ -83,6 +87,7 @@ namespace PelroLor.Tests.Explorer
         Application.DoEvents();
         System.Threading.Thread.Sleep(20);
       }
+      Application.DoEvents();
       return condition();
     }
 

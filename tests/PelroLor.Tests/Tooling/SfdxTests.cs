@@ -7,10 +7,8 @@ namespace PelroLor.Tests.Tooling
 {
   /// <summary>
   /// The sfdx integration runs the sfdx command; here the stand-in in stubs/sfdx answers it from an
-  /// org list file that the test writes. It sets the process's PATH, as the Explorer's CLI login test
-  /// does, so it runs in that collection, never beside it.
+  /// org list file that the test writes.
   /// </summary>
-  [Collection("Explorer")]
   public class SfdxTests : IDisposable
   {
     private readonly string _orgList = Path.GetTempFileName();
