@@ -45,7 +45,7 @@ namespace SalesforceOrg
                     .Select(c => c.Category.ToUpperInvariant() + "," + c.Level.ToUpperInvariant());
                 header = "<DebuggingInfo><debugLog>" + Escape(AnonymousDebugLog(code, problem, line, column, levels, user)) + "</debugLog></DebuggingInfo>";
             }
-            if (problem == null) RecordTracedLog(code, user, operation);
+            if (problem == null) RecordTracedLog(user, operation, levels => AnonymousDebugLog(code, null, -1, -1, levels, user));
             return string.Format(CultureInfo.InvariantCulture,
                 "<result><column>{0}</column>{1}<compiled>{2}</compiled><exceptionMessage xsi:nil=\"true\"/><exceptionStackTrace xsi:nil=\"true\"/><line>{3}</line><success>{2}</success></result>",
                 column, problem == null ? "<compileProblem xsi:nil=\"true\"/>" : "<compileProblem>" + Escape(problem) + "</compileProblem>",
@@ -125,18 +125,19 @@ namespace SalesforceOrg
 
         /// <summary>
         /// Where the user has an active trace flag (started, not expired), the org keeps a debug log of
-        /// the run at the levels of the flag's debug level: a new ApexLog with its body.
+        /// the run at the levels of the flag's debug level (debugLog writes it for those levels): a new
+        /// ApexLog with its body. The new log's Id; null where the user has no such flag.
         /// </summary>
-        private void RecordTracedLog(string code, Dictionary<string, object> user, string operation)
+        private string RecordTracedLog(Dictionary<string, object> user, string operation, Func<List<string>, string> debugLog)
         {
             lock (Org)
             {
                 var flag = Org.Records["TraceFlag"].FirstOrDefault(t => SoqlQuery.Compare(t["TracedEntityId"], user["Id"]) == 0
                     && (!t.ContainsKey("StartDate") || t["StartDate"] == null || SoqlQuery.Compare(t["StartDate"], Now()) <= 0)
                     && t.ContainsKey("ExpirationDate") && SoqlQuery.Compare(t["ExpirationDate"], Now()) > 0);
-                if (flag == null) return;
+                if (flag == null) return null;
                 var debugLevel = Org.Find(flag["DebugLevelId"] as string) ?? new Dictionary<string, object>();
-                var body = AnonymousDebugLog(code, null, -1, -1, DebugLevelCategories.Where(c => debugLevel.ContainsKey(c.Key)).Select(c => c.Value + "," + debugLevel[c.Key]), user);
+                var body = debugLog(DebugLevelCategories.Where(c => debugLevel.ContainsKey(c.Key)).Select(c => c.Value + "," + debugLevel[c.Key]).ToList());
                 var log = NewRecord("ApexLog", user, Now());
                 log["LogUserId"] = user["Id"];
                 log["Application"] = "Unknown";
@@ -148,6 +149,7 @@ namespace SalesforceOrg
                 log["Status"] = "Success";
                 log["LogLength"] = Encoding.UTF8.GetByteCount(body);
                 log["LogBody"] = body;
+                return (string)log["Id"];
             }
         }
 

@@ -10,6 +10,8 @@
 //   classes, action IS_TEST tells whether the class of classid is one;
 // - the tooling REST call runTestsAsynchronous: it records an AsyncApexJob, an ApexTestRunResult, one
 //   ApexTestQueueItem per class queued and one ApexTestResult per test method run, completed at once;
+//   where the user has an active trace flag, also a debug log of each class run (an ApexLog, as
+//   ApexSoap.Anonymous.cs keeps one), which the class's ApexTestResults name in ApexLogId;
 // - the metadata API's deploy and checkDeployStatus as a synchronous test run uses them (a deploy that
 //   names tests in runTests, handed here by MetadataSoap.cs): the result per test method, the coverage of
 //   the ApexCodeCoverage records of the test classes run, and, where the deploy carried a DebuggingHeader,
@@ -278,6 +280,7 @@ namespace SalesforceOrg
                         continue;
                     }
                     var outcomes = RunTestClass(item.Key, item.Value);
+                    var logId = RecordTracedLog(user, "ApexTestHandler", levels => DebugLog(levels, user, outcomes, new List<string>()));
                     foreach (var outcome in outcomes)
                     {
                         var result = NewRecord("ApexTestResult", user, now);
@@ -291,6 +294,7 @@ namespace SalesforceOrg
                         result["ApexTestRunResultId"] = run["Id"];
                         result["TestTimestamp"] = now;
                         result["RunTime"] = outcome.RunTime;
+                        result["ApexLogId"] = logId;
                         time += outcome.RunTime;
                     }
                     var passed = outcomes.Count(o => o.Passed);

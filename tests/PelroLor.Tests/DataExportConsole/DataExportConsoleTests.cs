@@ -29,8 +29,10 @@ namespace PelroLor.Tests.DataExportConsole
         File.Copy(file, Path.Combine(_programFolder, Path.GetFileName(file)));
       }
       var config = File.ReadAllText(Path.Combine(OrgStandIn.RepositoryRoot(), "004_DataExportConsole", "App.config"));
-      // A second connection string, whose password the org refuses.
+      // More connection strings: a password and a refresh token that the org refuses, and an address where nothing listens.
       config = config.Replace("</connectionStrings>", "<add name=\"WrongPassword\" connectionString=\"G4S:User=admin@standin.example;Password=wrong;Environment=http://127.0.0.1:18555\" /></connectionStrings>");
+      config = config.Replace("</connectionStrings>", "<add name=\"WrongRefreshToken\" connectionString=\"G4S:TypeID=OAuth;RefreshToken=5Aep861StandinNoneRefresh0009;Environment=http://127.0.0.1:18555\" /></connectionStrings>");
+      config = config.Replace("</connectionStrings>", "<add name=\"NoOrg\" connectionString=\"G4S:TypeID=OAuth;RefreshToken=5Aep861StandinAdaRefresh0001;Environment=http://127.0.0.1:1\" /></connectionStrings>");
       File.WriteAllText(Path.Combine(_programFolder, "PelroLor.G4S.DataExportConsole.exe.config"), config.Replace("http://127.0.0.1:18555", _org.Url));
     }
 
@@ -102,6 +104,16 @@ namespace PelroLor.Tests.DataExportConsole
       Assert.Contains("INVALID_LOGIN", output);
       Assert.Equal((int)ExitCode.AuthenticationFailed, Run(out output, "/c:WrongPassword", _saveFolder));
       Assert.Contains("INVALID_LOGIN", output);
+      Assert.False(Directory.Exists(_saveFolder));
+    }
+
+    [Fact]
+    public void RefreshTokenTheOrgRefusesEndsWithAuthenticationFailedAndAnOrgNotReachedWithWebException()
+    {
+      string output;
+      Assert.Equal((int)ExitCode.AuthenticationFailed, Run(out output, "/c:WrongRefreshToken", _saveFolder));
+      Assert.Contains("(400) Bad Request", output);
+      Assert.Equal((int)ExitCode.WebException, Run(out output, "/c:NoOrg", _saveFolder));
       Assert.False(Directory.Exists(_saveFolder));
     }
 

@@ -160,6 +160,17 @@ namespace PelroLor.Tests.Explorer
       var failed = Save(apex);
       Assert.Contains("Save Failed", failed);
       Assert.DoesNotContain("1;{", (string)record["Body"]);
+
+      // The coverage drop-down: a test method picked shows its own lines' figures, and after Load
+      // of another class by its name it lists that class's methods only.
+      var methods = ExplorerSession.Field<ToolStripDropDownButton>(apex, "cmbTestMethods");
+      var figures = ExplorerSession.Field<ToolStripStatusLabel>(apex, "lblCodecoveragePercentage");
+      LoadAndPick(apex, "InvoiceService", "All Classes...", "InvoiceServiceTest.createsInvoice - 9/9");
+      Assert.Equal("9/0/9 (100%) ", figures.Text);
+      LoadAndPick(apex, "InvoiceCalculator", "All Classes...");
+      Assert.Equal(new[] { "All Classes...", "InvoiceServiceTest.createsInvoice - 5/11", "InvoiceCalculatorTest.totalsTheAmounts - 5/11", "InvoiceCalculatorTest.appliesNoDefaultsToAnEmptyList - 3/11" }, methods.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+      LoadAndPick(apex, null, "InvoiceCalculatorTest.appliesNoDefaultsToAnEmptyList - 3/11");
+      Assert.StartsWith("3/8/11 (27.27", figures.Text);
     }
 
     [Fact]
@@ -300,6 +311,31 @@ namespace PelroLor.Tests.Explorer
         main.TabPages.Add(tab);
       main.SelectedTab = tab;
       Application.DoEvents();
+    }
+
+    /// <summary>
+    /// Types a class's name and clicks Load, waiting for its coverage (a null name loads none);
+    /// then picks each item from the coverage drop-down, waiting for it to list the methods.
+    /// </summary>
+    private static void LoadAndPick(ApexControl apex, string className, params string[] items)
+    {
+      var methods = ExplorerSession.Field<ToolStripDropDownButton>(apex, "cmbTestMethods");
+      var figures = ExplorerSession.Field<ToolStripStatusLabel>(apex, "lblCodecoveragePercentage");
+      if (className != null)
+      {
+        figures.Text = string.Empty;
+        ExplorerSession.Field<ToolStripTextBox>(apex, "toolClassName").Text = className;
+        ExplorerSession.Field<ToolStripButton>(apex, "btnRefresh").PerformClick();
+        Assert.True(ExplorerSession.WaitFor(() => figures.Text.EndsWith("Aggregate")));
+      }
+      foreach (var text in items)
+      {
+        methods.ShowDropDown();
+        var item = methods.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == text);
+        item.Select();
+        item.PerformClick();
+        Assert.True(ExplorerSession.WaitFor(() => methods.DropDownItems.Count > 1));
+      }
     }
 
     /// <summary>Clicks the editor's save and waits for its background save to end; the status text.</summary>

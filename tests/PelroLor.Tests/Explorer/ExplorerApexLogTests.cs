@@ -147,7 +147,7 @@ namespace PelroLor.Tests.Explorer
       var content = LogControl.LogContentControl;
       var file = Path.GetTempFileName();
       var empty = Path.GetTempFileName();
-      File.Copy(Path.Combine(OrgStandIn.RepositoryRoot(), "stubs", "SalesforceOrg", "data", "logs", "07L5S000000Log1UAC.log"), file, true);
+      File.WriteAllText(file, File.ReadAllText(Path.Combine(OrgStandIn.RepositoryRoot(), "stubs", "SalesforceOrg", "data", "logs", "07L5S000000Log1UAC.log")).Replace("VISUALFORCE,INFO", "VISUALFORCE,FINER"));
       try
       {
         ShowParsedViews(content, false);
@@ -165,6 +165,7 @@ namespace PelroLor.Tests.Explorer
         Assert.StartsWith("APEX_CODE:", ExplorerSession.Field<Label>(levels, "lblError").Text);
         Assert.Equal(System.Drawing.Color.Blue, ExplorerSession.Field<Label>(levels, "lblError").BackColor);
         Assert.Equal(System.Drawing.Color.Yellow, ExplorerSession.Field<Label>(levels, "lblDebug").BackColor);
+        Assert.StartsWith("Log Level: Finer", ExplorerSession.Field<ToolTip>(levels, "toolTip1").GetToolTip(ExplorerSession.Field<Label>(levels, "lblFinest")));
 
         // The View menu stays clear of the levels beside it.
         var strip = ExplorerSession.Field<StatusStrip>(content, "statusStrip");
@@ -181,6 +182,19 @@ namespace PelroLor.Tests.Explorer
         ViewMenu(content, "Outline");
         var unitsGrid = ExplorerSession.Field<DataGridView>(ExplorerSession.Field<PelroLor.S4S.Diagnostics.Controls.ApexLogs.ExecutedUnits.ExecutedUnitsControl>(content, "executedUnitsControl1"), "dataGridView");
         Assert.True(ExplorerSession.WaitFor(() => unitsGrid.Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value).Contains("InvoiceService")))));
+        // Opened after the timeline, on a new load each, the tree and the outline fill their panel as
+        // the splitter beside it moves (and back).
+        var split = ExplorerSession.Field<SplitContainer>(content, "splitContainerExtension");
+        foreach (var pane in new[] { "TreeView", "Outline" })
+        {
+          ShowParsedViews(content, false);
+          using (AnswerFileDialog(file)) open.PerformClick();
+          ViewMenu(content, "View");
+          Assert.True(ExplorerSession.WaitFor(() => bar.Bookmarks.Count > 0));
+          ViewMenu(content, pane);
+          split.SplitterDistance += pane == "TreeView" ? 30 : -30;
+          Assert.Equal(split.Panel1.ClientSize.Width, (pane == "TreeView" ? (Control)tree : unitsGrid).Width);
+        }
 
         // An empty file leaves the view empty.
         using (AnswerFileDialog(empty)) open.PerformClick();

@@ -34,6 +34,12 @@ namespace PelroLor.Tests.Explorer
       var queued = ExplorerSession.Field<ApexTestAsynchronousResults>(explorer.Form, "apexTestAsynchronousResults");
       Assert.Equal("Run Checked Tests", CloseDialogDuring(() => ExplorerSession.Call(queued, "RunCheckedTestClasses")));
 
+      // Set up Apex logging gives the user a trace flag, so the run queued next records its log.
+      var org = explorer.Org.Server.Org;
+      var results = ExplorerSession.Field<TextBox>(queued, "txtStatusMessage");
+      ExplorerSession.Field<ToolStripButton>(queued, "tsbSetupLogging").PerformClick();
+      Assert.True(ExplorerSession.WaitFor(() => results.Text.StartsWith("Apex logging set up: ")));
+
       ExplorerSession.Call(testClasses, "EnqueueSelectedTests", null, EventArgs.Empty);
       var items = ExplorerSession.Field<ApexTestQueueItemControl>(queued, "apexTestQueueItemControl");
       var message = ExplorerSession.Field<TextBox>(items, "txtSelectionMessage");
@@ -58,10 +64,20 @@ namespace PelroLor.Tests.Explorer
         Assert.True(item.Placement == ToolStripItemPlacement.Main ? onScreen(item) : item.Placement == ToolStripItemPlacement.Overflow && onScreen(strip.OverflowButton), button);
       }
       ExplorerSession.Field<ToolStripButton>(queued, "tsbMethodResults").PerformClick();
-      var results = ExplorerSession.Field<TextBox>(queued, "txtStatusMessage");
       ExplorerSession.WaitFor(() => results.Text.Contains("InvoiceCalculatorTest:draftInvoicesCountAsPaid:Fail"), 60);
       var center = results.PointToScreen(new System.Drawing.Point(results.Width / 2, results.Height / 2));
       Assert.Same(results, ControlAt(explorer.Form, center));
+
+      // Show Log opens the run's log in the log viewer, with no offer to set up logging.
+      var content = explorer.Form.ApexLogControlInstance.LogContentControl;
+      content.Clear();
+      Assert.Equal(string.Empty, explorer.CloseDialogs(() => { ExplorerSession.Field<ToolStripButton>(queued, "tsbShowApexLog").PerformClick(); ExplorerSession.WaitFor(() => content.ApexLogId != null, 60); }));
+      lock (org)
+      {
+        Assert.Contains(org.Records["ApexTestResult"], r => (string)r["AsyncApexJobId"] == jobId && (string)r["ApexLogId"] == content.ApexLogId.CaseSafeID);
+        org.Records["TraceFlag"].RemoveAll(t => (string)t["TracedEntityId"] == "0055S000000Adm1QAC");
+        org.Records["ApexLog"].RemoveAll(l => l.ContainsKey("LogBody"));
+      }
 
       var synchronous = ExplorerSession.Field<ApexSynchronousTestsControl>(explorer.Form, "testSuites");
       ExplorerSession.Call(testClasses, "RunSelectedTestsSynchronously", null, EventArgs.Empty);

@@ -254,7 +254,9 @@ namespace PelroLor.G4S.DataExportConsole
                         session = new SalesforceSession(loginDetailsConnectionStringName, credentials, true, true);
                     }
                 }
-                catch (System.Net.WebException wex)
+                // Only an org that gave no answer is a WebException exit; one that answered (a
+                // refused refresh token is a 400) is a failed login.
+                catch (System.Net.WebException wex) when (wex.Response == null)
                 {
                     Logging.Error(typeof(Program), "Web Exception.", wex);
                     Environment.Exit((int)ExitCode.WebException);

@@ -97,8 +97,8 @@ public class ApexControl : SalesforceUserControl
     }
     private static ApexTriggerService _apexTriggerServiceStatic;
     /// <summary>
-    /// Shared across instances through the _codeCoverage property. Reload clears it, and the method
-    /// drop-down reuses it instead of querying again.
+    /// Shared across instances through the _codeCoverage property. Reload and Load clear it, and the
+    /// method drop-down reuses it instead of querying again.
     /// </summary>
     private static List<ApexCodeCoverage> _codeCoverageStatic;
 
@@ -683,7 +683,7 @@ public class ApexControl : SalesforceUserControl
             {
                 cmbTestMethods.DropDownItems.Add($"{apexCodeCoverage.ClassAndTestMethodName} - {apexCodeCoverage.FormattedLinesCoverage}");
 
-                if (methodType == ALL_CLASSES || apexCodeCoverage.TestMethodName == methodType)
+                if (methodType == ALL_CLASSES || apexCodeCoverage.ClassAndTestMethodName == methodType)
                 {
                     cmbTestMethods.Text = methodType;
 
@@ -971,6 +971,7 @@ public class ApexControl : SalesforceUserControl
     private void LoadScriptFromToolClassName()
     {
         this.separator5.Visible = false;
+        _codeCoverage = null;
         var input = toolClassName.Text.Trim();
         Id entityId = null;
 
@@ -1015,7 +1016,8 @@ public class ApexControl : SalesforceUserControl
             {
                 if (((ToolStripItem)item).Selected)
                 {
-                    method = ((ToolStripItem)item).Text;
+                    // The item reads "Class.method - covered/total"; the name before " - " is kept.
+                    method = ((ToolStripItem)item).Text.Split(new[] { " - " }, StringSplitOptions.None)[0];
                 }
             }
 

@@ -600,8 +600,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     apexLogTimelineControl.Enabled = false;
                     apexLogTreeViewUserControl.Enabled = false;
                     executedUnitsUsageControl.Enabled = false;
-                    // Layout stays suspended until the completion handler resumes it, and only for
-                    // views still checked at that point.
+                    // Layout stays suspended until the completion handler resumes it.
                     apexLogTimelineControl.SuspendLayout();
                     apexLogTreeViewUserControl.SuspendLayout();
                     executedUnitsUsageControl.SuspendLayout();
@@ -646,10 +645,12 @@ namespace PelroLor.S4S.Diagnostics.Controls
                             Logging.Error(this, args.Error?.StackTrace);
                         }
 
+                        apexLogTimelineControl.ResumeLayout();
+                        apexLogTreeViewUserControl.ResumeLayout();
+                        executedUnitsUsageControl.ResumeLayout();
                         if (showTimelineToolStripButton.Checked)
                         {
                             apexLogTimelineControl.Enabled = true;
-                            apexLogTimelineControl.ResumeLayout();
                             apexLogTimelineControl.LoadFromDataTable(Model);
                         }
 
@@ -657,14 +658,12 @@ namespace PelroLor.S4S.Diagnostics.Controls
                         {
                             apexLogTreeViewUserControl.Enabled = true;
                             apexLogTreeViewUserControl.SetApexLog(Model);
-                            apexLogTreeViewUserControl.ResumeLayout();
                         }
                         
                         if (showExecutedUnitsToolStripButton.Checked)
                         {
                             executedUnitsUsageControl.Enabled = true;
                             executedUnitsUsageControl.SetApexLog(Model);
-                            executedUnitsUsageControl.ResumeLayout();
                         }
                     };
                     _backgroundCustomFilter.RunWorkerAsync();

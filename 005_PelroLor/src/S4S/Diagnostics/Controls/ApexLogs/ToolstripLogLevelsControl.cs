@@ -259,8 +259,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexLogs
         private static bool TryParseLogCategoryLevel(string levelFromLog, out LogCategoryLevel lev)
         {
             // The enum name is tried first. The lower-case switch below is a fallback for
-            // spellings the helper rejects. "finer" has no case, so it resolves only through the
-            // helper.
+            // spellings the helper rejects.
             if (EnumHelper<LogCategoryLevel>.TryParse(levelFromLog, out lev))
             {
                 return true;
@@ -292,6 +291,11 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexLogs
                 case "fine":
                     {
                         lev = LogCategoryLevel.Fine;
+                        return true;
+                    }
+                case "finer":
+                    {
+                        lev = LogCategoryLevel.Finer;
                         return true;
                     }
                 case "finest":
