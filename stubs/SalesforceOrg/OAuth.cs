@@ -17,7 +17,6 @@ using System.Collections.Specialized;
 using System.Globalization;
 using System.Linq;
 using System.Net;
-using System.Security.Cryptography;
 using System.Text;
 using System.Web;
 using System.Web.Script.Serialization;
@@ -67,19 +66,10 @@ namespace SalesforceOrg
                 return;
             }
             var id = BaseUrl + "/id/" + Org.OrganizationId + "/" + user["Id"];
-            var issuedAt = ((long)(DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds).ToString(CultureInfo.InvariantCulture);
             var answer = new Dictionary<string, object>
             {
-                { "access_token", NewSession((string)user["Id"]) }, { "scope", "api" }, { "instance_url", BaseUrl }, { "id", id }, { "token_type", "Bearer" }, { "issued_at", issuedAt }
+                { "access_token", NewSession((string)user["Id"]) }, { "scope", "api" }, { "instance_url", BaseUrl }, { "id", id }, { "token_type", "Bearer" }
             };
-            if (parameters["grant_type"] == "refresh_token")
-            {
-                // The refresh token flow signs the identity URL and time with the client secret.
-                using (var hmac = new HMACSHA256(Encoding.UTF8.GetBytes(parameters["client_secret"] ?? "")))
-                {
-                    answer["signature"] = Convert.ToBase64String(hmac.ComputeHash(Encoding.UTF8.GetBytes(id + issuedAt)));
-                }
-            }
             SendOAuth(context, parameters, 200, answer);
         }
 

@@ -57,11 +57,11 @@ namespace PelroLor.Tests.Explorer
       try
       {
         editor.Text = "System.debug('kept in the workspace');";
-        CloseDialogs(() => ExplorerSession.Field<ToolStripMenuItem>(window, "btnIdeWorkspaceSave").PerformClick(), file);
+        explorer.CloseDialogs(() => ExplorerSession.Field<ToolStripMenuItem>(window, "btnIdeWorkspaceSave").PerformClick(), file);
         Assert.Equal(editor.Text, File.ReadAllText(file));
 
         editor.Text = string.Empty;
-        CloseDialogs(() => ExplorerSession.Field<ToolStripButton>(window, "toolStripButtonOpen").PerformClick(), file);
+        explorer.CloseDialogs(() => ExplorerSession.Field<ToolStripButton>(window, "toolStripButtonOpen").PerformClick(), file);
         Assert.Equal("System.debug('kept in the workspace');", editor.Text);
       }
       finally
@@ -80,7 +80,7 @@ namespace PelroLor.Tests.Explorer
 
       ExplorerSession.Field<ToolStripTextBox>(results, "txtEntityName").Text = "InvoiceNope";
       ExplorerSession.Field<ToolStripTextBox>(results, "txtLine").Text = "7";
-      var dialog = CloseDialogs(() => ExplorerSession.Call(results, "tsbSetAction_Click", null, EventArgs.Empty));
+      var dialog = explorer.CloseDialogs(() => ExplorerSession.Call(results, "tsbSetAction_Click", null, EventArgs.Empty));
       Assert.Contains("No class or trigger is named InvoiceNope", dialog);
 
       ExplorerSession.Field<ToolStripTextBox>(results, "txtEntityName").Text = "InvoiceService";
@@ -186,7 +186,7 @@ namespace PelroLor.Tests.Explorer
       try
       {
         var saved = string.Empty;
-        CloseDialogs(() => saved = Save(apex));
+        explorer.CloseDialogs(() => saved = Save(apex));
         Assert.Contains("Deploy complete", saved);
         var record = classes.Single(r => (string)r["Name"] == "HandMadeGreeter");
         Assert.Equal(ExplorerSalesforceSessionSingleton.SessionInstance.ApiVersion, Convert.ToDouble(record["ApiVersion"], CultureInfo.InvariantCulture));
@@ -209,13 +209,13 @@ namespace PelroLor.Tests.Explorer
       {
         var notes = Path.Combine(folder, "notes.wsdl");
         File.WriteAllText(notes, "<html><body>no WSDL</body></html>");
-        var dialog = CloseDialogs(() => ExplorerSession.Call(wsdl, "pnSelectFolder_Click", null, EventArgs.Empty), notes);
+        var dialog = explorer.CloseDialogs(() => ExplorerSession.Call(wsdl, "pnSelectFolder_Click", null, EventArgs.Empty), notes);
         Assert.Contains("Please check the WSDL errors", dialog);
         Assert.Equal(WsdlParsing.Mode.SelectWsdl, wsdl.CurrentMode);
 
         var invoices = Path.Combine(folder, "invoices.wsdl");
         File.WriteAllText(invoices, InvoicesWsdl);
-        CloseDialogs(() => ExplorerSession.Call(wsdl, "pnSelectFolder_Click", null, EventArgs.Empty), invoices);
+        explorer.CloseDialogs(() => ExplorerSession.Call(wsdl, "pnSelectFolder_Click", null, EventArgs.Empty), invoices);
         var namespaces = ExplorerSession.Field<DataGridView>(wsdl, "gridNamespaceToClassName");
         Assert.Equal("http://example.org/invoices", namespaces.Rows[0].Cells[0].Value);
 
@@ -238,7 +238,7 @@ namespace PelroLor.Tests.Explorer
         Assert.Contains("static exampleOrgInvoices.InvoicePort testObject = new exampleOrgInvoices.InvoicePort();", test);
 
         // Deploy all: the classes are created in the org with the session's API version.
-        CloseDialogs(() =>
+        explorer.CloseDialogs(() =>
         {
           ExplorerSession.Call(generated, "BtnGenerateClass_Click", ExplorerSession.Field<ToolStripButton>(generated, "tsbDeployApex"), EventArgs.Empty);
           Assert.True(ExplorerSession.WaitFor(() => !generated.Busy));
@@ -283,12 +283,12 @@ namespace PelroLor.Tests.Explorer
         Assert.Contains("Invoice__c", listed);
 
         // A save path that is no folder yet is refused.
-        var dialog = CloseDialogs(() => ExplorerSession.Call(t4, "generateClasses_btn_Click", generate, EventArgs.Empty));
+        var dialog = explorer.CloseDialogs(() => ExplorerSession.Call(t4, "generateClasses_btn_Click", generate, EventArgs.Empty));
         Assert.Contains("The folder does not exist", dialog);
         Assert.False(Directory.Exists(folder));
 
         Directory.CreateDirectory(folder);
-        dialog = CloseDialogs(() => ExplorerSession.Call(t4, "generateClasses_btn_Click", generate, EventArgs.Empty));
+        dialog = explorer.CloseDialogs(() => ExplorerSession.Call(t4, "generateClasses_btn_Click", generate, EventArgs.Empty));
         Assert.Contains("successfully generated", dialog);
         Assert.Equal(listed.Select(n => n + ".cs").OrderBy(n => n), Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n));
         var invoice = File.ReadAllText(Path.Combine(folder, "Invoice__c.cs"));
@@ -347,55 +347,6 @@ namespace PelroLor.Tests.Explorer
       ExplorerSession.Call(apex, "ApexSave_Click", save, EventArgs.Empty);
       Assert.True(ExplorerSession.WaitFor(() => save.Enabled));
       return status.Text;
-    }
-
-    /// <summary>
-    /// Runs an action that shows modal dialogs and closes each as it opens; a file dialog is given
-    /// the file to open or save instead. The text of the dialogs closed.
-    /// </summary>
-    private string CloseDialogs(Action action, string fileToOpen = null)
-    {
-      var text = string.Empty;
-      var timer = new Timer { Interval = 100 };
-      timer.Tick += (s, e) =>
-      {
-        foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f != explorer.Form && (f.Modal || f.Visible)).ToList())
-        {
-          var fileName = Controls(dialog).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
-          var open = Controls(dialog).OfType<Button>().FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
-          if (fileToOpen != null && fileName != null && open != null)
-          {
-            fileName.Text = fileToOpen;
-            open.PerformClick();
-            continue;
-          }
-          text += dialog.Text + "\n" + string.Join("\n", dialog.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-            .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(dialog) as string)) + "\n";
-          dialog.Close();
-        }
-      };
-      timer.Start();
-      try
-      {
-        action();
-        Application.DoEvents();
-      }
-      finally
-      {
-        timer.Stop();
-        timer.Dispose();
-      }
-      return text;
-    }
-
-    private static System.Collections.Generic.IEnumerable<Control> Controls(Control parent)
-    {
-      foreach (Control child in parent.Controls)
-      {
-        yield return child;
-        foreach (var grandChild in Controls(child))
-          yield return grandChild;
-      }
     }
 
     private const string InvoicesWsdl = @"<?xml version=""1.0"" encoding=""UTF-8""?>

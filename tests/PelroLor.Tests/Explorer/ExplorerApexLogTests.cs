@@ -90,7 +90,7 @@ namespace PelroLor.Tests.Explorer
       {
         foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
         {
-          var controls = Descendants(form).ToList();
+          var controls = ExplorerSession.Descendants(form).ToList();
           var name = controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
           var open = controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Open");
           if (name == null || open == null) continue;
@@ -101,15 +101,6 @@ namespace PelroLor.Tests.Explorer
       };
       timer.Start();
       return timer;
-    }
-
-    private static IEnumerable<Control> Descendants(Control parent)
-    {
-      foreach (Control child in parent.Controls)
-      {
-        yield return child;
-        foreach (var grandChild in Descendants(child)) yield return grandChild;
-      }
     }
 
     /// <summary>Shows or hides the tree, the timeline and the executed units of a log view, as its buttons do.</summary>

@@ -91,8 +91,11 @@ namespace PelroLor.Tests.Explorer
       return condition();
     }
 
-    /// <summary>Runs an action that shows modal dialogs, closing each as it opens; the text of the dialogs.</summary>
-    public string CloseDialogs(Action action)
+    /// <summary>
+    /// Runs an action that shows modal dialogs and closes each as it opens; a file dialog is given
+    /// the file to open or save instead. The text of the dialogs closed.
+    /// </summary>
+    public string CloseDialogs(Action action, string fileToOpen = null)
     {
       var text = string.Empty;
       var timer = new Timer { Interval = 100 };
@@ -100,6 +103,14 @@ namespace PelroLor.Tests.Explorer
       {
         foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Modal).ToList())
         {
+          var fileName = Descendants(dialog).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+          var open = Descendants(dialog).OfType<Button>().FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
+          if (fileToOpen != null && fileName != null && open != null)
+          {
+            fileName.Text = fileToOpen;
+            open.PerformClick();
+            continue;
+          }
           text += dialog.Text + "\n" + string.Join("\n", dialog.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
             .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(dialog) as string)) + "\n";
           dialog.Close();
@@ -117,6 +128,16 @@ namespace PelroLor.Tests.Explorer
         timer.Dispose();
       }
       return text;
+    }
+
+    /// <summary>A control's children, theirs and so on.</summary>
+    public static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
+    {
+      foreach (Control child in parent.Controls)
+      {
+        yield return child;
+        foreach (var grandChild in Descendants(child)) yield return grandChild;
+      }
     }
 
     /// <summary>Waits for work the form runs in the background, keeping its messages flowing.</summary>
