@@ -225,6 +225,10 @@ namespace PelroLor.SFDC.Tooling.Deployment
                     {
                         s = file.Name.Replace(k, string.Empty);
                         System.Collections.Generic.Dictionary<string, IMetadataEntity> d = bodyHashes[k];
+                        if (d == null)
+                        {
+                            continue;
+                        }
 
                         // Classes may be listed under a namespace-qualified name. That key is used
                         // when present, so with namespace "ns", Foo.cls looks up "ns.Foo" before
