@@ -98,6 +98,10 @@ namespace PelroLor.SFDC.Tooling.MetadataDependency
                     countAttr.@for = edgeAttributeIdsMap["count"].id;
 
                     var edgeAttributes = GraphAttributesForEdge(edge, edgeAttributeIdsMap);
+                    if (!edgeAttributes.attvalue.Any(a => a.@for == countAttr.@for))
+                    {
+                        edgeAttributes.attvalue = edgeAttributes.attvalue.Concat(new[] { countAttr }).ToArray();
+                    }
                     edgeContent.Items = new object[] { edgeAttributes };
                     edges.Add(edgeContent);
                 }
@@ -152,7 +156,7 @@ namespace PelroLor.SFDC.Tooling.MetadataDependency
 
             foreach (Node node in graph.Nodes)
             {
-                gotFormat.AppendFormat("  \"{0}\" [label=\"{1}\" type={2}]", node.MetadataComponentId, node.Name, node.Type);
+                gotFormat.AppendFormat("  \"{0}\" [label=\"{1}\" type={2}]", node.Key, node.Name, node.Type);
                 gotFormat.AppendLine();
             }
 
