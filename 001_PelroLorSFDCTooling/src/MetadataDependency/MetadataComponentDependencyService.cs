@@ -164,13 +164,13 @@ namespace PelroLor.SFDC.Tooling.MetadataDependency
         private static void AugmentMetadataGraph(ToolingServiceWrapper toolingService, Graph graph, bool existingNodesOnly)
         {
             var qr = toolingService.query("Select Id, DeveloperName, NamespacePrefix, CreatedDate from CustomObject");
-            ConvertToGraph(qr, graph, toolingService);
+            ConvertAllPagesToGraph(qr, graph, toolingService);
 
             var customField = toolingService.query("Select Id, DeveloperName, NamespacePrefix, TableEnumOrId, CreatedDate from CustomField");
-            ConvertToGraph(customField, graph, toolingService);
+            ConvertAllPagesToGraph(customField, graph, toolingService);
 
             var apexPage = toolingService.query("Select Id, Name, NamespacePrefix, ApiVersion, ControllerKey, CreatedDate from ApexPage");
-            ConvertToGraph(apexPage, graph, toolingService);
+            ConvertAllPagesToGraph(apexPage, graph, toolingService);
 
             var apexClassQuery = new SoqlQuery("Select Id,NamespacePrefix,Name,ApiVersion,Status,IsValid,BodyCrc,LengthWithoutComments,ManageableState,SymbolTable,CreatedDate from ApexClass");
             // When true, only classes already present as nodes are fetched again. The ids go into
@@ -187,38 +187,48 @@ namespace PelroLor.SFDC.Tooling.MetadataDependency
                 apexClassQuery.AddWhereClauseFilter(string.Format("Id in ('{0}')", string.Join<Id>("','", apexClassIds)));
             }
             var apexClass = toolingService.query(apexClassQuery.Query);
-            ConvertToGraph(apexClass, graph, toolingService);
+            ConvertAllPagesToGraph(apexClass, graph, toolingService);
 
             var apexTrigger = toolingService.query("Select Id,NamespacePrefix,Name,ApiVersion,Status,IsValid,BodyCrc,LengthWithoutComments,ManageableState,EntityDefinitionId,CreatedDate,UsageAfterDelete,UsageAfterInsert,UsageAfterUndelete,UsageAfterUpdate,UsageBeforeDelete,UsageBeforeInsert,UsageBeforeUpdate,UsageIsBulk from ApexTrigger");
-            ConvertToGraph(apexTrigger, graph, toolingService);
+            ConvertAllPagesToGraph(apexTrigger, graph, toolingService);
         
             var auraDefinitionBundle = toolingService.query("Select Id,NamespacePrefix,DeveloperName,ApiVersion,CreatedDate from AuraDefinitionBundle");
-            ConvertToGraph(auraDefinitionBundle, graph, toolingService);
+            ConvertAllPagesToGraph(auraDefinitionBundle, graph, toolingService);
 
             var auraDefinition = toolingService.query("Select Id,AuraDefinitionBundleId,DefType,Format,CreatedDate from AuraDefinition");
-            ConvertToGraph(auraDefinition, graph, toolingService);
+            ConvertAllPagesToGraph(auraDefinition, graph, toolingService);
 
             var flexiPage = toolingService.query("Select Id,DeveloperName,EntityDefinitionId,MasterLabel,NamespacePrefix,Type,CreatedDate from FlexiPage");
-            ConvertToGraph(flexiPage, graph, toolingService);
+            ConvertAllPagesToGraph(flexiPage, graph, toolingService);
 
             var layout = toolingService.query("Select Id,EntityDefinitionId,LayoutType,Name,NamespacePrefix,TableEnumOrId,CreatedDate from Layout");
-            ConvertToGraph(layout, graph, toolingService);
+            ConvertAllPagesToGraph(layout, graph, toolingService);
 
             var weblink = toolingService.query("Select Id,EntityDefinitionId,LinkType,MasterLabel,Name,NamespacePrefix,CreatedDate from WebLink");
-            ConvertToGraph(weblink, graph, toolingService);
+            ConvertAllPagesToGraph(weblink, graph, toolingService);
 
             var flow = toolingService.query("Select Id,DefinitionId,MasterLabel,ProcessType,VersionNumber,CreatedDate from Flow");
-            ConvertToGraph(flow, graph, toolingService);
+            ConvertAllPagesToGraph(flow, graph, toolingService);
 
             var customtab = toolingService.query("Select Id,DeveloperName,MasterLabel,NamespacePrefix,Type,ContentId,CreatedDate from CustomTab");
-            ConvertToGraph(customtab, graph, toolingService);
+            ConvertAllPagesToGraph(customtab, graph, toolingService);
 
             var codeCoverage = toolingService.query("SELECT Id, ApexClassOrTriggerId, ApexClassOrTrigger.Name, NumLinesCovered, NumLinesUncovered FROM ApexCodeCoverageAggregate WHERE ApexClassOrTriggerId != NULL AND ApexClassOrTrigger.Name != NULL AND(NumLinesCovered > 0 OR NumLinesUncovered > 0) AND NumLinesCovered != NULL AND NumLinesUncovered != NULL");
-            ConvertToGraph(codeCoverage, graph, toolingService);
+            ConvertAllPagesToGraph(codeCoverage, graph, toolingService);
+        }
+
+        private static void ConvertAllPagesToGraph(QueryResult qr, Graph graph, ToolingServiceWrapper toolingService)
+        {
+            ConvertToGraph(qr, graph, toolingService);
+            while (qr != null && !qr.done)
+            {
+                qr = toolingService.queryMore(qr.queryLocator);
+                ConvertToGraph(qr, graph, toolingService);
+            }
         }
 
         /// <summary>
-        /// Scans only the first page of dependency rows. It returns the id from the first row whose
+        /// Scans the dependency rows page by page. It returns the id from the first row whose
         /// source or referenced name matches exactly, checking the source name first. It returns
         /// null when nothing matches, when the text is empty, or when the type is unavailable.
         /// </summary>
@@ -233,19 +243,21 @@ namespace PelroLor.SFDC.Tooling.MetadataDependency
                 var soqlQuery = new SoqlQuery("Select Id,MetadataComponentId,MetadataComponentNamespace,MetadataComponentName,MetadataComponentType,RefMetadataComponentId,RefMetadataComponentNamespace,RefMetadataComponentName,RefMetadataComponentType from MetadataComponentDependency");
                 
                 //Query
-                var qr = tooling.query(soqlQuery.Query);
-                foreach (var item in qr.records)
+                for (var qr = tooling.query(soqlQuery.Query); qr != null; qr = qr.done ? null : tooling.queryMore(qr.queryLocator))
                 {
-                    if (item is MetadataComponentDependency)
+                    foreach (var item in qr.records)
                     {
-                        var mcd = (MetadataComponentDependency)item;
-                        if (mcd.MetadataComponentName == text)
+                        if (item is MetadataComponentDependency)
                         {
-                            return new Id(mcd.MetadataComponentId);
-                        }
-                        else if (mcd.RefMetadataComponentName == text)
-                        {
-                            return new Id(mcd.RefMetadataComponentId);
+                            var mcd = (MetadataComponentDependency)item;
+                            if (mcd.MetadataComponentName == text)
+                            {
+                                return new Id(mcd.MetadataComponentId);
+                            }
+                            else if (mcd.RefMetadataComponentName == text)
+                            {
+                                return new Id(mcd.RefMetadataComponentId);
+                            }
                         }
                     }
                 }
