@@ -97,6 +97,7 @@ namespace PelroLor.SFDC.Tooling.Sfdx
             var sw = new Stopwatch();
             sw.Start();
             process.Start();
+            var errorReader = process.StandardError.ReadToEndAsync();
 
 
             var output = new StringBuilder();
@@ -110,9 +111,9 @@ namespace PelroLor.SFDC.Tooling.Sfdx
             // Read any output remaining after the process has exited.
             output.Append(process.StandardOutput.ReadToEnd());
 
-            // Standard error is read only after standard output ends, so a process that fills the
-            // error pipe first can stall both sides.
-            string error = process.StandardError.ReadToEnd();
+            // Standard error is drained in the background while standard output is read, so
+            // neither pipe can fill up and stall the other.
+            string error = errorReader.Result;
 
             sw.Stop();
 
