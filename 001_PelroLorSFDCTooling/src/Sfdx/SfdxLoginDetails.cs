@@ -89,8 +89,8 @@ namespace PelroLor.SFDC.Tooling.Sfdx
                 OrgId = new Id(details.id);
             }
             
-            // A null token or empty instance address leaves both outputs unbuilt, yet true is
-            // still returned.
+            // A null token or empty instance address leaves both outputs unbuilt, and false is
+            // returned.
             if (sessionId != null && !string.IsNullOrEmpty(instanceUrl))
             {
                 // The trailing slash is added so the format below never joins the host and path
@@ -107,7 +107,7 @@ namespace PelroLor.SFDC.Tooling.Sfdx
                                               , SalesforceSession.MaximumApiVersion
                                               , OrgId);
             }
-            return true;
+            return sessionId != null && !string.IsNullOrEmpty(instanceUrl);
         }
     }
 }
