@@ -234,7 +234,8 @@ namespace PelroLor.G4S.Common.Cache
 
       while (cacheEnumerator.MoveNext())
       {
-        values.Add((T)cacheEnumerator.Value);
+        if (cacheEnumerator.Value is T)
+          values.Add((T)cacheEnumerator.Value);
       }
 
       return values;
@@ -411,6 +412,8 @@ namespace PelroLor.G4S.Common.Cache
 
       while (cacheEnumerator.MoveNext())
       {
+        if (!(cacheEnumerator.Value is T))
+          continue;
         string cachedKey = (string)cacheEnumerator.Key;
         // Keys from the enumerator always start with the prefix, so the prefix is stripped to get
         // the code Get expects.
