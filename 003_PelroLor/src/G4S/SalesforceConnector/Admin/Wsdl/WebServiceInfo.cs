@@ -131,7 +131,7 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.Wsdl
                     //Check to see if the Schemapath location is a local relative path
                     if (this.Url != null && !url.StartsWith("http"))
                     {
-                        string newSchemaLocation = this.Url.Scheme + "://" + this.Url.Host;
+                        string newSchemaLocation = this.Url.GetLeftPart(UriPartial.Authority);
                         for (int i = 0; i < Url.Segments.Length - 1; i++)
                         {
                             newSchemaLocation += Url.Segments[i];
@@ -540,7 +540,7 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.Wsdl
                     {
                         try
                         {
-                            importURIBuilder = new System.UriBuilder(location);
+                            importURIBuilder = this.Url != null ? new System.UriBuilder(new System.Uri(this.Url, location)) : new System.UriBuilder(location);
                         }
                         catch (System.UriFormatException ufe)
                         {
@@ -589,6 +589,10 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.Wsdl
             }
 
             //else treat it like a URL
+            if (uriBuilder.Uri.IsFile)
+            {
+                return System.Web.Services.Description.ServiceDescription.Read(uriBuilder.Uri.LocalPath);
+            }
 
             System.Net.HttpWebRequest webRequest = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(
                 uriBuilder.Uri);
@@ -827,15 +831,13 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.Wsdl
 
                     webMethodInfos.Add(webMethodInfo);
                 }
+            }
 
-                // This check sits inside the port type loop, so it runs after each port type that
-                // is not skipped. If the first such port type yields no document-style operation,
-                // the exception is thrown before later port types are looked at.
-                if (webMethodInfos.Count == 0)
-                {
-                    // we do not currently support the WSDLs of type Rpc
-                    throw new NotSupportedException("There are no Operations of Binding style 'Document' in the WSDL." + Environment.NewLine + "Review logs for further details.");
-                }
+            // This check runs once, after all port types have been looked at.
+            if (webMethodInfos.Count == 0)
+            {
+                // we do not currently support the WSDLs of type Rpc
+                throw new NotSupportedException("There are no Operations of Binding style 'Document' in the WSDL." + Environment.NewLine + "Review logs for further details.");
             }
         }
 
@@ -1354,13 +1356,14 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.Wsdl
         /// <returns></returns>
         private static XmlSchemaParticle GetParticle(XmlSchemaComplexType complexType)
         {
-            // Complex content is read as an extension, and only the particle the extension adds is
-            // returned; members of the base type are not included. Simple content yields the
+            // Complex content is read as an extension or a restriction, and only the particle it
+            // declares is returned; members of the base type are not included. Simple content yields the
             // type's own particle.
             var xsd = complexType.ContentModel as XmlSchemaComplexContent;
             if (xsd != null)
             {
-                return (xsd.Content as XmlSchemaComplexContentExtension).Particle;
+                var extension = xsd.Content as XmlSchemaComplexContentExtension;
+                return extension != null ? extension.Particle : ((XmlSchemaComplexContentRestriction)xsd.Content).Particle;
             }
             return complexType.Particle;
         }
