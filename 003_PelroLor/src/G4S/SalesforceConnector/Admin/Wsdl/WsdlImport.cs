@@ -80,10 +80,10 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.wsdl
                             // avoid them. Mapping order therefore decides which namespace keeps
                             // the plain name and which gets the altered one.
                             var classForInclude = WsdlToApexClass.ToUniqueClassName(schemaTargetNamespace.Values.ToList(), includeSchema.TargetNamespace);
-                            // Add throws ArgumentException if two imports or includes resolve to
-                            // the same target namespace. Unlike the top-level schema path below,
-                            // this path has no ContainsKey check.
-                            schemaTargetNamespace.Add(includeSchema.TargetNamespace, classForInclude);
+                            // A target namespace already mapped by an earlier import or include
+                            // keeps its first name.
+                            if (!schemaTargetNamespace.ContainsKey(includeSchema.TargetNamespace))
+                                schemaTargetNamespace.Add(includeSchema.TargetNamespace, classForInclude);
                             foundIncludeImport = true;
                         }
                     }
@@ -97,7 +97,8 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.wsdl
                         {
                             var includeSchema = webServiceInfo.GetXmlSchemaFromLocation(string.Empty, schemaLocation);
                             var classForInclude = WsdlToApexClass.ToUniqueClassName(schemaTargetNamespace.Values.ToList(), includeSchema.TargetNamespace);
-                            schemaTargetNamespace.Add(includeSchema.TargetNamespace, classForInclude);
+                            if (!schemaTargetNamespace.ContainsKey(includeSchema.TargetNamespace))
+                                schemaTargetNamespace.Add(includeSchema.TargetNamespace, classForInclude);
                             foundIncludeImport = true;
                         }
                     }
