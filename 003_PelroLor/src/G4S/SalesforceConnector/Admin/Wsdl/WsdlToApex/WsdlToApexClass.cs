@@ -596,7 +596,7 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.Wsdl.WsdlToApex
             {
                 // Headers are collected only for required methods, so headers used only by
                 // excluded methods get no member.
-                if (MethodsRequiredWithMethodType.ContainsKey(wsdlInfo.Name))
+                if (MethodsRequiredWithMethodType == null || MethodsRequiredWithMethodType.ContainsKey(wsdlInfo.Name))
                 {
                     foreach (SoapHeaderBinding soapHeader in wsdlInfo.InputHeaders)
                     {
@@ -2233,8 +2233,8 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.Wsdl.WsdlToApex
 
 
             // A header is added once per port class, however many methods use it. The check uses
-            // the element name, while the member is named after the part.
-            if (!serviceApexClass.ContainsMember(soapHeaderIdentifier))
+            // the part name, which is also the member name.
+            if (!serviceApexClass.ContainsMember(partName))
             {
                 //Parameter to hold the soap header binding and it's class
                 ApexMember headerClassParameter = new ApexMember();
@@ -2419,11 +2419,14 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.Wsdl.WsdlToApex
                 if (className != null)
                     break;
             }
-            foreach (XmlSchema schema in webServiceInfo.ImportedSchemas)
+            if (className == null)
             {
-                className = GetClassNameForSchema(parameterType, schema);
-                if (className != null)
-                    break;
+                foreach (XmlSchema schema in webServiceInfo.ImportedSchemas)
+                {
+                    className = GetClassNameForSchema(parameterType, schema);
+                    if (className != null)
+                        break;
+                }
             }
 
             if (!string.IsNullOrEmpty(className))
