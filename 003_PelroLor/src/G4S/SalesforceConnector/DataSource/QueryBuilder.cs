@@ -20,8 +20,8 @@ namespace PelroLor.G4S.SalesforceConnector.DataSource
          {
             StringBuilder filters = new StringBuilder();
 
-            // The first filter opens WHERE and the rest are joined with AND, each appended as
-            // given without parentheses.
+            // The first filter opens WHERE and the rest are joined with AND; when there is more
+            // than one filter, each is wrapped in parentheses.
             _filters.ForEach(filterValue =>
             {
                if (filters.Length == 0)
@@ -32,7 +32,7 @@ namespace PelroLor.G4S.SalesforceConnector.DataSource
                {
                   filters.Append(" AND ");
                }
-               filters.Append(filterValue);
+               filters.Append(_filters.Count > 1 ? "(" + filterValue + ")" : filterValue);
             });
 
             // Null and empty clause values both mean the clause is left out.
