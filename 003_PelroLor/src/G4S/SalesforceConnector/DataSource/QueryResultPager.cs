@@ -486,7 +486,7 @@ namespace PelroLor.G4S.SalesforceConnector.DataSource
 							records = records.ToArray(),
 							size = PreviousQueryResult.size,
 							queryLocator = null,
-							done = maximumRecordIndex == PreviousQueryResult.size
+							done = maximumRecordIndex >= PreviousQueryResult.size - 1
 						};
 		}
 
@@ -581,13 +581,14 @@ namespace PelroLor.G4S.SalesforceConnector.DataSource
 				// dotted path.
 				var internalFields = new InternalFields(record);
 				var name = filter.FieldName;
+				var currentEntity = new GenericSalesforceEntity(record);
 
 				// A dotted name such as A.B.Field walks one related entity per segment; a missing
 				// entity fails the record.
 				while (name.Contains('.'))
 				{
 					var nameToFind = name.Substring(0, name.IndexOf('.'));
-					var internalEntity = new GenericSalesforceEntity(record).GetInternalEntity<GenericSalesforceEntity>(nameToFind, nameToFind);
+					var internalEntity = currentEntity.GetInternalEntity<GenericSalesforceEntity>(nameToFind, nameToFind);
 					if (internalEntity == null)
 					{
 						return false;
@@ -595,6 +596,7 @@ namespace PelroLor.G4S.SalesforceConnector.DataSource
 
 					name = name.Substring(name.IndexOf('.') + 1);
 					internalFields = internalEntity.InternalFields;
+					currentEntity = internalEntity;
 				}
 
 				var salesforceField = new SalesforceServiceWrappers.SalesforceField(new SalesforcePartner.Field { type = filter.FilterType }, null);
