@@ -195,11 +195,22 @@ namespace PelroLor.G4S.SalesforceConnector.DataSource
         public bool RunQueryExists()
         {
             //flags the query to minimize the Query size and therefore lightweight.
+            int? previousLimit = SoqlLimit;
+            int? previousBatchSize = BatchSize;
             SoqlLimit = 2;
             // A limit and batch size of 2 keep the call small, since only whether size is above
             // zero matters.
             BatchSize = 2;
-            QueryResult r = RunQuery(new[] {"Id"}, SalesforceSession.RefreshSalesforceSchemaOnError);
+            QueryResult r;
+            try
+            {
+                r = RunQuery(new[] {"Id"}, SalesforceSession.RefreshSalesforceSchemaOnError);
+            }
+            finally
+            {
+                SoqlLimit = previousLimit;
+                BatchSize = previousBatchSize;
+            }
             // A null result counts as no rows.
             return (r != null && r.size > 0);
         }
