@@ -22,11 +22,11 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         {
             get
             {
-                // When no related class is loaded, this falls back to the record Id, so the result
+                // When no related class is loaded, this falls back to the ApexClassId, so the result
                 // is never the class name in that case.
                 if (ApexClass == null)
                 {
-                    return Id;
+                    return ApexClassId;
                 }
 
                 // FullName comes from the related record as it was loaded, so it is null or stale
