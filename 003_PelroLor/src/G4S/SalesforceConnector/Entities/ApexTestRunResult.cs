@@ -36,7 +36,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         {
             // With no EndTime the end falls back to DateTime.UtcNow, so two reads of an unfinished
             // run return different values.
-            get { return (EndTime ?? DateTime.UtcNow) - (StartTime ?? DateTime.MinValue); }
+            get { return StartTime.HasValue ? (EndTime ?? DateTime.UtcNow) - StartTime.Value : TimeSpan.Zero; }
         }
 
         /// <summary>
