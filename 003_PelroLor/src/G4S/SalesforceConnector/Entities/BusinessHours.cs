@@ -133,11 +133,18 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
 				// property can never clear the field. Set TimeZoneSidKey to null directly for
 				// that.
 				if (value != TimeZoneSidKeyPicklistValue.Unknown) {
-					// Writes the member name that ToString returns, not the Description text; for
-					// example AsiaTokyo stores the string "AsiaTokyo".
-					TimeZoneSidKey = value.ToString();
+					// Writes the zone id taken from the last parentheses of the Description text;
+					// for example AsiaTokyo stores the string "Asia/Tokyo".
+					TimeZoneSidKey = GetTimeZoneSidKeyId(value);
 				}
 			}
+		}
+		private static string GetTimeZoneSidKeyId(TimeZoneSidKeyPicklistValue value) {
+			var attributes = (DescriptionAttribute[]) typeof (TimeZoneSidKeyPicklistValue).GetField(value.ToString())
+				.GetCustomAttributes(typeof (DescriptionAttribute), false);
+			string description = attributes[0].Description;
+			int start = description.LastIndexOf('(') + 1;
+			return description.Substring(start, description.LastIndexOf(')') - start);
 		}
 		public System.DateTime? SystemModstamp {
 			// SystemModstamp, CreatedDate and the other audit fields have setters, but the values
