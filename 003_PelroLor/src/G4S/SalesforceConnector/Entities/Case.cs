@@ -582,16 +582,16 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
       {
         Case.ReasonPicklistValue result = Case.ReasonPicklistValue.Unknown;
         // A null reason or one not listed in ReasonPicklistValue reads as Unknown.
-        if (EnumHelper<Case.ReasonPicklistValue>.TryParse(this.Reason, out result)) return result;
+        if ((result = EnumHelper<Case.ReasonPicklistValue>.ParseOrDescriptionMatch(this.Reason, Case.ReasonPicklistValue.Unknown)) != Case.ReasonPicklistValue.Unknown) return result;
         return Case.ReasonPicklistValue.Unknown;
       }
       set
       {
-        // ToString yields the member name, not the Description text. EquipmentComplexity is
-        // written as "EquipmentComplexity", not "Equipment Complexity". Assigning Unknown leaves
+        // The Description text is written, not the member name. EquipmentComplexity is
+        // written as "Equipment Complexity". Assigning Unknown leaves
         // Reason unchanged.
         if (value != Case.ReasonPicklistValue.Unknown)
-          this.Reason = value.ToString();
+          this.Reason = EnumHelper<Case.ReasonPicklistValue>.EnumValue(value);
       }
     }
 
