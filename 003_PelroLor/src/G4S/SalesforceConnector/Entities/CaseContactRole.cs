@@ -155,15 +155,15 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
                 // Whenever TryParse reports failure, the getter returns Unknown rather than
                 // throwing, so callers must treat Unknown as "unrecognised or empty".
                 RolePicklistValue v = RolePicklistValue.Unknown;
-                if (PelroLor.G4S.Common.EnumHelper<RolePicklistValue>.TryParse(this.Role, out v))
+                if ((v = PelroLor.G4S.Common.EnumHelper<RolePicklistValue>.ParseOrDescriptionMatch(this.Role, RolePicklistValue.Unknown)) != RolePicklistValue.Unknown)
                     return v; 
                 else
                     return RolePicklistValue.Unknown;
             }
             // Assigning Unknown is a no-op and leaves Role as it was, so it cannot clear the
-            // field. Other values are written as the member name from ToString(), e.g.
-            // "DecisionMaker", not the Description text.
-            set { if (value != RolePicklistValue.Unknown) this.Role = value.ToString(); }
+            // field. Other values are written as the Description text, e.g.
+            // "Decision Maker", not the member name.
+            set { if (value != RolePicklistValue.Unknown) this.Role = PelroLor.G4S.Common.EnumHelper<RolePicklistValue>.EnumValue(value); }
         }
 
         public DateTime? CreatedDate {
