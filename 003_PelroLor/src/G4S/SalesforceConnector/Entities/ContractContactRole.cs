@@ -346,8 +346,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		}
 		
 		/// <summary>
-		/// Typed view over the Role string. Reads map to the enum, and writes store the member
-		/// name.
+		/// Typed view over the Role string. Reads map to the enum, and writes store the
+		/// Description text.
 		/// </summary>
 		public ContractContactRole.RolePicklistValue RolePicklist
 		{
@@ -357,7 +357,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 				// is what guarantees Unknown on failure.
 				ContractContactRole.RolePicklistValue convertedValue = ContractContactRole.RolePicklistValue.Unknown;
 				// A null, empty or unlisted Role falls through to Unknown rather than throwing.
-				if (PelroLor.G4S.Common.EnumHelper<ContractContactRole.RolePicklistValue>.TryParse(this.Role, out convertedValue))
+				if ((convertedValue = PelroLor.G4S.Common.EnumHelper<ContractContactRole.RolePicklistValue>.ParseOrDescriptionMatch(this.Role, ContractContactRole.RolePicklistValue.Unknown)) != ContractContactRole.RolePicklistValue.Unknown)
 				{
 					return convertedValue;
 				}
@@ -369,9 +369,9 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 				// directly.
 				if ((value != ContractContactRole.RolePicklistValue.Unknown))
 				{
-					// This writes the enum member name, for example "BusinessUser", not the
-					// Description text "Business User".
-					this.Role = value.ToString();
+					// This writes the Description text, for example "Business User", not the
+					// enum member name "BusinessUser".
+					this.Role = PelroLor.G4S.Common.EnumHelper<ContractContactRole.RolePicklistValue>.EnumValue(value);
 				}
 			}
 		}
