@@ -97,10 +97,10 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             // Setting Unknown is ignored and leaves JobType as it was.
             set
             {
-                // The member name is written as-is, so _1 is written as "_1", with the underscore
-                // kept in the value.
+                // The member name is written without its leading underscore, so _1 is written as "1",
+                // matching the picklist code.
                 if (value != JobTypePicklistValue.Unknown)
-                    JobType = value.ToString();
+                    JobType = value.ToString().TrimStart('_');
             }
         }
 
