@@ -167,11 +167,24 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             {
                 if (value != TimeZoneSidKeyPicklistValue.Unknown)
                 {
-                    // Enum.ToString() writes the member name, for example AmericaNewYork. It does
-                    // not write the text in the Description attribute.
-                    TimeZoneSidKey = value.ToString();
+                    // This writes the zone id in parentheses at the end of the Description
+                    // attribute, for example America/New_York, not the member name.
+                    TimeZoneSidKey = GetTimeZoneSidKeyValue(value);
                 }
             }
+        }
+
+        private static string GetTimeZoneSidKeyValue(TimeZoneSidKeyPicklistValue value)
+        {
+            var field = typeof(TimeZoneSidKeyPicklistValue).GetField(value.ToString());
+            if (field == null) return value.ToString();
+            var attributes = field.GetCustomAttributes(typeof(System.ComponentModel.DescriptionAttribute), false);
+            if (attributes.Length == 0) return value.ToString();
+            string description = ((System.ComponentModel.DescriptionAttribute)attributes[0]).Description;
+            int start = description.LastIndexOf('(');
+            int end = description.LastIndexOf(')');
+            if (start < 0 || end <= start) return value.ToString();
+            return description.Substring(start + 1, end - start - 1);
         }
 
         /// <summary>
@@ -456,8 +469,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// <summary>
         /// The members are numbered implicitly from 0 in the order listed, so PacificKiritimati is
         /// 0. They are sorted by the offset shown in their descriptions, from +14:00 down to
-        /// -11:00. The Description text is for display only. Parsing and writing go by member name,
-        /// so the text can change freely, but renaming a member changes what is written to
+        /// -11:00. Parsing goes by member name. Writing takes the zone id in parentheses at the end
+        /// of the Description text, so changing that id changes what is written to
         /// TimeZoneSidKey.
         /// </summary>
         public enum TimeZoneSidKeyPicklistValue
