@@ -387,14 +387,14 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 // Pre-set to Unknown. The conditional below still returns Unknown explicitly when
                 // TryParse fails, so the out value is never used on failure.
                 EntitlementChangeEvent.TypePicklistValue result = EntitlementChangeEvent.TypePicklistValue.Unknown;
-                return PelroLor.G4S.Common.EnumHelper<EntitlementChangeEvent.TypePicklistValue>.TryParse(Type, out result) ? result : EntitlementChangeEvent.TypePicklistValue.Unknown;
+                return (result = PelroLor.G4S.Common.EnumHelper<EntitlementChangeEvent.TypePicklistValue>.ParseOrDescriptionMatch(Type, EntitlementChangeEvent.TypePicklistValue.Unknown)) != EntitlementChangeEvent.TypePicklistValue.Unknown ? result : EntitlementChangeEvent.TypePicklistValue.Unknown;
             }
             set
             {
                 // Assigning Unknown is ignored and leaves Type as it was, so Unknown cannot be
                 // written to the record.
                 if (value != EntitlementChangeEvent.TypePicklistValue.Unknown)
-                    Type = value.ToString();
+                    Type = PelroLor.G4S.Common.EnumHelper<EntitlementChangeEvent.TypePicklistValue>.EnumValue(value);
             }
         }
         
