@@ -71,10 +71,10 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		{
 			// A stored value that does not parse into the enum, including null, comes back as
 			// Unknown rather than throwing.
-			get { if (EnumHelper<TypePicklistValue>.TryParse(this.Type, out var outtype)) return outtype; return TypePicklistValue.Unknown; }
-			// Setting Unknown leaves the stored field as it is. Any other value writes the enum
-			// member name, for example "PhoneSupport", not its Description text.
-			set { if(value != TypePicklistValue.Unknown) this.Type = value.ToString(); }
+			get { return EnumHelper<TypePicklistValue>.ParseOrDescriptionMatch(this.Type, TypePicklistValue.Unknown); }
+			// Setting Unknown leaves the stored field as it is. Any other value writes its
+			// Description text, for example "Phone Support".
+			set { if(value != TypePicklistValue.Unknown) this.Type = EnumHelper<TypePicklistValue>.EnumValue(value); }
 		}
 		
 		/// <kind>picklist</kind>
