@@ -208,7 +208,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 var value = AccessLevelPicklistValue.Unknown;
                 // The value set before the call is overwritten by the out parameter, and the
                 // fallback below keeps the result Unknown when parsing fails.
-                if (EnumHelper<AccessLevelPicklistValue>.TryParse(AccessLevel, out value))
+                if ((value = EnumHelper<AccessLevelPicklistValue>.ParseOrDescriptionMatch(AccessLevel, AccessLevelPicklistValue.Unknown)) != AccessLevelPicklistValue.Unknown)
                     return value;
                 return AccessLevelPicklistValue.Unknown;
             }
@@ -217,7 +217,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 // Assigning Unknown is ignored and leaves the stored text as it was, so it can
                 // never be written back.
                 if (value != AccessLevelPicklistValue.Unknown)
-                    AccessLevel = value.ToString();
+                    AccessLevel = EnumHelper<AccessLevelPicklistValue>.EnumValue(value);
             }
         }
 
