@@ -59,7 +59,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		/// Unknown is a no-op that keeps the existing Field value. To write a value that is not in
 		/// FieldPicklistValue, set Field directly.
 		/// </summary>
-		public FieldPicklistValue FieldPicklist { get { FieldPicklistValue parsedValue = FieldPicklistValue.Unknown; if(EnumHelper<FieldPicklistValue>.TryParse(this.Field,out parsedValue)) return parsedValue; else return FieldPicklistValue.Unknown; } set { if(value != FieldPicklistValue.Unknown) this.Field = value.ToString(); } }
+		public FieldPicklistValue FieldPicklist { get { FieldPicklistValue parsedValue = FieldPicklistValue.Unknown; if((parsedValue = EnumHelper<FieldPicklistValue>.ParseOrDescriptionMatch(this.Field, FieldPicklistValue.Unknown)) != FieldPicklistValue.Unknown) return parsedValue; else return FieldPicklistValue.Unknown; } set { if(value != FieldPicklistValue.Unknown) this.Field = EnumHelper<FieldPicklistValue>.EnumValue(value); } }
 		/// <summary>
 		/// Nullable, so callers have to handle null as distinct from false before they treat the
 		/// value as a grant or a denial.
