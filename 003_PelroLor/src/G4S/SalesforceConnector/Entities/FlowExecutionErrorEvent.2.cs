@@ -617,13 +617,13 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			}
 
             /// <summary>
-            /// This takes the relationship name "User" as written. The property on this class for
+            /// This takes the relationship name "InterviewStartedBy". The property on this class for
             /// the interview starter is named InterviewStartedBy, so this selector's string and
-            /// that key differ.
+            /// that key match.
             /// </summary>
             public static ReferenceSObjectField User(params SObjectField[] fields)
             {
-                return new ReferenceSObjectField("User", fields);
+                return new ReferenceSObjectField("InterviewStartedBy", fields);
             }
 
             /// <summary>
