@@ -204,9 +204,9 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             {
                 // Null, empty or unparseable text yields Unknown.
                 StatusPicklistValue value = StatusPicklistValue.Unknown;
-                // Matching is by enum member name. Whether "In Progress" resolves to InProgress
-                // rests on EnumHelper.
-                if (PelroLor.G4S.Common.EnumHelper<StatusPicklistValue>.TryParse(this.Status, out value))
+                // Matching is by enum member name or Description, so "In Progress" resolves to
+                // InProgress.
+                if ((value = PelroLor.G4S.Common.EnumHelper<StatusPicklistValue>.ParseOrDescriptionMatch(this.Status, StatusPicklistValue.Unknown)) != StatusPicklistValue.Unknown)
                 {
                     return value;
                 }
@@ -217,8 +217,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 // Assigning Unknown leaves Status untouched. Use Status directly to clear it.
                 if (value != StatusPicklistValue.Unknown)
                 {
-                    // Stores the member name, e.g. "NotStarted", not the label "Not Started".
-                    this.Status = value.ToString();
+                    // Stores the picklist label from the Description, e.g. "Not Started".
+                    this.Status = PelroLor.G4S.Common.EnumHelper<StatusPicklistValue>.EnumValue(value);
                 }
             }
         }
@@ -389,7 +389,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         public enum StatusPicklistValue
         {
             /// <summary>
-            /// Member names are what the setter writes and the getter parses.
+            /// Descriptions are what the setter writes; the getter parses member names and Descriptions.
             /// </summary>
             [Description("Not Started")]
             NotStarted,
