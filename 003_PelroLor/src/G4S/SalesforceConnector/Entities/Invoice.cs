@@ -429,7 +429,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 				// If the stored Status text does not parse into a member, Unknown is returned and
 				// no exception is thrown, so a null or unexpected value looks the same as no
 				// value.
-				if (EnumHelper<StatusPicklistValue>.TryParse(this.Status, out pickVal))
+				if ((pickVal = EnumHelper<StatusPicklistValue>.ParseOrDescriptionMatch(this.Status, StatusPicklistValue.Unknown)) != StatusPicklistValue.Unknown)
 				{
 					return pickVal;
 				}
@@ -449,9 +449,9 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 					return;
 				}
 				
-				// This writes the member name from ToString, not its Description attribute. For
-				// example, VoidInProgress is stored as "VoidInProgress".
-				Status = value.ToString();
+				// This writes the member's Description attribute, falling back to the member name
+				// when there is none. For example, VoidInProgress is stored as "Void In Progress".
+				Status = EnumHelper<StatusPicklistValue>.EnumValue(value);
 			}
 		}
 		/// <summary>
