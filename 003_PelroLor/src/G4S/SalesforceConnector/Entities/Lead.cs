@@ -620,7 +620,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 StatusPicklistValue value = Lead.StatusPicklistValue.Unknown;
                 // Parses Status. Custom status values configured on the server have no member here
                 // and fail this test.
-                if (EnumHelper<Lead.StatusPicklistValue>.TryParse(Status, out value))
+                if ((value = EnumHelper<Lead.StatusPicklistValue>.ParseOrDescriptionMatch(Status, Lead.StatusPicklistValue.Unknown)) != Lead.StatusPicklistValue.Unknown)
                 {
                     return value;
                 }
@@ -632,9 +632,9 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             set
             {
                 // Unknown is skipped so that it can never be sent as a status. Setting any other
-                // member replaces Status with the member name.
+                // member replaces Status with the member's Description text.
                 if (value != StatusPicklistValue.Unknown)
-                    Status = value.ToString();
+                    Status = EnumHelper<Lead.StatusPicklistValue>.EnumValue(value);
             }
         }
          
@@ -2345,8 +2345,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         public enum StatusPicklistValue
         {
             /// <summary>
-            /// The member names drop the spaces and dash of their Description, so the name written
-            /// by StatusPicklist differs from this text.
+            /// The member names drop the spaces and dash of their Description. StatusPicklist
+            /// writes this Description text, not the member name.
             /// </summary>
             [System.ComponentModel.Description("Open - Not Contacted")]
             OpenNotContacted,
