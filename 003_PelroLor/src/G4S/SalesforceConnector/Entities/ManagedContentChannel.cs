@@ -175,13 +175,13 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			get
 			{
                 ManagedContentChannel.DomainPicklistValue value = ManagedContentChannel.DomainPicklistValue.Unknown;
-			    if (EnumHelper<ManagedContentChannel.DomainPicklistValue>.TryParse(this.Domain, out value))
+			    if ((value = EnumHelper<ManagedContentChannel.DomainPicklistValue>.ParseOrDescriptionMatch(this.Domain, ManagedContentChannel.DomainPicklistValue.Unknown)) != ManagedContentChannel.DomainPicklistValue.Unknown)
                     return value;
                 return ManagedContentChannel.DomainPicklistValue.Unknown;
 			}
 			set
 			{
-				if (value != ManagedContentChannel.DomainPicklistValue.Unknown) this.Domain = value.ToString();
+				if (value != ManagedContentChannel.DomainPicklistValue.Unknown) this.Domain = EnumHelper<ManagedContentChannel.DomainPicklistValue>.EnumValue(value);
 			}
 		}
 		
