@@ -98,7 +98,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             get
             {
                 RolePicklistValue ret = RolePicklistValue.Unknown;
-                if (EnumHelper<RolePicklistValue>.TryParse(Role, out ret))
+                if ((ret = EnumHelper<RolePicklistValue>.ParseOrDescriptionMatch(Role, RolePicklistValue.Unknown)) != RolePicklistValue.Unknown)
                 {
                     return ret;
                 }
@@ -111,7 +111,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             {
                 if (value != RolePicklistValue.Unknown)
                 {
-                    this.Role = (value).ToString();
+                    this.Role = EnumHelper<RolePicklistValue>.EnumValue(value);
                 }
             }
         }
