@@ -148,7 +148,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             get
             {
                 StageNamePicklistValue pickValue = StageNamePicklistValue.Unknown;
-                if (EnumHelper<StageNamePicklistValue>.TryParse(this.StageName, out pickValue))
+                if ((pickValue = EnumHelper<StageNamePicklistValue>.ParseOrDescriptionMatch(this.StageName, StageNamePicklistValue.Unknown)) != StageNamePicklistValue.Unknown)
                 {
                     return pickValue;
                 }
@@ -161,7 +161,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             {
                 if (value != StageNamePicklistValue.Unknown)
                 {
-                    this.StageName = value.ToString();
+                    this.StageName = EnumHelper<StageNamePicklistValue>.EnumValue(value);
                 }
             }
         }
