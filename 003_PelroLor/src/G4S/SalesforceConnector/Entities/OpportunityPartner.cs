@@ -244,10 +244,10 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             get 
             {
                 RolePicklistValue _temp;
-                // Whether parsing matches the enum name (VARReseller) or the Description text
-                // (VAR/Reseller) depends on EnumHelper. Values with a slash or a space may
-                // therefore map to Unknown.
-                if (EnumHelper<RolePicklistValue>.TryParse(this.Role, out _temp))
+                // Parsing matches the enum name (VARReseller) or the Description text
+                // (VAR/Reseller), so values with a slash or a space map to their member.
+                // Other text maps to Unknown.
+                if ((_temp = EnumHelper<RolePicklistValue>.ParseOrDescriptionMatch(this.Role, RolePicklistValue.Unknown)) != RolePicklistValue.Unknown)
                 {
                     return _temp;
                 }
@@ -259,9 +259,9 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             {
                 if (value != RolePicklistValue.Unknown)
                 {
-                    // ToString gives the member name, so SystemIntegrator is written without its
-                    // space and VARReseller without its slash. This is not the Description text.
-                    this.Role = value.ToString();
+                    // The Description text is written, so SystemIntegrator is stored as
+                    // "System Integrator" and VARReseller as "VAR/Reseller".
+                    this.Role = EnumHelper<RolePicklistValue>.EnumValue(value);
                 }
             }
         }
