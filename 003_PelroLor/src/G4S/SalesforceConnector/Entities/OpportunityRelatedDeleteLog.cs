@@ -265,7 +265,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 // Whether the dotted text "Product2.Name" maps to Product2Name depends on
                 // EnumHelper matching Description text. Matching on member names alone would give
                 // Unknown.
-                if (EnumHelper<FieldNamePicklistValue>.TryParse(this.FieldName, out _temp))
+                if ((_temp = EnumHelper<FieldNamePicklistValue>.ParseOrDescriptionMatch(this.FieldName, FieldNamePicklistValue.Unknown)) != FieldNamePicklistValue.Unknown)
                 {
                     return _temp;
                 }
@@ -276,9 +276,9 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 // Unknown is ignored, so FieldName keeps its previous value.
                 if (value != FieldNamePicklistValue.Unknown)
                 {
-                    // ToString writes "Product2Name" with no dot, which differs from the picklist
-                    // text "Product2.Name".
-                    this.FieldName = value.ToString();
+                    // ToString would write "Product2Name" with no dot, so the picklist
+                    // text "Product2.Name" is written instead.
+                    this.FieldName = EnumHelper<FieldNamePicklistValue>.EnumValue(value);
                 }
             }
         }
