@@ -278,11 +278,11 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			}
 			public static ReferenceSObjectField CreatedBy(params SObjectField[] fields)
 			{
-				return new ReferenceSObjectField("User", fields);
+				return new ReferenceSObjectField("CreatedBy", fields);
 			}
 			public static ReferenceSObjectField LastModifiedBy(params SObjectField[] fields)
 			{
-				return new ReferenceSObjectField("User", fields);
+				return new ReferenceSObjectField("LastModifiedBy", fields);
 			}
 				/// <summary>
 				/// Each descriptor has the same name, type, kind and flags as its entry in
