@@ -388,7 +388,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 ReverseRolePicklistValue parsedValue = ReverseRolePicklistValue.Unknown;
                 // Any stored text that does not match a member, for example a choice added on the
                 // server later, makes the property report Unknown instead of throwing.
-                if (EnumHelper<ReverseRolePicklistValue>.TryParse(ReverseRole, out parsedValue))
+                if ((parsedValue = EnumHelper<ReverseRolePicklistValue>.ParseOrDescriptionMatch(ReverseRole, ReverseRolePicklistValue.Unknown)) != ReverseRolePicklistValue.Unknown)
                 {
                     return parsedValue;
                 }
@@ -404,9 +404,9 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 // that.
                 if (value != ReverseRolePicklistValue.Unknown)
                 {
-                    // Writes the enum member name, e.g. Agency writes "Agency" and VARReseller
-                    // writes "VARReseller". The Description text is not used.
-                    this.ReverseRole = value.ToString();
+                    // Writes the member's Description text, e.g. Agency writes "Agency" and
+                    // VARReseller writes "VAR/Reseller".
+                    this.ReverseRole = EnumHelper<ReverseRolePicklistValue>.EnumValue(value);
                 }
             }
         }
