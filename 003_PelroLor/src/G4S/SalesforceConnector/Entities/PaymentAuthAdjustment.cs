@@ -797,10 +797,10 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             get
             {
                 SfResultCodePicklistValue value = SfResultCodePicklistValue.Unknown;
-                // The stored string is compared through EnumHelper, which sees member names.
-                // Whether a spaced value such as "System Error" parses depends on EnumHelper, and
-                // if it does not, the result is Unknown.
-                if (PelroLor.G4S.Common.EnumHelper<SfResultCodePicklistValue>.TryParse(this.SfResultCode, out value))
+                // The stored string is compared through EnumHelper with member names and
+                // Description texts, so a spaced value such as "System Error" parses to
+                // SystemError; other text gives Unknown.
+                if ((value = PelroLor.G4S.Common.EnumHelper<SfResultCodePicklistValue>.ParseOrDescriptionMatch(this.SfResultCode, SfResultCodePicklistValue.Unknown)) != SfResultCodePicklistValue.Unknown)
                 {
                     return value;
                 }
@@ -811,10 +811,10 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 // Assigning Unknown is ignored and leaves the previous code in place.
                 if ((value != SfResultCodePicklistValue.Unknown))
                 {
-                    // The member name is written, for example
-                    // SfResultCodePicklistValue.SystemError writes "SystemError", not the
-                    // Description "System Error".
-                    SfResultCode = value.ToString();
+                    // The Description text is written, for example
+                    // SfResultCodePicklistValue.SystemError writes "System Error", not the
+                    // member name "SystemError".
+                    SfResultCode = PelroLor.G4S.Common.EnumHelper<SfResultCodePicklistValue>.EnumValue(value);
                 }
             }
         }
