@@ -359,7 +359,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
         ImpactTypePicklistValue valueEnum = ImpactTypePicklistValue.Unknown;
         // The initial Unknown is overwritten by the out parameter. The else branch makes the
         // result Unknown whatever TryParse leaves behind on failure.
-        if( EnumHelper<ImpactTypePicklistValue>.TryParse(ImpactType, out valueEnum) ) {
+        if( (valueEnum = EnumHelper<ImpactTypePicklistValue>.ParseOrDescriptionMatch(ImpactType, ImpactTypePicklistValue.Unknown)) != ImpactTypePicklistValue.Unknown ) {
           return valueEnum;
         } else {
           return ImpactTypePicklistValue.Unknown;
@@ -369,7 +369,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
       // cannot be used to clear the field; set ImpactType to null for that.
       set {
         if(value != ImpactTypePicklistValue.Unknown) {
-          ImpactType = value.ToString();
+          ImpactType = EnumHelper<ImpactTypePicklistValue>.EnumValue(value);
         }
       }
     }
