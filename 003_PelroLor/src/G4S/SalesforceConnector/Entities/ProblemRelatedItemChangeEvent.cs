@@ -347,7 +347,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
       // Text that TryParse rejects, or a missing ImpactType, reads as Unknown.
       get {
         ImpactTypePicklistValue valueEnum = ImpactTypePicklistValue.Unknown;
-        if( EnumHelper<ImpactTypePicklistValue>.TryParse(ImpactType, out valueEnum) ) {
+        if( (valueEnum = EnumHelper<ImpactTypePicklistValue>.ParseOrDescriptionMatch(ImpactType, ImpactTypePicklistValue.Unknown)) != ImpactTypePicklistValue.Unknown ) {
           return valueEnum;
         } else {
           return ImpactTypePicklistValue.Unknown;
@@ -357,7 +357,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
       // field.
       set {
         if(value != ImpactTypePicklistValue.Unknown) {
-          ImpactType = value.ToString();
+          ImpactType = EnumHelper<ImpactTypePicklistValue>.EnumValue(value);
         }
       }
     }
