@@ -83,7 +83,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 				var value = StatusPicklistValue.Unknown;
 				// Any text that EnumHelper cannot map, including null or an empty Status, reads
 				// back as Unknown rather than throwing.
-				if (EnumHelper<StatusPicklistValue>.TryParse(Status, out value))
+				if ((value = EnumHelper<StatusPicklistValue>.ParseOrDescriptionMatch(Status, StatusPicklistValue.Unknown)) != StatusPicklistValue.Unknown)
 				{
 					return value;
 				}
@@ -95,9 +95,9 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 				// was. This means Status cannot be cleared through this property.
 				if (value != StatusPicklistValue.Unknown)
 				{
-					// This writes the enum member name, not its Description text. For example,
-					// NeedsReview is stored as "NeedsReview", not "Needs Review".
-					Status = value.ToString();
+					// This writes the enum member's Description text, not its name. For example,
+					// NeedsReview is stored as "Needs Review".
+					Status = EnumHelper<StatusPicklistValue>.EnumValue(value);
 				}
 			}
 		}
@@ -439,7 +439,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		}
 		/// <summary>
 		/// Unlike the geocode enums, several Description texts contain spaces and differ from the
-		/// member names. The Status setter writes the member name.
+		/// member names. The Status setter writes the Description text.
 		/// </summary>
 		public enum StatusPicklistValue
 		{
