@@ -194,7 +194,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             public static readonly SObjectField ContentVersionDocumentId = new SObjectField("ContentVersionDocumentId", typeof(string), "reference", false, false, false);
             public static ReferenceSObjectField ContentVersionDocumentIdReference(params SObjectField[] fields)
             {
-                 return new ReferenceSObjectField("ContentVersion", fields);
+                 return new ReferenceSObjectField("ContentVersionDocument", fields);
             }
 
             public static readonly SObjectField Document = new SObjectField("Document", typeof(byte[]), "base64", false, false, true);
@@ -205,14 +205,14 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             public static readonly SObjectField CreatedById = new SObjectField("CreatedById", typeof(string), "reference", false, false, false);
             public static ReferenceSObjectField CreatedBy(params SObjectField[] fields)
             {
-                 return new ReferenceSObjectField("User", fields);
+                 return new ReferenceSObjectField("CreatedBy", fields);
             }
 
             public static readonly SObjectField LastModifiedDate = new SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false);
             public static readonly SObjectField LastModifiedById = new SObjectField("LastModifiedById", typeof(string), "reference", false, false, false);
             public static ReferenceSObjectField LastModifiedBy(params SObjectField[] fields)
             {
-                 return new ReferenceSObjectField("User", fields);
+                 return new ReferenceSObjectField("LastModifiedBy", fields);
             }
 
             public static readonly SObjectField SystemModstamp = new SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false);
