@@ -445,13 +445,13 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// Created By
 			/// <para>Referenced Relationship: <see cref="PelroLor.G4S.SalesforceConnector.Entities.User"/></para>
 			/// </summary>
-			public static ReferenceSObjectField CreatedBy(params SObjectField[] fields) => new ReferenceSObjectField("User", fields);
+			public static ReferenceSObjectField CreatedBy(params SObjectField[] fields) => new ReferenceSObjectField("CreatedBy", fields);
 
 			/// <summary>
 			/// Last Modified By
 			/// <para>Referenced Relationship: <see cref="PelroLor.G4S.SalesforceConnector.Entities.User"/></para>
 			/// </summary>
-			public static ReferenceSObjectField LastModifiedBy(params SObjectField[] fields) => new ReferenceSObjectField("User", fields);
+			public static ReferenceSObjectField LastModifiedBy(params SObjectField[] fields) => new ReferenceSObjectField("LastModifiedBy", fields);
 
 		}
 		/// <summary>
