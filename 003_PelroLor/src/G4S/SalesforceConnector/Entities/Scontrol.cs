@@ -96,6 +96,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
 			// throwing, so callers must treat Unknown as "no usable value".
 			get {
 				EncodingKeyPicklistValue result = EncodingKeyPicklistValue.Unknown;
+				int index = Array.IndexOf(EncodingKeyTexts, EncodingKey);
+				if (index >= 0) return (EncodingKeyPicklistValue)index;
 				return (EnumHelper<EncodingKeyPicklistValue>.TryParse(EncodingKey, out result)) ? result : EncodingKeyPicklistValue.Unknown; 
 			}
 			set
@@ -104,11 +106,23 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
  				// so this property can never clear the field; set EncodingKey to null for that.
  				if (value != EncodingKeyPicklistValue.Unknown)
  				{
- 					// The text written is the enum member name from ToString, not its Description
- 					// text, so the stored value is spelled exactly like the member.
- 					EncodingKey = value.ToString();
+ 					// The text written is the picklist text matching the member, for example
+ 					// UTF8 is stored as "UTF-8".
+ 					EncodingKey = EncodingKeyText(value);
  				}
 			}
+		}
+
+		// Picklist texts in the same order as the EncodingKeyPicklistValue members.
+		private static readonly string[] EncodingKeyTexts = {
+			"UTF-8", "ISO-8859-1", "Shift_JIS", "ISO-2022-JP", "EUC-JP",
+			"ks_c_5601-1987", "Big5", "GB2312", "Big5-HKSCS", "x-SJIS_0213"
+		};
+
+		private static string EncodingKeyText(EncodingKeyPicklistValue value)
+		{
+			int index = (int)value;
+			return (index >= 0 && index < EncodingKeyTexts.Length) ? EncodingKeyTexts[index] : value.ToString();
 		}
 		
 		/// <summary>
@@ -412,7 +426,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
 		{
 			/// <summary>
 			/// Member names differ from the picklist texts listed on EncodingKey, for example UTF8
-			/// against UTF-8, and the setter writes the member name.
+			/// against UTF-8, so the picklist property maps each member to its picklist text.
 			/// </summary>
 			[System.ComponentModel.DescriptionAttribute("Unicode (UTF-8)")] UTF8,
 			[System.ComponentModel.DescriptionAttribute("General US & Western Europe (ISO-8859-1, ISO-LATIN-1)")] ISO88591,
