@@ -270,7 +270,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             Marketing,
             /// <summary>
             /// Here the Description "Field Enablement" differs from the member name
-            /// FieldEnablement, which is what ToString() produces and the setter writes.
+            /// FieldEnablement; the setter writes the Description text.
             /// </summary>
             [Description("Field Enablement")]
             FieldEnablement,
@@ -303,13 +303,13 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 // The starting value is overwritten by TryParse; the conditional sets the result.
                 CategoryPicklistValue parsed = CategoryPicklistValue.Unknown;
                 // e.g. "Sales" gives Sales; text that fails to parse gives Unknown.
-                return EnumHelper<CategoryPicklistValue>.TryParse(Category, out parsed)
+                return (parsed = EnumHelper<CategoryPicklistValue>.ParseOrDescriptionMatch(Category, CategoryPicklistValue.Unknown)) != CategoryPicklistValue.Unknown
                            ? parsed
                            : CategoryPicklistValue.Unknown;
             }
-            // Unknown is ignored, so this cannot clear Category; other values are written via
-            // ToString(), e.g. FieldEnablement writes "FieldEnablement".
-            set { if (value != CategoryPicklistValue.Unknown) { Category = value.ToString(); } }
+            // Unknown is ignored, so this cannot clear Category; other values are written as
+            // their Description text, e.g. FieldEnablement writes "Field Enablement".
+            set { if (value != CategoryPicklistValue.Unknown) { Category = EnumHelper<CategoryPicklistValue>.EnumValue(value); } }
         }
         
         /// <summary>
