@@ -107,14 +107,14 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 				// Any stored text that EnumHelper cannot turn into a member comes back as Unknown.
 				// Callers therefore cannot tell an empty field from a value this enum does not
 				// list. Read StartDateField when the raw text matters.
-				if (EnumHelper<StartDateFieldPicklistValue>.TryParse(this.StartDateField, out result)){ return result; }
+				if ((result = EnumHelper<StartDateFieldPicklistValue>.ParseOrDescriptionMatch(this.StartDateField, StartDateFieldPicklistValue.Unknown)) != StartDateFieldPicklistValue.Unknown){ return result; }
 				return StartDateFieldPicklistValue.Unknown; 
 			}
 			set {
 				// An Unknown value leaves StartDateField unchanged, so assigning Unknown never
-				// clears the stored value. Any other member is written as its enum member name
-				// from ToString, not as the text in its Description attribute.
-				if (value != StartDateFieldPicklistValue.Unknown) this.StartDateField = value.ToString();
+				// clears the stored value. Any other member is written as the text in its
+				// Description attribute.
+				if (value != StartDateFieldPicklistValue.Unknown) this.StartDateField = EnumHelper<StartDateFieldPicklistValue>.EnumValue(value);
 			}
 		
 		}
