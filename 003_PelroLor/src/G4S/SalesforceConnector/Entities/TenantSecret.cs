@@ -306,15 +306,14 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 
 			public static ReferenceSObjectField CreatedBy(params SObjectField[] fields)
 			{
-				// Unlike TaskStatus, the relationship path here is built from User.SFType rather
-				// than the relationship name, so the same path comes back from both CreatedBy and
-				// LastModifiedBy.
-				return new ReferenceSObjectField(User.SFType, fields);
+				// As in TaskStatus, the relationship path here is built from the relationship name,
+				// so CreatedBy and LastModifiedBy return distinct paths.
+				return new ReferenceSObjectField("CreatedBy", fields);
 			}
 
 			public static ReferenceSObjectField LastModifiedBy(params SObjectField[] fields)
 			{
-				return new ReferenceSObjectField(User.SFType, fields);
+				return new ReferenceSObjectField("LastModifiedBy", fields);
 			}
 		}
 
