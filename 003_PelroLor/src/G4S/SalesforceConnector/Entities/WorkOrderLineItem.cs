@@ -362,7 +362,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 				// EnumHelper decides which strings match a member. Any string it rejects ends up
 				// as Unknown on the next line, so the getter never throws on an unexpected value
 				// from the server.
-				if (EnumHelper<PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItem.StatusPicklistValue>.TryParse(this.Status, out enumResult))
+				if ((enumResult = EnumHelper<PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItem.StatusPicklistValue>.ParseOrDescriptionMatch(this.Status, PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItem.StatusPicklistValue.Unknown)) != PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItem.StatusPicklistValue.Unknown)
 				return enumResult;
 				// Whatever TryParse left in enumResult on failure is dropped. New is member 0, the
 				// default of the enum, so without this line a failed parse could surface as New
@@ -375,7 +375,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 				// as it was, so this property never blanks or clears the field. Any other change
 				// has to go through the Status string property.
 				if (value != PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItem.StatusPicklistValue.Unknown)
-				this.Status = value.ToString();
+				this.Status = EnumHelper<PelroLor.G4S.SalesforceConnector.Entities.WorkOrderLineItem.StatusPicklistValue>.EnumValue(value);
 			}
 		}
 
