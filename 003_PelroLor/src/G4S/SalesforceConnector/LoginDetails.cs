@@ -409,7 +409,7 @@ namespace PelroLor.G4S.SalesforceConnector
 
                 if (!connectionString.StartsWith(_ProviderPrefix + ":"))
                 {
-                    throw new ConfigurationErrorsException("Connection string: " + connectionString +
+                    throw new ConfigurationErrorsException("Connection string" +
                                                            " does not start with required prefix:" +
                                                            _ProviderPrefix + ":");
                 }
@@ -445,11 +445,11 @@ namespace PelroLor.G4S.SalesforceConnector
 
                         // Only usable after registration, which the check above handles first.
                         case LoginType.SfdxCli:
-                            throw new ConfigurationErrorsException("Connection string: " + connectionString +
+                            throw new ConfigurationErrorsException("Connection string" +
                                                           " requires RegisterType<SfdxLoginDetails>(LoginType.SfdxCli) before use.");
                     }
                 }
-                throw new ConfigurationErrorsException("Connection string: " + connectionString +
+                throw new ConfigurationErrorsException("Connection string" +
                                                        " unknown TypeId");
             }
             catch (Exception ex)
@@ -475,9 +475,9 @@ namespace PelroLor.G4S.SalesforceConnector
             return ConnectionString(true);
         }
         /// <summary>
-        /// Masking swaps the password and token for "***"; with maskSensitiveDetails false the
-        /// stored password is written without the token appended, because the token goes in its own
-        /// field.
+        /// Masking swaps the password, token and proxy password for "***"; with maskSensitiveDetails
+        /// false the stored password is written without the token appended, because the token goes
+        /// in its own field.
         /// </summary>
         public virtual string ConnectionString(bool maskSensitiveDetails)
         {
@@ -486,6 +486,10 @@ namespace PelroLor.G4S.SalesforceConnector
             connectionStringBuilder.TypeID = LoginType.UserAndPass;
             connectionStringBuilder.User = Username;
             connectionStringBuilder.Password = maskSensitiveDetails ? "***" : _connectionStringBuilder.Password;
+            if (maskSensitiveDetails && !string.IsNullOrEmpty(ProxyPassword))
+            {
+                connectionStringBuilder.ProxyPassword = "***";
+            }
             if (HasSecurityToken)
             {
                 connectionStringBuilder.SecurityToken = maskSensitiveDetails ? "***" : SecurityToken;
