@@ -235,7 +235,7 @@ namespace PelroLor.G4S.SalesforceConnector
                 {"1T", new SalesforcePod("1T","NA84","na84")},
                 {"1W", new SalesforcePod("1W","NA87","na87")},
                 {"4P", new SalesforcePod("4P","NA132","na132")},
-                {"10", new SalesforcePod("1","APO","ap0")},
+                {"10", new SalesforcePod("1","AP0","ap0")},
                 {"90", new SalesforcePod("9","AP1","ap1")},
                 {"28", new SalesforcePod("28","AP2","ap2")},
                 {"6F", new SalesforcePod("6F","AP4","ap4")},
@@ -361,11 +361,11 @@ namespace PelroLor.G4S.SalesforceConnector
                     // => 
                     // PDX-00025705
                     hostname = hostname.Substring(0, hostname.IndexOf('.')); // Hostname => PDX-00025705-na0-sdfc-edge-iad7
-                    // This keeps what follows the first '-'. For "PDX-00025705-na0-sdfc-edge-iad7"
-                    // that is "00025705-na0-sdfc-edge-iad7", not only the city and cabinet part. A
+                    // This keeps what comes before the second '-'. For "PDX-00025705-na0-sdfc-edge-iad7"
+                    // that is "PDX-00025705", the city and cabinet part. A
                     // host name with no '.' makes IndexOf return -1, so the earlier Substring
                     // throws and the catch below handles it.
-                    hostname = hostname.Substring(hostname.IndexOf('-') + 1); // => PDX-00025705
+                    hostname = hostname.Substring(0, hostname.IndexOf('-', hostname.IndexOf('-') + 1)); // => PDX-00025705
 
                 }
 
