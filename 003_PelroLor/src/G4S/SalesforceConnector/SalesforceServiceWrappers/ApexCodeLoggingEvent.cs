@@ -10,9 +10,8 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers
 
         protected ApexCodeLoggingEvent(String name, LogCategoryLevel minimumLogCategoryLevel)
         {
-            // The parse result is discarded, so LogMessageType stays at its default for events
-            // built by name.
-            ApexLogService.ParseLogMessage(name);
+            // The message type for events built by name is parsed from the name.
+            LogMessageType = ApexLogService.ParseLogMessage(name).GetValueOrDefault();
             LoggingCategory = LogCategory.Apex_code;
             Name = name;
             MinimumLogCategoryLevel = minimumLogCategoryLevel;
