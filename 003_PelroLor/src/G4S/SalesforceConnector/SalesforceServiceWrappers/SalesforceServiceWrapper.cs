@@ -241,19 +241,18 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers
 
             if (OnQueryComplete != null)
             {
-                // This assumes qr is non-null and records is non-null whenever a handler is
-                // attached. With zero records returned, the division by zero gives Infinity and
-                // the int cast is undefined, so the empty case should be handled before this line
-                // if it matters. For example, size 1200 with 500 returned gives ceil(2.4) = 3
+                // This assumes qr is non-null whenever a handler is attached. With no records
+                // returned, both the record count and the batch count are reported as zero.
+                // For example, size 1200 with 500 returned gives ceil(2.4) = 3
                 // batches.
-                int sizeRecordsRetrieved = qr.records.Length;
-                int numberOfBatchesReturned = (int)Math.Ceiling(qr.size / (double)sizeRecordsRetrieved);
+                int sizeRecordsRetrieved = qr.records == null ? 0 : qr.records.Length;
+                int numberOfBatchesReturned = sizeRecordsRetrieved == 0 ? 0 : (int)Math.Ceiling(qr.size / (double)sizeRecordsRetrieved);
 
                 OnQueryComplete(this, new QueryTimingEventArgs(duration, qr.size, numberOfBatchesReturned, sizeRecordsRetrieved, 0, 0));
             }
 
-            // The records null check only happens after the event above, so it protects the
-            // logging but not the event handler.
+            // The records null check here guards the logging; the event above handles an
+            // empty result itself.
             if (qr.records == null)
             {
                 Logging.DebugFormat(this, "Query Duration:{0} - Query returned no records.", duration);
@@ -296,16 +295,16 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers
             // Data the same way the sync path's list does.
             TimeSpan duration = await PartnerApiActionAsync("query", async () => qr = await queryAsyncAction(queryString), string.Format("Sending Async Query to Salesforce: [{0}]", queryString), queryString);
 
-            if (OnQueryComplete != null)
+            if (OnQueryComplete != null && qr != null)
             {
-                int sizeRecordsRetrieved = qr.records.Length;
-                int numberOfBatchesReturned = (int)Math.Ceiling(qr.size / (double)sizeRecordsRetrieved);
+                int sizeRecordsRetrieved = qr.records == null ? 0 : qr.records.Length;
+                int numberOfBatchesReturned = sizeRecordsRetrieved == 0 ? 0 : (int)Math.Ceiling(qr.size / (double)sizeRecordsRetrieved);
 
                 OnQueryComplete(this, new QueryTimingEventArgs(duration, qr.size, numberOfBatchesReturned, sizeRecordsRetrieved, 0, 0));
             }
 
-            // The null check comes after the event block, which already dereferences qr, so it
-            // only helps when no handler is attached.
+            // The event block above skips a null qr, so this check only affects the
+            // logging.
             if (qr == null)
             {
                 Logging.DebugFormat(this, "Query Duration:{0} - Failed to get QueryResult.", duration);
@@ -351,9 +350,9 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers
 
             if (OnQueryComplete != null)
             {
-                // This needs QueryOptionsValue to be non-null whenever a handler is attached. If
-                // no batch size was specified, the length of this batch is used as the batch size.
-                int querySpecifiedBatchSize = QueryOptionsValue.batchSizeSpecified
+                // If no query options or no batch size were specified, the length of this batch
+                // is used as the batch size.
+                int querySpecifiedBatchSize = QueryOptionsValue != null && QueryOptionsValue.batchSizeSpecified
                     ? QueryOptionsValue.batchSize
                     : qr.records.Length;
                 int numberOfBatchesReturned = (int)Math.Ceiling(qr.size / (double)querySpecifiedBatchSize);
@@ -384,8 +383,8 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers
 
             if (OnQueryComplete != null)
             {
-                int sizeRecordsRetrieved = qr.records.Length;
-                int numberOfBatchesReturned = (int)Math.Ceiling(qr.size / (double)sizeRecordsRetrieved);
+                int sizeRecordsRetrieved = qr.records == null ? 0 : qr.records.Length;
+                int numberOfBatchesReturned = sizeRecordsRetrieved == 0 ? 0 : (int)Math.Ceiling(qr.size / (double)sizeRecordsRetrieved);
 
                 OnQueryComplete(this, new QueryTimingEventArgs(duration, qr.size, numberOfBatchesReturned, sizeRecordsRetrieved, 0, 0));
             }
@@ -1244,6 +1243,7 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers
             start = start.ToUniversalTime();
             long startTicks = start.Ticks;
             TimeSpan duration = TimeSpan.MinValue;
+            System.Threading.Tasks.Task retryTask = null;
             try
             {
                 ++CumulativeApiCalloutCount;
@@ -1265,14 +1265,22 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers
                     exception.Data.Add("additionalMessage", additionalMessage);
                 }
 
-                // The retry delegate is synchronous and calls apiAction() without awaiting the
-                // Task it returns. The retry's own outcome is therefore not observed here, and the
-                // method goes on to report only the first attempt's timing.
+                // The retry delegate is synchronous, so it only starts apiAction(); the returned
+                // Task is awaited here, before the finally block, so the reported timing covers
+                // both attempts as in PartnerApiAction.
                 RetryOnInvalidSession(exception, () =>
                 {
                     ++CumulativeApiCalloutCount;
-                    apiAction();
+                    retryTask = apiAction();
                 });
+                try
+                {
+                    await retryTask;
+                }
+                catch (SoapException soapException)
+                {
+                    throw SalesforceExceptionFactory.Create(soapException);
+                }
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -1289,8 +1297,16 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers
                 RetryOnInvalidSession(exception, () =>
                 {
                     ++CumulativeApiCalloutCount;
-                    apiAction();
+                    retryTask = apiAction();
                 });
+                try
+                {
+                    await retryTask;
+                }
+                catch (SoapException soapException)
+                {
+                    throw SalesforceExceptionFactory.Create(soapException);
+                }
             }
             finally
             {
