@@ -283,6 +283,7 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers
         /// </summary>
         private RecordTypeInfo[] ConvertRecordTypes(SalesforceTooling.RecordTypeInfo[] recordTypeInfo)
         {
+            if (recordTypeInfo == null) return null;
             var results = new List<RecordTypeInfo>();
             foreach (var toolingRecordType in recordTypeInfo)
             {
