@@ -75,8 +75,8 @@ namespace PelroLor.G4S.SalesforceConnector.Services
         }
 
         /// <summary>
-        /// Returns the classes that reference the given class, or an empty list when there are
-        /// none. The IN clause is built from their Ids, for example 'a1','b2'.
+        /// Returns the test classes among those that reference the given class, or an empty
+        /// list when there are none. The IN clause is built from their Ids, for example 'a1','b2'.
         /// </summary>
         internal List<ApexClass> GetTestClassesForApexClass(Id apexClassId)
         {
@@ -101,8 +101,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services
             }
 
             var whereClause = "Id in (" + inClause + ")";
-            GetTestClasses(whereClause);
-            return classes;
+            return GetTestClasses(whereClause);
         }
 
         /// <summary>
