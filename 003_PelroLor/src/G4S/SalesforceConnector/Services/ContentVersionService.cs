@@ -42,6 +42,8 @@ namespace PelroLor.G4S.SalesforceConnector.Services
             {
                 // Tags are split on commas without trimming, so "a, b" gives "a" and " b" as
                 // separate tags.
+                if (version.TagCsv == null)
+                    continue;
                 var tags = version.TagCsv.Split(',');
 
                 foreach (var tag in tags)
