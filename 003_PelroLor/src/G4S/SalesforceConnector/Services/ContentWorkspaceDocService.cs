@@ -69,7 +69,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services
                 // rather than read.
                 var contentVersion = workspaceDocument.ContentDocumentChild?.LatestPublishedVersionChild;
 
-                if(contentVersion != null)
+                if(contentVersion != null && contentVersion.TagCsv != null)
                 { 
                     // Split on commas without trimming; tags are compared exactly and
                     // case-sensitively.
