@@ -75,9 +75,10 @@ namespace PelroLor.G4S.SalesforceConnector.Services.Metadata
             {
                 CustomField customField = new CustomField();
                 customField.fullName = SFType + "." + fieldNames[ctr] + "__c";
-                // typeSpecified is not set here, so the type value is left out of the serialized
+                // typeSpecified is set here, so the type value is included in the serialized
                 // request.
                 customField.type = FieldType.Text;
+                customField.typeSpecified = true;
                 customField.label = fieldLabel;
                 customField.length = length;
                 customField.lengthSpecified = true;
@@ -98,7 +99,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services.Metadata
         internal DeleteResult DeleteField(string fieldName)
         {
             var service = SalesforceSession.GetMetadataService();
-            return service.deleteMetadata(SFType, new string[] { fieldName })[0];
+            return service.deleteMetadata("CustomField", new string[] { fieldName })[0];
         }
     }
 }
