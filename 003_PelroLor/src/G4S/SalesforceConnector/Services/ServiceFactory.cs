@@ -102,7 +102,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services
                         // Unlike the lookups above, this class-name match ignores case, so
                         // "account" can match a class named Account.
                         if (type.Name.Equals(sObjectType, StringComparison.InvariantCultureIgnoreCase)
-                            && type.IsSubclassOf(typeof(ISalesforceService)))
+                            && type.GetInterfaces().Contains(typeof(ISalesforceService)))
                         {
                             // The name is cached exactly as the caller spelled it, so a later call
                             // with different casing rescans the assembly. Add throws if that
