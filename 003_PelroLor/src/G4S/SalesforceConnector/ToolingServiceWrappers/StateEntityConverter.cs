@@ -107,10 +107,12 @@ namespace PelroLor.G4S.SalesforceConnector.ToolingServiceWrappers
                         return new StringValue { value = (string)value };
                     if (value is bool)
                         return new BooleanValue { value = (bool)value };
-                    // Whole numbers arrive as int, so a number too large for int or with a
-                    // fraction matches none of the checks and null is returned.
+                    // Whole numbers arrive as int, a number too large for int arrives as long
+                    // and a number with a fraction arrives as decimal.
                     if (value is int)
                         return new NumberValue { value = (int)value };
+                    if (value is long || value is decimal)
+                        return new NumberValue { value = Convert.ToDouble(value) };
                 }
             }
             return null;
