@@ -1190,9 +1190,8 @@ namespace PelroLor.G4S.SalesforceConnector.ToolingServiceWrappers
 
         public void ClearExistingTraceFlags(Id tracedEntityId)
         {
-            // The filter is an OR, so besides the given entity's flags it also deletes every flag
-            // whose expiration is not today, including other users' flags.
-            var qr = query(string.Format("Select Id from TraceFlag where (TracedEntityId = '{0}') or ExpirationDate != TODAY", tracedEntityId));
+            // Only the given entity's flags are selected, so other users' flags are left alone.
+            var qr = query(string.Format("Select Id from TraceFlag where (TracedEntityId = '{0}')", tracedEntityId));
             if (qr.size > 0)
             {
                 List<string> ids = new List<string>();
