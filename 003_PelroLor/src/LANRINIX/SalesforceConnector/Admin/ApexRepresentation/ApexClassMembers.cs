@@ -268,9 +268,9 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation
             if (method.InputParameters.WsdlParameter.Count > 0)
             {
                 // The return inside the outer loop means the parameters are added only once,
-                // during the first schema's pass. If there are no schemas, no parameters are added
-                // at all.
-                foreach (XmlSchema importedSchema in webServiceInfo.ServiceDescription.Types.Schemas)
+                // during the first schema's pass. If there are no schemas, the loop still runs once
+                // so the parameters are added.
+                foreach (XmlSchema importedSchema in webServiceInfo.ServiceDescription.Types.Schemas.Cast<XmlSchema>().DefaultIfEmpty())
                 {
                     foreach (WsdlParameter param in method.InputParameters.WsdlParameter)
                     {
@@ -354,12 +354,13 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation
             {
                 foreach (WsdlParameter par in WebMethodInfo.InputParameters.WsdlParameter)
                 {
+                    string parName = WsdlToApexClass.GetSafeName(par.Name);
 
                     Indent(output, level + 1);
                     output.Append("request_x.");
-                    output.Append(par.Name);
+                    output.Append(parName);
                     output.Append(" = ");
-                    output.Append(par.Name);
+                    output.Append(parName);
                     output.AppendLine(";");
                 }
             }
