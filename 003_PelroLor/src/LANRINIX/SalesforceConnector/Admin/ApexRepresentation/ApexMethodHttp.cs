@@ -82,6 +82,9 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation
                 switch (s.Type)
                 {
                     case "String":
+                        // Text values are escaped so markup characters stay element content.
+                        output.AppendFormat("<{0}>'+String.valueOf({0}).escapeXml()+'</{0}>", s.Name);
+                        break;
                     case "Integer":
                     case "Decimal":
                     case "Long":
@@ -120,8 +123,8 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation
             {
                 StringBuilder valueToReturn = new StringBuilder();
                 valueToReturn.Append("            return ");
-                // Array primitives such as "String[]" fall to the default case and leave only
-                // "return " with no expression.
+                // Array primitives such as "String[]" fall to the default case, which places a
+                // loop collecting the child elements before "return ".
                 switch (ApexMethod.ReturnType.Value)
                 {
                     case "String":
@@ -142,6 +145,12 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation
                         valueToReturn.AppendLine();
                         break;
                     default:
+                        if (CheckUnboundedDataType(ApexMethod.ReturnType.Value))
+                        {
+                            string elementType = ApexMethod.ReturnType.Value.Substring(0, ApexMethod.ReturnType.Value.Length - 2);
+                            valueToReturn.Insert(0, string.Format("            {0}[] resultList = new List<{0}>();\n            for(Dom.XmlNode child: ResultNode.getChildElements()){{\n                resultList.Add({0}.valueOf(child.getText()));\n            }}\n", elementType));
+                            valueToReturn.AppendLine("resultList;");
+                        }
                         break;
                 }
                 this.ValueToReturn = valueToReturn.ToString();
@@ -282,7 +291,12 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation
 
                             if (IndexForInnerChildElement == 1)
                             {
-                                valueToReturn.AppendFormat("            innerClassObject{0} = arr;", IndexForOuterChildElement);
+                                valueToReturn.AppendFormat("            innerClassObject_{0}.{1} = arr;", IndexForOuterChildElement, member.Name);
+                                valueToReturn.AppendLine();
+                            }
+                            else if (IndexForInnerChildElement == 0)
+                            {
+                                valueToReturn.AppendFormat("            classObject.{0} = innerClassObject_{1};", member.Name, IndexForOuterChildElement);
                                 valueToReturn.AppendLine();
                             }
                         }
@@ -456,7 +470,7 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation
                 // built by SetSoapRequest refers to these names.
                 if (!CheckSalesforceDataType(s.Type))
                 {
-                    output.AppendFormat("{0} Obj_{1} = {0};", s.Type, s.Name);
+                    output.AppendFormat("{0} Obj_{1} = {1};", s.Type, s.Name);
                 }
             }
 
