@@ -300,7 +300,11 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation.CodeGenerati
      } else{ if(member.Type.Equals("String")) { 
             this.Write("\t\t\t\t\t");
             this.Write(this.ToStringHelper.ToStringWithCulture(member.Name));
-            this.Write("List.Add(childNode.getText());\r\n");
+            this.Write("List.Add(childNode.getText());\r\n\t\t\t\t\t}\r\n\t\t\t\t}\r\n\t\t\t\tthis.");
+            this.Write(this.ToStringHelper.ToStringWithCulture(member.Name));
+            this.Write(" = ");
+            this.Write(this.ToStringHelper.ToStringWithCulture(member.Name));
+            this.Write("List;\r\n\t\t\t}\r\n");
     } else{ 
             this.Write("\t\t\t\t\t");
             this.Write(this.ToStringHelper.ToStringWithCulture(member.Name));
