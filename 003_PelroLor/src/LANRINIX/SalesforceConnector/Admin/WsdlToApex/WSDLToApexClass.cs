@@ -663,10 +663,13 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.WsdlToApex
                             if (complexType != null && complexType.Particle != null)
                             {
                                 XmlSchemaParticle particle = complexType.Particle;
-                                // Only a sequence particle is accepted. A choice or all particle
-                                // throws InvalidCastException at this cast.
-                                XmlSchemaSequence sequence = (XmlSchemaSequence)particle;
-                                this.ProcessSequence(elementClass, parameterOrder, sequence, schema, rootClass);
+                                // Only a sequence particle is processed. A choice or all particle
+                                // is skipped, so the class is generated with no fields.
+                                XmlSchemaSequence sequence = particle as XmlSchemaSequence;
+                                if (sequence != null)
+                                {
+                                    this.ProcessSequence(elementClass, parameterOrder, sequence, schema, rootClass);
+                                }
                             }
                             this.AddMembersToElementClass(schema, rootClass, elementClass, parameterOrder);
 
@@ -716,7 +719,7 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.WsdlToApex
             if (complexType != null && complexType.Particle != null)
             {
                 XmlSchemaParticle particle = complexType.Particle;
-                // The same sequence-only rule as AddSchemaElement applies here.
+                // Only a sequence particle is accepted here. A choice or all particle throws at this cast.
                 XmlSchemaSequence sequence = (XmlSchemaSequence)particle;
                 this.ProcessSequence(elementClass, parameterOrder, sequence, schema, rootClass);
             }
@@ -979,8 +982,8 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.WsdlToApex
 
                     if (extension.BaseTypeName != null)
                     {
-                        // Returns only the base type's own extension particle. A base type that is
-                        // not itself an extension contributes no fields.
+                        // Returns the base type's own extension particle, or its plain sequence
+                        // when the base type is not itself an extension.
                         extensionSequence = this.GetSequenceForExtension(extension.BaseTypeName.Name, extension.BaseTypeName.Namespace);
                     }
                     sequence = (XmlSchemaSequence)extension.Particle;
@@ -1206,9 +1209,9 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.WsdlToApex
 
                             break;
                     }
-                    // Only maxOccurs="unbounded" produces an array. A bounded maxOccurs greater
-                    // than 1 stays scalar.
-                    if (element.MaxOccursString == "unbounded")
+                    // maxOccurs="unbounded" or a bounded maxOccurs greater than 1 produces an
+                    // array.
+                    if (element.MaxOccursString == "unbounded" || element.MaxOccurs > 1)
                     {
                         parameterType += "[]";
                     }
@@ -1628,9 +1631,12 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.WsdlToApex
                     if (complexType != null && complexType.Name.Equals(baseTypeName))
                     {
                         XmlSchemaComplexContent complexContent = complexType.ContentModel as XmlSchemaComplexContent;
-                        // A base type without complex content leaves the previous result
-                        // unchanged.
-                        if (complexContent == null) break;
+                        // A base type without complex content contributes its own sequence.
+                        if (complexContent == null)
+                        {
+                            extensionSequence = complexType.Particle as XmlSchemaSequence;
+                            break;
+                        }
                         XmlSchemaComplexContentExtension extension = (XmlSchemaComplexContentExtension)complexContent.Content;
                         extensionSequence = (XmlSchemaSequence)extension.Particle;
                         break;
