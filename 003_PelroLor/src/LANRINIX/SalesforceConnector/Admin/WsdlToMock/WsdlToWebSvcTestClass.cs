@@ -75,16 +75,16 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.WsdlToMock
 
 
 
-            // If no port class was found, webServiceClassName is null, and this line and the next
-            // throw, before the later null check is ever reached.
-            WebSvcCalloutTestClass webSvcCalloutTestClass = new WebSvcCalloutTestClass(webServiceClassName, ApexClasses);
+            // If no port class was found, webServiceClassName and convertToMockClass are null,
+            // and the steps below must tolerate that until the later null check.
+            WebSvcCalloutTestClass webSvcCalloutTestClass = new WebSvcCalloutTestClass(webServiceClassName ?? string.Empty, ApexClasses);
             webSvcCalloutTestMethod.ParentClass = webServiceClassName;
-            webSvcCalloutTestMethod.PortClass = convertToMockClass.Name;
+            webSvcCalloutTestMethod.PortClass = convertToMockClass?.Name;
 
             webSvcCalloutTestClass.AddMethod(webSvcCalloutTestMethod);
             // Cut to 32 characters before the suffix is added. For example, a 40-character name
             // gives 32 + 8 = 40 characters.
-            if (webServiceClassName.Length > 32)
+            if (webServiceClassName != null && webServiceClassName.Length > 32)
                 webSvcCalloutTestMethod.MockTestClassName = webServiceClassName.Substring(0, 32) + "MockImpl";
             else
                 webSvcCalloutTestMethod.MockTestClassName = webServiceClassName + "MockImpl";
