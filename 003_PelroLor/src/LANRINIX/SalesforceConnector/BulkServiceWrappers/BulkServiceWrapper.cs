@@ -163,7 +163,7 @@ namespace PelroLor.G4S.SalesforceConnector.BulkServiceWrappers
             List<Id> list = new List<Id>();
             // Only the direct children of the root element are read, and each child's full text
             // value is taken as an Id; an empty result set yields an empty list.
-            foreach (XElement current in XDocument.Parse(this.RetrieveBatchResults(jobId, batchId)).Elements())
+            foreach (XElement current in XDocument.Parse(this.RetrieveBatchResults(jobId, batchId)).Root.Elements())
             {
                 Id item = new Id(current.Value);
                 list.Add(item);
