@@ -69,7 +69,7 @@ namespace PelroLor.G4S.SalesforceConnector.Data
       // IndexOutOfRangeException.
       for (var i = 0; i < values.Length; i++)
         values[i] = describeProperties[i].GetValue(describeSObjectResult, null);
-      return 1;
+      return values.Length;
     }
 
     #endregion Methods
