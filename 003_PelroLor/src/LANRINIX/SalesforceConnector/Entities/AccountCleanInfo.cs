@@ -554,14 +554,14 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
                 IndustryPicklistValue value = IndustryPicklistValue.Unknown;
                 // The parse goes through EnumHelper on the raw string. Values outside
                 // IndustryPicklistValue map to Unknown.
-                return PelroLor.G4S.Common.EnumHelper<IndustryPicklistValue>.TryParse(this.Industry, out value)
+                return (value = PelroLor.G4S.Common.EnumHelper<IndustryPicklistValue>.ParseOrDescriptionMatch(this.Industry, IndustryPicklistValue.Unknown)) != IndustryPicklistValue.Unknown
                     ? value
                     : IndustryPicklistValue.Unknown;
             }
             set {
-                // ToString writes the member name, for example NotForProfit becomes
-                // "NotForProfit". Only non-Unknown values are written.
-                if (value != IndustryPicklistValue.Unknown) this.Industry = value.ToString();
+                // Writes the member's Description, for example NotForProfit becomes
+                // "Not For Profit". Only non-Unknown values are written.
+                if (value != IndustryPicklistValue.Unknown) this.Industry = PelroLor.G4S.Common.EnumHelper<IndustryPicklistValue>.EnumValue(value);
             }
         }
         
@@ -2970,8 +2970,8 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
         }
         
         /// <summary>
-        /// Parsing and writing go by member name. Entries whose Description differs from the name,
-        /// such as FoodBeverage and NotForProfit, are written by name, not by Description.
+        /// Parsing goes by member name or Description; writing goes by Description. Entries whose Description differs
+        /// from the name, such as FoodBeverage and NotForProfit, are written by Description.
         /// </summary>
         public enum IndustryPicklistValue {
             
