@@ -93,16 +93,15 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
             get { RolePicklistValue value = RolePicklistValue.Unknown;
 				// A null, empty or unmatched Role value fails the parse and falls through to
 				// Unknown, so this getter never throws on unexpected picklist text.
-				if(EnumHelper<RolePicklistValue>.TryParse(Role, out value)){
+				if((value = EnumHelper<RolePicklistValue>.ParseOrDescriptionMatch(Role, RolePicklistValue.Unknown)) != RolePicklistValue.Unknown){
 					return value;
 				}else{
 					return RolePicklistValue.Unknown;
 				} }
             // Assigning Unknown is silently ignored and leaves Role unchanged; there is no way to
-            // clear Role through this property. Any other member is stored by its enum member name
-            // from ToString, so BusinessUser writes "BusinessUser", not the Description text
-            // "Business User".
-            set {  if(value != RolePicklistValue.Unknown){ Role = value.ToString(); } }
+            // clear Role through this property. Any other member is stored by its Description
+            // text, so BusinessUser writes "Business User".
+            set {  if(value != RolePicklistValue.Unknown){ Role = EnumHelper<RolePicklistValue>.EnumValue(value); } }
         }
         
         /// <summary>
