@@ -243,27 +243,27 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         { }
 
         /// <summary>
-        /// Unlike the other wrappers, the related-object helpers here pass the target type name,
-        /// such as Contract or User, not the relationship name.
+        /// The related-object helpers pass the relationship name, such as Parent or Owner,
+        /// not the target type name.
         /// </summary>
         public class Fields
         {
             /// <summary>
             /// Approval custom field Parent - Related Object
             /// </summary>
-            public static ReferenceSObjectField Parent(params SObjectField[] fields) { return new ReferenceSObjectField(@"Contract", fields); }
+            public static ReferenceSObjectField Parent(params SObjectField[] fields) { return new ReferenceSObjectField(@"Parent", fields); }
             /// <summary>
             /// Approval custom field Owner - Related Object
             /// </summary>
-            public static ReferenceSObjectField Owner(params SObjectField[] fields) { return new ReferenceSObjectField(@"User", fields); }
+            public static ReferenceSObjectField Owner(params SObjectField[] fields) { return new ReferenceSObjectField(@"Owner", fields); }
             /// <summary>
             /// Approval custom field CreatedBy - Related Object
             /// </summary>
-            public static ReferenceSObjectField CreatedBy(params SObjectField[] fields) { return new ReferenceSObjectField(@"User", fields); }
+            public static ReferenceSObjectField CreatedBy(params SObjectField[] fields) { return new ReferenceSObjectField(@"CreatedBy", fields); }
             /// <summary>
             /// Approval custom field LastModifiedBy - Related Object
             /// </summary>
-            public static ReferenceSObjectField LastModifiedBy(params SObjectField[] fields) { return new ReferenceSObjectField(@"User", fields); }
+            public static ReferenceSObjectField LastModifiedBy(params SObjectField[] fields) { return new ReferenceSObjectField(@"LastModifiedBy", fields); }
 
             /// <summary>
             /// Approval custom field Id
