@@ -420,7 +420,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             // Any value that TryParse rejects, including a null or empty field, reads back as
             // Unknown rather than throwing, so callers cannot tell an unset field from an
             // unrecognised picklist value.
-            get => EnumHelper<ConsentCapturedSourceTypePicklistValue>.TryParse(ConsentCapturedSourceType, out var value) ? value : ConsentCapturedSourceTypePicklistValue.Unknown;
+            get => EnumHelper<ConsentCapturedSourceTypePicklistValue>.ParseOrDescriptionMatch(ConsentCapturedSourceType, ConsentCapturedSourceTypePicklistValue.Unknown);
             set
             {
                 // Assigning Unknown is silently ignored and leaves the stored string as it was, so
@@ -428,10 +428,9 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 // to null for that.
                 if (value != ConsentCapturedSourceTypePicklistValue.Unknown)
                 {
-                    // The enum member name is written, not its Description, so MailingAddress is
-                    // stored as "MailingAddress" and InPerson as "InPerson" rather than "Mailing
-                    // Address" and "In Person".
-                    ConsentCapturedSourceType = value.ToString();
+                    // The Description label is written, not the enum member name, so MailingAddress
+                    // is stored as "Mailing Address" and InPerson as "In Person".
+                    ConsentCapturedSourceType = EnumHelper<ConsentCapturedSourceTypePicklistValue>.EnumValue(value);
                 }
             }
         }
