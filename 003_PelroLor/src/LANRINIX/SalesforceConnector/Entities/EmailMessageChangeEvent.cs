@@ -555,7 +555,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 StatusPicklistValue returnValue = StatusPicklistValue.Unknown;
                 // Status holds the raw picklist text. The conversion to the enum is left to
                 // EnumHelper, and a null or unrecognised Status fails the parse.
-                if (EnumHelper<StatusPicklistValue>.TryParse(this.Status, out returnValue))
+                if (EnumHelper<StatusPicklistValue>.TryParse("_" + this.Status, out returnValue))
                     return returnValue;
                 // Any Status the enum cannot represent, including a value added later on the
                 // server, maps to Unknown instead of throwing.
@@ -566,7 +566,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 // Assigning Unknown is ignored on purpose, so the existing Status stays as it was.
                 // Unknown is never written back as a value.
                 if (value != StatusPicklistValue.Unknown)
-                    this.Status = value.ToString();
+                    this.Status = value.ToString().TrimStart('_');
             }
         }
 
