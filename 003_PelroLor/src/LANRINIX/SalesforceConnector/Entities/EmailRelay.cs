@@ -166,9 +166,9 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
 			// clear or to store a value outside the enum.
 			set {
 				if (value != PortPicklistValue.Unknown) {
-					// The member name is what gets stored, so the enum member names must stay in
-					// step with the accepted picklist values.
-					this.Port = value.ToString();
+					// The member name without its leading underscore is what gets stored, so the enum
+					// member names must stay in step with the accepted picklist values.
+					this.Port = value.ToString().TrimStart('_');
 				}
 			}
 		}
