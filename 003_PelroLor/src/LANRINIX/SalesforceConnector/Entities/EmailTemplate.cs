@@ -595,6 +595,9 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 				// Encoding may be null on the record, and then this returns Unknown. Unknown
 				// therefore does not tell apart "not set" from "set to text the enum cannot
 				// parse".
+				foreach (EncodingPicklistValue candidate in Enum.GetValues(typeof(EncodingPicklistValue)))
+				    if (candidate != EncodingPicklistValue.Unknown && string.Equals(EncodingApiValue(candidate), this.Encoding, StringComparison.Ordinal))
+				        return candidate;
 				if (EnumHelper<EncodingPicklistValue>.TryParse(this.Encoding, out outValue))
 				    return outValue;
 				else
@@ -604,11 +607,29 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			set
 			{
 				
-				// Only a real member is written, and it is written as its name through ToString().
-				// Unknown keeps the current Encoding text.
+				// Only a real member is written, and it is written as its API value through
+				// EncodingApiValue. Unknown keeps the current Encoding text.
 				if (value != EncodingPicklistValue.Unknown)
-				    this.Encoding = value.ToString();
+				    this.Encoding = EncodingApiValue(value);
 				
+			}
+		}
+		
+		/// <summary>
+		/// Returns the picklist API value for an encoding member.
+		/// </summary>
+		private static string EncodingApiValue(EncodingPicklistValue value)
+		{
+			switch (value)
+			{
+				case EncodingPicklistValue.UTF8: return "UTF-8";
+				case EncodingPicklistValue.ISO88591: return "ISO-8859-1";
+				case EncodingPicklistValue.ISO2022JP: return "ISO-2022-JP";
+				case EncodingPicklistValue.EUCJP: return "EUC-JP";
+				case EncodingPicklistValue.ksc56011987: return "ks_c_5601-1987";
+				case EncodingPicklistValue.Big5HKSCS: return "Big5-HKSCS";
+				case EncodingPicklistValue.xSJIS0213: return "x-SJIS_0213";
+				default: return value.ToString();
 			}
 		}
 		
@@ -1355,9 +1376,9 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		}
 		
 		/// <summary>
-		/// The typed setter writes the member name as field text. For example, Big5 stores "Big5"
-		/// and GB2312 stores "GB2312". Renaming a member changes the text that gets written, and
-		/// can change which stored values parse back to it.
+		/// The typed setter writes the member's API value as field text. For example, UTF8 stores
+		/// "UTF-8" and Big5 stores "Big5". Renaming a member can change which stored values parse
+		/// back to it.
 		/// </summary>
 		public enum EncodingPicklistValue
 		{
