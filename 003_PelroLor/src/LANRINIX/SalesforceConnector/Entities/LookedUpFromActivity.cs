@@ -755,10 +755,10 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 // including a null or empty field.
                 StatusPicklistValue result = StatusPicklistValue.Unknown;
 
-                // Parsing goes through EnumHelper, and the setter below writes value.ToString(),
-                // which is the member name. Any change to member names or to the Description texts
+                // Parsing goes through EnumHelper, and the setter below writes the Description
+                // text, which is the picklist label. Any change to member names or to the Description texts
                 // must keep the two directions in step.
-                if (Common.EnumHelper<StatusPicklistValue>.TryParse(Status, out result))
+                if ((result = Common.EnumHelper<StatusPicklistValue>.ParseOrDescriptionMatch(Status, StatusPicklistValue.Unknown)) != StatusPicklistValue.Unknown)
                     return result;
 
                 return StatusPicklistValue.Unknown;
@@ -768,7 +768,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 // Assigning Unknown leaves Status unchanged, so this property can never clear the
                 // field; set Status to null directly for that.
                 if (value != StatusPicklistValue.Unknown)
-                    Status = value.ToString();
+                    Status = Common.EnumHelper<StatusPicklistValue>.EnumValue(value);
             }
         }
         /// <summary>
