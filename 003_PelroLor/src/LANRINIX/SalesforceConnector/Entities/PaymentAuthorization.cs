@@ -330,7 +330,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 // Whether "Permanent Fail" read from the record maps to PermanentFail depends on
                 // EnumHelper matching Description text as well as names. If it matches only names,
                 // such values come back as Unknown.
-                if (Common.EnumHelper<SfResultCodePicklistValue>.TryParse(SfResultCode, out value))
+                if ((value = Common.EnumHelper<SfResultCodePicklistValue>.ParseOrDescriptionMatch(SfResultCode, SfResultCodePicklistValue.Unknown)) != SfResultCodePicklistValue.Unknown)
                 {
                     return value;
                 }
@@ -342,10 +342,10 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             set {
                 if (value != SfResultCodePicklistValue.Unknown)
                 {
-                    // ToString gives the member name, so PermanentFail is written as
-                    // "PermanentFail", not as the "Permanent Fail" in its Description. The same
-                    // holds for RequiresReview, SystemError and ValidationError.
-                    SfResultCode = value.ToString();
+                    // Writes the Description text, so PermanentFail is written as
+                    // "Permanent Fail", not as the member name. The same holds for
+                    // RequiresReview, SystemError and ValidationError.
+                    SfResultCode = Common.EnumHelper<SfResultCodePicklistValue>.EnumValue(value);
                 }
             }
         }
