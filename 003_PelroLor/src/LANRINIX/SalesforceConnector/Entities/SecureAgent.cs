@@ -232,7 +232,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			/// </summary>
 			public static ReferenceSObjectField CreatedBy(params SObjectField[] fields)
 			{
-				return new ReferenceSObjectField("User", fields);
+				return new ReferenceSObjectField("CreatedBy", fields);
 			}
 			
 			public static readonly SObjectField LastModifiedDate = new SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false);
@@ -241,7 +241,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			
 			public static ReferenceSObjectField LastModifiedBy(params SObjectField[] fields)
 			{
-				return new ReferenceSObjectField("User", fields);
+				return new ReferenceSObjectField("LastModifiedBy", fields);
 			}
 			
 			public static readonly SObjectField SystemModstamp = new SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false);
@@ -252,7 +252,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			
 			public static ReferenceSObjectField ProxyUser(params SObjectField[] fields)
 			{
-				return new ReferenceSObjectField("User", fields);
+				return new ReferenceSObjectField("ProxyUser", fields);
 			}
 			
 			public static readonly SObjectField SecureAgentsClusterId = new SObjectField("SecureAgentsClusterId", typeof(string), "reference", false, false, true);
