@@ -156,7 +156,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			
 			public static ReferenceSObjectField CreatedBy(params SObjectField[] fields)
 			{
-				return new ReferenceSObjectField("User", fields);
+				return new ReferenceSObjectField("CreatedBy", fields);
 			}
 			
 			public static readonly SObjectField LastModifiedDate = new SObjectField("LastModifiedDate", typeof(DateTime?), "datetime", false, false, false);
@@ -165,7 +165,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 			
 			public static ReferenceSObjectField LastModifiedBy(params SObjectField[] fields)
 			{
-				return new ReferenceSObjectField("User", fields);
+				return new ReferenceSObjectField("LastModifiedBy", fields);
 			}
 			
 			public static readonly SObjectField SystemModstamp = new SObjectField("SystemModstamp", typeof(DateTime?), "datetime", false, false, false);
