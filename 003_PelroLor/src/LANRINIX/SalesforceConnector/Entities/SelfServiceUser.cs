@@ -365,15 +365,15 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
             public static readonly SObjectField CreatedById = new SObjectField("CreatedById", typeof(System.String), "reference", false, false, false);         
             public static ReferenceSObjectField CreatedBy (params SObjectField[] fields)
             {
-                // The name passed is "User", the same for CreatedBy and LastModifiedBy. The entity
-                // getters read "CreatedBy" and "LastModifiedBy" instead.
-                return new ReferenceSObjectField("User", fields);
+                // The name passed is the relationship name "CreatedBy", the same key the entity
+                // getter reads.
+                return new ReferenceSObjectField("CreatedBy", fields);
             }
             public static readonly SObjectField LastModifiedDate = new SObjectField("LastModifiedDate", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);         
             public static readonly SObjectField LastModifiedById = new SObjectField("LastModifiedById", typeof(System.String), "reference", false, false, false);         
             public static ReferenceSObjectField LastModifiedBy (params SObjectField[] fields)
             {
-                return new ReferenceSObjectField("User", fields);
+                return new ReferenceSObjectField("LastModifiedBy", fields);
             }
             public static readonly SObjectField SystemModstamp = new SObjectField("SystemModstamp", typeof(System.Nullable<System.DateTime>), "datetime", false, false, false);         
         }
