@@ -209,7 +209,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
 			[System.ComponentModel.Description("Checked In")]
 				CheckedIn,
 			/// <summary>
-			/// Represents an unknown value or null. Setting this will cause a null value to be set.
+			/// Represents an unknown value or null. Setting this leaves StatusCode unchanged.
 			/// </summary>
 			[System.ComponentModel.Description("Represents an unknown value")]
 				Unknown
