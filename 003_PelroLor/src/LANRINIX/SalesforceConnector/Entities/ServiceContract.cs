@@ -872,7 +872,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 ApprovalStatusPicklistValue parsed;
                 // A null, empty or unrecognised ApprovalStatus string does not throw; the getter
                 // falls through and reports Unknown instead.
-                if (EnumHelper<ApprovalStatusPicklistValue>.TryParse(ApprovalStatus, out parsed))
+                if ((parsed = EnumHelper<ApprovalStatusPicklistValue>.ParseOrDescriptionMatch(ApprovalStatus, ApprovalStatusPicklistValue.Unknown)) != ApprovalStatusPicklistValue.Unknown)
                     return parsed;
                 // Unknown is the fallback for any text that does not parse, so it cannot tell an
                 // empty field apart from a value this enum lacks.
@@ -883,7 +883,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 // Assigning Unknown does nothing and leaves the stored string as it was, so this
                 // property can never clear the field or write the literal text of Unknown.
                 if (value != ApprovalStatusPicklistValue.Unknown)
-                    ApprovalStatus = value.ToString();
+                    ApprovalStatus = EnumHelper<ApprovalStatusPicklistValue>.EnumValue(value);
             }
         }
 
