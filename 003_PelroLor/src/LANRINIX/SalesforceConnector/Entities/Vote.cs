@@ -159,12 +159,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 else
                     return TypePicklistValue.Unknown;
             }
-            // Unknown is ignored, so this setter can never clear Type. The stored text is the enum
-            // member name produced by ToString.
+            // Unknown is ignored, so this setter can never clear Type. The stored text is the
+            // picklist value taken from the member's Description.
             set
             {
                 if (value != TypePicklistValue.Unknown)
-                    this.Type = value.ToString();
+                    this.Type = EnumHelper<TypePicklistValue>.EnumValue(value);
             }
         }
         /// <summary>
