@@ -132,9 +132,9 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 				// Unknown is the result both when StatusCode is null or empty and when it holds
 				// text that matches no member, so those two cases cannot be told apart here.
 				StatusCodePicklistValue result = StatusCodePicklistValue.Unknown;
-				// Parsing goes against the enum member names. A stored value with a space, such as
-				// "In Progress", parses only if EnumHelper also matches the Description text.
-				if (EnumHelper<StatusCodePicklistValue>.TryParse(StatusCode, out result))
+				// Parsing goes against the enum member names and Description texts, so a stored
+				// value with a space, such as "In Progress", parses.
+				if ((result = EnumHelper<StatusCodePicklistValue>.ParseOrDescriptionMatch(StatusCode, StatusCodePicklistValue.Unknown)) != StatusCodePicklistValue.Unknown)
 					return result;
 				return StatusCodePicklistValue.Unknown;
 			}
@@ -143,7 +143,7 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 				// Assigning Unknown is ignored and leaves StatusCode unchanged. It does not clear
 				// the field.
 				if (value != StatusCodePicklistValue.Unknown)
-					StatusCode = value.ToString();
+					StatusCode = EnumHelper<StatusCodePicklistValue>.EnumValue(value);
 			}
 		}
 		#endregion
