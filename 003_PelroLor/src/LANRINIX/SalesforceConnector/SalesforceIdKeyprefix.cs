@@ -219,15 +219,26 @@ namespace PelroLor.G4S.SalesforceConnector
                             if (replace && (notSameObjectName || (existing.AdditionalInfo != idKeyPrefixNode.AdditionalInfo && idKeyPrefixNode.AdditionalInfo != string.Empty)))
                             {
                                 // For an alias row, idKeyPrefix is longer than three characters,
-                                // so this assignment uses the full alias text as the key rather
-                                // than the three-character prefix looked up at line 165. Example:
-                                // the row for "00IAccountPartner" is stored under
-                                // "00IAccountPartner", not under "00I".
+                                // so the row replaces the alias of the same object name on the
+                                // existing entry. Example: the row for "00IAccountPartner" stays
+                                // an alias under "00I". A base row keeps the existing aliases.
                                 if (notSameObjectName)
                                 {
                                     idKeyPrefixNode.AdditionalInfo = idKeyPrefixNode.AdditionalInfo + "/" + existing.SObjectName;
                                 }
-                                knownKeyPrefixes[idKeyPrefix] = idKeyPrefixNode;
+                                if (idKeyPrefix.Length > 3)
+                                {
+                                    if (existing.Aliases != null)
+                                    {
+                                        existing.Aliases.Remove(idKeyPrefixNode.SObjectName);
+                                    }
+                                    existing.AddAlias(idKeyPrefixNode);
+                                }
+                                else
+                                {
+                                    idKeyPrefixNode.Aliases = existing.Aliases;
+                                    knownKeyPrefixes[keyPrefix] = idKeyPrefixNode;
+                                }
                             }
                             else if (existing != idKeyPrefixNode)
                             {
