@@ -11,7 +11,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services
     {
         /// <summary>
         /// Builds a name-to-page map from every page, including deleted ones because of queryAll.
-        /// Dictionary.Add throws ArgumentException if two pages share a name.
+        /// If two pages share a name, the one later in the query result is kept.
         /// </summary>
         Dictionary<string, IMetadataEntity> IMetadataService.GetBodyCrcs()
         {
@@ -25,7 +25,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services
             Dictionary<string, IMetadataEntity> dictionary = new Dictionary<string, IMetadataEntity>();
             foreach (ApexPage item in items)
             {
-                dictionary.Add(item.Name, item);
+                dictionary[item.Name] = item;
             }
 
             return dictionary;
