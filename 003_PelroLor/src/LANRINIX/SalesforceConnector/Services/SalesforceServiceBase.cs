@@ -587,6 +587,8 @@ namespace PelroLor.G4S.SalesforceConnector.Services
         public virtual DateTime GetLastModifiedDate(string entityId)
         {
             EB single = GetByEntityId(entityId, new[] { "LastModifiedDate" });
+            if (single == null)
+                throw new ApplicationException("No entity found for " + entityId);
             // The entity returned by the lookup is read directly, and the date is converted to UTC
             // before returning.
             DateTime dt = single.InternalFields.GetField<DateTime>("LastModifiedDate");
