@@ -458,7 +458,9 @@ namespace PelroLor.G4S.SalesforceConnector.Soql
             // Id fields queued by ExtractFields are applied here. AddFields re-parses the query,
             // and the next ExtractFields clears the queue before it starts, so the recursion stops
             // once every required Id field is already selected.
-            if (_queuedFieldAdditions != null && _queuedFieldAdditions.Count > 0)
+            var selectedFieldList = queryElement.GetFirstNodeOfTokenType(TokenType.FieldList);
+            if (_queuedFieldAdditions != null && _queuedFieldAdditions.Count > 0
+                && _queuedFieldAdditions.Exists(f => { int index; return FindField(selectedFieldList, f, out index) == null; }))
             {
                 AddFields(_queuedFieldAdditions);
             }
@@ -1004,8 +1006,8 @@ namespace PelroLor.G4S.SalesforceConnector.Soql
         }
 
         /// <summary>
-        /// An existing condition is joined to the new filter by a plain " and " with no added
-        /// parentheses. "Type = 'X'" plus "Name != null" becomes "Type = 'X' and Name != null".
+        /// An existing condition and the new filter are each wrapped in parentheses and joined by
+        /// " and ". "Type = 'X'" plus "Name != null" becomes "(Type = 'X') and (Name != null)".
         /// </summary>
         public void AddWhereClauseFilter(string newFilter)
         {
@@ -1067,6 +1069,8 @@ namespace PelroLor.G4S.SalesforceConnector.Soql
             {
                 // Remove node
                 orderByClauseNode.Parent.Nodes.Remove(orderByClauseNode);
+                HasOrderByClause = false;
+                OrderByClause = null;
             }
             else
             {
@@ -1132,7 +1136,7 @@ namespace PelroLor.G4S.SalesforceConnector.Soql
         private static ParseNode CreateWhereExpression(string newFilter, string existingWhereClause)
         {
             var filteredQuery = string.Format(
-                "select Id from MockObject {0}{1} and {2}",
+                "select Id from MockObject {0}({1}) and ({2})",
                 whereToken,
                 existingWhereClause,
                 newFilter);
