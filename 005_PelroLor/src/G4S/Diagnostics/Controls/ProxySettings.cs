@@ -52,11 +52,9 @@ namespace PelroLor.G4S.Diagnostics.Controls
                 {
                     return 80;
                 }
-                // Convert.ToInt32 throws FormatException for non-numeric text and
-                // OverflowException beyond Int32 range; the port box has no validation handler, so
-                // that reaches the caller. Blank text returns 80, but whitespace-only text is not
-                // blank here and throws after trimming.
-                return System.Convert.ToInt32(this.ProxyPortTextBox.Text.Trim());
+                // Blank, whitespace-only, non-numeric or out-of-range text returns 80.
+                int port;
+                return int.TryParse(this.ProxyPortTextBox.Text.Trim(), out port) ? port : 80;
             }
             set
             {
@@ -139,7 +137,7 @@ namespace PelroLor.G4S.Diagnostics.Controls
         }
 
         /// <summary>
-        /// Reads every property at call time, so the port text must already be numeric or empty.
+        /// Reads every property at call time; port text that is not numeric gives port 80.
         /// </summary>
         public ProxySetting GetProxySettings()
         {
