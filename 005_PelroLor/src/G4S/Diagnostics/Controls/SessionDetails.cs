@@ -96,6 +96,11 @@ namespace PelroLor.G4S.Diagnostics.Controls
 			serverSplitButton.Text = A.EncryptedStrings.Get(111529);
 			serverUrlMenuItem.Text = string.Empty;
 			sessionIdMenuItem.Text = string.Empty;
+			userIdMenuItem.Text = string.Empty;
+			userNameMenuItem.Text = string.Empty;
+			orgIdMenuItem.Text = string.Empty;
+			orgTypeMenuItem.Text = string.Empty;
+			podStatusMenuItem.Visible = false;
 			apiCalloutStatusLabel.Text = A.EncryptedStrings.Get(111542);
 		}
 		private void OnMetadataApiCallout(object sender, SalesforceServiceWrappers.ApiCalloutEventArgs e)
@@ -167,6 +172,10 @@ namespace PelroLor.G4S.Diagnostics.Controls
 		/// </summary>
 		private void UserIdMenuItem_Click(object sender, EventArgs e)
 		{
+			if(SalesforceSession == null)
+			{
+				return;
+			}
 			if(!CopyToClipboard(UserId.CaseSafeID))
 			{
 				ShowEntity(UserId);
@@ -174,6 +183,10 @@ namespace PelroLor.G4S.Diagnostics.Controls
 		}
 		private void OrgIdMenuItem_Click(object sender, EventArgs e)
 		{
+			if(SalesforceSession == null)
+			{
+				return;
+			}
 			if(!CopyToClipboard(OrgId.CaseSafeID))
 			{
 				ShowEntity(OrgId);
@@ -215,6 +228,7 @@ namespace PelroLor.G4S.Diagnostics.Controls
 		{
 			if(disposing)
 			{
+				SalesforceSessionSingletonGeneric<ExplorerSalesforceSessionSingleton>.NewSalesforceSession -= OnNewSalesforceSession;
 				if(components != null)
 				{
 					components.Dispose();
