@@ -259,6 +259,12 @@ namespace PelroLor.G4S.Diagnostics.Controls
 
         private void selectedEntities_lb_MouseUp(object sender, MouseEventArgs e)
         {
+            if (e.Button == MouseButtons.Right)
+            {
+                int index = selectedEntities_lb.IndexFromPoint(e.Location);
+                if (index != ListBox.NoMatches) selectedEntities_lb.SelectedIndex = index;
+            }
+
             if (selectedEntities_lb.SelectedItem == null) return;
 
             if (e.Button == MouseButtons.Right)
@@ -306,7 +312,7 @@ namespace PelroLor.G4S.Diagnostics.Controls
                 {
                     selectedEntities_lb.Items.Remove(Entity);
                     selectedEntities.Remove(Entity);
-                    EntityDeleted(this, Entity);
+                    if (EntityDeleted != null) EntityDeleted(this, Entity);
                 }
             }
         
