@@ -100,6 +100,7 @@ namespace PelroLor.G4S.Diagnostics
                 // Only exceptions that carry an InnerException are expected here; the dialog is
                 // built from the inner message, not the outer one.
                 string full = exception.InnerException.Message.ToString();
+                if (full.IndexOf(": ") < 0) full = exception.InnerException.GetType().FullName + ": " + full;
                 // The text before the first ": " becomes the dialog title and the rest becomes the
                 // body. For "X: bad password", the title is "Error: X" and the body is " bad
                 // password" with its first character removed.
