@@ -32,10 +32,10 @@ namespace PelroLor.S4S.Diagnostics.Controls
         }
 
         /// <summary>
-        /// Coverage results are static too, so every instance shares the most recent load.
-        /// Filtering by test method in one instance uses whatever list was loaded last.
+        /// Coverage results belong to each instance, so every control keeps its own load.
+        /// Filtering by test method in one instance uses the list that instance loaded last.
         /// </summary>
-        private static List<ApexCodeCoverage> _apexCodeCoverage;
+        private List<ApexCodeCoverage> _apexCodeCoverage;
         private static string COVERAGE_TEST_ALL = "-- ALL";
 
         private System.ComponentModel.IContainer components;
@@ -231,8 +231,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
                                     // uncovered, so blue wins over red. The check only sees lines
                                     // collected so far. If a later result covers a line that an
                                     // earlier result left uncovered, that line ends up in both
-                                    // lists. It is then painted red because the red pass runs
-                                    // last.
+                                    // lists until it is dropped from the uncovered list before
+                                    // painting.
                                     if (coveredLines.Contains(line) == false)
                                     {
                                         uncoveredLines.Add(line);
@@ -243,8 +243,9 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     }
                 }
             }
-            // Covered lines are marked before uncovered ones. Where both lists hold the same line,
-            // the Tomato marker is added second.
+            // Covered lines are marked before uncovered ones. Lines covered by any result are
+            // removed from the uncovered list first.
+            uncoveredLines.RemoveAll(l => coveredLines.Contains(l));
             foreach (int line in coveredLines)
             {
                 this.MakeLine(textControl, line, System.Drawing.Color.LightSkyBlue);
