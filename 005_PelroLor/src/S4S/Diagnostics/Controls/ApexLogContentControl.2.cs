@@ -543,8 +543,13 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
         private void executionUnitUsageControl_OnRefreshData(object sender, EventArgs e)
         {
-            // Reloads only the rows of the current log id; Model must be set before this event
-            // fires.
+            // Reloads only the rows of the current log id; with no Model yet, every log id's rows
+            // are loaded, as the other view buttons do.
+            if (Model == null)
+            {
+                LoadDataByApexLogId(null);
+                return;
+            }
             LoadDataByApexLogId(Model.ApexLogId);
         }
 
