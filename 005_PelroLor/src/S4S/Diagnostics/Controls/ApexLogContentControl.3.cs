@@ -357,7 +357,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
             try
             {
-                if (rowIndex > cb92d1c6edbb9c0e88bf9d89e2f62f4cb.RowCount)
+                if (rowIndex < 0 || rowIndex >= cb92d1c6edbb9c0e88bf9d89e2f62f4cb.RowCount)
                 {
                     return;
                 }
@@ -465,7 +465,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             }
             else
             {
-                SetLogEntries(string.Empty, true);
+                SetFilter();
             }
         }
 
@@ -479,6 +479,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             if (string.IsNullOrEmpty(lineFilter))
             {
                 LineNumberFilter = null;
+                SetFilter();
                 return;
             }
 
