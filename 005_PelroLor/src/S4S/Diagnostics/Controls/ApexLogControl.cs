@@ -330,8 +330,11 @@ namespace PelroLor.S4S.Diagnostics.Controls
             if (e.ColumnIndex == (TimelineColumnIndex ?? -1))
             {
                 // An image already exists for the selected log, so nothing is regenerated.
-                if (TimelineImages.ContainsKey(Key))
-                    return;
+                lock (TimelineImages)
+                {
+                    if (TimelineImages.ContainsKey(Key))
+                        return;
+                }
 
                 GenerateTimelineImageNoUI();
             }
@@ -346,12 +349,14 @@ namespace PelroLor.S4S.Diagnostics.Controls
             // The log download and drawing happen off the UI thread. ProgressChanged runs back on
             // the UI thread to show the error or repaint the grid.
             var bw = new BackgroundWorker { WorkerReportsProgress = true };
+            // The selected log is read here on the UI thread; the worker gets its own copy.
+            var key = Key;
 
             bw.DoWork += (sender, args) =>
             {
                 try
                 {
-                    GenerateTimelineImage();
+                    GenerateTimelineImage(key);
                     bw.ReportProgress(100, "Timeline generated");
                 }
                 catch (Exception ex)
@@ -380,15 +385,18 @@ namespace PelroLor.S4S.Diagnostics.Controls
             bw.RunWorkerAsync();
         }
 
-        private void GenerateTimelineImage()
+        private void GenerateTimelineImage(Id key)
         {
             // The same check runs on the worker thread, so a second double-click that raced the
             // first does not fetch the log again.
-            if (TimelineImages.ContainsKey(Key))
-                return;
+            lock (TimelineImages)
+            {
+                if (TimelineImages.ContainsKey(key))
+                    return;
+            }
 
-            var logDataSet = ApexLogService.ApexLogToDataSetStatic(new ApexLogService(SalesforceSession).GetApexLog(Key));
-            var result = new ApexLogModel(Key, logDataSet.Tables[0], false);
+            var logDataSet = ApexLogService.ApexLogToDataSetStatic(new ApexLogService(SalesforceSession).GetApexLog(key));
+            var result = new ApexLogModel(key, logDataSet.Tables[0], false);
 
             var timelineControl = new ApexLogBasicTimelineControl();
             // The height is fixed at 40 px so the image matches a grid row when the image column
@@ -419,10 +427,13 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
             // The background worker may finish after another worker stored this key, so the entry
             // is replaced instead of added twice.
-            if (TimelineImages.ContainsKey(Key))
-                TimelineImages[Key] = resBitmap;
-            else
-                TimelineImages.Add(Key, resBitmap);
+            lock (TimelineImages)
+            {
+                if (TimelineImages.ContainsKey(key))
+                    TimelineImages[key] = resBitmap;
+                else
+                    TimelineImages.Add(key, resBitmap);
+            }
         }
 
         private void OnApexLogGridCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
@@ -432,10 +443,13 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 // The row Tag carries the log Id as a string. Rows without a generated image show
                 // the camera placeholder.
                 var keyId = new G4S.SalesforceConnector.Id(((DataGridView) sender).Rows[e.RowIndex].Tag as string);
-                if (TimelineImages.ContainsKey(keyId))
-                    e.Value = TimelineImages[keyId];
-                else
-                    e.Value = PelroLor.S4S.Diagnostics.Properties.Resources.CameraOrbit_32x;
+                lock (TimelineImages)
+                {
+                    if (TimelineImages.ContainsKey(keyId))
+                        e.Value = TimelineImages[keyId];
+                    else
+                        e.Value = PelroLor.S4S.Diagnostics.Properties.Resources.CameraOrbit_32x;
+                }
             }
         }
 
@@ -708,6 +722,11 @@ namespace PelroLor.S4S.Diagnostics.Controls
         {
             if (disposing)
             {
+                CleanUpObservers();
+                _traceFlagClockTimer?.Dispose();
+                _flagSessionPoling?.Dispose();
+                _checkCMetDConnectionTimer?.Dispose();
+
                 if (components != null)
                 {
                     components.Dispose();
