@@ -128,6 +128,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexLogs.ExecutedUnits
             this.toolStripBtnValidations.Name = "toolStripBtnValidations";
             this.toolStripBtnValidations.Size = new System.Drawing.Size(68, 22);
             this.toolStripBtnValidations.Text = "Validations";
+            this.toolStripBtnValidations.Click += new System.EventHandler(this.toolStripBtnFilter_Click);
             // 
             // toolStripBtnTriggers
             // 
@@ -161,6 +162,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexLogs.ExecutedUnits
             this.toolStripBtnFlow.Name = "toolStripBtnFlow";
             this.toolStripBtnFlow.Size = new System.Drawing.Size(41, 22);
             this.toolStripBtnFlow.Text = "Flow";
+            this.toolStripBtnFlow.Click += new System.EventHandler(this.toolStripBtnFilter_Click);
             // 
             // toolStripSeparator1
             // 
