@@ -165,6 +165,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexLogs.ExecutedUnits
             // Dropping the metrics makes the filter buttons do nothing until a new log is set.
             metrics = null;
             dataGridView.DataSource = null;
+            dataGridView.Rows.Clear();
         }
 
         private void toolStripBtnFilter_Click(object sender, EventArgs e)
@@ -183,7 +184,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexLogs.ExecutedUnits
         {
             // The name carries the active filter and the current time, so exports with different
             // filters or at different times get different names.
-            string fileName = string.Format("LogMetrics_{0}_{1}.csv", GetMessageTypeFilter(), DateTime.Now);
+            string fileName = string.Format("LogMetrics_{0}_{1:yyyyMMdd_HHmmss}.csv", GetMessageTypeFilter(), DateTime.Now);
 
             OpenFileDialog ofd = new OpenFileDialog();
             ofd.ValidateNames = false;
@@ -208,7 +209,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexLogs.ExecutedUnits
             // The user's selection is lost as a result.
             dgv.SelectAll();
             DataObject dataObj = dgv.GetClipboardContent();
-            File.WriteAllText(fname, dataObj.GetText(TextDataFormat.CommaSeparatedValue));
+            File.WriteAllText(fname, dataObj == null ? string.Empty : dataObj.GetText(TextDataFormat.CommaSeparatedValue));
 
             if (openResult)
             {
