@@ -61,9 +61,9 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexLogs
                 string line;
                 while ((line = sr.ReadLine()) != null)
                 {
-                    // Only the text before the first ':' and between the first and second ':' is
-                    // used. A line with no ':', no '%', or non-numeric parts throws.
-                    string[] splitLine = line.Split(':');
+                    // The text before the first ':' is the name and the rest is the value. A line
+                    // with no ':', no '%', or non-numeric parts throws.
+                    string[] splitLine = line.Split(new[] { ':' }, 2);
                     string limitType = splitLine[0].Trim();
                     string value = splitLine[1].Trim();
                     // For example, the value "5% Current: 20" gives percentUsed 5 and valueAsInt
