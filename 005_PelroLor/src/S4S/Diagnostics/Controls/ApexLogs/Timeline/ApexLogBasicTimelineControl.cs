@@ -64,7 +64,6 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexLogs.Timeline
         public void Clear()
         {
             scrollBarEnhanced.Bookmarks.Clear();
-            scrollBarEnhanced.Bookmarks = null;
             _Controls.Clear();
 
             _maximum = 0;
