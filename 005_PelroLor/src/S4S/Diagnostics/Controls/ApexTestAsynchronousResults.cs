@@ -358,7 +358,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     {
                         // Stack traces arrive with bare "\n" line breaks, which are converted to
                         // Environment.NewLine so the multiline TextBox breaks the lines.
-                        displayText.AppendFormat("{0}{1}{2}", rec.Message, rec.StackTrace.Replace("\n", Environment.NewLine), Environment.NewLine);
+                        displayText.AppendFormat("{0}{1}{2}", rec.Message, rec.StackTrace?.Replace("\n", Environment.NewLine), Environment.NewLine);
                     }
 
                     displayText.AppendLine();
@@ -783,8 +783,12 @@ namespace PelroLor.S4S.Diagnostics.Controls
         {
             if (disposing)
             {
-                // Only the designer components are disposed here; the timers created in code and
-                // the streaming channel are not.
+                // The designer components, the timers created in code and the streaming channel
+                // are all released here.
+                checkClassStatusTimer.Dispose();
+                progressCheckTimer?.Dispose();
+                streamingStatusTimer?.Dispose();
+                DisconnectStreamingChannel();
                 if (components != null)
                 {
                     components.Dispose();
