@@ -38,6 +38,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexTestResults.ApexTestResultTreeVi
       _treeView.Root.IsExpanded = true;
 
       int autoExpandableCount = 0;
+      TreeNodeAdv autoExpandableNode = null;
 
       // Every top-level group is expanded; a method node is expanded only when it is the sole
       // child of its group.
@@ -47,16 +48,16 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexTestResults.ApexTestResultTreeVi
         foreach (TreeNodeAdv methodNode in childNode.Children) {
           if (childNode.Children.Count == 1) {
             methodNode.IsExpanded = true;
+            autoExpandableNode = methodNode;
             autoExpandableCount++;
           }
         }
       }
 
-      // When exactly one group had a single method, the first grandchild is also expanded; this
-      // indexing assumes that group is the first root child and that its method node has at least
-      // one child.
-      if (autoExpandableCount == 1) {
-        _treeView.Root.Children[0].Children[0].Children[0].IsExpanded = true;
+      // When exactly one group had a single method, that method's first child, if any, is also
+      // expanded.
+      if (autoExpandableCount == 1 && autoExpandableNode.Children.Count > 0) {
+        autoExpandableNode.Children[0].IsExpanded = true;
       }
     }
 
