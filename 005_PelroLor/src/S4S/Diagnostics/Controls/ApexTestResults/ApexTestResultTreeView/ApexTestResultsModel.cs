@@ -426,7 +426,7 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexTestResults.ApexTestResultTreeVi
                 // The notification is sent even when the node was not in the list.
                 var isRemoved = children.Remove(toRemove);
 
-                NotifyParent(toRemove);
+                NotifyParent(this);
             }
 
             /// <summary>
