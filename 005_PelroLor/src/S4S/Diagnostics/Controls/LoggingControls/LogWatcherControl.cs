@@ -133,6 +133,11 @@ namespace PelroLor.S4S.Diagnostics.Controls.LoggingControls
         {
             if (disposing)
             {
+                if (_watcher != null)
+                {
+                    _watcher.Updated -= Watcher_Updated;
+                    _watcher = null;
+                }
                 if (components != null)
                 {
                     components.Dispose();
