@@ -258,9 +258,9 @@ namespace PelroLor.S4S.Diagnostics.Controls.MetadataDependencies
             
             foreach (IViewerObject item in markedNodes)
             {
-                // Edges are recognised through their drawing object, nodes through the viewer
+                // Edges and nodes are both recognised through the viewer
                 // object itself.
-                var edge = item.DrawingObject as IViewerEdge;
+                var edge = item as IViewerEdge;
                 if (edge != null)
                 {
                     gViewer.RemoveEdge(edge, true);
