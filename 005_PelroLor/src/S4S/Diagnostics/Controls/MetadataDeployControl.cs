@@ -27,6 +27,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
         /// </summary>
         DeployMode _lastDeployMode = DeployMode.All;
 
+        bool _runLastAsyncTestsAgain = false;
+
         public MetadataDeployControl()
         {
             InitializeComponent();
@@ -45,6 +47,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 var fileName = openFileDialog.FileName;
 
                 _lastDeployMode = DeployMode.Zip;
+                _runLastAsyncTestsAgain = false;
                 _lastDeployLocation = fileName;
 
                 DeployFileSystemMetadata(fileName);
@@ -71,7 +74,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             // A null or empty package is not sent, so nothing is deployed and no message is shown.
             if (zipFileBytes != null && zipFileBytes.Length > 0)
             {
-                DeployMetadataZipFile(zipFileBytes);
+                DeployMetadataZipFile(zipFileBytes, _runLastAsyncTestsAgain);
             }
         }
 
@@ -94,6 +97,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
 
                 _lastDeployMode = DeployMode.Folder;
+                _runLastAsyncTestsAgain = false;
                 _lastDeployLocation = folder;
                 DeployFolder(folder);
             }
@@ -108,7 +112,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             {
                 if (zipFileBytes.Length > 0)
                 {
-                    DeployMetadataZipFile(zipFileBytes);
+                    DeployMetadataZipFile(zipFileBytes, _runLastAsyncTestsAgain);
                 }
             }
         }
@@ -724,6 +728,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
         public void RepeatLastDeployment(bool runLastAsyncTestsAgain)
         {
             Show();
+            _runLastAsyncTestsAgain = runLastAsyncTestsAgain;
             // The last source is deployed again with the current checkbox and test settings. In
             // Zip mode the file is read from disk again, so changes made to it since the last
             // deploy are included.
