@@ -157,7 +157,12 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
         public void NodesRemove(IMetadataNode toRemove)
         {
+            var index = Nodes.IndexOf((SrcNode)toRemove);
             var removed = Nodes.Remove((SrcNode)toRemove);
+            if (removed && NodesRemoved != null)
+            {
+                NodesRemoved(this, new TreeModelEventArgs(TreePath.Empty, new[] { index }, new object[] { toRemove }));
+            }
         }
 
         public event EventHandler<TreeModelEventArgs> NodesChanged;
