@@ -178,6 +178,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             }
 
             ClearResults();
+            Pager = null;
             try
             {
                 SearchResult searchResult = SalesforceSession.Binding.search(query.Query);
@@ -922,6 +923,11 @@ namespace PelroLor.S4S.Diagnostics.Controls
                         if (saveResult.success)
                         {
                             entity.InternalFields[propertyName] = cell.EditedFormattedValue.ToString();
+                            GenericSalesforceEntity cachedEntity = null;
+                            if (new RowEntityCache(FormGetUniqueNameExtention.GetFullName(this)).TryGetEntity(e.RowIndex, out cachedEntity))
+                            {
+                                cachedEntity.InternalFields[propertyName] = cell.EditedFormattedValue.ToString();
+                            }
                             cell.ErrorText = null;
                         }
                         else
