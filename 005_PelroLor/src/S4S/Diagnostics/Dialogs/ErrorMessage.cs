@@ -178,7 +178,7 @@ namespace PelroLor.S4S.Diagnostics.Dialogs
                     body = HttpUtility.UrlEncode(body);
                     body = body.Replace('+', ' ');
 
-                    var p = Process.Start("mailto://" + recipient + "?subject=" + HttpUtility.HtmlAttributeEncode(subject) + "&body=" + HttpUtility.HtmlAttributeEncode(body));
+                    var p = Process.Start("mailto:" + recipient + "?subject=" + HttpUtility.HtmlAttributeEncode(subject) + "&body=" + HttpUtility.HtmlAttributeEncode(body));
                 }
 
 
@@ -289,7 +289,7 @@ namespace PelroLor.S4S.Diagnostics.Dialogs
 
             // create the attachments from the file names
             AttachmentDescriptor m = new AttachmentDescriptor();
-            int current = (int)p;
+            long current = (long)p;
 
             foreach (string path in _attachments)
             {
@@ -317,7 +317,7 @@ namespace PelroLor.S4S.Diagnostics.Dialogs
                 Type t = typeof(AttachmentDescriptor);
 
                 int size = Marshal.SizeOf(t);
-                int current = (int)msg.Files;
+                long current = (long)msg.Files;
 
                 for (int i = 0; i < msg.FileCount; i++)
                 {
@@ -587,7 +587,7 @@ namespace PelroLor.S4S.Diagnostics.Dialogs
 
                 _ptr = memPtr;
 
-                int current = (int)memPtr;
+                long current = (long)memPtr;
 
                 IEnumerator e = list.GetEnumerator();
 
@@ -616,7 +616,7 @@ namespace PelroLor.S4S.Diagnostics.Dialogs
                     Type t = typeof(MapiMailMessage.MapiNative.MapiRecipDesc);
 
                     int size = Marshal.SizeOf(t);
-                    int current = (int)_ptr;
+                    long current = (long)_ptr;
 
                     for (int i = 0; i < _count; i++)
                     {
