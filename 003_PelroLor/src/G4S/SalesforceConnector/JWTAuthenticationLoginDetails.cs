@@ -85,6 +85,10 @@ namespace PelroLor.G4S.SalesforceConnector
             var connectionStringBuilder = GetBaseConnectionStringBuilder();
 
             connectionStringBuilder.TypeID = LoginType.JWT;
+            if (maskSensitiveDetails && !string.IsNullOrEmpty(ProxyPassword))
+            {
+                connectionStringBuilder.ProxyPassword = "***";
+            }
             connectionStringBuilder.User = Username;
             connectionStringBuilder.ConsumerKey = ConsumerKey;
             connectionStringBuilder.CertificateName = CertificateName;

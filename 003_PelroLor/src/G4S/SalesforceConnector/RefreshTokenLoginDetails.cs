@@ -65,6 +65,10 @@ namespace PelroLor.G4S.SalesforceConnector
             var connectionStringBuilder = GetBaseConnectionStringBuilder();
 
             connectionStringBuilder.TypeID = LoginType.OAuth;
+            if (maskSensitiveDetails && !string.IsNullOrEmpty(ProxyPassword))
+            {
+                connectionStringBuilder.ProxyPassword = "***";
+            }
             // Keeps the first and last five characters. For a 40-character token the output is 5 +
             // 5 stars + 5. A token shorter than five characters makes Substring throw.
             connectionStringBuilder.RefreshToken = maskSensitiveDetails ? RefreshToken.Substring(0, 5) + "*****" + RefreshToken.Substring(RefreshToken.Length - 5) : RefreshToken;
