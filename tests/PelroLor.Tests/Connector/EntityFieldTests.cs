@@ -40,6 +40,18 @@ namespace PelroLor.Tests.Connector
     }
 
     [Fact]
+    public void PicklistWithASpacedValueIsWrittenAndReadByItsPicklistText()
+    {
+      var written = new Case();
+      written.ReasonPicklist = Case.ReasonPicklistValue.EquipmentComplexity;
+      Assert.Equal("Equipment Complexity", written.Reason);
+
+      var stored = new Case();
+      stored.Reason = "Equipment Complexity";
+      Assert.Equal(Case.ReasonPicklistValue.EquipmentComplexity, stored.ReasonPicklist);
+    }
+
+    [Fact]
     public void RecordFromAQueryKeepsItsIdAndFields()
     {
       var record = new sObject { type = "Account", Id = "0015S000001Acm1QAC", Any = new System.Xml.XmlElement[0] };

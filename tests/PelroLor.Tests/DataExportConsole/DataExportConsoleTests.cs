@@ -29,10 +29,11 @@ namespace PelroLor.Tests.DataExportConsole
         File.Copy(file, Path.Combine(_programFolder, Path.GetFileName(file)));
       }
       var config = File.ReadAllText(Path.Combine(OrgStandIn.RepositoryRoot(), "004_DataExportConsole", "App.config"));
-      // More connection strings: a password and a refresh token that the org refuses, and an address where nothing listens.
+      // More connection strings: a password and a refresh token that the org refuses, an address where nothing listens, and one without the prefix.
       config = config.Replace("</connectionStrings>", "<add name=\"WrongPassword\" connectionString=\"G4S:User=admin@standin.example;Password=wrong;Environment=http://127.0.0.1:18555\" /></connectionStrings>");
       config = config.Replace("</connectionStrings>", "<add name=\"WrongRefreshToken\" connectionString=\"G4S:TypeID=OAuth;RefreshToken=5Aep861StandinNoneRefresh0009;Environment=http://127.0.0.1:18555\" /></connectionStrings>");
       config = config.Replace("</connectionStrings>", "<add name=\"NoOrg\" connectionString=\"G4S:TypeID=OAuth;RefreshToken=5Aep861StandinAdaRefresh0001;Environment=http://127.0.0.1:1\" /></connectionStrings>");
+      config = config.Replace("</connectionStrings>", "<add name=\"NoPrefix\" connectionString=\"User=admin@standin.example;Password=Standin1!;Environment=http://127.0.0.1:18555\" /></connectionStrings>");
       File.WriteAllText(Path.Combine(_programFolder, "PelroLor.G4S.DataExportConsole.exe.config"), config.Replace("http://127.0.0.1:18555", _org.Url));
     }
 
@@ -127,6 +128,10 @@ namespace PelroLor.Tests.DataExportConsole
       Assert.Contains("Unknown oAuth command argument was given: /x", output);
       Assert.Equal((int)ExitCode.Exception, Run(out output, "/c:NoSuchName", _saveFolder));
       Assert.Contains("No connection string of the config is named NoSuchName", output);
+      // A connection string without the G4S: prefix is refused without showing its password.
+      Assert.Equal((int)ExitCode.Exception, Run(out output, "/c:NoPrefix", _saveFolder));
+      Assert.Contains("does not start with required prefix", output);
+      Assert.DoesNotContain("Standin1!", output);
       Assert.False(Directory.Exists(_saveFolder));
     }
 

@@ -151,6 +151,25 @@ namespace PelroLor.Tests.Explorer
       ExplorerSession.Call(ExplorerSession.Field<EntityTree>(explorer.Form, "entityTree"), "entityTreeView_AfterCheck", treeView, new TreeViewEventArgs(node, TreeViewAction.ByMouse));
       node.Checked = false;
       Assert.Contains("Opportunity", listed.Items.Cast<string>());
+
+      // Remove on the menu of a right-clicked entry takes that entry off, not the one selected before.
+      if (listed.Items.Count == 1)
+        ExplorerSession.Call(t4, "AddSelectedEntities", new System.Collections.Generic.List<string> { "Account" });
+      var other = listed.Items.Cast<string>().First(n => n != "Opportunity");
+      listed.SelectedItem = other;
+      var main = ExplorerSession.Field<TabControl>(explorer.Form, "tabControlMain");
+      var shown = main.SelectedTab;
+      var t4Tab = ExplorerSession.Field<TabPage>(explorer.Form, "tabT4Templates");
+      if (!main.TabPages.Contains(t4Tab))
+        main.TabPages.Add(t4Tab);
+      main.SelectedTab = t4Tab;
+      Application.DoEvents();
+      var clicked = listed.GetItemRectangle(listed.Items.IndexOf("Opportunity"));
+      ExplorerSession.Call(t4, "selectedEntities_lb_MouseUp", listed, new MouseEventArgs(MouseButtons.Right, 1, clicked.X + 2, clicked.Y + 2, 0));
+      ExplorerSession.Call(t4, "removeToolStripMenuItem_Click", listed, System.EventArgs.Empty);
+      main.SelectedTab = shown;
+      Assert.DoesNotContain("Opportunity", listed.Items.Cast<string>());
+      Assert.Contains(other, listed.Items.Cast<string>());
     }
 
     [Fact]

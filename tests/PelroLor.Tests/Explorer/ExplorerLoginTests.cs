@@ -154,6 +154,38 @@ namespace PelroLor.Tests.Explorer
     }
 
     [Fact]
+    public void CredentialsLogInThroughTheSystemProxyWithThePortBoxLeftBlank()
+    {
+      var credentials = ExplorerSession.Field<DirectCredentialsControl>(login, "directCreds");
+      var proxy = ExplorerSession.Field<ProxyDetails>(credentials, "proxyDetails");
+      var useProxy = ExplorerSession.Field<CheckBox>(proxy, "UseprxySettingscheckBox");
+      var port = ExplorerSession.Field<TextBox>(proxy.ProxySettings, "ProxyPortTextBox");
+      OnTab("directCredentialsTab", () =>
+      {
+        useProxy.Checked = true;
+        proxy.ProxySettings.ProxyUseSystem = true;
+        port.Text = "   ";
+        try
+        {
+          credentials.UserName = "dev@standin.example";
+          credentials.Password = "Standin2!";
+          credentials.SecurityToken = string.Empty;
+          credentials.BindingEnvironment = LoginDetails.BindingEnvironment.Other;
+          credentials.OtherEnvironmentUrl = explorer.Org.Url;
+          Assert.Empty(ExplorerApplicationJobsTests.AnswerDialogs(() => ExplorerSession.Call(login, "LoginButton_Click", login, EventArgs.Empty)));
+          Assert.Equal("dev@standin.example", Session.SalesforceUserName);
+          Assert.Equal(80, login.CreateLoginDetails().ProxyPort);
+        }
+        finally
+        {
+          port.Text = "80";
+          proxy.ProxySettings.ProxyUseSystem = false;
+          useProxy.Checked = false;
+        }
+      });
+    }
+
+    [Fact]
     public void ConnectionStringSavedFromTheCredentialsTabLogsInAtOnce()
     {
       var credentials = ExplorerSession.Field<DirectCredentialsControl>(login, "directCreds");

@@ -84,11 +84,20 @@ namespace PelroLor.Tests.Explorer
       var live = ExplorerSession.Field<ToolStripButton>(logs, "_cbCreateTrace");
       var grid = ExplorerSession.Field<SoqlResult>(logs, "_apexLogGrid");
       Func<string> newest = () => grid.GetRow(0) == null ? null : new Id(grid.GetRow(0).Id).CaseSafeID;
+      // Another user's flag, on until tomorrow, stays when the user's own flags are replaced.
+      var otherFlag = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) { { "Id", "7tf5S000000Trc3QAC" }, { "TracedEntityId", "0055S000000Dev1QAC" }, { "LogType", "DEVELOPER_LOG" }, { "DebugLevelId", "7dl5S000000Dbg1QAC" }, { "ExpirationDate", DateTime.UtcNow.AddDays(1).ToString("yyyy-MM-ddTHH:mm:ss.fffZ") } };
+      List<object> earlierFlags;
+      lock (org)
+      {
+        org.Records["TraceFlag"].Add(otherFlag);
+        earlierFlags = org.Records["TraceFlag"].Select(t => t["Id"]).ToList();
+      }
       try
       {
         // Apex Logs > Monitor ApexLog Calls sets the user's trace flag.
         ExplorerSession.Field<ToolStripMenuItem>(explorer.Form, "monitorApexLogCallsToolStripMenuItem1").PerformClick();
-        Assert.True(ExplorerSession.WaitFor(() => { lock (org) return org.Records["TraceFlag"].Any(t => (string)t["TracedEntityId"] == "0055S000000Adm1QAC"); }));
+        Assert.True(ExplorerSession.WaitFor(() => { lock (org) return org.Records["TraceFlag"].Any(t => (string)t["TracedEntityId"] == "0055S000000Adm1QAC" && !earlierFlags.Contains(t["Id"])); }));
+        lock (org) Assert.Contains(otherFlag, org.Records["TraceFlag"]);
         live.PerformClick();
         Assert.True(ExplorerSession.WaitFor(() => ExplorerSession.Field<PelroLor.G4S.SalesforceConnector.Streaming.MonitorCometDChannel>(logs, "_cometdChannel").Connected));
 
@@ -104,6 +113,7 @@ namespace PelroLor.Tests.Explorer
         lock (org)
         {
           org.Records["TraceFlag"].RemoveAll(t => (string)t["TracedEntityId"] == "0055S000000Adm1QAC");
+          org.Records["TraceFlag"].Remove(otherFlag);
           org.Records["ApexLog"].RemoveAll(l => l.ContainsKey("LogBody"));
         }
       }
