@@ -29,7 +29,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services
             var retVal = new Dictionary<string, IMetadataEntity>();
             foreach (var permissionSet in fromQueryResult)
             {
-                retVal.Add(permissionSet.Name, (IMetadataEntity)permissionSet);
+                retVal[permissionSet.Name] = (IMetadataEntity)permissionSet;
             }
             return retVal;
         }

@@ -30,9 +30,8 @@ namespace PelroLor.G4S.SalesforceConnector.Services
             var retVal = new Dictionary<string, IMetadataEntity>();
             foreach (var apexPage in fromQueryResult)
             {
-                // Dictionary.Add throws on a repeated key, so two profiles with the same Name
-                // would make this call fail.
-                retVal.Add(apexPage.Name, (IMetadataEntity)apexPage);
+                // Of two profiles with the same Name, the one later in the query result is kept.
+                retVal[apexPage.Name] = (IMetadataEntity)apexPage;
             }
             return retVal;
         }
