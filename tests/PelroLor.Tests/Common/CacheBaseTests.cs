@@ -14,6 +14,7 @@ namespace PelroLor.Tests.Common
       public string Read(string code) { return Get(code); }
       public bool Has(string code) { return ContainsKey(code); }
       public void Drop(string code) { RemoveFromCache(code); }
+      public System.Collections.Generic.List<string> All() { return Values(); }
     }
 
     [Fact]
@@ -37,6 +38,19 @@ namespace PelroLor.Tests.Common
       Assert.False(second.Has("a"));
       Thread.Sleep(2500);
       Assert.False(first.Has("a"));
+    }
+
+    [Fact]
+    public void ListingWithoutAPrefixGivesTheEntriesAndNotTheMarkersOfPrefixedGroups()
+    {
+      var plain = new NameCache();
+      var grouped = new NameCache(60, "group");
+      plain.Put("p", "Plain");
+      grouped.Put("g", "Grouped");
+
+      Assert.Contains("Plain", plain.All());
+      Assert.Contains("Plain", plain.GetAll());
+      Assert.DoesNotContain(null, plain.GetAll());
     }
 
     [Fact]

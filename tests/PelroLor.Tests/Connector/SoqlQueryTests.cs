@@ -30,6 +30,20 @@ namespace PelroLor.Tests.Connector
       Assert.True(reparsed.SuccessfullyParsed);
       Assert.Contains("LastName = 'Runner'", reparsed.WhereClause);
       Assert.Contains("Email != null", reparsed.WhereClause);
+
+      var either = new SoqlQuery("SELECT Id FROM Contact WHERE LastName = 'Runner' OR LastName = 'Walker'");
+      either.AddWhereClauseFilter("Email != null");
+      Assert.Contains("(LastName = 'Runner' OR LastName = 'Walker') and (Email != null)", either.Query);
+    }
+
+    [Fact]
+    public void ARemovedOrderByIsGoneFromTheQuery()
+    {
+      var query = new SoqlQuery("SELECT Id FROM Account ORDER BY Name");
+      query.SetOrderBy(null);
+
+      Assert.False(query.HasOrderByClause);
+      Assert.Null(query.OrderByClause);
     }
 
     [Fact]

@@ -16,6 +16,10 @@ namespace PelroLor.Tests.Tooling
       {
         var session = new SalesforceSession(new LoginDetails("admin@standin.example", "Standin1!", "TOKENADA", LoginDetails.BindingEnvironment.Other) { BindingEnvironmentUrlHost = org.Url }, true, true);
         var classes = org.Server.Org.Records["ApexClass"].ToDictionary(r => (string)r["Name"], r => (string)r["Body"]);
+        var deletedPage = new Dictionary<string, object>(org.Server.Org.Records["ApexPage"][0]);
+        deletedPage["Id"] = "0665S000000Pge2QAC";
+        deletedPage["IsDeleted"] = true;
+        org.Server.Org.Records["ApexPage"].Add(deletedPage);
         var folder = Path.Combine(Path.GetTempPath(), "PackageCreationTests-" + System.Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(Path.Combine(folder, "classes"));
         File.WriteAllText(Path.Combine(folder, "package.xml"), "<Package xmlns=\"http://soap.sforce.com/2006/04/metadata\"><version>59.0</version></Package>");
