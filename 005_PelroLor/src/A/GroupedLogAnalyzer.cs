@@ -161,8 +161,8 @@ namespace A
             }
             public void Add(ApexLogEntry entry)
             {
-                int json = Count;
-                Count = (json + 1);
+                int previousCount = Count;
+                Count = (previousCount + 1);
                 // A missing duration is stored as zero, so it still counts toward Count and can
                 // pull MinDuration and AverageDuration down to zero.
                 durations.Add(entry.Duration ?? TimeSpan.Zero);

@@ -553,8 +553,8 @@ namespace PelroLor.G4S.Diagnostics
 
         internal void OpenApexClass(ApexClass apexClass)
         {
-            T42.Show();
-            T42.ShowEntityById(new Id(apexClass.Id));
+            classEditor.Show();
+            classEditor.ShowEntityById(new Id(apexClass.Id));
         }
 
         internal async Task<Id> GetCurrentLoggedInUserId()

@@ -5,7 +5,7 @@ namespace PelroLor.G4S.Diagnostics {
     using System.Windows.Forms;
 
     public partial class Explorer : Form {
-        internal void objTools_Edit_TraceFlag_Click() => c241c5d419a70ae82be88dfcddf7da359.DeleteTraceFlag();
+        internal void objTools_Edit_TraceFlag_Click() => apexLogControl1.DeleteTraceFlag();
 
         public void OpenLink(string link, bool addUtmParams = false) {
             if (string.IsNullOrEmpty(link)) return;
@@ -34,7 +34,7 @@ namespace PelroLor.G4S.Diagnostics {
                 var selectedTab = tabsCollection.Cast<TabPage>().Where((_, index) => tabControl.GetTabRect(index).Contains(arg.Location)).FirstOrDefault();
                 if (selectedTab == null) return;
 
-                cd8d025128dc08188f11c2ef4f7a2c5a3.RequestClose_Click(selectedTab);
+                homeControl1.RequestClose_Click(selectedTab);
             }
         }
     }

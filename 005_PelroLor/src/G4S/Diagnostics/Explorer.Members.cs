@@ -52,11 +52,8 @@ namespace PelroLor.G4S.Diagnostics
         private SObjectMetadataControl _ctrlFindAndViewer => sObjectMetadataControl;
         private DataExport _ctrlDataExport => dataExport;
         private ApexTestAsynchronousResults sobjectFindAndViewer1 => apexTestAsynchronousResults;
-        private ApexClassEditorControl T42 => classEditor;
         private ApexLogControl ProfilerLogControl => apexLogControl1;
         private ApexLogControl toolingClient => apexLogControl1;
-        private ApexLogControl c241c5d419a70ae82be88dfcddf7da359 => apexLogControl1;
-        private HomeControl cd8d025128dc08188f11c2ef4f7a2c5a3 => homeControl1;
 
         // The login panel hides a toolbox menu item and a right-hand collapse button that the
         // Designer no longer builds and that nothing shows again; they stand apart from the menus,
@@ -379,8 +376,8 @@ namespace PelroLor.G4S.Diagnostics
 
         internal void ShowApexClass(PelroLor.G4S.SalesforceConnector.SalesforceTooling.ApexClass apexClass)
         {
-            T42.Show();
-            T42.ShowEntityById(new Id(apexClass.Id));
+            classEditor.Show();
+            classEditor.ShowEntityById(new Id(apexClass.Id));
         }
 
         internal void RunTestSelector(Dictionary<Id, List<string>> testMethodsByClassId, int maxFailedTests, bool skipCodeCoverage)
@@ -446,10 +443,10 @@ namespace PelroLor.G4S.Diagnostics
         {
             if (ids == null || ids.Count == 0) return;
 
-            T42.Show();
+            classEditor.Show();
             foreach (var id in ids)
             {
-                T42.ShowEntityById(id);
+                classEditor.ShowEntityById(id);
             }
         }
 

@@ -27,8 +27,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 var tvnNode = new TreeNode();
                 tvnNode.Name = loggingEvent;
 
-                var loggingLevel = row[c82d14aa2761b30615c2c0bec65d36b12].ToString();
-                var description = row[ce4d00032d8a83d80d8517ecb4666424c].ToString();
+                var loggingLevel = row[info1ColumnIndex].ToString();
+                var description = row[messageColumnIndex].ToString();
                 var format = "{0}";
                 if (!string.IsNullOrEmpty(loggingLevel))
                 {
@@ -49,7 +49,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 // therefore stays as the last child of the node it closes.
                 if (lastNode == null)
                 {
-                    cee4744f537e6e12682a20794f31b94f6.Nodes.Add(tvnNode);
+                    treeView.Nodes.Add(tvnNode);
                     lastNode = tvnNode;
                 }
                 else
@@ -173,13 +173,13 @@ namespace PelroLor.S4S.Diagnostics.Controls
         {
             // This flag is set while the grid pushes its selection into the tree. Returning here
             // stops the tree from pushing the selection back to the grid in a loop.
-            if (c53e0f53bee1ad0d960518bf8c85ba57f)
+            if (updatingVisualChangesToGrid)
             {
                 return;
             }
             // This flag is raised while the grid is driven from the tree, so UpdateDetailsPanel
             // ignores the grid events this causes.
-            c334472a7f2cfdfe4e6d40153f738b0cc = true;
+            ignoreUIEvents = true;
 
             var row = e.Node.Tag as DataRow;
             if (row != null)
@@ -187,7 +187,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 SelectDataRow(row);
             }
 
-            c334472a7f2cfdfe4e6d40153f738b0cc = false;
+            ignoreUIEvents = false;
         }
 
         /// <summary>
@@ -197,30 +197,30 @@ namespace PelroLor.S4S.Diagnostics.Controls
         {
             // With a plain DataTable, the grid rows line up with the table rows, so the table
             // index can be used directly.
-            if (cb92d1c6edbb9c0e88bf9d89e2f62f4cb.DataSource is DataTable)
+            if (virtualModeDataGridView.DataSource is DataTable)
             {
-                var dt = cb92d1c6edbb9c0e88bf9d89e2f62f4cb.DataSource as DataTable;
+                var dt = virtualModeDataGridView.DataSource as DataTable;
                 var rowIndex = dt.Rows.IndexOf(row);
                 if (rowIndex >= 0)
                 {
-                    cb92d1c6edbb9c0e88bf9d89e2f62f4cb.Rows[rowIndex].Selected = true;
-                    cb92d1c6edbb9c0e88bf9d89e2f62f4cb.CurrentCell = cb92d1c6edbb9c0e88bf9d89e2f62f4cb[LoggingEventColumnIndex, rowIndex];
+                    virtualModeDataGridView.Rows[rowIndex].Selected = true;
+                    virtualModeDataGridView.CurrentCell = virtualModeDataGridView[LoggingEventColumnIndex, rowIndex];
                 }
                 return;
             }
-            else if (cb92d1c6edbb9c0e88bf9d89e2f62f4cb.DataSource is BindingSource)
+            else if (virtualModeDataGridView.DataSource is BindingSource)
             {
                 // With a BindingSource, the view may be filtered or sorted, so grid indexes differ
                 // from table indexes. The row is found by its row-number value instead. If no grid
                 // row matches, nothing is selected.
-                var eventRowNo = (int)row[c89ea21d6cde75c9ebf34927cb1c3b357];
+                var eventRowNo = (int)row[lineNumberColumnIndex];
 
-                foreach (DataGridViewRow row1 in cb92d1c6edbb9c0e88bf9d89e2f62f4cb.Rows)
+                foreach (DataGridViewRow row1 in virtualModeDataGridView.Rows)
                 {
-                    if (row1.Cells[c89ea21d6cde75c9ebf34927cb1c3b357].Value != null && row1.Cells[c89ea21d6cde75c9ebf34927cb1c3b357].Value is Int32 && (Int32)row1.Cells[c89ea21d6cde75c9ebf34927cb1c3b357].Value == eventRowNo)
+                    if (row1.Cells[lineNumberColumnIndex].Value != null && row1.Cells[lineNumberColumnIndex].Value is Int32 && (Int32)row1.Cells[lineNumberColumnIndex].Value == eventRowNo)
                     {
                         row1.Selected = true;
-                        cb92d1c6edbb9c0e88bf9d89e2f62f4cb.CurrentCell = cb92d1c6edbb9c0e88bf9d89e2f62f4cb[LoggingEventColumnIndex, row1.Index];
+                        virtualModeDataGridView.CurrentCell = virtualModeDataGridView[LoggingEventColumnIndex, row1.Index];
                         return;
                     }
                 }
@@ -254,14 +254,14 @@ namespace PelroLor.S4S.Diagnostics.Controls
         /// </summary>
         internal void SelectRowAt(int row, int fromRow)
         {
-            foreach (DataGridViewRow r in cb92d1c6edbb9c0e88bf9d89e2f62f4cb.Rows)
+            foreach (DataGridViewRow r in virtualModeDataGridView.Rows)
             {
                 // Rows with fewer cells than the time column index are skipped before any cell is
                 // read.
-                if (r.Cells.Count <= c7a0e21fb00acd9dc7b505b86592f9a71) { continue; }
-                if (r.Cells[c89ea21d6cde75c9ebf34927cb1c3b357].Value == null) { continue; }
-                if (!(r.Cells[c89ea21d6cde75c9ebf34927cb1c3b357].Value is int)) { continue; }
-                var y = (int)r.Cells[c89ea21d6cde75c9ebf34927cb1c3b357].Value;
+                if (r.Cells.Count <= timeElapsedTicksColumnIndex) { continue; }
+                if (r.Cells[lineNumberColumnIndex].Value == null) { continue; }
+                if (!(r.Cells[lineNumberColumnIndex].Value is int)) { continue; }
+                var y = (int)r.Cells[lineNumberColumnIndex].Value;
 
                 if (y == row || y > row)
                 {
@@ -281,17 +281,17 @@ namespace PelroLor.S4S.Diagnostics.Controls
         /// </summary>
         internal void SelectLogLine(int row)
         {
-            foreach (DataGridViewRow r in cb92d1c6edbb9c0e88bf9d89e2f62f4cb.Rows)
+            foreach (DataGridViewRow r in virtualModeDataGridView.Rows)
             {
-                if (r.Cells.Count <= c7a0e21fb00acd9dc7b505b86592f9a71) { continue; }
-                if (r.Cells[c89ea21d6cde75c9ebf34927cb1c3b357].Value == null) { continue; }
-                if (!(r.Cells[c89ea21d6cde75c9ebf34927cb1c3b357].Value is int)) { continue; }
-                var y = (int)r.Cells[c89ea21d6cde75c9ebf34927cb1c3b357].Value;
+                if (r.Cells.Count <= timeElapsedTicksColumnIndex) { continue; }
+                if (r.Cells[lineNumberColumnIndex].Value == null) { continue; }
+                if (!(r.Cells[lineNumberColumnIndex].Value is int)) { continue; }
+                var y = (int)r.Cells[lineNumberColumnIndex].Value;
 
                 if (y == row || y > row)
                 {
                     r.Selected = true;
-                    cb92d1c6edbb9c0e88bf9d89e2f62f4cb.CurrentCell = cb92d1c6edbb9c0e88bf9d89e2f62f4cb[LoggingEventColumnIndex, r.Index];
+                    virtualModeDataGridView.CurrentCell = virtualModeDataGridView[LoggingEventColumnIndex, r.Index];
                     break;
                 }
             }
@@ -305,17 +305,17 @@ namespace PelroLor.S4S.Diagnostics.Controls
         {
             // Picks the first row whose timestamp is at or after the given one. If every row is
             // earlier, no row is selected.
-            foreach (DataGridViewRow r in cb92d1c6edbb9c0e88bf9d89e2f62f4cb.Rows)
+            foreach (DataGridViewRow r in virtualModeDataGridView.Rows)
             {
-                if (r.Cells.Count <= c7a0e21fb00acd9dc7b505b86592f9a71) { continue; }
-                if (r.Cells[c7a0e21fb00acd9dc7b505b86592f9a71].Value == null) { continue; }
-                if (!(r.Cells[c7a0e21fb00acd9dc7b505b86592f9a71].Value is long)) { continue; }
+                if (r.Cells.Count <= timeElapsedTicksColumnIndex) { continue; }
+                if (r.Cells[timeElapsedTicksColumnIndex].Value == null) { continue; }
+                if (!(r.Cells[timeElapsedTicksColumnIndex].Value is long)) { continue; }
 
-                var t = (long)r.Cells[c7a0e21fb00acd9dc7b505b86592f9a71].Value;
+                var t = (long)r.Cells[timeElapsedTicksColumnIndex].Value;
                 if (t == timestamp || t > timestamp)
                 {
                     r.Selected = true;
-                    cb92d1c6edbb9c0e88bf9d89e2f62f4cb.CurrentCell = cb92d1c6edbb9c0e88bf9d89e2f62f4cb[LoggingEventColumnIndex, r.Index];
+                    virtualModeDataGridView.CurrentCell = virtualModeDataGridView[LoggingEventColumnIndex, r.Index];
                     break;
                 }
             }
@@ -325,12 +325,12 @@ namespace PelroLor.S4S.Diagnostics.Controls
         {
             UpdateDetailsPanel(e.RowIndex);
 
-            if (cb92d1c6edbb9c0e88bf9d89e2f62f4cb.Focused
-                || cb92d1c6edbb9c0e88bf9d89e2f62f4cb.Rows[e.RowIndex].Selected)
+            if (virtualModeDataGridView.Focused
+                || virtualModeDataGridView.Rows[e.RowIndex].Selected)
             {
                 // The line number is only recorded when the grid has focus or the row is already
                 // selected.
-                if (cb92d1c6edbb9c0e88bf9d89e2f62f4cb.Rows[e.RowIndex].Cells["LineNumber"].Value is int num)
+                if (virtualModeDataGridView.Rows[e.RowIndex].Cells["LineNumber"].Value is int num)
                 {
                     SelectedLineNumber = num;
                 }
@@ -340,66 +340,66 @@ namespace PelroLor.S4S.Diagnostics.Controls
         private void UpdateDetailsPanel(int rowIndex)
         {
             Logging.DebugFormat(this, "UpdateDetailsPanel: ignoreUIEvents={0}, updatingVisualChangesToGrid={1} rowIndex={2}.",
-                c334472a7f2cfdfe4e6d40153f738b0cc,
-                c53e0f53bee1ad0d960518bf8c85ba57f,
+                ignoreUIEvents,
+                updatingVisualChangesToGrid,
                 rowIndex);
 
             // Both flags are checked so that grid events raised by tree or timeline syncing do not
             // start another round of syncing.
-            if (c334472a7f2cfdfe4e6d40153f738b0cc)
+            if (ignoreUIEvents)
             {
                 return;
             }
-            if (c53e0f53bee1ad0d960518bf8c85ba57f)
+            if (updatingVisualChangesToGrid)
             {
                 return;
             }
 
             try
             {
-                if (rowIndex < 0 || rowIndex >= cb92d1c6edbb9c0e88bf9d89e2f62f4cb.RowCount)
+                if (rowIndex < 0 || rowIndex >= virtualModeDataGridView.RowCount)
                 {
                     return;
                 }
                 // The flag is cleared in finally on every exit, including exceptions.
-                c53e0f53bee1ad0d960518bf8c85ba57f = true;
+                updatingVisualChangesToGrid = true;
 
-                var cell = cb92d1c6edbb9c0e88bf9d89e2f62f4cb[c89ea21d6cde75c9ebf34927cb1c3b357, rowIndex]; // Row #
+                var cell = virtualModeDataGridView[lineNumberColumnIndex, rowIndex]; // Row #
                 if (cell.Value is int eventRowNo)
                 {
                     // The tree or the other view is only synced when tree browsing is checked.
                     // Only the visible one of the two is updated.
-                    if (c020a37fa339b316029a65770946cd6dc.Checked)
+                    if (toolStripMenuItemTreeViewCheckbox.Checked)
                     {
-                        if (cee4744f537e6e12682a20794f31b94f6.Visible) // tree
+                        if (treeView.Visible) // tree
                         {
-                            var tmpResult = SelectTreeTo(eventRowNo, cee4744f537e6e12682a20794f31b94f6.Nodes);
+                            var tmpResult = SelectTreeTo(eventRowNo, treeView.Nodes);
                         }
-                        else if (c5498cee76cf7b8e0a1fc5fb2d4558996.Visible) {
-                            c5498cee76cf7b8e0a1fc5fb2d4558996.SelectDataRow(eventRowNo);
+                        else if (apexLogTreeViewUserControl.Visible) {
+                            apexLogTreeViewUserControl.SelectDataRow(eventRowNo);
                         }
                     }
                 }
-                var timeCell = cb92d1c6edbb9c0e88bf9d89e2f62f4cb[c7a0e21fb00acd9dc7b505b86592f9a71, rowIndex]; // Time
+                var timeCell = virtualModeDataGridView[timeElapsedTicksColumnIndex, rowIndex]; // Time
                 // Empty time cells hold DBNull when the grid is bound to a DataTable. These cells
                 // are skipped so the cast to long is not attempted on them.
                 if (timeCell.Value != null && !(timeCell.Value is DBNull))
                 {
                     // timestamp of current cell - highlight in the timeline
                     var currentTimestamp = (long)timeCell.Value;
-                    cb83c494e71a57531e45199ffafb90592.SelectTicks(currentTimestamp);
+                    apexLogTimelineControl.SelectTicks(currentTimestamp);
                 }
             }
             finally
             {
-                c53e0f53bee1ad0d960518bf8c85ba57f = false;
+                updatingVisualChangesToGrid = false;
             }
         }
 
         private void gdvApexLogRows_Scroll(object sender, ScrollEventArgs e)
         {
             // While scrolling, the top visible row drives the details, the tree and the timeline.
-            UpdateDetailsPanel(cb92d1c6edbb9c0e88bf9d89e2f62f4cb.FirstDisplayedScrollingRowIndex);
+            UpdateDetailsPanel(virtualModeDataGridView.FirstDisplayedScrollingRowIndex);
         }
 
         /// <summary>
@@ -412,10 +412,10 @@ namespace PelroLor.S4S.Diagnostics.Controls
             {
                 if (node.Tag is DataRow row)
                 {
-                    if ((int)row[c89ea21d6cde75c9ebf34927cb1c3b357] == i)
+                    if ((int)row[lineNumberColumnIndex] == i)
                     {
-                        cee4744f537e6e12682a20794f31b94f6.SelectedNode = node;
-                        c5498cee76cf7b8e0a1fc5fb2d4558996.treeView_SelectTvLoggingEventNode(node);
+                        treeView.SelectedNode = node;
+                        apexLogTreeViewUserControl.treeView_SelectTvLoggingEventNode(node);
                         return true;
                     }
                 }
@@ -432,7 +432,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
         public void Updating()
         {
-            ca2f83fc954ccfa5dd5261f29aa23521c.Enabled = false;
+            toolStrip.Enabled = false;
         }
 
         private void LoggingEventsControl_TextChanged(object sender, EventArgs e)
@@ -455,11 +455,11 @@ namespace PelroLor.S4S.Diagnostics.Controls
             LineNumberFilter = null;
             LoggingTextFilter = null;
 
-            if (c26c0e177717a3b275496e768c4b92f34.Checked)
+            if (toolStripMenuItemClassIdCheckbox.Checked)
             {
                 DoFilterForLineNumbers();
             }
-            else if (c0b24791554fd800249971b8509570aeb.Checked)
+            else if (toolStripGlobalFilter.Checked)
             {
                 DoFilterForText();
             }
@@ -475,7 +475,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             // rows left by a previous filter.
             SetLogEntries(string.Empty, true);
 
-            var lineFilter = c5aa12f52cf18403a21471511da4bc3fe.Text;
+            var lineFilter = toolStripTextBoxClassIdFilter.Text;
             if (string.IsNullOrEmpty(lineFilter))
             {
                 LineNumberFilter = null;
@@ -490,7 +490,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             int lineTo = int.MaxValue;
 
             var lineFromNext = true;
-            foreach (DataGridViewRow row in cb92d1c6edbb9c0e88bf9d89e2f62f4cb.Rows)
+            foreach (DataGridViewRow row in virtualModeDataGridView.Rows)
             {
                 var logEvent = (string)row.Cells["APPLICATION"].Value;
                 if (string.IsNullOrEmpty(logEvent))
@@ -531,7 +531,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
         {
             // The search text is escaped so it matches literally inside the DataColumn LIKE
             // expression.
-            LoggingTextFilter = $"(Message LIKE '%{EscapeLikeValue(c5aa12f52cf18403a21471511da4bc3fe.Text)}%')";
+            LoggingTextFilter = $"(Message LIKE '%{EscapeLikeValue(toolStripTextBoxClassIdFilter.Text)}%')";
             SetFilter();
         }
 
@@ -616,7 +616,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             // if we're currently displayed as a tree, reparse from model with the filters applied
             if (reloadParseTreeIfRequired)
             {
-                if (c020a37fa339b316029a65770946cd6dc.Checked)
+                if (toolStripMenuItemTreeViewCheckbox.Checked)
                 {
                     // The checked-changed handler is reused to rebuild the tree from the newly
                     // filtered rows.

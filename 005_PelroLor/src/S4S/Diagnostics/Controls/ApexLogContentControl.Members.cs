@@ -55,17 +55,17 @@ namespace PelroLor.S4S.Diagnostics.Controls
         private int Info2ColumnIndex { get; set; } = ApexLogItems.Info2ColumnIndex;
 
         // Indexes of the parsed log table's columns (ApexLogService.ApexLogToDataSet).
-        private int c89ea21d6cde75c9ebf34927cb1c3b357 = ApexLogItems.LineNumberColumnIndex;
-        private int c7a0e21fb00acd9dc7b505b86592f9a71 = ApexLogItems.TimeElapsedTicksColumnIndex;
-        private int c82d14aa2761b30615c2c0bec65d36b12 = ApexLogItems.Info1ColumnIndex;
-        private int ce4d00032d8a83d80d8517ecb4666424c = ApexLogItems.MessageColumnIndex;
+        private int lineNumberColumnIndex = ApexLogItems.LineNumberColumnIndex;
+        private int timeElapsedTicksColumnIndex = ApexLogItems.TimeElapsedTicksColumnIndex;
+        private int info1ColumnIndex = ApexLogItems.Info1ColumnIndex;
+        private int messageColumnIndex = ApexLogItems.MessageColumnIndex;
         private int _nBreakpointColumnIndex = ApexLogItems.TimeElapsedTicksColumnIndex;
 
         /// <summary>Set while the grid pushes its selection into the tree and timeline.</summary>
-        private bool c53e0f53bee1ad0d960518bf8c85ba57f;
+        private bool updatingVisualChangesToGrid;
 
         /// <summary>Set while the tree drives the grid.</summary>
-        private bool c334472a7f2cfdfe4e6d40153f738b0cc;
+        private bool ignoreUIEvents;
 
         private readonly List<long> breakpoints = new List<long>();
 
@@ -75,10 +75,6 @@ namespace PelroLor.S4S.Diagnostics.Controls
         private DataGridViewExtension dataGridView => virtualModeDataGridView;
         private DataGridViewExtension dataGridView1 => virtualModeDataGridView;
         private DataGridViewExtension _dataGridViewForApexLogContent => virtualModeDataGridView;
-        private DataGridViewExtension cb92d1c6edbb9c0e88bf9d89e2f62f4cb => virtualModeDataGridView;
-        private TreeView cee4744f537e6e12682a20794f31b94f6 => treeView;
-        private ApexLogTreeViewUserControl c5498cee76cf7b8e0a1fc5fb2d4558996 => apexLogTreeViewUserControl;
-        private ApexLogs.Timeline.ApexLogBasicTimelineControl cb83c494e71a57531e45199ffafb90592 => apexLogTimelineControl;
         private ApexLogs.Timeline.ApexLogBasicTimelineControl timelineViewer => apexLogTimelineControl;
         private SplitContainerExtension splitContainer1 => splitContainerExtension;
         private ApexLogs.ExecutedUnits.ExecutedUnitsControl executedUnitsUsageControl => executedUnitsControl1;
@@ -88,23 +84,16 @@ namespace PelroLor.S4S.Diagnostics.Controls
         private Panel pLog => panelTextbox;
         private DataGridViewFind _dataGridViewFind => dataGridViewFind1;
         private DataGridViewFind _oDataGridViewFind => dataGridViewFind1;
-        private ToolStrip ca2f83fc954ccfa5dd5261f29aa23521c => toolStrip;
-        private ToolStripDropDownButton cd6d06b0f8103a15a185ce38d7b7b06f6 => toolStripDropDownButton1;
         private ApexLogs.ToolStripToolstripLogLevelsControl _toolStripToolstripLogLevelsControl => toolstrip;
-        private IContainer c673e5fbb84dc23e4f7aa515aa867a67a => components;
 
         // The view buttons.
         private ToolStripButton showTreeToolStripButton => toolStripMenuItemTreeViewCheckbox;
-        private ToolStripButton c020a37fa339b316029a65770946cd6dc => toolStripMenuItemTreeViewCheckbox;
         private ToolStripButton showExecutedUnitsToolStripButton => toolStripMenuItemWordWrapCheckbox;
         private ToolStripButton showTimelineToolStripButton => toolStripMenuItemTextLinesChart;
         private ToolStripButton LogLinesButton => toolStripEditorsFilter;
         private ToolStripButton keepFilterDynamically => toolStripClickPins;
 
         // The filter buttons and the filter text.
-        private ToolStripButton c26c0e177717a3b275496e768c4b92f34 => toolStripMenuItemClassIdCheckbox;
-        private ToolStripButton c0b24791554fd800249971b8509570aeb => toolStripGlobalFilter;
-        private ToolStripTextBox c5aa12f52cf18403a21471511da4bc3fe => toolStripTextBoxClassIdFilter;
         private ToolStripTextBox tstbFind => toolStripMenuFilter;
 
         // The status labels.

@@ -401,14 +401,14 @@ namespace PelroLor.S4S.Diagnostics.Controls
 					List<string> runList = new List<string>();
 					foreach (ApexClass testClass in testClasses)
 					{
-						string uselessVariable = string.Empty;
+						string namespacePrefix = string.Empty;
 						// Namespaced classes are sent with their prefix and separator in front of
 						// the name. Unprefixed classes go by bare name.
 						if (!string.IsNullOrEmpty(testClass.NamespacePrefix))
 						{
-							uselessVariable = testClass.NamespacePrefix + Strings.ApexTestClassControl_1366e8d4dddaf9c4b59ed247d3b4aed0c;
+							namespacePrefix = testClass.NamespacePrefix + Strings.ApexTestClassControl_1366e8d4dddaf9c4b59ed247d3b4aed0c;
 						}
-						runList.Add(uselessVariable + testClass.Name);
+						runList.Add(namespacePrefix + testClass.Name);
 					}
 					this.ApexSynchronousTestResultsInstance.RunTests(runList.ToArray(), logLevels, this.MaxFailedTests);
 				}
@@ -640,7 +640,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 				Dictionary<Id, List<string> > methodsByClassId,
 				List<string> testMethods, Id testClassId, TreeNode testNode, bool includeSetupMethods)
 		{
-			string uselessVariable = null;
+			string testMethodName = null;
 			
 			// Nodes are tagged either with a symbol-table Method before a run or with an
 			// ApexTestResult after one. Nodes with any other tag, such as the placeholder, are
@@ -648,17 +648,17 @@ namespace PelroLor.S4S.Diagnostics.Controls
 			var tagApexMethod = testNode.Tag as Method;
 			if (tagApexMethod != null)
 			{
-				uselessVariable = tagApexMethod.name;
+				testMethodName = tagApexMethod.name;
 			}
 			else
 			{
 				ApexTestResult tagApexTestResult = testNode.Tag as ApexTestResult;
 				if (tagApexTestResult != null)
 				{
-					uselessVariable = tagApexTestResult.MethodName;
+					testMethodName = tagApexTestResult.MethodName;
 				}
 			}
-			if (uselessVariable == null)
+			if (testMethodName == null)
 			{
 				return testMethods;
 			}
@@ -669,7 +669,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 			{
 				if (tagApexMethod.modifiers.Contains(Resources.c651dea988cab69c0250f2ca8302b5578))
 				{
-					G4S.Common.Logging.WarnFormat(typeof (ApexTestClassControl),  Strings.ApexTestClassControl_IncludeTestsReferencingTestMethods, uselessVariable);
+					G4S.Common.Logging.WarnFormat(typeof (ApexTestClassControl),  Strings.ApexTestClassControl_IncludeTestsReferencingTestMethods, testMethodName);
 					testNode.Checked = false;
 					
 					return testMethods;
@@ -690,7 +690,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 					methodsByClassId.Add(testClassId, testMethods);
 				}
 			}
-			testMethods.Add(uselessVariable);
+			testMethods.Add(testMethodName);
 			return testMethods;
 		}
 		
