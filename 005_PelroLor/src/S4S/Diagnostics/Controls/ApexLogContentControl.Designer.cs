@@ -1,7 +1,7 @@
 namespace PelroLor.S4S.Diagnostics.Controls
 {
     /// <summary>
-    /// The controls the layout in InitializeComponent (ApexLogContentControl.7.cs) builds.
+    /// The controls the layout in InitializeComponent (ApexLogContentControl.InitializeComponent.cs) builds.
     /// </summary>
     public partial class ApexLogContentControl
     {

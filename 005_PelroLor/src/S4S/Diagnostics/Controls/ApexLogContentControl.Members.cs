@@ -18,7 +18,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 {
     /// <summary>
     /// The names the pieces of ApexLogContentControl use for its controls, each the control the
-    /// layout (ApexLogContentControl.7.cs) builds, and the state and handlers the pieces share.
+    /// layout (ApexLogContentControl.InitializeComponent.cs) builds, and the state and handlers the pieces share.
     /// </summary>
     public partial class ApexLogContentControl
     {
