@@ -28,7 +28,7 @@ namespace PelroLor.Tests.DataExportConsole
       {
         File.Copy(file, Path.Combine(_programFolder, Path.GetFileName(file)));
       }
-      var config = File.ReadAllText(Path.Combine(OrgStandIn.RepositoryRoot(), "004_DataExportConsole", "App.config"));
+      var config = File.ReadAllText(Path.Combine(OrgStandIn.RepositoryRoot(), "PelroLor.G4S.DataExportConsole", "App.config"));
       // More connection strings: a password and a refresh token that the org refuses, an address where nothing listens, and one without the prefix.
       config = config.Replace("</connectionStrings>", "<add name=\"WrongPassword\" connectionString=\"G4S:User=admin@standin.example;Password=wrong;Environment=http://127.0.0.1:18555\" /></connectionStrings>");
       config = config.Replace("</connectionStrings>", "<add name=\"WrongRefreshToken\" connectionString=\"G4S:TypeID=OAuth;RefreshToken=5Aep861StandinNoneRefresh0009;Environment=http://127.0.0.1:18555\" /></connectionStrings>");
