@@ -22,39 +22,6 @@ namespace PelroLor.G4S.Diagnostics
     {
         #region Names used by the other pieces of the form
 
-        // The other pieces of the form name some controls by other names; each name here is the
-        // control the Designer builds for that job.
-        private Panel pnlMain => pnlMainContainerBackGround;
-        private LoginDetailsControl SFLoginControl1 => loginDetailsControl;
-        private ToolStripComboBox cboEnvironment => SalesforceEnvironmentControl;
-        private TabControl tabControl1 => tabControlMain;
-        private ExtendedTabPage tabPageSOQL => tabPageSoqlQueryWindow;
-        private ExtendedTabPage tabPageApexTests => tabPageClassTestSuite;
-        private ExtendedTabPage tabPageCodeCoverage => tabApexCodeCoverage;
-        private ExtendedTabPage tabPageFindEntity => tabPageRecordViewer;
-        private ExtendedTabPage tabPageRelationships => entityRelationshipsPage;
-        private ExtendedTabPage tabPageT4 => tabT4Templates;
-        private SessionDetails statusStrip1 => sessionDetails;
-        private ToolStripMenuItem toolStripLabelHelp => onlineLinkToolStripMenuItem;
-        private ToolStripButton toolBtnCache => ToolStripExpandAllButton;
-        private ToolStripButton toolStripButtonCollapseLeft => collapseLeftButton;
-        private ToolStripButton toolStripButtonCollapseRightPanel => collapseRightButton;
-        private PelroLorNewsTicker ctrlV4CollaborationToolsLink => pelroLorNewsPanel;
-        private SplitContainerExtension split2c => splitContainerExtension2;
-        private SplitContainerExtension split2 => splitContainerExtension4;
-        private MetadataDeployControl repeatPackageDeploy => metadataListView;
-        private T4Templates enitiesGenerator => t4Templates;
-        private System.Collections.Specialized.StringCollection entities => selectedEntities;
-        private ApexTestClassControl codeCoverageResults => apexTestClassControl;
-        private ApexCodeCoverageControl ctrlCodeCoverage => apexCodeCoverageResults;
-        private EntityRelationships ctrlEntityRelationship => entityRelationships;
-        private SoqlQueryControlAndResult ctrlSOQLResult => crudControlAndResult;
-        private SObjectMetadataControl _ctrlFindAndViewer => sObjectMetadataControl;
-        private DataExport _ctrlDataExport => dataExport;
-        private ApexTestAsynchronousResults sobjectFindAndViewer1 => apexTestAsynchronousResults;
-        private ApexLogControl ProfilerLogControl => apexLogControl1;
-        private ApexLogControl toolingClient => apexLogControl1;
-
         // The login panel hides a toolbox menu item and a right-hand collapse button that the
         // Designer no longer builds and that nothing shows again; they stand apart from the menus,
         // so hiding them leaves the Tools menu and the log watcher's button in place.
@@ -160,7 +127,7 @@ namespace PelroLor.G4S.Diagnostics
 
         private void ChangeEnvironmentSelection(object sender, EventArgs e)
         {
-            var connectionStringName = cboEnvironment.SelectedItem as string;
+            var connectionStringName = SalesforceEnvironmentControl.SelectedItem as string;
             if (string.IsNullOrEmpty(connectionStringName)) return;
 
             // The chosen connection string goes to the login control, which logs in with it.
@@ -170,7 +137,7 @@ namespace PelroLor.G4S.Diagnostics
         private void SalesforceEnvironmentControlClick(object sender, EventArgs e)
         {
             // Reads the connection strings again, so one added meanwhile is offered.
-            if (cboEnvironment.Items.Count == 0)
+            if (SalesforceEnvironmentControl.Items.Count == 0)
             {
                 SetupFromClientSetting();
             }
@@ -419,7 +386,7 @@ namespace PelroLor.G4S.Diagnostics
 
         internal Task<Id> SetupApexLoggingAsync()
         {
-            return toolingClient.CreateTraceFlag();
+            return apexLogControl1.CreateTraceFlag();
         }
 
         /// <summary>

@@ -68,19 +68,19 @@ namespace PelroLor.G4S.Diagnostics
         /// </summary>
         private void ShowLoginPanel()
         {
-            pnlMain.Enabled = false;
-            toolBtnCache.Enabled = false;
+            pnlMainContainerBackGround.Enabled = false;
+            ToolStripExpandAllButton.Enabled = false;
             toolStripButtonCollapseRight.Visible = false;
-            toolStripButtonCollapseLeft.Visible = false;
-            SFLoginControl1.Visible = true;
+            collapseLeftButton.Visible = false;
+            loginDetailsControl.Visible = true;
             // The help label is hidden only when the flag is off. Nothing here makes it visible
             // again.
             if (!Settings.Default.bShowHelp)
             {
-                toolStripLabelHelp.Visible = false;
+                onlineLinkToolStripMenuItem.Visible = false;
             }
 
-            statusStrip1.Visible = false;
+            sessionDetails.Visible = false;
             SetActualSize(automaticWidth, automaticHeight, automaticWidth, automaticHeight);
             toolboxToolStripMenuItem.Visible = false;
         }
@@ -126,11 +126,11 @@ namespace PelroLor.G4S.Diagnostics
         /// </summary>
         private void ShowApplicationPanel()
         {
-            pnlMain.Enabled = true;
-            toolBtnCache.Enabled = true;
-            toolStripButtonCollapseLeft.Visible = true;
-            SFLoginControl1.Visible = false;
-            statusStrip1.Visible = true;
+            pnlMainContainerBackGround.Enabled = true;
+            ToolStripExpandAllButton.Enabled = true;
+            collapseLeftButton.Visible = true;
+            loginDetailsControl.Visible = false;
+            sessionDetails.Visible = true;
             // The application panel uses a fixed minimum width of 1100 instead of automaticWidth,
             // so its layout cannot shrink below that.
             SetActualSize(largestWidth, largestHeight, 1100, automaticHeight);
@@ -138,7 +138,7 @@ namespace PelroLor.G4S.Diagnostics
             // The loop removes pages from the collection it is enumerating. With one
             // "HelperMethods" page, removal and the switch break end that pass cleanly, but a
             // second page with that tag would mean removing during enumeration.
-            foreach (TabPage tabPage in tabControl1.TabPages)
+            foreach (TabPage tabPage in tabControlMain.TabPages)
             {
                 // Only pages whose Tag is a string are checked, so untagged pages are never
                 // removed here.
@@ -147,7 +147,7 @@ namespace PelroLor.G4S.Diagnostics
                     switch ((string)tabPage.Tag)
                     {
                         case "HelperMethods":
-                            tabControl1.TabPages.Remove(tabPage);
+                            tabControlMain.TabPages.Remove(tabPage);
                             break;
                     }
                 }
@@ -161,48 +161,48 @@ namespace PelroLor.G4S.Diagnostics
             // is harmless, so calling this again after logout and login is fine.
             if (!Settings.Default.bShowSOQL)
             {
-                tabControl1.TabPages.Remove(tabPageSOQL);
+                tabControlMain.TabPages.Remove(tabPageSoqlQueryWindow);
             }
 
             // One flag controls both the test and coverage tabs, so they are shown or hidden
             // together.
             if (!Settings.Default.bShowApexTests)
             {
-                tabControl1.TabPages.Remove(tabPageApexTests);
-                tabControl1.TabPages.Remove(tabPageCodeCoverage);
+                tabControlMain.TabPages.Remove(tabPageClassTestSuite);
+                tabControlMain.TabPages.Remove(tabApexCodeCoverage);
             }
 
             if (!Settings.Default.bShowDataExport)
             {
-                tabControl1.TabPages.Remove(tabPageDataExport);
+                tabControlMain.TabPages.Remove(tabPageDataExport);
             }
 
             if (!Settings.Default.bShowFindEntity)
             {
-                tabControl1.TabPages.Remove(tabPageFindEntity);
+                tabControlMain.TabPages.Remove(tabPageRecordViewer);
             }
 
             if (!Settings.Default.bShowRelationships)
             {
-                tabControl1.TabPages.Remove(tabPageRelationships);
+                tabControlMain.TabPages.Remove(entityRelationshipsPage);
             }
 
             if (!Settings.Default.bShowT4)
             {
-                tabControl1.TabPages.Remove(tabPageT4);
+                tabControlMain.TabPages.Remove(tabT4Templates);
             }
 
             // The help label is hidden here as well as in ShowLoginPanel, so the flag applies
             // whichever panel appears first.
             if (!Settings.Default.bShowHelp)
             {
-                toolStripLabelHelp.Visible = false;
+                onlineLinkToolStripMenuItem.Visible = false;
             }
         }
 
         internal void RepeatLastDeployment(bool onlyFailedTests)
         {
-            repeatPackageDeploy.RepeatLastDeployment(onlyFailedTests);
+            metadataListView.RepeatLastDeployment(onlyFailedTests);
         }
 
         /// <summary>
@@ -213,12 +213,12 @@ namespace PelroLor.G4S.Diagnostics
         {
             // The current generator options are copied into settings before saving, so they are
             // restored the next time the editor opens.
-            PelroLor.S4S.Diagnostics.Properties.Settings.Default.sEntities = entities;
-            PelroLor.S4S.Diagnostics.Properties.Settings.Default.sGenerateSelectedEntities = enitiesGenerator.GenerateSelectedEntities;
-            PelroLor.S4S.Diagnostics.Properties.Settings.Default.sNamespacePrefix = enitiesGenerator.NamespacePrefix;
-            PelroLor.S4S.Diagnostics.Properties.Settings.Default.sSavePath = enitiesGenerator.SavePath;
-            PelroLor.S4S.Diagnostics.Properties.Settings.Default.sCustomObjects = enitiesGenerator.IncludeCustomObjects;
-            PelroLor.S4S.Diagnostics.Properties.Settings.Default.sCustomFields = enitiesGenerator.IncludeCustomFields;
+            PelroLor.S4S.Diagnostics.Properties.Settings.Default.sEntities = selectedEntities;
+            PelroLor.S4S.Diagnostics.Properties.Settings.Default.sGenerateSelectedEntities = t4Templates.GenerateSelectedEntities;
+            PelroLor.S4S.Diagnostics.Properties.Settings.Default.sNamespacePrefix = t4Templates.NamespacePrefix;
+            PelroLor.S4S.Diagnostics.Properties.Settings.Default.sSavePath = t4Templates.SavePath;
+            PelroLor.S4S.Diagnostics.Properties.Settings.Default.sCustomObjects = t4Templates.IncludeCustomObjects;
+            PelroLor.S4S.Diagnostics.Properties.Settings.Default.sCustomFields = t4Templates.IncludeCustomFields;
             // A failed save is only logged, so the editor still closes and this session's choices
             // are lost.
             try
@@ -237,9 +237,9 @@ namespace PelroLor.G4S.Diagnostics
         /// </summary>
         void sobjectFindAndViewer_SObjectRefreshed(object sender, string entityName)
         {
-            if (entities.Contains(entityName))
+            if (selectedEntities.Contains(entityName))
             {
-                entities.Remove(entityName);
+                selectedEntities.Remove(entityName);
             }
         }
 
@@ -287,8 +287,8 @@ namespace PelroLor.G4S.Diagnostics
 
         private void SetupFromClientSetting()
         {
-            cboEnvironment.Items.Clear();
-            cboEnvironment.Text = Resources.SelectorDefaultText;
+            SalesforceEnvironmentControl.Items.Clear();
+            SalesforceEnvironmentControl.Text = Resources.SelectorDefaultText;
 
             foreach (ConnectionStringSettings css in ConfigurationManager.ConnectionStrings)
             {
@@ -296,36 +296,36 @@ namespace PelroLor.G4S.Diagnostics
                 // configured connection strings appear as environments.
                 if (css.Name != Resources.PelrolorConnectString)
                 {
-                    cboEnvironment.Items.Add(css.Name);
+                    SalesforceEnvironmentControl.Items.Add(css.Name);
                 }
             }
         }
 
         internal void UpdateTestResults(System.Collections.Generic.List<ApexTestResult> results)
         {
-            codeCoverageResults.ShowTestResults(results);
+            apexTestClassControl.ShowTestResults(results);
         }
 
         internal void UpdateTestResults(System.Collections.Generic.List<ApexTestQueueItem> lstTestQueueItems, Dictionary<Id, System.Collections.Generic.List<ApexTestResult>> dictionaryParentIdToListOfTestResults)
         {
-            codeCoverageResults.ShowTestResults(lstTestQueueItems, dictionaryParentIdToListOfTestResults);
+            apexTestClassControl.ShowTestResults(lstTestQueueItems, dictionaryParentIdToListOfTestResults);
         }
 
         internal void UpdateCodeCoverage(System.Collections.Generic.List<Id> lstClassIdsInTest)
         {
-            codeCoverageResults.CheckTestClasses(lstClassIdsInTest);
+            apexTestClassControl.CheckTestClasses(lstClassIdsInTest);
         }
 
         private void tsbtnLogin_Click(object sender, EventArgs e)
         {
             // SelectedItem is null when nothing is chosen, and the login call receives that null.
-            string sTextKey = (string)cboEnvironment.SelectedItem;
+            string sTextKey = (string)SalesforceEnvironmentControl.SelectedItem;
 
             // A login error is shown to the user and logged, never rethrown, so the form stays on
             // the login panel.
             try
             {
-                SFLoginControl1.Login(sTextKey);
+                loginDetailsControl.Login(sTextKey);
             }
             catch (Exception ex)
             {
@@ -383,9 +383,9 @@ namespace PelroLor.G4S.Diagnostics
             string s;
             // When the resolver is added, the relationship control is shown and an empty string
             // returned. Otherwise the out value from the control is returned.
-            if (ctrlEntityRelationship.AddEntityResolver(entityId, out s))
+            if (entityRelationships.AddEntityResolver(entityId, out s))
             {
-                ctrlEntityRelationship.Show();
+                entityRelationships.Show();
                 s = String.Empty;
             }
             return s;
@@ -393,27 +393,27 @@ namespace PelroLor.G4S.Diagnostics
 
         internal void SoqlQueryForEntity(Id entityId)
         {
-            ctrlSOQLResult.SoqlQueryForEntity(entityId);
+            crudControlAndResult.SoqlQueryForEntity(entityId);
         }
 
         internal void SoqlQueryForEntity(string entityName, bool selectAllAttributes)
         {
-            ctrlSOQLResult.SoqlQueryForEntity(entityName, selectAllAttributes);
+            crudControlAndResult.SoqlQueryForEntity(entityName, selectAllAttributes);
         }
 
         internal void GetCustomObjectAttributes(string entityName)
         {
-            _ctrlFindAndViewer.RetrieveCustomSObjectMetaData(entityName);
+            sObjectMetadataControl.RetrieveCustomSObjectMetaData(entityName);
         }
 
         internal void UpdateExportFields(string entityName)
         {
-            _ctrlDataExport.UpdatedAvailFields(entityName);
+            dataExport.UpdatedAvailFields(entityName);
         }
 
         internal void DataExport_UpdateEntityField(string parentEntityName, string csvEntityField, string localField)
         {
-            ctrlSOQLResult.DataExport_UpdateEntityField(parentEntityName, csvEntityField, localField);
+            crudControlAndResult.DataExport_UpdateEntityField(parentEntityName, csvEntityField, localField);
         }
 
         private void tsBtnChangelog_Click(object sender, EventArgs e)
@@ -460,29 +460,29 @@ namespace PelroLor.G4S.Diagnostics
         {
             // The link is kept 17 pixels in from the right edge when the form resizes, and its
             // vertical position is unchanged.
-            ctrlV4CollaborationToolsLink.Location = new Point(Width - ctrlV4CollaborationToolsLink.Width - 17, ctrlV4CollaborationToolsLink.Location.Y);
+            pelroLorNewsPanel.Location = new Point(Width - pelroLorNewsPanel.Width - 17, pelroLorNewsPanel.Location.Y);
         }
 
         public void ShowCodeCoverage(CodeCoverageResult ccr)
         {
-            ctrlCodeCoverage.ShowCodeCoverageForSyncTest(ccr);
+            apexCodeCoverageResults.ShowCodeCoverageForSyncTest(ccr);
         }
 
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
 
-            var showPanel1 = split2c.TogglePanel1Collapse();
+            var showPanel1 = splitContainerExtension2.TogglePanel1Collapse();
 
             // The toggle result picks the icon, so the image always shows the action the next
             // click will take.
-            toolStripButtonCollapseLeft.Image = !showPanel1 ? Resources.CollapseLeft : Resources.ExpandRight;
+            collapseLeftButton.Image = !showPanel1 ? Resources.CollapseLeft : Resources.ExpandRight;
         }
 
         private void toolBtnCollapseRight(object sender, EventArgs e)
         {
-            var showPanel2 = split2.TogglePanel2Collapse();
+            var showPanel2 = splitContainerExtension4.TogglePanel2Collapse();
 
-            toolStripButtonCollapseRightPanel.Image = !showPanel2 ? Resources.Collapse : Resources.Expand;
+            collapseRightButton.Image = !showPanel2 ? Resources.Collapse : Resources.Expand;
         }
 
         /// <summary>
@@ -499,7 +499,7 @@ namespace PelroLor.G4S.Diagnostics
             {
                 sFinalClassName = namespacePrefix + "." + className;
             }
-            codeCoverageResults.RunTests(new List<string> { sFinalClassName });
+            apexTestClassControl.RunTests(new List<string> { sFinalClassName });
         }
 
         internal void ReturnStackTrace(string namespacePrefix, string className, string stackTrace)
@@ -512,7 +512,7 @@ namespace PelroLor.G4S.Diagnostics
                 fullClassName = namespacePrefix + "." + className;
             }
 
-            codeCoverageResults.ReturnStackTrace(fullClassName, stackTrace);
+            apexTestClassControl.ReturnStackTrace(fullClassName, stackTrace);
         }
 
         internal void ShowCodeCoverage(Dictionary<Id, List<string>> dictClassIdsInTest)
@@ -521,34 +521,34 @@ namespace PelroLor.G4S.Diagnostics
             // coverage not skipped.
             var maxTests = -1;
             var skipCoverage = false;
-            if (codeCoverageResults != null)
+            if (apexTestClassControl != null)
             {
-                maxTests = codeCoverageResults.MaxFailedTests;
-                skipCoverage = codeCoverageResults.SkipCodeCoverage;
+                maxTests = apexTestClassControl.MaxFailedTests;
+                skipCoverage = apexTestClassControl.SkipCodeCoverage;
             }
             ShowCodeCoverage(dictClassIdsInTest, maxTests, skipCoverage);
         }
 
         internal void RunTestsAsync()
         {
-            sobjectFindAndViewer1.RunCheckedTestClasses();
+            apexTestAsynchronousResults.RunCheckedTestClasses();
         }
 
         internal void ShowCodeCoverage(Dictionary<Id, List<string>> dictClassIdsInTest, int maxFailedTests, bool skipCodeCoverage)
         {
-            codeCoverageResults.EnqueueTestMethods(dictClassIdsInTest, maxFailedTests, skipCodeCoverage);
+            apexTestClassControl.EnqueueTestMethods(dictClassIdsInTest, maxFailedTests, skipCodeCoverage);
         }
 
         internal void RefreshCodeCoverage(List<Id> classIds)
         {
-            ctrlCodeCoverage.RefreshCodeCoverage(classIds);
+            apexCodeCoverageResults.RefreshCodeCoverage(classIds);
         }
 
         internal void ClassIdToggleCoverage(Id id)
         {
-            ctrlCodeCoverage.Show();
+            apexCodeCoverageResults.Show();
             // The case-safe form of the id is passed, so lookups do not depend on id letter case.
-            ctrlCodeCoverage.ShowCodeCoverageFromClassId(id.CaseSafeID);
+            apexCodeCoverageResults.ShowCodeCoverageFromClassId(id.CaseSafeID);
         }
 
         internal void OpenApexClass(ApexClass apexClass)
@@ -561,11 +561,11 @@ namespace PelroLor.G4S.Diagnostics
         {
             // Id.Empty is returned unless an environment is named and a session exists, so callers
             // must check for it rather than expect an exception.
-            if (!string.IsNullOrEmpty(cboEnvironment.Text))
+            if (!string.IsNullOrEmpty(SalesforceEnvironmentControl.Text))
             {
                 if (ExplorerSalesforceSessionSingleton.SessionInstance != null)
                 {
-                    return await ExplorerSalesforceSessionSingleton.GetCurrentLoggedInUserId(null, cboEnvironment.Text);
+                    return await ExplorerSalesforceSessionSingleton.GetCurrentLoggedInUserId(null, SalesforceEnvironmentControl.Text);
                 }
             }
             return Id.Empty;
@@ -573,7 +573,7 @@ namespace PelroLor.G4S.Diagnostics
 
         internal void UpdateTraceAsync(LogCategory developer, LogCategoryLevel order)
         {
-            ProfilerLogControl.UpdateTraceFlags(developer, order);
+            apexLogControl1.UpdateTraceFlags(developer, order);
         }
     }
 }

@@ -41,7 +41,7 @@ namespace PelroLor.G4S.Diagnostics
 
          async Task<Id> CreateTraceFlag()
         {
-            return await toolingClient.CreateTraceFlag();
+            return await apexLogControl1.CreateTraceFlag();
         }
     }
 }

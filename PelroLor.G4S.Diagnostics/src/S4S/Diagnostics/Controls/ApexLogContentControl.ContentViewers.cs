@@ -27,7 +27,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
         /// </summary>
         private void DataGridView1OnCellLeftClick(object sender, MouseEventArgs e)
         {
-            var oDataGridView1HitTestInfo = this.dataGridView1.HitTest(e.X, e.Y);
+            var oDataGridView1HitTestInfo = this.virtualModeDataGridView.HitTest(e.X, e.Y);
             if (oDataGridView1HitTestInfo.Type != DataGridViewHitTestType.Cell)
             {
                 return;
@@ -52,7 +52,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 {
                     // The cell is read again when the item is clicked rather than when the menu is
                     // built, so any reformatting applied in between is what gets copied.
-                    var cellValue = dataGridView1[oDataGridView1HitTestInfo.ColumnIndex, oDataGridView1HitTestInfo.RowIndex].Value;
+                    var cellValue = virtualModeDataGridView[oDataGridView1HitTestInfo.ColumnIndex, oDataGridView1HitTestInfo.RowIndex].Value;
                     if (cellValue != null && !string.IsNullOrEmpty(cellValue.ToString()))
                     {
                         Clipboard.SetText(cellValue.ToString());
@@ -68,7 +68,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     // The filter, category and navigation items all key off the event name (the
                     // APPLICATION column) of this row, whichever column was clicked. A row with no
                     // event name gets only the copy item.
-                    var value = dataGridView1.Rows[oDataGridView1HitTestInfo.RowIndex].Cells["APPLICATION"].Value;
+                    var value = virtualModeDataGridView.Rows[oDataGridView1HitTestInfo.RowIndex].Cells["APPLICATION"].Value;
                     if (value != null)
                     {
                         var info2 = value.ToString();
@@ -171,7 +171,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                             // The breakpoint item is always added when addBreakpoint is set. It
                             // only gets a click handler when the breakpoint column holds a real
                             // value, so for a null or DBNull cell the item shows but does nothing.
-                            var row = this.dataGridView1[_nBreakpointColumnIndex, oDataGridView1HitTestInfo.RowIndex];
+                            var row = this.virtualModeDataGridView[_nBreakpointColumnIndex, oDataGridView1HitTestInfo.RowIndex];
                             if (row.Value != null)
                             {
                                 if (!(row.Value is DBNull))
@@ -190,7 +190,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                         {
                             // The cast assumes the RowNumber column always holds a boxed int. Any
                             // other type throws here while the menu is being built.
-                            var nRowNumber = (int)dataGridView1.Rows[oDataGridView1HitTestInfo.RowIndex].Cells["LineNumber"]
+                            var nRowNumber = (int)virtualModeDataGridView.Rows[oDataGridView1HitTestInfo.RowIndex].Cells["LineNumber"]
                                 .Value;
                             oApexLogEntry = Model.FindByRowNumber(nRowNumber);
                             if (oApexLogEntry != null)
@@ -285,7 +285,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     }
                 }
 
-                contextMenuStrip.Show(this.dataGridView1, new Point(e.X, e.Y));
+                contextMenuStrip.Show(this.virtualModeDataGridView, new Point(e.X, e.Y));
             }
         }
 
@@ -305,15 +305,15 @@ namespace PelroLor.S4S.Diagnostics.Controls
             }
 
             // A null cell value throws here. Callers are expected to pass only populated cells.
-            var sText = dataGridView1[nColumnIndex, nRowIndex].Value.ToString();
+            var sText = virtualModeDataGridView[nColumnIndex, nRowIndex].Value.ToString();
 
             sText = JsonFormatter.FormatJson(sText);
 
             // Deal with hovering over wiping out DataGridViewExtension toop tips.
-            dataGridView1.Rows[nRowIndex].Tag = null;
+            virtualModeDataGridView.Rows[nRowIndex].Tag = null;
             // The row Tag is cleared before the value changes. The comment above gives the reason:
             // it relates to the extension's hover tooltips.
-            dataGridView1[nColumnIndex, nRowIndex].Value = sText;
+            virtualModeDataGridView[nColumnIndex, nRowIndex].Value = sText;
 
             _TreatedAsJsonRows.Add(nColumnIndex.ToString() + "," + nRowIndex);
         }
@@ -325,7 +325,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
         /// </summary>
         private void DataGridView1ShowXmlContent(int nColumnIndex, int nRowIndex)
         {
-            var sText = dataGridView1[nColumnIndex, nRowIndex].Value.ToString();
+            var sText = virtualModeDataGridView[nColumnIndex, nRowIndex].Value.ToString();
             try
             {
                 var oXDocument = XElement.Parse(sText);
@@ -348,8 +348,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
             }
 
             // Deal with hovering over wiping out DataGridViewExtension toop tips.
-            dataGridView1.Rows[nRowIndex].Tag = null;
-            dataGridView1[nColumnIndex, nRowIndex].Value = sText;
+            virtualModeDataGridView.Rows[nRowIndex].Tag = null;
+            virtualModeDataGridView[nColumnIndex, nRowIndex].Value = sText;
         }
 
         /// <summary>
@@ -359,7 +359,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
         /// </summary>
         private void DataGridView1ShowSoqlContent(int nColumnIndex, int nRowIndex)
         {
-            var sText = dataGridView1[nColumnIndex, nRowIndex].Value.ToString();
+            var sText = virtualModeDataGridView[nColumnIndex, nRowIndex].Value.ToString();
             try
             {
                 var oSoqlQuery = new SoqlQuery(sText);
@@ -369,7 +369,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 }
                 else
                 {
-                    dataGridView1[nColumnIndex, nRowIndex].ToolTipText =
+                    virtualModeDataGridView[nColumnIndex, nRowIndex].ToolTipText =
                         "The SOQL possibly failed to parse";
                 }
             }
@@ -383,8 +383,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
             }
 
             // Deal with hovering over wiping out DataGridViewExtension toop tips.
-            dataGridView1.Rows[nRowIndex].Tag = null;
-            dataGridView1[nColumnIndex, nRowIndex].Value = sText;
+            virtualModeDataGridView.Rows[nRowIndex].Tag = null;
+            virtualModeDataGridView[nColumnIndex, nRowIndex].Value = sText;
         }
 
         /// <summary>
@@ -393,7 +393,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
         /// </summary>
         private void DataGridView1ShowFormattedContent(int nColumnIndex, int nRowIndex)
         {
-            var sContent = dataGridView1[nColumnIndex, nRowIndex].Value.ToString();
+            var sContent = virtualModeDataGridView[nColumnIndex, nRowIndex].Value.ToString();
             try
             {
                 sContent = ApexLogService.FormatCalloutRequest(sContent);
@@ -404,15 +404,15 @@ namespace PelroLor.S4S.Diagnostics.Controls
             }
 
             // Deal with hovering over wiping out DataGridViewExtension toop tips.
-            dataGridView1.Rows[nRowIndex].Tag = null;
-            dataGridView1[nColumnIndex, nRowIndex].Value = sContent;
+            virtualModeDataGridView.Rows[nRowIndex].Tag = null;
+            virtualModeDataGridView[nColumnIndex, nRowIndex].Value = sContent;
         }
 
         private void txtLog_MouseDoubleClick(object sender, EventArgs e)
         {
-            if (!string.IsNullOrEmpty(txtLog.Text))
+            if (!string.IsNullOrEmpty(txtTextbox.Text))
             {
-                Clipboard.SetText(txtLog.Text, TextDataFormat.Text);
+                Clipboard.SetText(txtTextbox.Text, TextDataFormat.Text);
             }
         }
 
@@ -432,10 +432,10 @@ namespace PelroLor.S4S.Diagnostics.Controls
         /// </summary>
         private void cbMaximise_Click(object sender, EventArgs e)
         {
-            dataGridView1.Visible = !cbMaximise.Checked;
+            virtualModeDataGridView.Visible = !cbMaximise.Checked;
             _oOutputOpen.Visible = !cbMaximise.Checked;
 
-            pLog.Visible = cbMaximise.Checked;
+            panelTextbox.Visible = cbMaximise.Checked;
             btnApply.Visible = cbMaximise.Checked;
             tsApply.Visible = btnApply.Visible;
         }
@@ -447,13 +447,13 @@ namespace PelroLor.S4S.Diagnostics.Controls
         /// </summary>
         private void btnSql_Click(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(txtLog.Text))
+            if (string.IsNullOrEmpty(txtTextbox.Text))
             {
                 return;
             }
 
             var oStringBuilder = new StringBuilder();
-            using (var oStringReader = new StringReader(txtLog.Text))
+            using (var oStringReader = new StringReader(txtTextbox.Text))
             {
                 string s;
                 var i = 0;
@@ -468,17 +468,17 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 }
             }
 
-            txtLog.Text = oStringBuilder.ToString();
+            txtTextbox.Text = oStringBuilder.ToString();
         }
 
         private void tsbFind_Click(object sender, EventArgs e)
         {
-            _oDataGridViewFind.Find(tstbFind.Text);
+            dataGridViewFind1.Find(toolStripMenuFilter.Text);
         }
 
         private void tsButton1_Click(object sender, EventArgs e)
         {
-            _oDataGridViewFind.FindNext(tstbFind.Text);
+            dataGridViewFind1.FindNext(toolStripMenuFilter.Text);
         }
 
         /// <summary>

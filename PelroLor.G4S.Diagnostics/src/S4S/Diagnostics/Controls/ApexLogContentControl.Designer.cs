@@ -55,7 +55,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
         private System.Windows.Forms.ToolStripTextBox toolStripTextBoxClassIdFilter;
         private PelroLor.S4S.Diagnostics.Controls.ApexLogs.ToolStripToolstripLogLevelsControl toolstrip;
-        private System.Windows.Forms.ToolStripStatusLabel toolstripDebugLevelDescription;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelLineCount;
         private System.Windows.Forms.ToolStripStatusLabel toolstripDebugLevelLabel;
         private System.Windows.Forms.ToolStripButton topToolStripFileOpen;
         private System.Windows.Forms.TreeView treeView;

@@ -32,7 +32,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
                 // The grid is only rebuilt at once when keep-filter is checked; otherwise the
                 // toggle waits for the next update.
-                if (keepFilterDynamically.Checked)
+                if (toolStripClickPins.Checked)
                 {
                     ApexLogContentControl_ModelUpdated(this, new EventArgs());
                 }
@@ -53,31 +53,31 @@ namespace PelroLor.S4S.Diagnostics.Controls
             // The line number is captured before the filter changes, because rebinding and
             // refiltering can move or drop the current row.
             var selectedLineNumber = SelectedLineNumber;
-            var dataGridViewBindingSource = dataGrid.DataSource as BindingSource;
+            var dataGridViewBindingSource = virtualModeDataGridView.DataSource as BindingSource;
             // A new BindingSource is only made when there is a filter to apply; an empty filter on
             // a raw DataTable leaves the grid untouched.
             if (!string.IsNullOrEmpty(filterExpression))
             {
                 if (dataGridViewBindingSource == null)
                 {
-                    if (dataGrid.DataSource is DataTable &&
-                        dataGrid.DataSource is DataTable dataTable)
+                    if (virtualModeDataGridView.DataSource is DataTable &&
+                        virtualModeDataGridView.DataSource is DataTable dataTable)
                     {
                         PelroLor.G4S.Common.Logging.Debug(this, "Switching to BindingSource");
-                        var dataView = new DataView((DataTable)dataGrid.DataSource);
+                        var dataView = new DataView((DataTable)virtualModeDataGridView.DataSource);
                         dataGridViewBindingSource = new BindingSource
                             { DataSource = dataView };
                         // Layout is held while the data source is swapped so the grid lays out
                         // once instead of per row.
                         if (refreshRowPositions)
                         {
-                            dataGrid.SuspendLayout();
+                            virtualModeDataGridView.SuspendLayout();
                         }
 
-                        dataGrid.DataSource = dataGridViewBindingSource;
+                        virtualModeDataGridView.DataSource = dataGridViewBindingSource;
                         if (refreshRowPositions)
                         {
-                            dataGrid.ResumeLayout();
+                            virtualModeDataGridView.ResumeLayout();
                         }
                     }
                 }
@@ -108,7 +108,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             // Only positive numbers mean a line was selected, so zero or less skips the search.
             if (SelectedLineNumber > 0)
             {
-                var firstOrDefault = (from row in dataGrid.Rows.Cast<DataGridViewRow>()
+                var firstOrDefault = (from row in virtualModeDataGridView.Rows.Cast<DataGridViewRow>()
                                       where row.Cells["LineNumber"].Value is int r && r == SelectedLineNumber
                                       select row).FirstOrDefault();
 
@@ -116,12 +116,12 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 {
                     // Skipping a row that is already selected avoids moving the current cell and
                     // scrolling again.
-                    if (!dataGrid.SelectedRows.Contains(firstOrDefault))
+                    if (!virtualModeDataGridView.SelectedRows.Contains(firstOrDefault))
                     {
                         firstOrDefault.Selected = true;
                         // The current cell goes to the event column so the grid scrolls to the
                         // reselected line.
-                        dataGrid.CurrentCell = dataGrid[LoggingEventColumnIndex, firstOrDefault.Index];
+                        virtualModeDataGridView.CurrentCell = virtualModeDataGridView[LoggingEventColumnIndex, firstOrDefault.Index];
                     }
                 }
             }
@@ -131,7 +131,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
         {
             // Appending an empty string turns a null cell value into an empty string before
             // parsing.
-            var val = dataGrid[hit.ColumnIndex, hit.RowIndex].Value+"";
+            var val = virtualModeDataGridView[hit.ColumnIndex, hit.RowIndex].Value+"";
 
             if (Id.TryParse(val, out var id))
             {
@@ -144,13 +144,13 @@ namespace PelroLor.S4S.Diagnostics.Controls
                         // The object name goes into ErrorText so it shows as the cell's tooltip
                         // and error mark.
                         if (!string.IsNullOrEmpty(l))
-                            dataGrid[hit.ColumnIndex, hit.RowIndex].ErrorText = l;
+                            virtualModeDataGridView[hit.ColumnIndex, hit.RowIndex].ErrorText = l;
                     }
                     catch (Exception e)
                     {
                         // A failed lookup puts its message in the same place instead of failing
                         // the click.
-                        dataGrid[hit.ColumnIndex, hit.RowIndex].ErrorText = e.Message;
+                        virtualModeDataGridView[hit.ColumnIndex, hit.RowIndex].ErrorText = e.Message;
                     }
                 }
 
@@ -162,7 +162,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             {
                 // Clipboard.SetText throws when another process holds the clipboard, hence the
                 // catch.
-                Clipboard.SetText(dataGrid[hit.ColumnIndex, hit.RowIndex].Value + "", TextDataFormat.Text);
+                Clipboard.SetText(virtualModeDataGridView[hit.ColumnIndex, hit.RowIndex].Value + "", TextDataFormat.Text);
             }
             catch (Exception exc)
             {
@@ -182,15 +182,15 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
             // A bare DataTable cannot be filtered in place, so it is wrapped in a DataView inside
             // a BindingSource and rebound.
-            var dataGridViewBindingSource = dataGrid.DataSource as BindingSource;
+            var dataGridViewBindingSource = virtualModeDataGridView.DataSource as BindingSource;
             if (dataGridViewBindingSource == null)
             {
-                if (dataGrid.DataSource is DataTable &&
-                    dataGrid.DataSource is DataTable dataTable)
+                if (virtualModeDataGridView.DataSource is DataTable &&
+                    virtualModeDataGridView.DataSource is DataTable dataTable)
                 {
-                    var dataView = new DataView((DataTable)dataGrid.DataSource);
+                    var dataView = new DataView((DataTable)virtualModeDataGridView.DataSource);
                     dataGridViewBindingSource = new BindingSource { DataSource = dataView };
-                    dataGrid.DataSource = dataGridViewBindingSource;
+                    virtualModeDataGridView.DataSource = dataGridViewBindingSource;
                 }
             }
 
@@ -247,7 +247,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             HideEvent(filterString);
             HideEvent(removeCombination);
             Model = null;
-            if (keepFilterDynamically.Checked)
+            if (toolStripClickPins.Checked)
             {
                 ApexLogContentControl_ModelUpdated(this, new EventArgs());
             }
@@ -255,7 +255,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
         private void SetBeginTime(long beginTime)
         {
-            this.timelineViewer.UpdateCategoryLine(beginTime);
+            this.apexLogTimelineControl.UpdateCategoryLine(beginTime);
         }
 
         private void HideEvent(string logEventType)
@@ -266,15 +266,15 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 return;
             }
 
-            var dataGridViewBindingSource = dataGrid.DataSource as BindingSource;
+            var dataGridViewBindingSource = virtualModeDataGridView.DataSource as BindingSource;
             if (dataGridViewBindingSource == null)
             {
-                if (dataGrid.DataSource is DataTable &&
-                    dataGrid.DataSource is DataTable dataTable)
+                if (virtualModeDataGridView.DataSource is DataTable &&
+                    virtualModeDataGridView.DataSource is DataTable dataTable)
                 {
-                    var dataView = new DataView((DataTable)dataGrid.DataSource);
+                    var dataView = new DataView((DataTable)virtualModeDataGridView.DataSource);
                     dataGridViewBindingSource = new BindingSource { DataSource = dataView };
-                    dataGrid.DataSource = dataGridViewBindingSource;
+                    virtualModeDataGridView.DataSource = dataGridViewBindingSource;
                 }
             }
 
@@ -318,8 +318,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
         {
             Show();
             // The log lines button is cleared while the grid is shown again.
-            this.LogLinesButton.Checked = false;
-            dataGrid.Show();
+            this.toolStripEditorsFilter.Checked = false;
+            virtualModeDataGridView.Show();
         }
     }
 }

@@ -28,7 +28,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             this.toolstripDebugLevelLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripDebugLevelErrorsLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripDebugLevelErrorsFixButton = new System.Windows.Forms.ToolStripStatusLabel();
-            this.toolstripDebugLevelDescription = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusLabelLineCount = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripDropDownButton1 = new System.Windows.Forms.ToolStripDropDownButton();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.lineNumbersToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -119,7 +119,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             this.toolstripDebugLevelLabel,
             this.toolStripDebugLevelErrorsLabel,
             this.toolStripDebugLevelErrorsFixButton,
-            this.toolstripDebugLevelDescription,
+            this.toolStripStatusLabelLineCount,
             this.toolStripDropDownButton1,
             this.toolstrip});
             this.statusStrip.Location = new System.Drawing.Point(0, 0);
@@ -157,12 +157,12 @@ namespace PelroLor.S4S.Diagnostics.Controls
             this.toolStripDebugLevelErrorsFixButton.Visible = false;
             this.toolStripDebugLevelErrorsFixButton.Click += new System.EventHandler(this.OnDebugLevelErrorsLinkClicked);
             // 
-            // toolstripDebugLevelDescription
+            // toolStripStatusLabelLineCount
             // 
-            this.toolstripDebugLevelDescription.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.Left;
-            this.toolstripDebugLevelDescription.Name = "toolstripDebugLevelDescription";
-            this.toolstripDebugLevelDescription.Size = new System.Drawing.Size(41, 19);
-            this.toolstripDebugLevelDescription.Text = "None";
+            this.toolStripStatusLabelLineCount.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.Left;
+            this.toolStripStatusLabelLineCount.Name = "toolStripStatusLabelLineCount";
+            this.toolStripStatusLabelLineCount.Size = new System.Drawing.Size(41, 19);
+            this.toolStripStatusLabelLineCount.Text = "None";
             // 
             // toolStripDropDownButton1
             // 

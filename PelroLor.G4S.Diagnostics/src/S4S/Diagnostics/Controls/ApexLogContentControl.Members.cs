@@ -71,33 +71,11 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
         #region The controls under the names the pieces use
 
-        private DataGridViewExtension dataGrid => virtualModeDataGridView;
-        private DataGridViewExtension dataGridView => virtualModeDataGridView;
-        private DataGridViewExtension dataGridView1 => virtualModeDataGridView;
-        private DataGridViewExtension _dataGridViewForApexLogContent => virtualModeDataGridView;
-        private ApexLogs.Timeline.ApexLogBasicTimelineControl timelineViewer => apexLogTimelineControl;
-        private SplitContainerExtension splitContainer1 => splitContainerExtension;
-        private ApexLogs.ExecutedUnits.ExecutedUnitsControl executedUnitsUsageControl => executedUnitsControl1;
-        private TextBox txtLog => txtTextbox;
-        private TextBox logTextBox => txtTextbox;
-        private TextBox _textBoxForApexLogContent => txtTextbox;
-        private Panel pLog => panelTextbox;
-        private DataGridViewFind _dataGridViewFind => dataGridViewFind1;
-        private DataGridViewFind _oDataGridViewFind => dataGridViewFind1;
-        private ApexLogs.ToolStripToolstripLogLevelsControl _toolStripToolstripLogLevelsControl => toolstrip;
-
-        // The view buttons.
+        // The view buttons. The layout's names for them call them menu items or check boxes and
+        // name other views (word wrap for the executed units); the tests find them by those names.
         private ToolStripButton showTreeToolStripButton => toolStripMenuItemTreeViewCheckbox;
         private ToolStripButton showExecutedUnitsToolStripButton => toolStripMenuItemWordWrapCheckbox;
         private ToolStripButton showTimelineToolStripButton => toolStripMenuItemTextLinesChart;
-        private ToolStripButton LogLinesButton => toolStripEditorsFilter;
-        private ToolStripButton keepFilterDynamically => toolStripClickPins;
-
-        // The filter buttons and the filter text.
-        private ToolStripTextBox tstbFind => toolStripMenuFilter;
-
-        // The status labels.
-        private ToolStripStatusLabel _toolStripStatusLabelLineCount => toolstripDebugLevelDescription;
 
         #endregion
 
@@ -163,7 +141,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             apexLogTimelineControl.Clear();
             apexLogTreeViewUserControl.Clear();
             executedUnitsControl1.Clear();
-            toolstripDebugLevelDescription.Text = string.Empty;
+            toolStripStatusLabelLineCount.Text = string.Empty;
             toolStripDebugLevelErrorsLabel.Visible = false;
         }
 
@@ -346,7 +324,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 }
             }
             Model = null;
-            if (keepFilterDynamically.Checked)
+            if (toolStripClickPins.Checked)
             {
                 ApexLogContentControl_ModelUpdated(this, EventArgs.Empty);
             }
@@ -776,7 +754,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             if (e.KeyCode == Keys.Return)
             {
                 dataGridViewFind1.SetDataGridView(virtualModeDataGridView, virtualModeDataGridView.Columns[Math.Max(0, GridColumnOf(ApexLogService.MessageColumnName))]);
-                _oDataGridViewFind.Find(toolStripMenuFilter.Text);
+                dataGridViewFind1.Find(toolStripMenuFilter.Text);
             }
         }
 

@@ -401,7 +401,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
         private void saveLogToolStripButton_Click(object sender, EventArgs e)
         {
             // Nothing is offered for saving while the log text box is empty.
-            if (!string.IsNullOrEmpty(logTextBox.Text))
+            if (!string.IsNullOrEmpty(txtTextbox.Text))
             {
 
                 var saveFileDialog1 = new SaveFileDialog();
@@ -419,7 +419,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     {
                         using (var sw = new StreamWriter(fs))
                         {
-                            sw.Write(logTextBox.Text);
+                            sw.Write(txtTextbox.Text);
                             return;
                         }
                     }
@@ -429,7 +429,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
         private void viewAsGridToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            LoadDataFromLogContents(logTextBox.Text, null);
+            LoadDataFromLogContents(txtTextbox.Text, null);
         }
 
         /// <summary>
@@ -438,7 +438,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
         /// </summary>
         private void showTreeToolStripButton_Click(object sender, EventArgs e)
         {
-            splitContainer1.Panel1Collapsed = !showTreeToolStripButton.Checked;
+            splitContainerExtension.Panel1Collapsed = !showTreeToolStripButton.Checked;
             apexLogTreeViewUserControl.Visible = showTreeToolStripButton.Checked;
             splitScreenHorizontalOrVerticalToolStripButton.Visible = showTreeToolStripButton.Checked;
             splitScreenSideToSideToolStripButton.Visible = showTreeToolStripButton.Checked;
@@ -451,7 +451,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             {
                 // The tree and executed-unit views share Panel1, so the executed-unit view is
                 // hidden when the tree is shown.
-                executedUnitsUsageControl.Visible = false;
+                executedUnitsControl1.Visible = false;
                 if (Model == null)
                 {
                     LoadDataByApexLogId(null);
@@ -475,8 +475,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
             if (showExecutedUnitsToolStripButton.Checked)
             {
 
-                executedUnitsUsageControl.Visible = true;
-                splitContainer1.Panel1Collapsed = false;
+                executedUnitsControl1.Visible = true;
+                splitContainerExtension.Panel1Collapsed = false;
                 apexLogTreeViewUserControl.Visible = false;
 
                 // When Model is null a background load starts, but SetApexLog below still receives
@@ -486,26 +486,26 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 {
                     LoadDataByApexLogId(null);
                 }
-                executedUnitsUsageControl.SetApexLog(Model);
+                executedUnitsControl1.SetApexLog(Model);
 
                 return;
             }
             // Unchecking only collapses the pane; the executed-unit control keeps its data and
             // visibility.
-            splitContainer1.Panel1Collapsed = true;
+            splitContainerExtension.Panel1Collapsed = true;
         }
 
         private void splitScreenHorizontalOrVerticalToolStripButton_Click(object sender, EventArgs e)
         {
-            if (splitContainer1.Orientation == Orientation.Horizontal)
+            if (splitContainerExtension.Orientation == Orientation.Horizontal)
             {
-                splitContainer1.Orientation = Orientation.Vertical;
+                splitContainerExtension.Orientation = Orientation.Vertical;
                 splitScreenHorizontalOrVerticalToolStripButton.Image =
                     global::PelroLor.S4S.Diagnostics.Properties.Resources.SplitScreenHorizontally_12972;
             }
             else
             {
-                splitContainer1.Orientation = Orientation.Horizontal;
+                splitContainerExtension.Orientation = Orientation.Horizontal;
                 splitScreenHorizontalOrVerticalToolStripButton.Image =
                     global::PelroLor.S4S.Diagnostics.Properties.Resources.SplitScreenVertically_12973;
 
@@ -515,7 +515,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
         private void splitScreenToolStripButton_Click(object sender, EventArgs e)
         {
             // Panel2 holds the log message pane; a checked button collapses it.
-            splitContainer1.Panel2Collapsed = showLogMessagePaneToolStripButton.Checked;
+            splitContainerExtension.Panel2Collapsed = showLogMessagePaneToolStripButton.Checked;
         }
 
         private void showTimelineToolStripButton_Click(object sender, EventArgs e)
@@ -583,18 +583,18 @@ namespace PelroLor.S4S.Diagnostics.Controls
             DataTable finalDataTable = null;
             apexLogTimelineControl.Clear();
             apexLogTreeViewUserControl.Clear();
-            executedUnitsUsageControl.Clear();
+            executedUnitsControl1.Clear();
             // A filtered grid is bound through a BindingSource over a DataView, and ToTable copies
             // only the rows that pass the filter.
-            if (dataGridView.DataSource is BindingSource)
+            if (virtualModeDataGridView.DataSource is BindingSource)
             {
-                var dataView = (DataView)(dataGridView.DataSource as BindingSource).DataSource;
+                var dataView = (DataView)(virtualModeDataGridView.DataSource as BindingSource).DataSource;
                 finalDataTable = dataView.ToTable();
 
             }
-            if (dataGridView.DataSource is DataTable)
+            if (virtualModeDataGridView.DataSource is DataTable)
             {
-                finalDataTable = dataGridView.DataSource as DataTable;
+                finalDataTable = virtualModeDataGridView.DataSource as DataTable;
             }
 
             if (finalDataTable != null)
@@ -604,11 +604,11 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 {
                     apexLogTimelineControl.Enabled = false;
                     apexLogTreeViewUserControl.Enabled = false;
-                    executedUnitsUsageControl.Enabled = false;
+                    executedUnitsControl1.Enabled = false;
                     // Layout stays suspended until the completion handler resumes it.
                     apexLogTimelineControl.SuspendLayout();
                     apexLogTreeViewUserControl.SuspendLayout();
-                    executedUnitsUsageControl.SuspendLayout();
+                    executedUnitsControl1.SuspendLayout();
 
 
                     _backgroundCustomFilter.DoWork += delegate (object sender, DoWorkEventArgs e)
@@ -652,7 +652,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
                         apexLogTimelineControl.ResumeLayout();
                         apexLogTreeViewUserControl.ResumeLayout();
-                        executedUnitsUsageControl.ResumeLayout();
+                        executedUnitsControl1.ResumeLayout();
                         if (showTimelineToolStripButton.Checked)
                         {
                             apexLogTimelineControl.Enabled = true;
@@ -667,8 +667,8 @@ namespace PelroLor.S4S.Diagnostics.Controls
                         
                         if (showExecutedUnitsToolStripButton.Checked)
                         {
-                            executedUnitsUsageControl.Enabled = true;
-                            executedUnitsUsageControl.SetApexLog(Model);
+                            executedUnitsControl1.Enabled = true;
+                            executedUnitsControl1.SetApexLog(Model);
                         }
                     };
                     _backgroundCustomFilter.RunWorkerAsync();

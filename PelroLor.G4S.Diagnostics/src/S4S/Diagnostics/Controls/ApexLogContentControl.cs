@@ -32,19 +32,19 @@ namespace PelroLor.S4S.Diagnostics.Controls
             {
                 // Paired with the ResumeLayout in the finally block, so layout resumes even when
                 // binding or parsing throws.
-                _dataGridViewForApexLogContent.SuspendLayout();
+                virtualModeDataGridView.SuspendLayout();
 
                 // Raises the limit so it is never below the content length. The limit is never
                 // lowered again.
-                if (content.Length > _textBoxForApexLogContent.MaxLength)
+                if (content.Length > txtTextbox.MaxLength)
                 {
-                    _textBoxForApexLogContent.MaxLength = content.Length;
+                    txtTextbox.MaxLength = content.Length;
                 }
 
                 // Turns every LF into CRLF for the TextBox. The second Replace undoes the doubling
                 // of lines that were already CRLF: "\r\n" becomes "\r\r\n" and then goes back to
                 // "\r\n".
-                _textBoxForApexLogContent.Text = content.Replace("\n", "\r\n")
+                txtTextbox.Text = content.Replace("\n", "\r\n")
                     .Replace("\r\r\n", "\r\n");
 
                 var logService = new ApexLogService(SalesforceSession);
@@ -70,10 +70,10 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
                 var dataSet = logService.ApexLogToDataSet(content, logMessagesToFilterOn);
 
-                _dataGridViewForApexLogContent.AutoGenerateColumns = false;
+                virtualModeDataGridView.AutoGenerateColumns = false;
                 // Columns exist only after the first call. Building them again would duplicate
                 // them and attach the handler twice.
-                if (_dataGridViewForApexLogContent.Columns.Count == 0)
+                if (virtualModeDataGridView.Columns.Count == 0)
                 {
                     int columnIndexCount = 0;
                     var column1 = new DataGridViewTextBoxColumn
@@ -83,7 +83,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                         DataPropertyName = ApexLogService.LineNumberColumnName,
                         Width = 50,
                     };
-                    int index = _dataGridViewForApexLogContent.Columns.Add(column1);
+                    int index = virtualModeDataGridView.Columns.Add(column1);
                     _entityIdColumnIndex = columnIndexCount++;
 
                     var column2 = new DataGridViewTextBoxColumn
@@ -95,7 +95,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     };
                     column2.DefaultCellStyle.FormatProvider = new TimeSpanFormatter();
                     column2.DefaultCellStyle.Format = @"hh\:mm\:ss\.fff";
-                    int index2 = _dataGridViewForApexLogContent.Columns.Add(column2);
+                    int index2 = virtualModeDataGridView.Columns.Add(column2);
                     columnIndexCount++;
 
                     var column4 = new DataGridViewTextBoxColumn
@@ -105,7 +105,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                         DataPropertyName = ApexLogService.TimeElapsedColumnName,
                         Width = 75,
                     };
-                    int index4 = _dataGridViewForApexLogContent.Columns.Add(column4);
+                    int index4 = virtualModeDataGridView.Columns.Add(column4);
                     _executionUnitColumnIndex = columnIndexCount++;
 
                     var columnStack = new DataGridViewTextBoxColumn
@@ -116,7 +116,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                         Width = 75,
                         Visible = false,
                     };
-                    int indexStack = _dataGridViewForApexLogContent.Columns.Add(columnStack);
+                    int indexStack = virtualModeDataGridView.Columns.Add(columnStack);
                     _loggingLevelColumnIndex = columnIndexCount++;
 
                     var applicationColumn = new DataGridViewTextBoxColumn
@@ -126,7 +126,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                         DataPropertyName = ApexLogService.LoggingEventColumnName,
                         Width = 130,
                     };
-                    int index5 = _dataGridViewForApexLogContent.Columns.Add(applicationColumn);
+                    int index5 = virtualModeDataGridView.Columns.Add(applicationColumn);
                     LoggingEventColumnIndex = columnIndexCount++;
 
                     var column5 = new DataGridViewTextBoxColumn
@@ -136,7 +136,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                         DataPropertyName = "Info 1",
                         Width = 60,
                     };
-                    int index7 = _dataGridViewForApexLogContent.Columns.Add(column5);
+                    int index7 = virtualModeDataGridView.Columns.Add(column5);
                     _applicationColumnIndex = columnIndexCount++;
 
                     var column6 = new DataGridViewTextBoxColumn
@@ -146,7 +146,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                         DataPropertyName = "Info 2",
                         Width = 70,
                     };
-                    int index8 = _dataGridViewForApexLogContent.Columns.Add(column6);
+                    int index8 = virtualModeDataGridView.Columns.Add(column6);
                     Info2ColumnIndex = columnIndexCount++;
 
                     var column9 = new DataGridViewTextBoxColumn
@@ -160,20 +160,20 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     // The event column takes the width left over after the fixed columns, but
                     // never less than 200. For example, a grid 600 wide minus 535 of fixed widths
                     // gives 65, so the column is 200.
-                    column9.Width = Math.Max(column9.MinimumWidth, _dataGridViewForApexLogContent.Width - column6.Width - column5.Width - applicationColumn.Width - column4.Width - column1.Width - column2.Width);
-                    int index9 = _dataGridViewForApexLogContent.Columns.Add(column9);
+                    column9.Width = Math.Max(column9.MinimumWidth, virtualModeDataGridView.Width - column6.Width - column5.Width - applicationColumn.Width - column4.Width - column1.Width - column2.Width);
+                    int index9 = virtualModeDataGridView.Columns.Add(column9);
                     _logTimeColumnIndex = columnIndexCount;
                     // CellFormatting compares e.ColumnIndex with _logTimeColumnIndex, so this
                     // column must sit at exactly that position. A mismatch stops the build here
                     // instead of wrapping and sizing the wrong column.
-                    if (_dataGridViewForApexLogContent.Columns[_logTimeColumnIndex].Name != "LoggingEvent")
+                    if (virtualModeDataGridView.Columns[_logTimeColumnIndex].Name != "LoggingEvent")
                     {
                         throw new ArgumentOutOfRangeException("index", string.Format(Messages.ApexLogContentControl_HandleWhenSelectedRecord_IndexNewColumnNotAsExpected, _logTimeColumnIndex, "LoggingEvent"));
                     }
                     columnIndexCount++;
                     // Attached only inside the first-build branch, so the handler runs once per
                     // cell.
-                    _dataGridViewForApexLogContent.CellFormatting += dataGridViewForApexLogContent_CellFormatting;
+                    virtualModeDataGridView.CellFormatting += dataGridViewForApexLogContent_CellFormatting;
                 }
 
                 int rowCount = dataSet.Tables[0].Rows.Count;
@@ -189,15 +189,15 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 {
                     columnAutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
                 }
-                _dataGridViewForApexLogContent.Columns[_logTimeColumnIndex].AutoSizeMode = columnAutoSizeMode;
-                _dataGridViewForApexLogContent.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
-                _dataGridViewForApexLogContent.RowTemplate.Height = MinRowHeight;
-                _dataGridViewForApexLogContent.RowTemplate.MinimumHeight = 22;
+                virtualModeDataGridView.Columns[_logTimeColumnIndex].AutoSizeMode = columnAutoSizeMode;
+                virtualModeDataGridView.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
+                virtualModeDataGridView.RowTemplate.Height = MinRowHeight;
+                virtualModeDataGridView.RowTemplate.MinimumHeight = 22;
 
                 Logging.DebugFormat(this, Messages.ApexLogContentControl_HandleWhenSelectedRecord_RowsToDisplay, rowCount);
                 // Times only the DataSource assignment, which is where the grid loads the rows.
                 var startReadingDataFromTime = DateTime.Now;
-                _dataGridViewForApexLogContent.DataSource = dataSet.Tables[0];
+                virtualModeDataGridView.DataSource = dataSet.Tables[0];
                 var endReadingDataFromTime = DateTime.Now;
                 Logging.DebugFormat(this, Messages.ApexLogContentControl_HandleWhenSelectedRecord_TotalTimeInControlLoad, endReadingDataFromTime - startReadingDataFromTime);
 
@@ -205,7 +205,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
                 // Shows the table row count next to the count of '\n' in the raw text. The two
                 // differ when the text is filtered to key events.
-                _toolStripStatusLabelLineCount.Text = string.Format(Messages.ApexLogContentControl_HandleWhenSelectedRecord_RowCount, dataSet.Tables[0].Rows.Count, content.Count(i => i == '\n'));
+                toolStripStatusLabelLineCount.Text = string.Format(Messages.ApexLogContentControl_HandleWhenSelectedRecord_RowCount, dataSet.Tables[0].Rows.Count, content.Count(i => i == '\n'));
 
                 var dataTable = dataSet.Tables["metaLog"];
                 var lastProcessedStatement = dataTable.Rows.Find(ApexLogService.LogMessage.CUMULATIVE_LIMIT_USAGE.ToString());
@@ -267,7 +267,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     LastSelectedLineNumber = lastRowNumber;
                 }
 
-                _dataGridViewFind.SetDataGridView(_dataGridViewForApexLogContent, _dataGridViewForApexLogContent.Columns["LoggingEvent"]);
+                dataGridViewFind1.SetDataGridView(virtualModeDataGridView, virtualModeDataGridView.Columns["LoggingEvent"]);
 
                 // Reloads the log id only while watching logs or following the latest log.
                 if (_toolStripButtonWatchLogs.Checked || _toolStripButtonGetLatestLogDetails.Checked)
@@ -275,7 +275,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     GetLogContentSID(selectedObjectId);
                 }
 
-                _toolStripToolstripLogLevelsControl.PopulateLogLevels(dataSet);
+                toolstrip.PopulateLogLevels(dataSet);
             }
             catch (Exception ex)
             {
@@ -285,7 +285,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             }
             finally
             {
-                _dataGridViewForApexLogContent.ResumeLayout();
+                virtualModeDataGridView.ResumeLayout();
             }
         }
 
@@ -355,7 +355,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     }
                     // Row heights are set from inside formatting, so each row stores its own index
                     // in Tag once it has been sized.
-                    var row = _dataGridViewForApexLogContent.Rows[e.RowIndex];
+                    var row = virtualModeDataGridView.Rows[e.RowIndex];
 
                     // A row whose Tag already matches its index has been sized, so it is skipped.
                     // Without this, every repaint would set Height again.
