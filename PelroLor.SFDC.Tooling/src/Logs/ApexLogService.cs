@@ -1106,8 +1106,7 @@ namespace PelroLor.SFDC.Tooling.Logs {
         /// For example, 1500000000 ticks is 1500 milliseconds.
         /// </summary>
         public static Decimal TicksToMilliseconds(Int64 ticks) {
-            var milliseconds = ((Decimal) ticks) / 1000000;
-            return milliseconds;
+            return ((Decimal) ticks) / 1000000;
         }
 
         /// <summary>
@@ -1125,8 +1124,7 @@ namespace PelroLor.SFDC.Tooling.Logs {
         /// seconds gives 1500000000.
         /// </summary>
         public static Int64 TimeToTicks(Decimal seconds) {
-            long longTicks = ((long) (seconds * 1000000000));
-            return longTicks;
+            return ((long) (seconds * 1000000000));
         }
 
         /// <summary>
@@ -1179,8 +1177,7 @@ namespace PelroLor.SFDC.Tooling.Logs {
 
                 stringBuilder.AppendLine(String.Format(formatStringLine, timeSpan, ticksMs, logEvent, info1, info2, message));
             }
-            var result = stringBuilder.ToString();
-            return result;
+            return stringBuilder.ToString();
         }
 
         /// <summary>
@@ -1228,8 +1225,7 @@ namespace PelroLor.SFDC.Tooling.Logs {
                 stringBuilder.AppendLine(String.Format(formatStringLine, timeSpan, ticksMs, logEvent, info1 == null ? "" : info1, info2, message));
             }
 
-            var result = stringBuilder.ToString();
-            return result;
+            return stringBuilder.ToString();
         }
     }
 }

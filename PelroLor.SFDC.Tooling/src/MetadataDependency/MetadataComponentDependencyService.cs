@@ -81,8 +81,7 @@ namespace PelroLor.SFDC.Tooling.MetadataDependency
             }
             var connectedNetwork = GetGraph(augmentMetadata);
             var graphFormatter = new GraphFormatter();
-            var gexfString = graphFormatter.ToGexfFormat(connectedNetwork);
-            return gexfString;
+            return graphFormatter.ToGexfFormat(connectedNetwork);
         }
 
         public string ToGraphVizGotFormat(bool augmentMetadata = true)
@@ -93,8 +92,7 @@ namespace PelroLor.SFDC.Tooling.MetadataDependency
             }
             var connectedNetwork = GetGraph(augmentMetadata);
             var graphFormatter = new GraphFormatter();
-            var gviString = graphFormatter.ToGraphVizGotFormat(connectedNetwork, session);
-            return gviString;
+            return graphFormatter.ToGraphVizGotFormat(connectedNetwork, session);
         }
 
         /// <summary>

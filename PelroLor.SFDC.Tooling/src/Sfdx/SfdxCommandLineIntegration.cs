@@ -19,7 +19,7 @@ namespace PelroLor.SFDC.Tooling.Sfdx
 
             // Only the result member is returned; status is dropped, and the JSON property names
             // must match these lower-case property names.
-            var devHubLogin = serializer.Deserialize<OrgListCallResult>(output.ToString()).result;
+            var devHubLogin = serializer.Deserialize<OrgListCallResult>(output).result;
 
             return devHubLogin;
 
@@ -35,8 +35,7 @@ namespace PelroLor.SFDC.Tooling.Sfdx
             var output = CallCli("sfdx force:org:list --json" + (all ? " --all" : string.Empty));
             var serializer = new JavaScriptSerializer();
 
-            var orgList = serializer.Deserialize<OrgListCallResult>(output).result;
-            return orgList;
+            return serializer.Deserialize<OrgListCallResult>(output).result;
         }
 
         /// <summary>
@@ -55,8 +54,7 @@ namespace PelroLor.SFDC.Tooling.Sfdx
 
             var serializer = new JavaScriptSerializer();
 
-            var orgDisplay = serializer.Deserialize<OrgDisplayCallResult>(output.ToString()).result;
-            return orgDisplay;
+            return serializer.Deserialize<OrgDisplayCallResult>(output).result;
         }
 
         private static string QuoteArgument(string value)

@@ -192,7 +192,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 virtualModeDataGridView.Columns[_logTimeColumnIndex].AutoSizeMode = columnAutoSizeMode;
                 virtualModeDataGridView.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
                 virtualModeDataGridView.RowTemplate.Height = MinRowHeight;
-                virtualModeDataGridView.RowTemplate.MinimumHeight = 22;
+                virtualModeDataGridView.RowTemplate.MinimumHeight = MinRowHeight;
 
                 Logging.DebugFormat(this, Messages.ApexLogContentControl_HandleWhenSelectedRecord_RowsToDisplay, rowCount);
                 // Times only the DataSource assignment, which is where the grid loads the rows.

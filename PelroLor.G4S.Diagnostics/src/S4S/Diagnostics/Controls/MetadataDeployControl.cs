@@ -306,7 +306,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                                 AppendStatus(msg, 100);
                                 Cursor = Cursors.Default;
 
-                                Explorer explorer = (Explorer)FindExplorer(this);
+                                Explorer explorer = FindExplorer(this);
                                 // Tests are rerun only when the caller asked for it and the deploy
                                 // succeeded. In every other case this page is brought into view so
                                 // the result can be read.

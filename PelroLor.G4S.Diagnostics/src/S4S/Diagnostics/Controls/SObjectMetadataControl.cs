@@ -123,7 +123,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
 
                 // The text box is only updated when a manifest came back; a null result leaves the
                 // previous text in place.
-                this.FileContent.Text = xmlString.ToString();
+                this.FileContent.Text = xmlString;
             }
             Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
@@ -162,7 +162,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                 {
                     // On cancel the folder is null, and the Path.Combine calls below throw, which
                     // lands in the catch block and is reported as a failed retrieve.
-                    extractDir = (string)null;
+                    extractDir = null;
                 }
 
                 string extractDirFinal = string.Empty;
@@ -184,13 +184,13 @@ namespace PelroLor.S4S.Diagnostics.Controls
                         }
                         else
                         {
-                            metaDataService.RetrieveUnpackagedToDirectory(extractDirFinal, packageName, (string[])null);
+                            metaDataService.RetrieveUnpackagedToDirectory(extractDirFinal, packageName, null);
                         }
 
                     }
                     else
                     {
-                        metaDataService.RetrieveUnpackagedToDirectory(extractDirFinal, packageName, (string[])null);
+                        metaDataService.RetrieveUnpackagedToDirectory(extractDirFinal, packageName, null);
                     }
                 }
                 else
@@ -198,7 +198,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                     // With no type selected, both package name and members are null and the output
                     // goes to <folder>\Tooling\Unpackaged\<organisation id>.
                     extractDirFinal = System.IO.Path.Combine(System.IO.Path.Combine(extractDir, "Tooling\\Unpackaged"), SalesforceSession.SalesforceOrganizationId);
-                    metaDataService.RetrieveUnpackagedToDirectory(extractDirFinal, (string)null, (string[])null);
+                    metaDataService.RetrieveUnpackagedToDirectory(extractDirFinal, null, null);
                 }
 
 

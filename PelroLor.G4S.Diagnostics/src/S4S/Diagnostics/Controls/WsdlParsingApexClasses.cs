@@ -378,7 +378,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
                         var wsdlApexControl = control as ApexControl;
                         if (wsdlApexControl.ApexClassId == null)
                         {
-                            potentialNewClasses.Add(wsdlApexControl.ClassName, (ApexControl)wsdlApexControl);
+                            potentialNewClasses.Add(wsdlApexControl.ClassName, wsdlApexControl);
                         }
 
                         // Called for every ApexControl, whether or not the class is new.

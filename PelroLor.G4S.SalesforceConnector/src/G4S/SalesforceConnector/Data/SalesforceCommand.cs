@@ -114,7 +114,7 @@ namespace PelroLor.G4S.SalesforceConnector.Data
       var text = CommandText ?? string.Empty;
       for (var i = 0; i < parameters.Count; i++)
       {
-        var parameter = (SalesforceParameter)parameters[i];
+        var parameter = parameters[i];
         var name = parameter.ParameterName.TrimStart(':', '@');
         text = Regex.Replace(text, "[:@]" + Regex.Escape(name) + @"\b", Literal(parameter.Value).Replace("$", "$$"));
       }

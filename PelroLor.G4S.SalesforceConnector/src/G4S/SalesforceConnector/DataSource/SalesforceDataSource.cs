@@ -439,8 +439,7 @@ namespace PelroLor.G4S.SalesforceConnector.DataSource
             // converted.
             QueryResult result = queryResultPager.GetPage(SalesforceSession, pageIndex, pageSize);
             // False converts at most the first native page of the fetched page.
-            var entitys = EntitysFromQueryResult<T>(result, false);
-            return entitys;
+            return EntitysFromQueryResult<T>(result, false);
         }
 
         /// <summary>

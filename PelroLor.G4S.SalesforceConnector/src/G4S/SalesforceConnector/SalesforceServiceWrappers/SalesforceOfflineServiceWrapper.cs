@@ -155,8 +155,7 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers
                 throw new SalesforceOfflineDataCacheException(message);
             }
 
-            DescribeSObjectResult[] sysSObjectResults = cachedResults.ToArray();
-            return sysSObjectResults;
+            return cachedResults.ToArray();
         }
 
         public override QueryResult queryBatched(string queryString)

@@ -761,8 +761,7 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers
             }
 
             //Add all of the describes to the return array.
-            var results2 = sObjectResults.ToArray();
-            return results2;
+            return sObjectResults.ToArray();
         }
 
 

@@ -445,8 +445,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services
                         }
                         else
                         {
-                            var refObj = fieldForObject.referenceTo[0];
-                            return refObj;
+                            return fieldForObject.referenceTo[0];
                         }
                     }
                 }

@@ -50,8 +50,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services
 
             var response = this.SalesforceSession.WebGetRequestWithAuthorizationHeader(queryURL);
 
-            var reports = new JavaScriptSerializer().Deserialize<List<ListedReportDetails>>(response);
-            return reports;
+            return new JavaScriptSerializer().Deserialize<List<ListedReportDetails>>(response);
         }
 
         // Tabular Fact Map DataTable
@@ -287,8 +286,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services
 
             jss.RegisterConverters(new JavaScriptConverter[] { new ReportMetadataDescribeConverter() });
 
-            var reports = jss.Deserialize<DescribeReportMetaData>(response);
-            return reports;
+            return jss.Deserialize<DescribeReportMetaData>(response);
         }
 
         private static string CreateReportMetadataJson(ReportMetadata reportMetadata)
@@ -299,8 +297,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services
 
             // The metadata is wrapped under a "reportMetadata" key to form the request body.
             var dic = new Dictionary<string, ReportMetadata>() { { "reportMetadata", reportMetadata } };
-            var json = jss.Serialize(dic);
-            return json;
+            return jss.Serialize(dic);
         }
 
         private ReportResults ExecuteSync(string queryUrl, bool includeDetails)
@@ -318,8 +315,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services
 
             jss.RegisterConverters(new JavaScriptConverter[] { new ReportMetadataDescribeConverter() });
 
-            var reports = jss.Deserialize<ReportResults>(response);
-            return reports;
+            return jss.Deserialize<ReportResults>(response);
         }
 
         private ReportResults ExecuteSync(string queryUrl, ReportMetadata reportMetadata, bool includeDetails)
@@ -337,8 +333,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services
 
             jss.RegisterConverters(new JavaScriptConverter[] { new ReportMetadataDescribeConverter() });
 
-            var reports = jss.Deserialize<ReportResults>(response);
-            return reports;
+            return jss.Deserialize<ReportResults>(response);
         }
 
         /// <summary>

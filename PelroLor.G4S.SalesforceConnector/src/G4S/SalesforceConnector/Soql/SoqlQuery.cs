@@ -733,8 +733,7 @@ namespace PelroLor.G4S.SalesforceConnector.Soql
         /// </summary>
         private static ParseNode GetQueryNode(ParseTree parseTree)
         {            
-            var queryElement = parseTree.Nodes[0].Nodes[0];
-            return queryElement;
+            return parseTree.Nodes[0].Nodes[0];
         }
 
         /// <summary>

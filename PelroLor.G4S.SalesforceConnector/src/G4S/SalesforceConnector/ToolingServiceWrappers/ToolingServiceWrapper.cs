@@ -496,8 +496,7 @@ namespace PelroLor.G4S.SalesforceConnector.ToolingServiceWrappers
                     }
                 }
             }
-            var dscr = DataCache.GetDescribeGlobalResultTooling(SalesforceUserId + _toolingMetadataSuffix);
-            return dscr;
+            return DataCache.GetDescribeGlobalResultTooling(SalesforceUserId + _toolingMetadataSuffix);
         }
 
         /// <summary>
@@ -1939,8 +1938,7 @@ namespace PelroLor.G4S.SalesforceConnector.ToolingServiceWrappers
         internal Id CurrentUserWorkspaceId()
         {
             sObject result = retrieve("WorkspaceId", "User", new[] {SalesforceUserId})[0];
-            Id workspaceId = new Id(((User)result).WorkspaceId);
-            return workspaceId;
+            return new Id(((User)result).WorkspaceId);
         }
 
         internal SaveResult SetCurrentUsersIdeWorkspace(Id ideWorkspaceId)
@@ -1948,8 +1946,7 @@ namespace PelroLor.G4S.SalesforceConnector.ToolingServiceWrappers
             var user = new User();
             user.Id = SalesforceUserId;
             user.WorkspaceId = ideWorkspaceId.CaseSafeID;
-            var result = update(new[] { user })[0];
-            return result;
+            return update(new[] { user })[0];
         }
 
         /// <summary>
@@ -1959,8 +1956,7 @@ namespace PelroLor.G4S.SalesforceConnector.ToolingServiceWrappers
         internal string LastAnonymousApex()
          {
              Id id = CurrentUserWorkspaceId();
-             string result = LastAnonymousApex(id);
-             return result;
+             return LastAnonymousApex(id);
          }
 
          internal string LastAnonymousApex(Id workspaceId)

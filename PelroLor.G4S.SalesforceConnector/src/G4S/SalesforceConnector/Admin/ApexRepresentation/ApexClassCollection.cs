@@ -158,14 +158,12 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation
 
         public List<string> GetListOfClassNames()
         {
-            var output = _apexClasses.Keys.ToList();
-            return output;
+            return _apexClasses.Keys.ToList();
         }
 
         public List<ApexClass> GetListOfClasses()
         {
-            var output = _apexClasses.Values.ToList();
-            return output;
+            return _apexClasses.Values.ToList();
         }
 
         public void SetRequestClasses(Dictionary<string, string> requestClasses)
@@ -322,8 +320,7 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation
 
         internal List<ApexClass> ListAllApexClasses()
         {
-            List<ApexClass> output = ListAllApexClasses(new List<ApexClass>());
-            return output;
+            return ListAllApexClasses(new List<ApexClass>());
         }
 
         /// <summary>

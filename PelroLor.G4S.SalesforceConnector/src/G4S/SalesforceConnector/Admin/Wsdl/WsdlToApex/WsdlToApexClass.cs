@@ -924,8 +924,8 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.Wsdl.WsdlToApex
                 var xmlSchemaElement = item as XmlSchemaElement;
                 bool addApexClass = true;
                 string elementName = null;
-                CheckForSchemaAny(rootClass, item as XmlSchemaObject);
-                CheckForAttributeWarning(rootClass, item as XmlSchemaObject);
+                CheckForSchemaAny(rootClass, item);
+                CheckForAttributeWarning(rootClass, item);
                 if (xmlSchemaElement != null)
                 {
                     bool complexType = false;
