@@ -135,16 +135,10 @@ namespace PelroLor.G4S.SalesforceConnector.Entities {
 				if (value != TimeZoneSidKeyPicklistValue.Unknown) {
 					// Writes the zone id taken from the last parentheses of the Description text;
 					// for example AsiaTokyo stores the string "Asia/Tokyo".
-					TimeZoneSidKey = GetTimeZoneSidKeyId(value);
+					var description = EnumHelper<TimeZoneSidKeyPicklistValue>.EnumValue(value);
+					TimeZoneSidKey = description.Substring(description.LastIndexOf('(') + 1).TrimEnd(')');
 				}
 			}
-		}
-		private static string GetTimeZoneSidKeyId(TimeZoneSidKeyPicklistValue value) {
-			var attributes = (DescriptionAttribute[]) typeof (TimeZoneSidKeyPicklistValue).GetField(value.ToString())
-				.GetCustomAttributes(typeof (DescriptionAttribute), false);
-			string description = attributes[0].Description;
-			int start = description.LastIndexOf('(') + 1;
-			return description.Substring(start, description.LastIndexOf(')') - start);
 		}
 		public System.DateTime? SystemModstamp {
 			// SystemModstamp, CreatedDate and the other audit fields have setters, but the values

@@ -169,22 +169,10 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
                 {
                     // This writes the zone id in parentheses at the end of the Description
                     // attribute, for example America/New_York, not the member name.
-                    TimeZoneSidKey = GetTimeZoneSidKeyValue(value);
+                    var description = PelroLor.G4S.Common.EnumHelper<TimeZoneSidKeyPicklistValue>.EnumValue(value);
+                    TimeZoneSidKey = description.Substring(description.LastIndexOf('(') + 1).TrimEnd(')');
                 }
             }
-        }
-
-        private static string GetTimeZoneSidKeyValue(TimeZoneSidKeyPicklistValue value)
-        {
-            var field = typeof(TimeZoneSidKeyPicklistValue).GetField(value.ToString());
-            if (field == null) return value.ToString();
-            var attributes = field.GetCustomAttributes(typeof(System.ComponentModel.DescriptionAttribute), false);
-            if (attributes.Length == 0) return value.ToString();
-            string description = ((System.ComponentModel.DescriptionAttribute)attributes[0]).Description;
-            int start = description.LastIndexOf('(');
-            int end = description.LastIndexOf(')');
-            if (start < 0 || end <= start) return value.ToString();
-            return description.Substring(start + 1, end - start - 1);
         }
 
         /// <summary>
