@@ -226,6 +226,28 @@ namespace PelroLor.Tests.Explorer
     }
 
     [Fact]
+    public void MetadataReloadListsTheObjectsTheOrgHasNow()
+    {
+      var org = explorer.Org.Server.Org;
+      var entityTree = Field<EntityTree>("entityTree");
+      var tree = ExplorerSession.Field<TreeView>(entityTree, "entityTreeView");
+      var added = new SalesforceOrg.SObjectDef { Name = "Reloaded__c", Label = "Reloaded", LabelPlural = "Reloaded", KeyPrefix = "a9R", Custom = true };
+      Func<bool> listed = () => tree.Nodes.Find("Reloaded__c", true).Any();
+      lock (org) org.Objects.Add(added);
+      try
+      {
+        Assert.False(listed());
+        ExplorerSession.Call(explorer.Form, "home_SfdcLogin_RequestMetaDataReload_Click", explorer.Form, EventArgs.Empty);
+        Assert.True(ExplorerSession.WaitFor(listed));
+      }
+      finally
+      {
+        lock (org) org.Objects.Remove(added);
+        ExplorerSession.Await(entityTree.LoadEntities());
+      }
+    }
+
+    [Fact]
     public void PodStatusItemShowsTheStatusOfTheOrgsInstance()
     {
       var podStatus = ExplorerSession.Field<ToolStripMenuItem>(Field<SessionDetails>("sessionDetails"), "podStatusMenuItem");

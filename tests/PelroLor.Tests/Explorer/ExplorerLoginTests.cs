@@ -186,6 +186,55 @@ namespace PelroLor.Tests.Explorer
     }
 
     [Fact]
+    public void ValidationAsksEveryValidatingHandlerOfAControl()
+    {
+      using (var panel = new Panel())
+      {
+        var box = new TextBox();
+        panel.Controls.Add(box);
+        box.Validating += (s, e) => { };
+        Assert.False(Validation.hasValidationErrors(panel.Controls));
+        // A later handler that refuses the text makes the control invalid.
+        box.Validating += (s, e) => e.Cancel = true;
+        Assert.True(Validation.hasValidationErrors(panel.Controls));
+      }
+    }
+
+    [Fact]
+    public void DiagnosticsFormShowsAFailedConnectAndKeepsPasswordAndTokenEncryptedForTheNextStart()
+    {
+      var settings = (ApplicationSettingsBase)typeof(S4SDiagnostics).Assembly
+        .GetType("PelroLor.S4S.Diagnostics.Properties.Settings").GetProperty("Default").GetValue(null);
+      try
+      {
+        using (var form = new S4SDiagnostics())
+        {
+          form.Show();
+          ExplorerSession.Field<TextBox>(form, "txtSalesforceUsername").Text = "admin@standin.example";
+          ExplorerSession.Field<TextBox>(form, "txtSalesforcePassword").Text = "Standin1!";
+          ExplorerSession.Field<TextBox>(form, "txtSalesforceSecurity").Text = "TOKENADA";
+          // Other names no login server of its own here: the connect fails and says why.
+          ExplorerSession.Field<ComboBox>(form, "comboBox_Environment").SelectedItem = LoginDetails.BindingEnvironment.Other;
+          var dialogs = ExplorerApplicationJobsTests.AnswerDialogs(() => ExplorerSession.Call(form, "btnConnect_Click", form, EventArgs.Empty));
+          Assert.Single(dialogs, t => t.StartsWith("Error: "));
+        }
+        // Password and token are saved encrypted, and the next start gives them back.
+        Assert.DoesNotContain("Standin1!", (string)settings["sPassword"]);
+        Assert.DoesNotContain("TOKENADA", (string)settings["sSecurity"]);
+        using (var form = new S4SDiagnostics())
+        {
+          Assert.Equal("Standin1!", ExplorerSession.Field<TextBox>(form, "txtSalesforcePassword").Text);
+          Assert.Equal("TOKENADA", ExplorerSession.Field<TextBox>(form, "txtSalesforceSecurity").Text);
+        }
+      }
+      finally
+      {
+        settings["sUsername"] = settings["sPassword"] = settings["sSecurity"] = string.Empty;
+        settings.Save();
+      }
+    }
+
+    [Fact]
     public void ConnectionStringSavedFromTheCredentialsTabLogsInAtOnce()
     {
       var credentials = ExplorerSession.Field<DirectCredentialsControl>(login, "directCreds");

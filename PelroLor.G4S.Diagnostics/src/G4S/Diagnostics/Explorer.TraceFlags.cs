@@ -22,7 +22,7 @@ namespace PelroLor.G4S.Diagnostics {
             }
         }
 
-        void home_SfdcLogin_RequestMetaDataReload_Click(object sender, EventArgs args) => PerformAutoScale();
+        void home_SfdcLogin_RequestMetaDataReload_Click(object sender, EventArgs args) => NewGridControlToolStripMenuItem_ClickAsync(sender, args);
 
         void tabs_Main_Header_MouseDown(object sender, MouseEventArgs arg) {
             var tabControl = sender as TabControl;

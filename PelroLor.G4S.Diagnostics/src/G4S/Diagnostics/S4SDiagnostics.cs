@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 
 namespace PelroLor.G4S.Diagnostics
@@ -17,8 +19,8 @@ namespace PelroLor.G4S.Diagnostics
                 // The saved details are reloaded into the fields at startup. This must run after
                 // InitializeComponent, because the text boxes do not exist before it.
                 txtSalesforceUsername.Text = PelroLor.S4S.Diagnostics.Properties.Settings.Default.sUsername;
-                txtSalesforcePassword.Text = PelroLor.S4S.Diagnostics.Properties.Settings.Default.sPassword;
-                txtSalesforceSecurity.Text = PelroLor.S4S.Diagnostics.Properties.Settings.Default.sSecurity;
+                txtSalesforcePassword.Text = Unprotect(PelroLor.S4S.Diagnostics.Properties.Settings.Default.sPassword);
+                txtSalesforceSecurity.Text = Unprotect(PelroLor.S4S.Diagnostics.Properties.Settings.Default.sSecurity);
 
                 //Load enum to combobox
                 comboBox_Environment.DataSource = Enum.GetValues(typeof(PelroLor.G4S.SalesforceConnector.LoginDetails.BindingEnvironment));
@@ -31,10 +33,11 @@ namespace PelroLor.G4S.Diagnostics
         private void btnConnect_Click(object sender, EventArgs e)
         {
             // The details are saved before validation and before the connection attempt. Empty or
-            // failing values therefore still overwrite the stored ones.
+            // failing values therefore still overwrite the stored ones. Password and token are
+            // saved encrypted for the current user.
             PelroLor.S4S.Diagnostics.Properties.Settings.Default.sUsername = this.txtSalesforceUsername.Text;
-            PelroLor.S4S.Diagnostics.Properties.Settings.Default.sPassword = this.txtSalesforcePassword.Text;
-            PelroLor.S4S.Diagnostics.Properties.Settings.Default.sSecurity = this.txtSalesforceSecurity.Text;
+            PelroLor.S4S.Diagnostics.Properties.Settings.Default.sPassword = Protect(this.txtSalesforcePassword.Text);
+            PelroLor.S4S.Diagnostics.Properties.Settings.Default.sSecurity = Protect(this.txtSalesforceSecurity.Text);
             PelroLor.S4S.Diagnostics.Properties.Settings.Default.Save();
 
             // The previous result is reset first, so a failed attempt never leaves an old success
@@ -97,10 +100,11 @@ namespace PelroLor.G4S.Diagnostics
             }
             catch (Exception exception)
             {
-                // Only exceptions that carry an InnerException are expected here; the dialog is
-                // built from the inner message, not the outer one.
-                string full = exception.InnerException.Message.ToString();
-                if (full.IndexOf(": ") < 0) full = exception.InnerException.GetType().FullName + ": " + full;
+                // The dialog is built from the inner exception where there is one, else from the
+                // exception itself (a refused login or an unreachable server carries none).
+                var cause = exception.InnerException ?? exception;
+                string full = cause.Message.ToString();
+                if (full.IndexOf(": ") < 0) full = cause.GetType().FullName + ": " + full;
                 // The text before the first ": " becomes the dialog title and the rest becomes the
                 // body. For "X: bad password", the title is "Error: X" and the body is " bad
                 // password" with its first character removed.
@@ -120,6 +124,27 @@ namespace PelroLor.G4S.Diagnostics
         {
             // The fixed length means the masked text does not reveal how long the secret is.
             return string.IsNullOrEmpty(value) ? string.Empty : new string('*', 8);
+        }
+
+        private static string Protect(string value)
+        {
+            // Encrypted with the current user's data protection key, so only this user on this
+            // machine can read the saved value back.
+            return string.IsNullOrEmpty(value) ? string.Empty : Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(value), null, DataProtectionScope.CurrentUser));
+        }
+
+        private static string Unprotect(string value)
+        {
+            try
+            {
+                return string.IsNullOrEmpty(value) ? string.Empty : Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(value), null, DataProtectionScope.CurrentUser));
+            }
+            catch (Exception ex) when (ex is FormatException || ex is CryptographicException)
+            {
+                // A value saved unencrypted by an earlier version, or by another user, is not
+                // read back; the field stays empty until the next connect saves it again.
+                return string.Empty;
+            }
         }
 
         private void btCopy_Click(object sender, EventArgs e)

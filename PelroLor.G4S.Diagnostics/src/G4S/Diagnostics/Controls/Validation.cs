@@ -67,9 +67,9 @@ namespace PelroLor.G4S.Diagnostics.Controls
                                 delegateMethod.DynamicInvoke(control, isValid);
 
                                 if (isValid.Cancel) return false;
-
-                                return true;
                             }
+
+                            return true;
                         }
                     }
 
