@@ -171,6 +171,13 @@ namespace PelroLor.Tests.Explorer
       Assert.Equal(new[] { "All Classes...", "InvoiceServiceTest.createsInvoice - 5/11", "InvoiceCalculatorTest.totalsTheAmounts - 5/11", "InvoiceCalculatorTest.appliesNoDefaultsToAnEmptyList - 3/11" }, methods.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
       LoadAndPick(apex, null, "InvoiceCalculatorTest.appliesNoDefaultsToAnEmptyList - 3/11");
       Assert.StartsWith("3/8/11 (27.27", figures.Text);
+
+      // Load by Id: the coverage bar is hidden for a test class and shown again for the next class.
+      var bar = ExplorerSession.Field<ToolStripItem>(apex, "pbCodeCoverage");
+      LoadAndPick(apex, "01p5S000000Tst1QAC");
+      Assert.False(bar.Available);
+      LoadAndPick(apex, "01p5S000000Clc1QAC");
+      Assert.True(bar.Available);
     }
 
     [Fact]
@@ -256,6 +263,33 @@ namespace PelroLor.Tests.Explorer
         explorer.Org.Server.Org.Records["ApexClass"].RemoveAll(r => ((string)r["Name"]).StartsWith("exampleOrgInvoices"));
         ExplorerSession.Call(wsdl, "Reset");
         Directory.Delete(folder, true);
+      }
+    }
+
+    [Fact]
+    public void WsdlTabRefusesAClassNameTypedTwiceWhileItsCellIsStillBeingEdited()
+    {
+      ShowTab("tabControlWSDL");
+      var wsdl = ExplorerSession.Field<WsdlParsing>(explorer.Form, "wsdlParsing");
+      var file = Path.Combine(Path.GetTempPath(), "apexcode-" + Guid.NewGuid().ToString("N") + ".wsdl");
+      try
+      {
+        File.WriteAllText(file, InvoicesWsdl.Replace("</types>", "<xsd:schema targetNamespace=\"http://example.org/notes\"/></types>"));
+        explorer.CloseDialogs(() => ExplorerSession.Call(wsdl, "pnSelectFolder_Click", null, EventArgs.Empty), file);
+        var namespaces = ExplorerSession.Field<DataGridView>(wsdl, "gridNamespaceToClassName");
+        Assert.Equal(2, namespaces.Rows.Count);
+
+        namespaces.CurrentCell = namespaces.Rows[1].Cells[1];
+        Assert.True(namespaces.BeginEdit(true));
+        namespaces.EditingControl.Text = Convert.ToString(namespaces.Rows[0].Cells[1].Value);
+        ExplorerSession.Call(wsdl, "tsbUpdateClassNamesPressed", null, EventArgs.Empty);
+        Assert.Equal(WsdlParsing.Mode.NamespacesToClasses, wsdl.CurrentMode);
+        Assert.Equal("Cannot have same name", namespaces.Rows[1].Cells[1].ErrorText);
+      }
+      finally
+      {
+        ExplorerSession.Call(wsdl, "Reset");
+        File.Delete(file);
       }
     }
 

@@ -30,6 +30,12 @@ namespace PelroLor.Tests.Explorer
       ExplorerSession.Call(testClasses, "FindTestClasses", testClasses, EventArgs.Empty);
       Assert.Equal(new[] { "InvoiceCalculatorTest", "InvoiceServiceTest" }, ((System.Collections.Generic.IEnumerable<ApexTestClassModel>)ExplorerSession.Call(tree.Model, "GetAllTestClasses")).Select(c => c.ApexClass.Name).OrderBy(n => n));
 
+      // A class unchecked is left out of the checked ones.
+      var calculatorTest = ((System.Collections.Generic.IEnumerable<ApexTestClassModel>)ExplorerSession.Call(tree.Model, "GetAllTestClasses")).Single(c => c.ApexClass.Name == "InvoiceCalculatorTest");
+      calculatorTest.Checked = false;
+      Assert.Equal(new[] { "InvoiceServiceTest" }, ((System.Collections.Generic.IEnumerable<PelroLor.G4S.SalesforceConnector.Entities.ApexClass>)ExplorerSession.Call(tree, "GetCheckedTestClasses")).Select(c => c.Name));
+      calculatorTest.Checked = true;
+
       // Running the checked results again before any run: the results panel says none are checked.
       var queued = ExplorerSession.Field<ApexTestAsynchronousResults>(explorer.Form, "apexTestAsynchronousResults");
       Assert.Equal("Run Checked Tests", CloseDialogDuring(() => ExplorerSession.Call(queued, "RunCheckedTestClasses")));

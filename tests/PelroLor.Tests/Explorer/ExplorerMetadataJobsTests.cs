@@ -141,6 +141,25 @@ namespace PelroLor.Tests.Explorer
       }
     }
 
+    [Fact]
+    public void DiffAndDeployTakesADestinationLoggedInBeforeTheOrigin()
+    {
+      ExplorerSession.Call(explorer.Form, "DiffAndDeployMenu_Click", explorer.Form, EventArgs.Empty);
+      Application.DoEvents();
+      var diff = ExplorerSession.Field<OrgDiffAndDeploy>(explorer.Form, "diffAndDeploy");
+      try
+      {
+        ExplorerSalesforceSessionSingleton.SessionInstance = null;
+        explorer.CloseDialogs(() => LogIn(ExplorerSession.Field<LoginDetailsControl>(diff, "loginDetailsControl"), explorer.Org.Url));
+        Assert.Equal("00D5A000000StdIUAS", diff.SecondarySalesforceSession?.SalesforceOrganizationId);
+      }
+      finally
+      {
+        ExplorerSession.Call(diff, "btnCloseSecondary_Click", diff, EventArgs.Empty);
+        explorer.EnsureLoggedIn();
+      }
+    }
+
     private static void WriteComponent(string folder, string directory, string fileName, string source, string type)
     {
       Directory.CreateDirectory(Path.Combine(folder, directory));

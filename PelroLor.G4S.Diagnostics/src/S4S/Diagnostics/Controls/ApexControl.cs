@@ -769,10 +769,12 @@ public class ApexControl : SalesforceUserControl
 
     /// <summary>
     /// The text is cleared before the new body is set. The name is also written to the hosting
-    /// tab's title when this control sits in a TabPage.
+    /// tab's title when this control sits in a TabPage. Whether it is a test class is worked out
+    /// again for the new script.
     /// </summary>
     private void DisplayScriptFromBody(string body, string scriptName)
     {
+        _containsTestMethods = null;
         txtBody.SetHighlighting("MSSQLServer");
         txtBody.Visible = true;
         txtBody.Text = string.Empty;

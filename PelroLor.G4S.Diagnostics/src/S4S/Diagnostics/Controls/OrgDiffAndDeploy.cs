@@ -77,7 +77,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
         {
             // Comparing an org with itself would download into the same folder twice, so the same
             // organisation is refused and the previous secondary session is kept.
-            if (e.Session.SalesforceOrganizationId == SalesforceSession.SalesforceOrganizationId)
+            if (e.Session.SalesforceOrganizationId == SalesforceSession?.SalesforceOrganizationId)
             {
                 DialogResult result = MessageBox.Show("Select an organization that isn't the same as the Origin org.");
                 return;

@@ -293,6 +293,7 @@ namespace PelroLor.S4S.Diagnostics.Controls
             try
             {
                 this.Cursor = Cursors.WaitCursor;
+                gridNamespaceToClassName.EndEdit();
                 var ok = ValidateNamespaceNames();
                 if (ok)
                 {

@@ -94,7 +94,8 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexTestControls.ApexTestSelectorTre
 
             foreach (var testClass in testClasses)
             {
-                selectedClasses.Add(testClass.ApexClass);
+                if (testClass.Checked)
+                    selectedClasses.Add(testClass.ApexClass);
             }
 
             return selectedClasses;
