@@ -688,8 +688,9 @@ namespace PelroLor.SFDC.Tooling.Logs {
                                 dataRow[lineNumberColumn] = lineIndex;
 
                                 // The timestamp ends at the first space, or at the first bar when
-                                // the line has no "(ticks)" part.
-                                var timeStampString = line.Substring(0, firstSpaceIndex == -1 ? barLogsFirstIndex : firstSpaceIndex);
+                                // the line has no "(ticks)" part (a space in the message after it
+                                // does not count).
+                                var timeStampString = line.Substring(0, firstSpaceIndex == -1 || firstSpaceIndex > barLogsFirstIndex ? barLogsFirstIndex : firstSpaceIndex);
                                 TimeSpan timeStamp;
                                 // If the timestamp cannot be parsed, it stays TimeSpan.Zero
                                 // instead of failing the line.

@@ -151,6 +151,9 @@ namespace PelroLor.Tests.Explorer
         // Each row's line number is the line of the file it starts on, past the lines that continue a message.
         var lines = LogText(content).Lines;
         Assert.All(rows, r => Assert.Contains(Convert.ToString(r.Cells["APPLICATION"].Value), lines[(int)r.Cells["LineNumber"].Value]));
+        // A line without ticks has its time up to the first bar, whatever spaces its message holds.
+        var noTicks = PelroLor.G4S.SalesforceConnector.Services.ApexLogService.ApexLogToDataSetStatic("58.0 APEX_CODE,FINEST\n10:15:01.123|USER_DEBUG|[1]|DEBUG|hello world\n");
+        Assert.Contains(noTicks.Tables[0].Rows.Cast<System.Data.DataRow>(), r => (TimeSpan)r["Time Stamp"] == new TimeSpan(0, 10, 15, 1, 123));
         // The status strip shows the levels of the log's first line.
         var levels = ExplorerSession.Field<PelroLor.S4S.Diagnostics.Controls.ApexLogs.ToolStripToolstripLogLevelsControl>(content, "toolstrip").ToolstripLogLevelsControl;
         Assert.StartsWith("APEX_CODE:", ExplorerSession.Field<Label>(levels, "lblError").Text);

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -41,6 +42,10 @@ namespace PelroLor.Tests.Tooling
       // A row's line is its line of the log, past the line that continues the message before it.
       Assert.Equal(5, Rows(dataSet, "SOQL_EXECUTE_BEGIN")[0][ApexLogService.LineNumberColumnName]);
       Assert.NotNull(dataSet.Tables["metaLog"]);
+
+      // A line without ticks has its time up to the first bar, whatever spaces its message holds.
+      var noTicks = new ApexLogService().ApexLogToDataSet("58.0 APEX_CODE,FINEST\n10:15:01.123|USER_DEBUG|[1]|DEBUG|hello world\n");
+      Assert.Equal(new TimeSpan(0, 10, 15, 1, 123), Rows(noTicks, "USER_DEBUG")[0][ApexLogService.TimeStampColumnName]);
     }
 
     [Fact]

@@ -1001,10 +1001,10 @@ namespace PelroLor.G4S.SalesforceConnector.Services
                                 // 107:09:04.952 (107952206)
                                 TimeSpan timeElapsedSinceStartOfLogTimeSpan;
                                 // The text before the first space (or before the first bar when
-                                // there is no space) is parsed as a TimeSpan, for example
+                                // there is no space before it) is parsed as a TimeSpan, for example
                                 // "11:58:16.009" gives 11h 58m 16.009s. If parsing fails, the
                                 // result is TimeSpan.Zero and the row is still kept.
-                                TimeSpan.TryParse(line.Substring(0, (firstSpace == -1) ? firstBar : firstSpace), out timeElapsedSinceStartOfLogTimeSpan);
+                                TimeSpan.TryParse(line.Substring(0, (firstSpace == -1 || firstSpace > firstBar) ? firstBar : firstSpace), out timeElapsedSinceStartOfLogTimeSpan);
                                 row[loggingTimeColumn] = timeElapsedSinceStartOfLogTimeSpan;
                                 var openBracketIndex = line.IndexOf('(');
                                 // A bracket after the first bar belongs to the message, not to the
