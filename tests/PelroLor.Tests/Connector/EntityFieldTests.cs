@@ -49,6 +49,24 @@ namespace PelroLor.Tests.Connector
       var stored = new Case();
       stored.Reason = "Equipment Complexity";
       Assert.Equal(Case.ReasonPicklistValue.EquipmentComplexity, stored.ReasonPicklist);
+
+      var partner = new Partner();
+      partner.RolePicklist = Partner.RolePicklistValue.SystemIntegrator;
+      Assert.Equal("System Integrator", partner.Role);
+      partner.Role = "VAR/Reseller";
+      Assert.Equal(Partner.RolePicklistValue.VARReseller, partner.RolePicklist);
+    }
+
+    [Fact]
+    public void ARelatedRecordIsReadAsTheObjectItsRelationshipNames()
+    {
+      var channelType = new CommSubscriptionChannelType();
+      channelType.DataUsePurposeId = "0ZW5S000000Dup1WAC";
+      var purpose = new DataUsePurpose();
+      purpose.Name = "Marketing";
+      channelType.SetInternalEntity("DataUsePurpose", DataUsePurpose.SFType, purpose);
+
+      Assert.Equal("DataUsePurpose", channelType.DataUsePurpose.SalesforceType);
     }
 
     [Fact]

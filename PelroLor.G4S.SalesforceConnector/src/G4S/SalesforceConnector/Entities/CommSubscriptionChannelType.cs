@@ -507,16 +507,16 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         }
 
         /// <summary>
-        /// Relationship to referenced object: [CommSubscription]
+        /// Relationship to referenced object: [DataUsePurpose]
         /// </summary>
-        public Entities.CommSubscription DataUsePurpose
+        public Entities.DataUsePurpose DataUsePurpose
         {
             get
             {
-                EntityFactory.RegisterType(typeof (Entities.CommSubscription), Entities.CommSubscription.SFType);
-                return GetInternalEntity<Entities.CommSubscription>("DataUsePurpose", Entities.CommSubscription.SFType);
+                EntityFactory.RegisterType(typeof (Entities.DataUsePurpose), Entities.DataUsePurpose.SFType);
+                return GetInternalEntity<Entities.DataUsePurpose>("DataUsePurpose", Entities.DataUsePurpose.SFType);
             }
-            set { SetInternalEntity("DataUsePurpose", Entities.CommSubscription.SFType, value); }
+            set { SetInternalEntity("DataUsePurpose", Entities.DataUsePurpose.SFType, value); }
         }
         #endregion Properties
     }

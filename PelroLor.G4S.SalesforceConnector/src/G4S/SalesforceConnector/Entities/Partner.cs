@@ -154,13 +154,12 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
 		
 		public RolePicklistValue RolePicklist
 		{
-			// Labels containing spaces or a slash, such as "System Integrator" or "VAR/Reseller",
-			// do not equal any member name, so they read as Unknown unless EnumHelper matches
-			// descriptions.
-			get { RolePicklistValue val = RolePicklistValue.Unknown; return EnumHelper<RolePicklistValue>.TryParse(Role, out val) ? val : RolePicklistValue.Unknown; }
-			// Writes the member name, for example SystemIntegrator, not its description; Unknown
-			// leaves the current value unchanged.
-			set { if (value != RolePicklistValue.Unknown) Role = value.ToString(); }
+			// Matches the member name or its description, so labels containing spaces or a slash,
+			// such as "System Integrator" or "VAR/Reseller", read as their member.
+			get { return EnumHelper<RolePicklistValue>.ParseOrDescriptionMatch(Role, RolePicklistValue.Unknown); }
+			// Writes the description, for example "System Integrator", not the member name;
+			// Unknown leaves the current value unchanged.
+			set { if (value != RolePicklistValue.Unknown) Role = EnumHelper<RolePicklistValue>.EnumValue(value); }
 		}
 		
 

@@ -639,9 +639,9 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers
                 case fieldType.time:
                     return typeof(DateTime?);
 
-                // Currency values are mapped to float? rather than to decimal.
+                // Currency values are mapped to double?, the type the API sends them as.
                 case fieldType.currency:
-                    return typeof(float?);
+                    return typeof(double?);
 
                 case fieldType.@int:
                     //NOTES: between -2,147,483,648 and 2,147,483,647
@@ -656,12 +656,12 @@ namespace PelroLor.G4S.SalesforceConnector.SalesforceServiceWrappers
                     var scale = field.length;
                     // For double and percent, length is treated as the scale. A precision of 0
                     // together with a length under 10 maps to int?, and everything else maps to
-                    // float?. For example, precision 0 with length 8 gives int?, while precision 0
-                    // with length 12, or precision 18, gives float?.
+                    // double?. For example, precision 0 with length 8 gives int?, while precision 0
+                    // with length 12, or precision 18, gives double?.
                     if (field.precision == 0 && scale < 10)
                         return typeof(int?);
                     else
-                        return typeof(float?);
+                        return typeof(double?);
 
                 case fieldType.json:
                     return typeof(string);

@@ -61,22 +61,25 @@ namespace PelroLor.G4S.SalesforceConnector.Services
             // organization gets its own metadata cache per object type.
             // ClearFieldServiceCacheForSession relies on this key ending with "_org_user".
             var fieldServiceCacheKey = string.Format("{0}_{1}_{2}", salesforceObjectType, salesforceSession.SalesforceOrganizationId, salesforceSession.SalesforceUserId);
-            if (fieldServiceInstances.ContainsKey(fieldServiceCacheKey))
+            lock (_fieldServiceCreationLock)
             {
-                instance = fieldServiceInstances[fieldServiceCacheKey];
-                // The cached instance is reused only when its object type, organization and user
-                // still match the request. Otherwise the stale entry is dropped and a new one is
-                // built below.
-                if (instance.SalesforceObjectType.Equals(salesforceObjectType, StringComparison.InvariantCultureIgnoreCase) &&
-                    object.Equals(new Id(instance.SalesforceSession.SalesforceOrganizationId), new Id(salesforceSession.SalesforceOrganizationId)) &&
-                    object.Equals(new Id(instance.SalesforceSession.SalesforceUserId), salesforceSession.UserId))
+                if (fieldServiceInstances.ContainsKey(fieldServiceCacheKey))
                 {
-                    return instance;
-                }
+                    instance = fieldServiceInstances[fieldServiceCacheKey];
+                    // The cached instance is reused only when its object type, organization and user
+                    // still match the request. Otherwise the stale entry is dropped and a new one is
+                    // built below.
+                    if (instance.SalesforceObjectType.Equals(salesforceObjectType, StringComparison.InvariantCultureIgnoreCase) &&
+                        object.Equals(new Id(instance.SalesforceSession.SalesforceOrganizationId), new Id(salesforceSession.SalesforceOrganizationId)) &&
+                        object.Equals(new Id(instance.SalesforceSession.SalesforceUserId), salesforceSession.UserId))
+                    {
+                        return instance;
+                    }
 
-                Logging.WarnFormat(typeof(FieldService), "FieldService is expected to have the same SalesforceObjectType "
-                    + "and SalesforceSession SalesforceOrganizationId/ SalesforceUserId. fieldServiceCacheKey:{0}", fieldServiceCacheKey);
-                fieldServiceInstances.Remove(fieldServiceCacheKey);
+                    Logging.WarnFormat(typeof(FieldService), "FieldService is expected to have the same SalesforceObjectType "
+                        + "and SalesforceSession SalesforceOrganizationId/ SalesforceUserId. fieldServiceCacheKey:{0}", fieldServiceCacheKey);
+                    fieldServiceInstances.Remove(fieldServiceCacheKey);
+                }
             }
 
             // The key is checked again under the lock, so two callers that both missed the first

@@ -22,16 +22,16 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.WsdlToApex
         #region Private Members
 
         /// <summary>
-        /// These flags are static, so once set they stay set for every later instance in the
-        /// process. Each warning is added at most once per process, not once per run.
+        /// These flags belong to this instance, so each warning is added at most once per
+        /// generator.
         /// </summary>
-        private static bool WarningForAnyAdded = false;
-        private static bool WarningForAttributeAdded = false;
+        private bool WarningForAnyAdded = false;
+        private bool WarningForAttributeAdded = false;
         /// <summary>
-        /// This is static as well. It is set when an imported schema's class already received the
-        /// port, and ProcessToClasses then skips the separate port pass.
+        /// Set when an imported schema's class already received the port, and ProcessToClasses
+        /// then skips the separate port pass.
         /// </summary>
-        private static bool PortClassAdded = false;
+        private bool PortClassAdded = false;
 
         /// <summary>
         /// Keyed by qualified name string, local element name, or port name, depending on the
@@ -66,12 +66,11 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.WsdlToApex
         private List<string> ListOfMethodsRequired { get; set; }
 
         /// <summary>
-        /// This map is static, so each constructor replaces the map seen by all instances and by
-        /// the static helpers GetClassNameForSchema and GetSimpleTypeBase. When it is non-empty,
-        /// every namespace looked up must be a key, or the indexer throws KeyNotFoundException.
-        /// When it is null or empty, ToClassName is used instead.
+        /// This map belongs to this instance and is read by GetClassName and GetClassNameForSchema.
+        /// When it is non-empty, every namespace looked up must be a key, or the indexer throws
+        /// KeyNotFoundException. When it is null or empty, ToClassName is used instead.
         /// </summary>
-        private static Dictionary<string, string> SchemaTnsWithClassName { get; set; }
+        private Dictionary<string, string> SchemaTnsWithClassName { get; set; }
 
         /// <summary>
         /// Must have an entry for every name in ListOfMethodsRequired. Only the exact value "SOAP
@@ -179,8 +178,8 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.WsdlToApex
         {
             webServiceInfo = info;
             SchemaTnsWithClassName = new Dictionary<string, string>();
-            // Callers pass in the dictionary itself rather than a copy, and it becomes the static
-            // map used by all instances.
+            // Callers pass in the dictionary itself rather than a copy, and it becomes this
+            // instance's map.
             SchemaTnsWithClassName = schemaTnsClassName;
             ListOfMethodsRequired = new List<string>();
             // ListOfMethodsRequired must be assigned before GetMethodsNotRequired runs, because
@@ -1472,7 +1471,7 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.WsdlToApex
         /// Returns the class of the schema that declares a complex type or element with this name,
         /// with inline schemas searched first. Returns null when nothing matches.
         /// </summary>
-        public static string GetClassName(string parameterType, WebServiceInfo webServiceInfo)
+        public string GetClassName(string parameterType, WebServiceInfo webServiceInfo)
         {
             string className = null;
             foreach (XmlSchema schema in webServiceInfo.ServiceDescription.Types.Schemas)
@@ -1502,7 +1501,7 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.WsdlToApex
             return className;
         }
 
-        private static string GetClassNameForSchema(string parameterType, XmlSchema xmlSchema)
+        private string GetClassNameForSchema(string parameterType, XmlSchema xmlSchema)
         {
             foreach (var schemaItem in xmlSchema.Items)
             {
