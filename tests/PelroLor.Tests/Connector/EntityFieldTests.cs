@@ -67,6 +67,20 @@ namespace PelroLor.Tests.Connector
       channelType.SetInternalEntity("DataUsePurpose", DataUsePurpose.SFType, purpose);
 
       Assert.Equal("DataUsePurpose", channelType.DataUsePurpose.SalesforceType);
+
+      var related = new System.Xml.XmlDocument();
+      related.LoadXml("<RelatedRecordIdReference><type>AuthorizationFormConsent</type><Id>0cA5S000000Afc1UAC</Id><Name>Email consent</Name></RelatedRecordIdReference>");
+      var consentEvent = new AuthorizationFormConsentChangeEvent(new sObject { type = AuthorizationFormConsentChangeEvent.SFType, Id = "1CE5S000000Ace1WAC", Any = new[] { related.DocumentElement } });
+      Assert.Equal("AuthorizationFormConsent", consentEvent.RelatedRecordIdReference.SalesforceType);
+
+      var renamed = new DataUsePurpose();
+      renamed.Description = "Email campaigns";
+      channelType.SetInternalEntity("DataUsePurpose", DataUsePurpose.SFType, renamed);
+      Assert.Equal("Email campaigns", FieldService.GetFieldValue("DataUsePurpose.Description", channelType.Any));
+
+      var fromQuery = new CommSubscriptionChannelType(new sObject { type = CommSubscriptionChannelType.SFType, Id = "0eB5S000000Csc1UAC" });
+      fromQuery.SetInternalEntity("DataUsePurpose", DataUsePurpose.SFType, purpose);
+      Assert.Equal("Marketing", FieldService.GetFieldValue("DataUsePurpose.Name", fromQuery.Any));
     }
 
     [Fact]

@@ -540,19 +540,17 @@ namespace PelroLor.G4S.SalesforceConnector.Entities
         /// <summary>
         /// Authorization Form Consent ID
         /// </summary>
-        public Account RelatedRecordIdReference
+        public AuthorizationFormConsent RelatedRecordIdReference
         {
             get
             {
-				EntityFactory.RegisterType(typeof(Account), Account.SFType, false);
-				// The reference is always materialised as an Account, whatever object the related
-				// record ID points to.
-				return GetInternalEntity<Account>(nameof(RelatedRecordIdReference), Account.SFType);
+				EntityFactory.RegisterType(typeof(AuthorizationFormConsent), AuthorizationFormConsent.SFType, false);
+				return GetInternalEntity<AuthorizationFormConsent>(nameof(RelatedRecordIdReference), AuthorizationFormConsent.SFType);
 			}
 
 			set
             {
-				SetInternalEntity<Account>(nameof(RelatedRecordIdReference), Account.SFType, value);
+				SetInternalEntity<AuthorizationFormConsent>(nameof(RelatedRecordIdReference), AuthorizationFormConsent.SFType, value);
 			}
         }
 

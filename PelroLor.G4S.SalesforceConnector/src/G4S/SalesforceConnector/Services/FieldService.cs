@@ -1508,7 +1508,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services
                 childElement.AppendChild(xmlType);
                 // Any is an array, so adding an element means copying it to a list and assigning a
                 // new array.
-                var anyList = new List<XmlElement>(parentEntity.Any);
+                var anyList = new List<XmlElement>(parentEntity.Any ?? new XmlElement[0]);
                 anyList.Add(childElement);
 
                 parentEntity.Any = anyList.ToArray();
@@ -1536,7 +1536,7 @@ namespace PelroLor.G4S.SalesforceConnector.Services
 
                 if (found == null)
                 {
-                    var child = xmlDocument.CreateElement(element.Name);
+                    var child = childElement.OwnerDocument.CreateElement(element.Name);
                     child.InnerText = element.InnerText;
                     childElement.AppendChild(child);
                 }

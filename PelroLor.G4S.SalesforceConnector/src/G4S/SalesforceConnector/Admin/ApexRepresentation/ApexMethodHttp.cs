@@ -335,7 +335,7 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation
                         valueToReturn.Append("            for(Dom.XmlNode child: ResultNode.getChildElements()[");
                         valueToReturn.Append(IndexForOuterChildElement);
                         valueToReturn.AppendLine("].getChildElements()){");
-                        valueToReturn.AppendFormat("                myList_{2}_{3}.Add({1}.valueOf(child.getText()));",member.Name,arrayType,IndexForOuterChildElement,IndexForInnerChildElement);
+                        valueToReturn.AppendFormat("                if(child.getName() == '{0}') myList_{2}_{3}.Add({1}.valueOf(child.getText()));",member.Name,arrayType,IndexForOuterChildElement,IndexForInnerChildElement);
                         valueToReturn.AppendLine();
                         valueToReturn.AppendLine("            }");
                         valueToReturn.AppendFormat("            innerClassObject_{0}.{1} = mylist_{0}_{2};", IndexForOuterChildElement, member.Name,IndexForInnerChildElement);               
@@ -345,7 +345,7 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.ApexRepresentation
                         valueToReturn.AppendFormat("            {0}[] myList_{1} = new List<{0}>();",arrayType, IndexForOuterChildElement);
                         valueToReturn.AppendLine();
                         valueToReturn.AppendLine("            for(Dom.XmlNode child: ResultNode.getChildElements()){");
-                        valueToReturn.AppendFormat("                myList_{0}.Add({1}.valueOf(child.getText()));",IndexForOuterChildElement, arrayType);
+                        valueToReturn.AppendFormat("                if(child.getName() == '{2}') myList_{0}.Add({1}.valueOf(child.getText()));",IndexForOuterChildElement, arrayType, member.Name);
                         valueToReturn.AppendLine();
                         valueToReturn.AppendLine("            }");
                         valueToReturn.AppendFormat("            classObject.{0} = mylist_{1};",member.Name, IndexForOuterChildElement);               

@@ -34,7 +34,7 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.WsdlToApex
         private bool PortClassAdded = false;
 
         /// <summary>
-        /// Keyed by qualified name string, local element name, or port name, depending on the
+        /// Keyed by qualified name string, prefixed nested element name, or port name, depending on the
         /// caller. Add throws on a duplicate key, so two types or elements that produce the same
         /// key stop generation.
         /// </summary>
@@ -694,9 +694,9 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.WsdlToApex
         }
 
         /// <summary>
-        /// Returns null for an element without an inline complex type. It is keyed by local name
-        /// rather than qualified name, so two nested elements with the same name in any schema make
-        /// Add throw.
+        /// Returns null for an element without an inline complex type. The class name and key are
+        /// prefixed with the enclosing complex type or element, so element "Line" inside type
+        /// "Order" gives "Order_Line_element" and same-named nested elements of two types stay apart.
         /// </summary>
         private string GenerateClassForNestedElementInSequence(XmlSchemaElement schemaElement, XmlSchema schema, ApexClass rootClass)
         {
@@ -707,11 +707,13 @@ namespace PelroLor.G4S.SalesforceConnector.Admin.WsdlToApex
             {
                 return null;
             }
-            ApexClass elementClass = new ApexClass((CheckClassName(schemaElement.Name)) + "_element", schema.TargetNamespace,
+            string parentName = Wsdl.WsdlToApex.WsdlToApexClass.FindParentComplexTypeName(schemaElement);
+            string elementName = string.IsNullOrEmpty(parentName) ? schemaElement.Name : parentName + "_" + schemaElement.Name;
+            ApexClass elementClass = new ApexClass((CheckClassName(elementName)) + "_element", schema.TargetNamespace,
                 schema.TargetNamespace);
 
-            qualifiedNameToApexMethodDictionary.Add(schemaElement.Name, elementClass);
-            ClassesFromSchemaElement.Add(CheckClassName(schemaElement.Name));
+            qualifiedNameToApexMethodDictionary.Add(elementName, elementClass);
+            ClassesFromSchemaElement.Add(CheckClassName(elementName));
 
 
             List<string> parameterOrder = new List<string>();
