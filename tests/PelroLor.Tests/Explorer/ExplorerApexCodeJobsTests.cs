@@ -167,6 +167,21 @@ namespace PelroLor.Tests.Explorer
       var figures = ExplorerSession.Field<ToolStripStatusLabel>(apex, "lblCodecoveragePercentage");
       LoadAndPick(apex, "InvoiceService", "All Classes...", "InvoiceServiceTest.createsInvoice - 9/9");
       Assert.Equal("9/0/9 (100%) ", figures.Text);
+
+      // A second editor fetches another class's coverage; a method picked here still shows this class's own.
+      ExplorerSession.Call(classEditor, "newToolStripButton_Click", null, EventArgs.Empty);
+      var otherPage = tabs.SelectedTab;
+      try
+      {
+        LoadAndPick((ApexControl)otherPage.Controls[0], "InvoiceCalculator", "All Classes...");
+        figures.Text = string.Empty;
+        LoadAndPick(apex, null, "InvoiceServiceTest.createsInvoice - 9/9");
+        Assert.True(ExplorerSession.WaitFor(() => figures.Text == "9/0/9 (100%) "), figures.Text);
+      }
+      finally
+      {
+        tabs.TabPages.Remove(otherPage);
+      }
       LoadAndPick(apex, "InvoiceCalculator", "All Classes...");
       Assert.Equal(new[] { "All Classes...", "InvoiceServiceTest.createsInvoice - 5/11", "InvoiceCalculatorTest.totalsTheAmounts - 5/11", "InvoiceCalculatorTest.appliesNoDefaultsToAnEmptyList - 3/11" }, methods.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
       LoadAndPick(apex, null, "InvoiceCalculatorTest.appliesNoDefaultsToAnEmptyList - 3/11");
@@ -178,6 +193,35 @@ namespace PelroLor.Tests.Explorer
       Assert.False(bar.Available);
       LoadAndPick(apex, "01p5S000000Clc1QAC");
       Assert.True(bar.Available);
+
+      // A trigger loaded by its Id, or by its name after a class, is deployed as the trigger it is.
+      var trigger = explorer.Org.Server.Org.Records["ApexTrigger"].Single(r => (string)r["Name"] == "InvoiceTrigger");
+      foreach (var load in new[] { "01q5S000000Trg1QAC", "InvoiceTrigger" })
+      {
+        LoadAndPick(apex, load);
+        body.Text = body.Text.Replace("{", "{ // loaded as " + load);
+        Assert.Contains("Deploy complete", Save(apex, true));
+        Assert.Contains("// loaded as " + load, (string)trigger["Body"]);
+        LoadAndPick(apex, "InvoiceCalculator");
+      }
+      Assert.DoesNotContain(explorer.Org.Server.Org.Records["ApexClass"], r => (string)r["Name"] == "InvoiceTrigger");
+
+      // Deploy All in a read-only session is refused as a save is: the org keeps the trigger as it was.
+      LoadAndPick(apex, "01q5S000000Trg1QAC");
+      body.Text = body.Text.Replace("{", "{ // deployed read-only");
+      var session = ExplorerSalesforceSessionSingleton.SessionInstance;
+      var readOnly = session.GetType().GetProperty("IsReadOnly");
+      readOnly.SetValue(session, true);
+      try
+      {
+        var dialog = explorer.CloseDialogs(() => Save(apex, true));
+        Assert.Contains("Session is Read only we cannot save", dialog);
+        Assert.DoesNotContain("deployed read-only", (string)trigger["Body"]);
+      }
+      finally
+      {
+        readOnly.SetValue(session, false);
+      }
     }
 
     [Fact]
@@ -372,13 +416,13 @@ namespace PelroLor.Tests.Explorer
       }
     }
 
-    /// <summary>Clicks the editor's save and waits for its background save to end; the status text.</summary>
-    private static string Save(ApexControl apex)
+    /// <summary>Clicks the editor's save (or Deploy All) and waits for its background save to end; the status text.</summary>
+    private static string Save(ApexControl apex, bool deployAll = false)
     {
       var save = ExplorerSession.Field<ToolStripSplitButton>(apex, "ApexSave");
       var status = ExplorerSession.Field<TextBox>(apex, "txtStatus");
       status.Text = string.Empty;
-      ExplorerSession.Call(apex, "ApexSave_Click", save, EventArgs.Empty);
+      ExplorerSession.Call(apex, deployAll ? "btnDeployAll_Click" : "ApexSave_Click", save, EventArgs.Empty);
       Assert.True(ExplorerSession.WaitFor(() => save.Enabled));
       return status.Text;
     }

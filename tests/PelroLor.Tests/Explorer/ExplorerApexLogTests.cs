@@ -154,6 +154,9 @@ namespace PelroLor.Tests.Explorer
         // A line without ticks has its time up to the first bar, whatever spaces its message holds.
         var noTicks = PelroLor.G4S.SalesforceConnector.Services.ApexLogService.ApexLogToDataSetStatic("58.0 APEX_CODE,FINEST\n10:15:01.123|USER_DEBUG|[1]|DEBUG|hello world\n");
         Assert.Contains(noTicks.Tables[0].Rows.Cast<System.Data.DataRow>(), r => (TimeSpan)r["Time Stamp"] == new TimeSpan(0, 10, 15, 1, 123));
+        // A limit usage is over its limit only past 100 percent, whatever its count.
+        var usage = PelroLor.G4S.SalesforceConnector.Services.ApexLogService.ApexLogToDataSetStatic("58.0 APEX_CODE,FINEST\n10:15:01.123 (1)|LIMIT_USAGE_FOR_NS|(default)|Number of SOQL queries: 50% Current: 5\n10:15:01.124 (2)|LIMIT_USAGE_FOR_NS|(default)|Maximum CPU time: 120% Current: 12000\n").Tables[0].Rows.Cast<System.Data.DataRow>().Where(r => (string)r[PelroLor.G4S.SalesforceConnector.Services.ApexLogService.LoggingEventColumnName] == "LIMIT_USAGE_FOR_NS").ToList();
+        Assert.Equal(new[] { false, true }, usage.Select(r => new LimitUsageForNsApexLogEntry(r, null, null).OverLimit));
         // The status strip shows the levels of the log's first line.
         var levels = ExplorerSession.Field<PelroLor.S4S.Diagnostics.Controls.ApexLogs.ToolStripToolstripLogLevelsControl>(content, "toolstrip").ToolstripLogLevelsControl;
         Assert.StartsWith("APEX_CODE:", ExplorerSession.Field<Label>(levels, "lblError").Text);

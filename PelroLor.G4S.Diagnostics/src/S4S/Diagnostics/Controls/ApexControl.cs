@@ -98,7 +98,7 @@ public class ApexControl : SalesforceUserControl
     private static ApexTriggerService _apexTriggerServiceStatic;
     /// <summary>
     /// Shared across instances through the _codeCoverage property. Reload and Load clear it, and the
-    /// method drop-down reuses it instead of querying again.
+    /// method drop-down reuses it instead of querying again while it holds this class's coverage.
     /// </summary>
     private static List<ApexCodeCoverage> _codeCoverageStatic;
 
@@ -182,15 +182,11 @@ public class ApexControl : SalesforceUserControl
     /// </summary>
     private void SaveApex(bool bDeployAll)
     {
-        // The read-only check only blocks a single save. Deploy-all goes ahead in a read-only
-        // session.
+        // A read-only session blocks a single save and a deploy-all alike.
         if (SalesforceSession.IsReadOnly)
         {
-            if (!bDeployAll)
-            {
-                var res = System.Windows.Forms.MessageBox.Show("Session is Read only we cannot save");
-                return;
-            }
+            var res = System.Windows.Forms.MessageBox.Show("Session is Read only we cannot save");
+            return;
         }
 
 
@@ -826,6 +822,7 @@ public class ApexControl : SalesforceUserControl
             }
 
             this.ApexClassId = entityId;
+            this.IsApexClass = true;
 
             // The class's own API version is kept for metadata deploys. It is null when the server
             // gives none, and then the session's version is used.
@@ -856,6 +853,7 @@ public class ApexControl : SalesforceUserControl
             }
 
             this.ApexClassId = entityId;
+            this.IsApexClass = false;
             DisplayScriptFromBody(apexTrigger.Body, apexTrigger.Name);
             this.lblBody.Text = "Trigger body:";
         }
@@ -902,12 +900,14 @@ public class ApexControl : SalesforceUserControl
                 }
 
                 entityId = new Id(apexTriggerService.Id);
+                this.IsApexClass = false;
                 DisplayScriptFromBody(apexTriggerService.Body, apexTriggerService.Name);
                 this.lblBody.Text = "Trigger body:";
                 return true;
             }
 
             entityId = new Id(apexClass.Id);
+            this.IsApexClass = true;
             toolClassName.Text = apexClass.Id;
             DisplayScriptFromBody(apexClass.Body, apexClass.Name);
             this.lblBody.Text = "Apex body:";
@@ -1028,9 +1028,9 @@ public class ApexControl : SalesforceUserControl
                 return;
             }
 
-            // With no cached detailed coverage, it is fetched for the chosen method. Otherwise the
-            // cache is filtered locally.
-            if (_codeCoverage == null || _codeCoverage.Count == 0)
+            // With no cached detailed coverage of this class, it is fetched for the chosen method.
+            // Otherwise the cache is filtered locally.
+            if (_codeCoverage == null || _codeCoverage.Count == 0 || _codeCoverage[0].ApexClassOrTriggerId != ApexClassId?.CaseSafeID)
             {
                 _ = RetrieveCodeCoverage(ApexClassId, false, method);
                 return;

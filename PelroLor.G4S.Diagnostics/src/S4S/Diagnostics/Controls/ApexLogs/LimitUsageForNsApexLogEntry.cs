@@ -81,9 +81,9 @@ namespace PelroLor.S4S.Diagnostics.Controls.ApexLogs
                     {
                         closeToLimitImpl.Add(limitType);
                     }
-                    // A limit is listed as over when the number before '%' exceeds the Current
-                    // number, for example 80 against 50.
-                    if (percentUsed > valueAsInt)
+                    // A limit is listed as over when the number before '%' exceeds 100, for
+                    // example 120.
+                    if (percentUsed > 100)
                     {
                         overLimitImpl.Add(limitType);
                     }
