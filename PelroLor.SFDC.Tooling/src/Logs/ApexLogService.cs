@@ -772,7 +772,7 @@ namespace PelroLor.SFDC.Tooling.Logs {
 
                         }
                     } catch (Exception ex) {
-                        Console.Error.WriteLine("Failed to parse ApexLog line: " + System.Environment.NewLine + line + "{0}", ex);
+                        Console.Error.WriteLine("Failed to parse ApexLog line: " + System.Environment.NewLine + "{0}{1}", line, ex);
                     }
 
                     // Continuation lines also advance lineIndex, so the Line column counts raw

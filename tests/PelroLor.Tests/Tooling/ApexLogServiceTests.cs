@@ -46,6 +46,10 @@ namespace PelroLor.Tests.Tooling
       // A line without ticks has its time up to the first bar, whatever spaces its message holds.
       var noTicks = new ApexLogService().ApexLogToDataSet("58.0 APEX_CODE,FINEST\n10:15:01.123|USER_DEBUG|[1]|DEBUG|hello world\n");
       Assert.Equal(new TimeSpan(0, 10, 15, 1, 123), Rows(noTicks, "USER_DEBUG")[0][ApexLogService.TimeStampColumnName]);
+
+      // A line that fails to parse is passed over, even when it holds a brace, and the lines after it are kept.
+      var badTicks = new ApexLogService().ApexLogToDataSet("58.0 APEX_CODE,FINEST\n10:15:01.12 (1x)|USER_DEBUG|[1]|DEBUG|{a}\n10:15:01.13 (2000000)|USER_DEBUG|[2]|DEBUG|after\n");
+      Assert.Equal("after", Rows(badTicks, "USER_DEBUG").Single()[ApexLogService.MessageColumnName]);
     }
 
     [Fact]
